@@ -1,0 +1,722 @@
+namespace Pelroto.Forms.Sections.Sales
+{
+    partial class DIZAYN_SalesTransactions
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions2 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions3 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject9 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject10 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject11 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject12 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions4 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject13 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.lblCurrentName = new DevExpress.XtraEditors.LabelControl();
+            this.lblStockName = new DevExpress.XtraEditors.LabelControl();
+            this.lblsStockCode = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.peStock = new DevExpress.XtraEditors.PictureEdit();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gvDIZAYN_SalesTransactions = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_SalesTransactions = new DevExpress.XtraGrid.GridControl();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.glueCurrent2 = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.glueStock1 = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.glueStock2 = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.deDate2 = new DevExpress.XtraEditors.DateEdit();
+            this.deDate1 = new DevExpress.XtraEditors.DateEdit();
+            this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
+            this.glueCurrent1 = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.btnStockSummary = new DevExpress.XtraEditors.SimpleButton();
+            this.btnMonthlySummary = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDailiySummary = new DevExpress.XtraEditors.SimpleButton();
+            this.peStock3 = new DevExpress.XtraEditors.PictureEdit();
+            this.peStock2 = new DevExpress.XtraEditors.PictureEdit();
+            this.lblProductTreeNo = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.lblCurrentStockCode = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.peStock.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_SalesTransactions)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_SalesTransactions)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueStock1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueStock2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueCurrent1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
+            this.groupControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.peStock3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.peStock2.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lblCurrentName
+            // 
+            this.lblCurrentName.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblCurrentName.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.lblCurrentName.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblCurrentName.Appearance.Options.UseBackColor = true;
+            this.lblCurrentName.Appearance.Options.UseFont = true;
+            this.lblCurrentName.Appearance.Options.UseForeColor = true;
+            this.lblCurrentName.Appearance.Options.UseTextOptions = true;
+            this.lblCurrentName.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblCurrentName.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblCurrentName.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lblCurrentName.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblCurrentName.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.lblCurrentName.Location = new System.Drawing.Point(507, 124);
+            this.lblCurrentName.Margin = new System.Windows.Forms.Padding(4);
+            this.lblCurrentName.Name = "lblCurrentName";
+            this.lblCurrentName.Padding = new System.Windows.Forms.Padding(4);
+            this.lblCurrentName.Size = new System.Drawing.Size(678, 55);
+            this.lblCurrentName.TabIndex = 91;
+            this.lblCurrentName.Visible = false;
+            // 
+            // lblStockName
+            // 
+            this.lblStockName.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblStockName.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.lblStockName.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblStockName.Appearance.Options.UseBackColor = true;
+            this.lblStockName.Appearance.Options.UseFont = true;
+            this.lblStockName.Appearance.Options.UseForeColor = true;
+            this.lblStockName.Appearance.Options.UseTextOptions = true;
+            this.lblStockName.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStockName.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblStockName.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lblStockName.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblStockName.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.lblStockName.Location = new System.Drawing.Point(507, 64);
+            this.lblStockName.Margin = new System.Windows.Forms.Padding(4);
+            this.lblStockName.Name = "lblStockName";
+            this.lblStockName.Padding = new System.Windows.Forms.Padding(4);
+            this.lblStockName.Size = new System.Drawing.Size(373, 55);
+            this.lblStockName.TabIndex = 90;
+            this.lblStockName.Visible = false;
+            // 
+            // lblsStockCode
+            // 
+            this.lblsStockCode.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblsStockCode.Appearance.Font = new System.Drawing.Font("Tahoma", 12.25F, System.Drawing.FontStyle.Bold);
+            this.lblsStockCode.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblsStockCode.Appearance.Options.UseBackColor = true;
+            this.lblsStockCode.Appearance.Options.UseFont = true;
+            this.lblsStockCode.Appearance.Options.UseForeColor = true;
+            this.lblsStockCode.Appearance.Options.UseTextOptions = true;
+            this.lblsStockCode.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblsStockCode.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblsStockCode.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblsStockCode.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.lblsStockCode.Location = new System.Drawing.Point(507, 28);
+            this.lblsStockCode.Margin = new System.Windows.Forms.Padding(4);
+            this.lblsStockCode.Name = "lblsStockCode";
+            this.lblsStockCode.Padding = new System.Windows.Forms.Padding(4);
+            this.lblsStockCode.Size = new System.Drawing.Size(520, 31);
+            this.lblsStockCode.TabIndex = 89;
+            this.lblsStockCode.Visible = false;
+            // 
+            // labelControl17
+            // 
+            this.labelControl17.Appearance.BackColor = System.Drawing.Color.LightGray;
+            this.labelControl17.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl17.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.labelControl17.Appearance.Options.UseBackColor = true;
+            this.labelControl17.Appearance.Options.UseFont = true;
+            this.labelControl17.Appearance.Options.UseForeColor = true;
+            this.labelControl17.Appearance.Options.UseTextOptions = true;
+            this.labelControl17.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl17.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.labelControl17.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl17.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl17.Location = new System.Drawing.Point(397, 124);
+            this.labelControl17.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl17.Name = "labelControl17";
+            this.labelControl17.Padding = new System.Windows.Forms.Padding(4);
+            this.labelControl17.Size = new System.Drawing.Size(107, 55);
+            this.labelControl17.TabIndex = 88;
+            this.labelControl17.Text = "Firma";
+            this.labelControl17.Visible = false;
+            // 
+            // labelControl16
+            // 
+            this.labelControl16.Appearance.BackColor = System.Drawing.Color.LightGray;
+            this.labelControl16.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl16.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.labelControl16.Appearance.Options.UseBackColor = true;
+            this.labelControl16.Appearance.Options.UseFont = true;
+            this.labelControl16.Appearance.Options.UseForeColor = true;
+            this.labelControl16.Appearance.Options.UseTextOptions = true;
+            this.labelControl16.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl16.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.labelControl16.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl16.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl16.Location = new System.Drawing.Point(397, 64);
+            this.labelControl16.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Padding = new System.Windows.Forms.Padding(4);
+            this.labelControl16.Size = new System.Drawing.Size(107, 55);
+            this.labelControl16.TabIndex = 87;
+            this.labelControl16.Text = "Stok Adı";
+            this.labelControl16.Visible = false;
+            // 
+            // labelControl11
+            // 
+            this.labelControl11.Appearance.BackColor = System.Drawing.Color.LightGray;
+            this.labelControl11.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl11.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.labelControl11.Appearance.Options.UseBackColor = true;
+            this.labelControl11.Appearance.Options.UseFont = true;
+            this.labelControl11.Appearance.Options.UseForeColor = true;
+            this.labelControl11.Appearance.Options.UseTextOptions = true;
+            this.labelControl11.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl11.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.labelControl11.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl11.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl11.Location = new System.Drawing.Point(397, 28);
+            this.labelControl11.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Padding = new System.Windows.Forms.Padding(4);
+            this.labelControl11.Size = new System.Drawing.Size(107, 31);
+            this.labelControl11.TabIndex = 86;
+            this.labelControl11.Text = "Stok Kodu";
+            this.labelControl11.Visible = false;
+            // 
+            // peStock
+            // 
+            this.peStock.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.peStock.Location = new System.Drawing.Point(1070, 28);
+            this.peStock.Margin = new System.Windows.Forms.Padding(4);
+            this.peStock.Name = "peStock";
+            this.peStock.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.peStock.Properties.Appearance.Options.UseBackColor = true;
+            this.peStock.Properties.NullText = " ";
+            this.peStock.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.peStock.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.peStock.Size = new System.Drawing.Size(146, 151);
+            this.peStock.TabIndex = 76;
+            this.peStock.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.peStock_MouseDoubleClick);
+            // 
+            // gridView1
+            // 
+            this.gridView1.DetailHeight = 431;
+            this.gridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsEditForm.PopupEditFormWidth = 933;
+            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            // 
+            // gridView5
+            // 
+            this.gridView5.DetailHeight = 431;
+            this.gridView5.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView5.Name = "gridView5";
+            this.gridView5.OptionsEditForm.PopupEditFormWidth = 933;
+            this.gridView5.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView5.OptionsView.ShowGroupPanel = false;
+            // 
+            // gridView2
+            // 
+            this.gridView2.DetailHeight = 431;
+            this.gridView2.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsEditForm.PopupEditFormWidth = 933;
+            this.gridView2.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            // 
+            // gridView3
+            // 
+            this.gridView3.DetailHeight = 431;
+            this.gridView3.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridView3.Name = "gridView3";
+            this.gridView3.OptionsEditForm.PopupEditFormWidth = 933;
+            this.gridView3.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridView3.OptionsView.ShowGroupPanel = false;
+            // 
+            // gvDIZAYN_SalesTransactions
+            // 
+            this.gvDIZAYN_SalesTransactions.DetailHeight = 431;
+            this.gvDIZAYN_SalesTransactions.GridControl = this.gcDIZAYN_SalesTransactions;
+            this.gvDIZAYN_SalesTransactions.Name = "gvDIZAYN_SalesTransactions";
+            this.gvDIZAYN_SalesTransactions.OptionsEditForm.PopupEditFormWidth = 933;
+            this.gvDIZAYN_SalesTransactions.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvDIZAYN_SalesTransactions_RowStyle);
+            this.gvDIZAYN_SalesTransactions.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_SalesTransactions_PopupMenuShowing);
+            this.gvDIZAYN_SalesTransactions.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_SalesTransactions_FocusedRowChanged);
+            // 
+            // gcDIZAYN_SalesTransactions
+            // 
+            this.gcDIZAYN_SalesTransactions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_SalesTransactions.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(4);
+            this.gcDIZAYN_SalesTransactions.Location = new System.Drawing.Point(0, 188);
+            this.gcDIZAYN_SalesTransactions.MainView = this.gvDIZAYN_SalesTransactions;
+            this.gcDIZAYN_SalesTransactions.Margin = new System.Windows.Forms.Padding(4);
+            this.gcDIZAYN_SalesTransactions.Name = "gcDIZAYN_SalesTransactions";
+            this.gcDIZAYN_SalesTransactions.Size = new System.Drawing.Size(1940, 619);
+            this.gcDIZAYN_SalesTransactions.TabIndex = 12;
+            this.gcDIZAYN_SalesTransactions.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_SalesTransactions});
+            // 
+            // labelControl7
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(9, 118);
+            this.labelControl7.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(30, 16);
+            this.labelControl7.TabIndex = 74;
+            this.labelControl7.Text = "Tarih";
+            // 
+            // glueCurrent2
+            // 
+            this.glueCurrent2.EditValue = "";
+            this.glueCurrent2.Location = new System.Drawing.Point(259, 50);
+            this.glueCurrent2.Margin = new System.Windows.Forms.Padding(4);
+            this.glueCurrent2.Name = "glueCurrent2";
+            this.glueCurrent2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", 0, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.glueCurrent2.Properties.NullText = "";
+            this.glueCurrent2.Properties.PopupView = this.gridView5;
+            this.glueCurrent2.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.glueCurrent2.Size = new System.Drawing.Size(131, 22);
+            this.glueCurrent2.TabIndex = 61;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(9, 54);
+            this.labelControl3.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(42, 16);
+            this.labelControl3.TabIndex = 63;
+            this.labelControl3.Text = "Müşteri";
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(226, 50);
+            this.labelControl4.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(19, 16);
+            this.labelControl4.TabIndex = 62;
+            this.labelControl4.Text = "-->";
+            // 
+            // glueStock1
+            // 
+            this.glueStock1.EditValue = "";
+            this.glueStock1.Location = new System.Drawing.Point(83, 82);
+            this.glueStock1.Margin = new System.Windows.Forms.Padding(4);
+            this.glueStock1.Name = "glueStock1";
+            this.glueStock1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", 0, true, true, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.glueStock1.Properties.NullText = "";
+            this.glueStock1.Properties.PopupView = this.gridView2;
+            this.glueStock1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.glueStock1.Size = new System.Drawing.Size(131, 22);
+            this.glueStock1.TabIndex = 2;
+            // 
+            // glueStock2
+            // 
+            this.glueStock2.EditValue = "";
+            this.glueStock2.Location = new System.Drawing.Point(259, 82);
+            this.glueStock2.Margin = new System.Windows.Forms.Padding(4);
+            this.glueStock2.Name = "glueStock2";
+            this.glueStock2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", 0, true, true, false, editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject9, serializableAppearanceObject10, serializableAppearanceObject11, serializableAppearanceObject12, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.glueStock2.Properties.NullText = "";
+            this.glueStock2.Properties.PopupView = this.gridView3;
+            this.glueStock2.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.glueStock2.Size = new System.Drawing.Size(131, 22);
+            this.glueStock2.TabIndex = 3;
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(9, 89);
+            this.labelControl5.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(57, 16);
+            this.labelControl5.TabIndex = 47;
+            this.labelControl5.Text = "Stok Kodu";
+            // 
+            // labelControl6
+            // 
+            this.labelControl6.Location = new System.Drawing.Point(226, 82);
+            this.labelControl6.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Size = new System.Drawing.Size(19, 16);
+            this.labelControl6.TabIndex = 46;
+            this.labelControl6.Text = "-->";
+            // 
+            // deDate2
+            // 
+            this.deDate2.EditValue = null;
+            this.deDate2.Location = new System.Drawing.Point(259, 114);
+            this.deDate2.Margin = new System.Windows.Forms.Padding(4);
+            this.deDate2.Name = "deDate2";
+            this.deDate2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deDate2.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deDate2.Size = new System.Drawing.Size(131, 22);
+            this.deDate2.TabIndex = 70;
+            // 
+            // deDate1
+            // 
+            this.deDate1.EditValue = null;
+            this.deDate1.Location = new System.Drawing.Point(83, 114);
+            this.deDate1.Margin = new System.Windows.Forms.Padding(4);
+            this.deDate1.Name = "deDate1";
+            this.deDate1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deDate1.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deDate1.Size = new System.Drawing.Size(131, 22);
+            this.deDate1.TabIndex = 68;
+            // 
+            // btnFilter
+            // 
+            this.btnFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnFilter.ImageOptions.Image = global::Pelroto.Properties.Resources.filterdata64;
+            this.btnFilter.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.TopCenter;
+            this.btnFilter.Location = new System.Drawing.Point(1858, 48);
+            this.btnFilter.Margin = new System.Windows.Forms.Padding(4);
+            this.btnFilter.Name = "btnFilter";
+            this.btnFilter.Size = new System.Drawing.Size(76, 103);
+            this.btnFilter.TabIndex = 64;
+            this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
+            // 
+            // glueCurrent1
+            // 
+            this.glueCurrent1.EditValue = "";
+            this.glueCurrent1.Location = new System.Drawing.Point(83, 50);
+            this.glueCurrent1.Margin = new System.Windows.Forms.Padding(4);
+            this.glueCurrent1.Name = "glueCurrent1";
+            this.glueCurrent1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", 0, true, true, false, editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.glueCurrent1.Properties.NullText = "";
+            this.glueCurrent1.Properties.PopupView = this.gridView1;
+            this.glueCurrent1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.glueCurrent1.Size = new System.Drawing.Size(131, 22);
+            this.glueCurrent1.TabIndex = 60;
+            // 
+            // groupControl1
+            // 
+            this.groupControl1.Controls.Add(this.btnStockSummary);
+            this.groupControl1.Controls.Add(this.btnMonthlySummary);
+            this.groupControl1.Controls.Add(this.btnDailiySummary);
+            this.groupControl1.Controls.Add(this.peStock3);
+            this.groupControl1.Controls.Add(this.peStock2);
+            this.groupControl1.Controls.Add(this.lblProductTreeNo);
+            this.groupControl1.Controls.Add(this.labelControl10);
+            this.groupControl1.Controls.Add(this.lblCurrentStockCode);
+            this.groupControl1.Controls.Add(this.labelControl8);
+            this.groupControl1.Controls.Add(this.labelControl1);
+            this.groupControl1.Controls.Add(this.lblCurrentName);
+            this.groupControl1.Controls.Add(this.lblStockName);
+            this.groupControl1.Controls.Add(this.lblsStockCode);
+            this.groupControl1.Controls.Add(this.labelControl17);
+            this.groupControl1.Controls.Add(this.labelControl16);
+            this.groupControl1.Controls.Add(this.labelControl11);
+            this.groupControl1.Controls.Add(this.peStock);
+            this.groupControl1.Controls.Add(this.labelControl7);
+            this.groupControl1.Controls.Add(this.deDate2);
+            this.groupControl1.Controls.Add(this.deDate1);
+            this.groupControl1.Controls.Add(this.btnFilter);
+            this.groupControl1.Controls.Add(this.glueCurrent1);
+            this.groupControl1.Controls.Add(this.glueCurrent2);
+            this.groupControl1.Controls.Add(this.labelControl3);
+            this.groupControl1.Controls.Add(this.labelControl4);
+            this.groupControl1.Controls.Add(this.glueStock1);
+            this.groupControl1.Controls.Add(this.glueStock2);
+            this.groupControl1.Controls.Add(this.labelControl5);
+            this.groupControl1.Controls.Add(this.labelControl6);
+            this.groupControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupControl1.Location = new System.Drawing.Point(0, 0);
+            this.groupControl1.Margin = new System.Windows.Forms.Padding(4);
+            this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Size = new System.Drawing.Size(1940, 188);
+            this.groupControl1.TabIndex = 13;
+            // 
+            // btnStockSummary
+            // 
+            this.btnStockSummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnStockSummary.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btnStockSummary.Appearance.Options.UseFont = true;
+            this.btnStockSummary.Appearance.Options.UseTextOptions = true;
+            this.btnStockSummary.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.btnStockSummary.ImageOptions.Image = global::Pelroto.Properties.Resources.table_32;
+            this.btnStockSummary.Location = new System.Drawing.Point(1533, 48);
+            this.btnStockSummary.Margin = new System.Windows.Forms.Padding(4);
+            this.btnStockSummary.Name = "btnStockSummary";
+            this.btnStockSummary.Size = new System.Drawing.Size(102, 103);
+            this.btnStockSummary.TabIndex = 105;
+            this.btnStockSummary.Text = "Parça Özet";
+            this.btnStockSummary.Click += new System.EventHandler(this.btnStockSummary_Click);
+            // 
+            // btnMonthlySummary
+            // 
+            this.btnMonthlySummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnMonthlySummary.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btnMonthlySummary.Appearance.Options.UseFont = true;
+            this.btnMonthlySummary.Appearance.Options.UseTextOptions = true;
+            this.btnMonthlySummary.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.btnMonthlySummary.ImageOptions.Image = global::Pelroto.Properties.Resources.table_32;
+            this.btnMonthlySummary.Location = new System.Drawing.Point(1641, 48);
+            this.btnMonthlySummary.Margin = new System.Windows.Forms.Padding(4);
+            this.btnMonthlySummary.Name = "btnMonthlySummary";
+            this.btnMonthlySummary.Size = new System.Drawing.Size(102, 103);
+            this.btnMonthlySummary.TabIndex = 104;
+            this.btnMonthlySummary.Text = "Aylık Özet";
+            this.btnMonthlySummary.Click += new System.EventHandler(this.btnMonthlySummary_Click);
+            // 
+            // btnDailiySummary
+            // 
+            this.btnDailiySummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDailiySummary.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btnDailiySummary.Appearance.Options.UseFont = true;
+            this.btnDailiySummary.Appearance.Options.UseTextOptions = true;
+            this.btnDailiySummary.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.btnDailiySummary.ImageOptions.Image = global::Pelroto.Properties.Resources.table_32;
+            this.btnDailiySummary.Location = new System.Drawing.Point(1750, 48);
+            this.btnDailiySummary.Margin = new System.Windows.Forms.Padding(4);
+            this.btnDailiySummary.Name = "btnDailiySummary";
+            this.btnDailiySummary.Size = new System.Drawing.Size(102, 103);
+            this.btnDailiySummary.TabIndex = 103;
+            this.btnDailiySummary.Text = "Günlük Özet";
+            this.btnDailiySummary.Click += new System.EventHandler(this.btnDailiySummary_Click);
+            // 
+            // peStock3
+            // 
+            this.peStock3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.peStock3.Location = new System.Drawing.Point(1376, 28);
+            this.peStock3.Margin = new System.Windows.Forms.Padding(4);
+            this.peStock3.Name = "peStock3";
+            this.peStock3.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.peStock3.Properties.Appearance.Options.UseBackColor = true;
+            this.peStock3.Properties.NullText = " ";
+            this.peStock3.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.peStock3.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.peStock3.Size = new System.Drawing.Size(146, 151);
+            this.peStock3.TabIndex = 101;
+            this.peStock3.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.peStock3_MouseDoubleClick);
+            // 
+            // peStock2
+            // 
+            this.peStock2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.peStock2.Location = new System.Drawing.Point(1223, 28);
+            this.peStock2.Margin = new System.Windows.Forms.Padding(4);
+            this.peStock2.Name = "peStock2";
+            this.peStock2.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.peStock2.Properties.Appearance.Options.UseBackColor = true;
+            this.peStock2.Properties.NullText = " ";
+            this.peStock2.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.peStock2.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.peStock2.Size = new System.Drawing.Size(146, 151);
+            this.peStock2.TabIndex = 100;
+            this.peStock2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.peStock2_MouseDoubleClick);
+            // 
+            // lblProductTreeNo
+            // 
+            this.lblProductTreeNo.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblProductTreeNo.Appearance.Font = new System.Drawing.Font("Tahoma", 12.25F, System.Drawing.FontStyle.Bold);
+            this.lblProductTreeNo.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblProductTreeNo.Appearance.Options.UseBackColor = true;
+            this.lblProductTreeNo.Appearance.Options.UseFont = true;
+            this.lblProductTreeNo.Appearance.Options.UseForeColor = true;
+            this.lblProductTreeNo.Appearance.Options.UseTextOptions = true;
+            this.lblProductTreeNo.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblProductTreeNo.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblProductTreeNo.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblProductTreeNo.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.lblProductTreeNo.Location = new System.Drawing.Point(1105, 28);
+            this.lblProductTreeNo.Margin = new System.Windows.Forms.Padding(4);
+            this.lblProductTreeNo.Name = "lblProductTreeNo";
+            this.lblProductTreeNo.Padding = new System.Windows.Forms.Padding(4);
+            this.lblProductTreeNo.Size = new System.Drawing.Size(80, 31);
+            this.lblProductTreeNo.TabIndex = 99;
+            this.lblProductTreeNo.Visible = false;
+            // 
+            // labelControl10
+            // 
+            this.labelControl10.Appearance.BackColor = System.Drawing.Color.LightGray;
+            this.labelControl10.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl10.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.labelControl10.Appearance.Options.UseBackColor = true;
+            this.labelControl10.Appearance.Options.UseFont = true;
+            this.labelControl10.Appearance.Options.UseForeColor = true;
+            this.labelControl10.Appearance.Options.UseTextOptions = true;
+            this.labelControl10.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl10.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.labelControl10.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl10.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl10.Location = new System.Drawing.Point(1032, 28);
+            this.labelControl10.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl10.Name = "labelControl10";
+            this.labelControl10.Padding = new System.Windows.Forms.Padding(4);
+            this.labelControl10.Size = new System.Drawing.Size(65, 31);
+            this.labelControl10.TabIndex = 98;
+            this.labelControl10.Text = "Ü.A.No";
+            this.labelControl10.Visible = false;
+            // 
+            // lblCurrentStockCode
+            // 
+            this.lblCurrentStockCode.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblCurrentStockCode.Appearance.Font = new System.Drawing.Font("Tahoma", 12.25F, System.Drawing.FontStyle.Bold);
+            this.lblCurrentStockCode.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblCurrentStockCode.Appearance.Options.UseBackColor = true;
+            this.lblCurrentStockCode.Appearance.Options.UseFont = true;
+            this.lblCurrentStockCode.Appearance.Options.UseForeColor = true;
+            this.lblCurrentStockCode.Appearance.Options.UseTextOptions = true;
+            this.lblCurrentStockCode.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblCurrentStockCode.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblCurrentStockCode.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblCurrentStockCode.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.lblCurrentStockCode.Location = new System.Drawing.Point(1001, 64);
+            this.lblCurrentStockCode.Margin = new System.Windows.Forms.Padding(4);
+            this.lblCurrentStockCode.Name = "lblCurrentStockCode";
+            this.lblCurrentStockCode.Padding = new System.Windows.Forms.Padding(4);
+            this.lblCurrentStockCode.Size = new System.Drawing.Size(184, 55);
+            this.lblCurrentStockCode.TabIndex = 97;
+            this.lblCurrentStockCode.Visible = false;
+            // 
+            // labelControl8
+            // 
+            this.labelControl8.Appearance.BackColor = System.Drawing.Color.LightGray;
+            this.labelControl8.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl8.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.labelControl8.Appearance.Options.UseBackColor = true;
+            this.labelControl8.Appearance.Options.UseFont = true;
+            this.labelControl8.Appearance.Options.UseForeColor = true;
+            this.labelControl8.Appearance.Options.UseTextOptions = true;
+            this.labelControl8.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl8.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.labelControl8.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl8.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl8.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.labelControl8.Location = new System.Drawing.Point(887, 64);
+            this.labelControl8.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Padding = new System.Windows.Forms.Padding(4);
+            this.labelControl8.Size = new System.Drawing.Size(107, 55);
+            this.labelControl8.TabIndex = 96;
+            this.labelControl8.Text = "Müşteri Stok Kodu";
+            this.labelControl8.Visible = false;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(226, 118);
+            this.labelControl1.Margin = new System.Windows.Forms.Padding(4);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(19, 16);
+            this.labelControl1.TabIndex = 95;
+            this.labelControl1.Text = "-->";
+            // 
+            // DIZAYN_SalesTransactions
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1940, 807);
+            this.Controls.Add(this.gcDIZAYN_SalesTransactions);
+            this.Controls.Add(this.groupControl1);
+            this.Margin = new System.Windows.Forms.Padding(4);
+            this.Name = "DIZAYN_SalesTransactions";
+            this.Text = "DIZAYN_SalesTransactions";
+            this.Load += new System.EventHandler(this.DIZAYN_SalesTransactions_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.peStock.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_SalesTransactions)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_SalesTransactions)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueStock1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueStock2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glueCurrent1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
+            this.groupControl1.ResumeLayout(false);
+            this.groupControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.peStock3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.peStock2.Properties)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraEditors.LabelControl lblCurrentName;
+        private DevExpress.XtraEditors.LabelControl lblStockName;
+        private DevExpress.XtraEditors.LabelControl lblsStockCode;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.PictureEdit peStock;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_SalesTransactions;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_SalesTransactions;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.GridLookUpEdit glueCurrent2;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.GridLookUpEdit glueStock1;
+        private DevExpress.XtraEditors.GridLookUpEdit glueStock2;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.DateEdit deDate2;
+        private DevExpress.XtraEditors.DateEdit deDate1;
+        private DevExpress.XtraEditors.SimpleButton btnFilter;
+        private DevExpress.XtraEditors.GridLookUpEdit glueCurrent1;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl lblProductTreeNo;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.LabelControl lblCurrentStockCode;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.PictureEdit peStock3;
+        private DevExpress.XtraEditors.PictureEdit peStock2;
+        private DevExpress.XtraEditors.SimpleButton btnMonthlySummary;
+        private DevExpress.XtraEditors.SimpleButton btnDailiySummary;
+        private DevExpress.XtraEditors.SimpleButton btnStockSummary;
+    }
+}
