@@ -29,6 +29,7 @@ namespace VirtualPrintEngine {
 		CODE93EXT = 31,                      // Encodes all ASCII characters
 		POSTNET = 22,                        // Code for mail sorting and distribution
 		CODE128 = 26,                        // Alpha+Digit+ILZShift,CodeC, with mod 103 checksum
+		Code128 = CODE128,
 		EAN128 = 27,                         // Alpha+Digit+ILZShift,CodeC with mod 103 checksum
 		RM4SCC = 32,                         // Compact postal code used by Royal Mail in the UK
 		MSI = 33,                            // pharmacy control numbers

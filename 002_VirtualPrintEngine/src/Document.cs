@@ -24,11 +24,11 @@ namespace VirtualPrintEngine
 		/// The constructor's coordinateMode argument is not stored. CoordinateMode keeps its
 		/// initializer (Relative) until the property is set.
 		/// </summary>
-		public Document(string docName, double height, double width, PageOrientation orientation = PageOrientation.Portrait, CoordinateMode coordinateMode = CoordinateMode.Custom)
+		public Document(string documentTitle, double pageHeight, double pageWidth, PageOrientation pageOrientation = PageOrientation.Portrait, CoordinateMode coordinateMode = CoordinateMode.Custom)
 		{
 			// The preview window is parented to this process's main window handle. A process
 			// without a main window passes a zero handle.
-			docHandle = VPEDLL.OpenDoc(Process.GetCurrentProcess().MainWindowHandle, docName, VPEDLL.NO_HELPBUTTON | VPEDLL.NO_INFOBUTTON | VPEDLL.NO_OPEN_BUTTON);
+			docHandle = VPEDLL.OpenDoc(Process.GetCurrentProcess().MainWindowHandle, documentTitle, VPEDLL.NO_HELPBUTTON | VPEDLL.NO_INFOBUTTON | VPEDLL.NO_OPEN_BUTTON);
 			VPEDLL.License(docHandle, "<license-serial-1>", "<license-serial-2>");
 			// Auto page break and scale mode are fixed here. SetAutoPageBreak can change the break
 			// mode later.
@@ -44,15 +44,15 @@ namespace VirtualPrintEngine
 			// they are given in the transformed unit.
 			VPEDLL.SetUnitTransformation(docHandle, 10000);
 			VPEDLL.SetOutRect(docHandle, 0, 0, 0, 0);
-			VPEDLL.SetPageHeight(docHandle, height);
-			VPEDLL.SetPageWidth(docHandle, width);
+			VPEDLL.SetPageHeight(docHandle, pageHeight);
+			VPEDLL.SetPageWidth(docHandle, pageWidth);
 			// The character set is fixed for the whole document. Fonts chosen later render with
 			// it.
 			VPEDLL.SetCharset(docHandle, 162);
-			VPEDLL.SetPageOrientation(docHandle, orientation);
+			VPEDLL.SetPageOrientation(docHandle, pageOrientation);
 			// The default save name is the document name plus ".pdf". With the export type set to
 			// PDF, WriteDoc produces a PDF.
-			VPEDLL.SetSaveFileName(docHandle, $"{docName}.pdf");
+			VPEDLL.SetSaveFileName(docHandle, $"{documentTitle}.pdf");
 			VPEDLL.SetDocExportType(docHandle, (int)DocType.PDF);
 		}
 
@@ -290,6 +290,7 @@ namespace VirtualPrintEngine
 		{
 			VPEDLL.SetAutoBreak(docHandle, mode);
 		}
+		public void SetAutoPageBreak(PageBreakMode mode) => SetAutoPageBreak((int)mode);
 		public void Close()
 		{
 			VPEDLL.CloseDoc(docHandle);

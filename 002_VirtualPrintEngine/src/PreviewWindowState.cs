@@ -8,5 +8,7 @@ namespace VirtualPrintEngine
 		SHOW_NORMAL = 1,
 		SHOW_MAXIMIZED = 2,
 		SHOW_HIDE = 3,
+		Normal = SHOW_NORMAL,
+		Maximized = SHOW_MAXIMIZED,
 	}
 }

@@ -94,8 +94,9 @@ namespace Miteren.Vpe
         ~Document()
         {
             // The engine document is not disposed here. It is queued with its creating thread, and
-            // FreeAbandonedDocuments disposes it on that thread.
-            if (!disposed) Abandoned.Enqueue(Tuple.Create(doc, ownerThreadId));
+            // FreeAbandonedDocuments disposes it on that thread. A constructor that failed before
+            // the engine document existed leaves nothing to queue.
+            if (!disposed && doc != null) Abandoned.Enqueue(Tuple.Create(doc, ownerThreadId));
         }
 
         public CoordinateMode CoordinateMode { get; set; }

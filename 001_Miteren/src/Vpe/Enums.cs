@@ -121,7 +121,11 @@ namespace Miteren.Vpe
 		/// <summary>
 		/// by default current setting of VPE document ParaMetric mode
 		/// </summary>
-		Custom
+		Custom,
+		/// <summary>
+		/// the second corner is an absolute edge, passed through unchanged
+		/// </summary>
+		Neutral
 	}
 
 	public struct VpeCord
