@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Pelroto.Tests
+{
+    /// <summary>
+    /// Starts the SQL Server stand-in on a free port with the scripts of 003_Pelroto/db and a fresh
+    /// data folder, and points the program's host settings at it.
+    /// </summary>
+    public sealed class TestEnvironment : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public static readonly string ErpDatabase = "DIZAYN" + DateTime.Now.Year;
+        public int SqlPort { get; }
+        public string DataFolder { get; }
+        private readonly Process sqlServer;
+
+        public TestEnvironment()
+        {
+            DataFolder = Path.Combine(Path.GetTempPath(), "pelroto-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(DataFolder);
+            SqlPort = FreePort();
+            string dll = Directory.GetFiles(Path.Combine(Root, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories).First();
+            sqlServer = Process.Start(new ProcessStartInfo("dotnet",
+                $"\"{dll}\" --port {SqlPort} --data \"{DataFolder}\" --db \"{Path.Combine(Root, "003_Pelroto", "db")}\" --erp-db {ErpDatabase}")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            sqlServer.OutputDataReceived += (s, e) => { if (e.Data != null) Log.Add(e.Data); };
+            sqlServer.ErrorDataReceived += (s, e) => { if (e.Data != null) Log.Add(e.Data); };
+            sqlServer.BeginOutputReadLine();
+            sqlServer.BeginErrorReadLine();
+            WaitForPort(SqlPort, TimeSpan.FromSeconds(90));
+            SetHost("192.168.1.254", "127.0.0.1," + SqlPort);
+        }
+
+        public readonly List<string> Log = new List<string>();
+
+        public string ConnectionString(string database) =>
+            $"Data Source=127.0.0.1,{SqlPort};Initial Catalog={database};User ID=sa;Password=test;Connection Timeout=5";
+
+        /// <summary>Runs test-data SQL with parameters given as name/value pairs.</summary>
+        public object Execute(string database, string sql, params object[] nameValues)
+        {
+            using (var connection = new SqlConnection(ConnectionString(database)))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                for (int i = 0; i + 1 < nameValues.Length; i += 2)
+                    command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Writes an appSettings key into this test assembly's configuration file.</summary>
+        public static void SetHost(string address, string value)
+        {
+            string path = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            XDocument doc = File.Exists(path) ? XDocument.Load(path) : new XDocument(new XElement("configuration"));
+            XElement settings = doc.Root.Element("appSettings");
+            if (settings == null) doc.Root.Add(settings = new XElement("appSettings"));
+            settings.Elements("add").Where(e => (string)e.Attribute("key") == "Host." + address).Remove();
+            settings.Add(new XElement("add", new XAttribute("key", "Host." + address), new XAttribute("value", value)));
+            doc.Save(path);
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private void WaitForPort(int port, TimeSpan timeout)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed < timeout)
+            {
+                if (sqlServer.HasExited)
+                    throw new InvalidOperationException("SQL Server stand-in stopped: " + string.Join("\n", Log));
+                try { using (var client = new TcpClient("127.0.0.1", port)) return; }
+                catch (SocketException) { Thread.Sleep(200); }
+            }
+            throw new TimeoutException("SQL Server stand-in did not listen: " + string.Join("\n", Log));
+        }
+
+        private static string FindRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "Pelroto.sln"))) dir = dir.Parent;
+            return dir?.FullName ?? throw new DirectoryNotFoundException("Pelroto.sln");
+        }
+
+        public void Dispose()
+        {
+            try { if (!sqlServer.HasExited) sqlServer.Kill(); } catch (InvalidOperationException) { }
+            try { Directory.Delete(DataFolder, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("Pelroto")]
+    public class PelrotoCollection : ICollectionFixture<TestEnvironment> { }
+}
