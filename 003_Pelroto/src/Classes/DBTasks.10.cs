@@ -333,6 +333,28 @@ namespace Pelroto.Classes
             }
         }
 
+        /// <summary>
+        /// Stores only the two skin names of a user (theme choice); the rest of the user record and
+        /// its authorities stay as they are.
+        /// </summary>
+        public ResultModel UserLookAndFeelUpdate(int UserId, string LookAndFeelStyleMain, string LookAndFeelStyleSub)
+        {
+            try
+            {
+                SqlHelper.ExecuteDataset(GetConnectionStringPelroto(), CommandType.StoredProcedure, this.SpNamePrefix + MethodInfo.GetCurrentMethod().Name, new SqlParameter[]
+                    {
+                        new SqlParameter("@UserId", UserId),
+                        new SqlParameter("@LookAndFeelStyleMain", LookAndFeelStyleMain),
+                        new SqlParameter("@LookAndFeelStyleSub", LookAndFeelStyleSub)
+                    });
+                return new ResultModel() { ResultBit = true, ResultStr = strings.DBT_USERUPDATE_00003 };
+            }
+            catch (Exception ex)
+            {
+                return new ResultModel() { ResultBit = false, ResultStr = ex.Message };
+            }
+        }
+
         public ResultModel UserDelete(int UserId)
         {
             try

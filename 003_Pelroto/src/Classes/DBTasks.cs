@@ -30,7 +30,7 @@ namespace Pelroto.Classes
 
             // Connection Timeout is in seconds. A value of 5 makes an unreachable server fail
             // quickly instead of after the 15-second default.
-            return "Data Source=192.168.1.254;Initial Catalog=Pelroto;Persist Security Info=True;User ID=sa; Password=YOUR_PASSWORD; Connection Timeout=5";
+            return "Data Source=" + UsefulFunctions.Host("192.168.1.254") + ";Initial Catalog=Pelroto;Persist Security Info=True;User ID=sa; Password=YOUR_PASSWORD; Connection Timeout=5";
         }
 
         public string GetConnectionStringERP()
@@ -384,11 +384,12 @@ namespace Pelroto.Classes
                     if (ds.Tables[0].Rows.Count > 0)
                         SetItemFromRow(dt.Main, ds.Tables[0].Rows[0]);
 
-                    // This assumes the procedure returns at least three result sets. Fewer tables
-                    // throw, and the catch turns that into a null return.
+                    // This assumes the procedure returns four result sets: main, bottom and top
+                    // linked documents, approvals. Fewer tables throw, and the catch turns that
+                    // into a null return.
                     dt.BottomDocuments = new BindingList<DOCUMENT_LinkedDocument>(ConvertToList<DOCUMENT_LinkedDocument>(ds.Tables[1]));
                     dt.TopDocuments = new BindingList<DOCUMENT_LinkedDocument>(ConvertToList<DOCUMENT_LinkedDocument>(ds.Tables[2]));
-                    dt.Approves = new BindingList<DOCUMENT_Approve>(ConvertToList<DOCUMENT_Approve>(ds.Tables[2]));
+                    dt.Approves = new BindingList<DOCUMENT_Approve>(ConvertToList<DOCUMENT_Approve>(ds.Tables[3]));
                 }
 
                 return dt;

@@ -1,4 +1,3 @@
-using Pelroto.Helpers;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;

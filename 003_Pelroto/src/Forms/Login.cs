@@ -82,7 +82,7 @@ namespace Pelroto.Forms
             else
             {
                 List<CompanyConnectionModel> connections = dbt.GetCompanyConnectionInformations();
-                if (connections.Count > 0)
+                if (connections != null && connections.Count > 0)
                 {
                     foreach (var item in connections)
                     {
@@ -134,7 +134,10 @@ namespace Pelroto.Forms
             skinElement.Size.MinSize = new System.Drawing.Size(17, 17);
             skinElement.Image.Stretch = SkinImageStretch.Stretch;
             DevExpress.LookAndFeel.LookAndFeelHelper.ForceDefaultLookAndFeelChanged();           
-            uf.CanAccessServer();
+            // Without the Pelroto server the form stays open with the message CanAccessServer has
+            // shown, instead of failing on the queries below.
+            if (!uf.CanAccessServer())
+                return;
             // The connection has to be set before the two workstation queries below, because
             // Run_RunSQLQueryERP reads DBTasks.ERPConnectionInformations. It uses the company and
             // period chosen above.
@@ -208,7 +211,17 @@ namespace Pelroto.Forms
             {
                 // Looks up the connection for the selected company and period. A null Id means no
                 // connection is defined for that pair, and login stops there.
-                CompanyConnnection = dbt.GetCompanyConnectionInformation(Convert.ToInt32(glueCompanyId.EditValue), cbePeriod.Text);
+                // This method lets database errors through; an unreachable server is reported
+                // here and the form stays open.
+                try
+                {
+                    CompanyConnnection = dbt.GetCompanyConnectionInformation(Convert.ToInt32(glueCompanyId.EditValue), cbePeriod.Text);
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message, strings.MSG_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 if (CompanyConnnection.Id == null)
                 {
                     XtraMessageBox.Show(strings.MSG_LOGIN_00004, strings.MSG_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -127,7 +127,7 @@ namespace Pelroto.Forms
             {
                 string TypeString = "Pelroto.Forms.Sections.Production.DIZAYN_ProductionNotification";
                 CustomXtraForm Form2Open = (CustomXtraForm)(Activator.CreateInstance(Type.GetType(TypeString)));
-                Form2Open.Text = strings.ResourceManager.GetString("NBI_MAIN_DIZAYN_ProductionInformation");
+                Form2Open.Text = strings.ResourceManager.GetString("NBI_MAIN_DIZAYN_ProductionNotification");
                 Form2Open.MdiParent = this;
                 Form2Open.LookAndFeel.UseDefaultLookAndFeel = true;
                 // AccessibleName carries a section id, matching what nbi_LinkClicked sets for

@@ -17,7 +17,7 @@ namespace Pelroto.Models
         [Display(Name = "MDL_ERP_ERPCAPTION", ResourceType = typeof(Pelroto.Properties.strings), AutoGenerateField = false)]
         public string? ERPCaption { get; set; }
 
-        [Display(Name = "MDL_ERP_APPLICATIONPATH", ResourceType = typeof(Pelroto.Properties.strings), AutoGenerateField = false)]
+        [Display(Name = "MDL_COMPANY_APPLICATIONPATH", ResourceType = typeof(Pelroto.Properties.strings), AutoGenerateField = false)]
         public string? ApplicationPath { get; set; }
 
         /// <summary>

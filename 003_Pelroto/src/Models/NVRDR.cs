@@ -156,7 +156,7 @@ namespace Pelroto.Models
         /// <summary>
         /// Caption and language are hidden from generated grid columns but kept on the row.
         /// </summary>
-        [Display(Name = "MDL_SUBCOMPANY_SUBCOMPANCAPTION", ResourceType = typeof(Properties.strings), AutoGenerateField = false)]
+        [Display(Name = "MDL_SUBCOMPANY_SUBCOMPANYCAPTION", ResourceType = typeof(Properties.strings), AutoGenerateField = false)]
         public string? SubCompanyCaption { get; set; } = default;
 
         [Display(Name = "MDL_SUBCOMPANY_SUBCOMPANYLANGUAGE", ResourceType = typeof(Properties.strings), AutoGenerateField = false)]

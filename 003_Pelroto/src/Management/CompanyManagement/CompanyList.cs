@@ -23,12 +23,26 @@ namespace Pelroto.Management.CompanyManagement
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Reads the companies again after an edit; the grid is rebound on the UI thread when the
+        /// worker completes.
+        /// </summary>
         private void bwCompanyList_DoWork(object sender, DoWorkEventArgs e)
         {
+            e.Result = dbt.GetCompanies();
         }
 
         private void bwCompanyList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
+            List = (List<CompanyModel>)e.Result;
+            gcCompanyList.DataSource = null;
+            gvCompanyList.Columns.Clear();
+            gcCompanyList.DataSource = List;
+            gvCompanyList.Columns.Remove(gvCompanyList.Columns["ERP"]);
+            uf.PrepareGrid(Pelroto.Management.ManagementLogin.Manager, gcCompanyList);
+            gvCompanyList.OptionsView.ShowFooter = false;
         }
 
         private void CompanyList_Load(object sender, EventArgs e)
@@ -80,7 +94,7 @@ namespace Pelroto.Management.CompanyManagement
 
         private void DefineCaptions()//Form texts get defined according to the current culture
         {
-            Text = strings.HDR_COMPANYADD;
+            Text = strings.HDR_COMPANYLIST;
         }
     }
 }

@@ -54,12 +54,29 @@ namespace Pelroto.Management.FormManagement
             DefineCaptions();
         }
 
+        /// <summary>
+        /// Reads the forms again after an edit; the grid is rebound on the UI thread when the
+        /// worker completes.
+        /// </summary>
         private void bwFormList_DoWork(object sender, DoWorkEventArgs e)
         {
+            e.Result = dbt.GetForms();
         }
 
         private void bwFormList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
+            List = (List<FormModel>)e.Result;
+            gcFormList.DataSource = null;
+            gvFormList.Columns.Clear();
+            gcFormList.DataSource = List;
+            gvFormList.Columns.Remove(gvFormList.Columns["nbi"]);
+            gvFormList.Columns.Remove(gvFormList.Columns["Company"]);
+            gvFormList.Columns.Remove(gvFormList.Columns["Section"]);
+            uf.PrepareGrid(ManagementLogin.Manager, gcFormList);
+            gvFormList.OptionsView.ShowFooter = false;
+            gvFormList.OptionsView.ColumnAutoWidth = true;
         }
 
         private void gvFormList_DoubleClick(object sender, EventArgs e)

@@ -200,7 +200,7 @@ namespace Pelroto.Management.FormManagement
             btnUpdate.Text = strings.BTN_FORMUPDATE_UPDATE;
             btnDelete.Text = strings.BTN_FORMUPDATE_DELETE;
             
-            Text = strings.HDR_FORMADD;
+            Text = strings.HDR_FORMUPDATE;
         }//DefineCaptions
         #endregion
     }//class FormUpdate

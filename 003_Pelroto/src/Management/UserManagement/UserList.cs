@@ -19,7 +19,6 @@ using DevExpress.XtraBars;
 using Pelroto.Classes;
 using Pelroto.Models;
 using Pelroto.Properties;
-using Pelroto.Management.Orders;
 
 
 
@@ -72,12 +71,30 @@ namespace Pelroto.Management.UserManagement
             DefineCaptions();
         }
 
+        /// <summary>
+        /// Reads the users again after an edit, with the same company limits as Load; the grid is
+        /// rebound on the UI thread when the worker completes.
+        /// </summary>
         private void bwUserList_DoWork(object sender, DoWorkEventArgs e)
         {
+            if (ManagementLogin.Manager.Authority != "Admin")
+                e.Result = dbt.GetUsers(ManagementLogin.Manager.Company.CompanyId, ManagementLogin.Manager.Company.CompanyId);
+            else
+                e.Result = dbt.GetUsers(Int32.MinValue, Int32.MaxValue);
         }
 
         private void bwUserList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
+            List = (List<UserModel>)e.Result;
+            gcUserList.DataSource = null;
+            gvUserList.Columns.Clear();
+            gcUserList.DataSource = List;
+            gvUserList.Columns.Remove(gvUserList.Columns["Company"]);
+            gvUserList.Columns.Remove(gvUserList.Columns["Section"]);
+            uf.PrepareGrid(ManagementLogin.Manager, gcUserList);
+            gvUserList.OptionsView.ShowFooter = false;
         }
 
         private void gvUserList_DoubleClick(object sender, EventArgs e)
