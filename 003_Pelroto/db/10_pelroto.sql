@@ -1148,6 +1148,21 @@ BEGIN
 END
 GO
 
+-- DBTasks.UserLookAndFeelUpdate (theme choice, UserPersonalConfigs): the user's two skins.
+IF OBJECT_ID('MC_UserLookAndFeelUpdate') IS NOT NULL DROP PROCEDURE MC_UserLookAndFeelUpdate
+GO
+CREATE PROCEDURE MC_UserLookAndFeelUpdate
+    @UserId INT,
+    @LookAndFeelStyleMain NVARCHAR(100),
+    @LookAndFeelStyleSub NVARCHAR(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE USERS SET LookAndFeelStyleMain = @LookAndFeelStyleMain, LookAndFeelStyleSub = @LookAndFeelStyleSub
+    WHERE Id = @UserId;
+END
+GO
+
 -- DBTasks.GetUserFormAuthority: the user's active forms that the user's company may use, with
 -- the A/C/W/D flags.
 IF OBJECT_ID('MC_GetUserFormAuthority') IS NOT NULL DROP PROCEDURE MC_GetUserFormAuthority

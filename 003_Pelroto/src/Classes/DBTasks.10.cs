@@ -208,7 +208,7 @@ namespace Pelroto.Classes
                         new SqlParameter("@ERPPassword", user.ERPPassword),
                         new SqlParameter("@SectionId", user.Section.SectionId),
                         new SqlParameter("@IsSectionManager", user.IsSectionManager),
-                        new SqlParameter("@Picture", (byte[])new ImageConverter().ConvertTo(user.Picture, typeof(byte[]))),
+                        new SqlParameter("@Picture", user.Picture == null ? new byte[0] : (byte[])new ImageConverter().ConvertTo(user.Picture, typeof(byte[]))),
                         new SqlParameter("@LookAndFeelStyleMain",user.LookAndFeelStyleMain),
                         new SqlParameter("@LookAndFeelStyleSub",user.LookAndFeelStyleSub)
                     });
@@ -285,7 +285,7 @@ namespace Pelroto.Classes
                         new SqlParameter("@ERPPassword", user.ERPPassword),
                         new SqlParameter("@SectionId", user.Section.SectionId),
                         new SqlParameter("@IsSectionManager", user.IsSectionManager),
-                        new SqlParameter("@Picture", (byte[])new ImageConverter().ConvertTo(user.Picture, typeof(byte[]))),
+                        new SqlParameter("@Picture", user.Picture == null ? new byte[0] : (byte[])new ImageConverter().ConvertTo(user.Picture, typeof(byte[]))),
                         new SqlParameter("@LookAndFeelStyleMain",user.LookAndFeelStyleMain),
                         new SqlParameter("@LookAndFeelStyleSub",user.LookAndFeelStyleSub)
                     });

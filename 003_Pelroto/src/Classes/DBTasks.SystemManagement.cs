@@ -665,7 +665,7 @@ namespace Pelroto.Classes
                     new SqlParameter("@WebSite", company.WebSite),
                     new SqlParameter("@ApplicationPath", company.ApplicationPath),
                     new SqlParameter("@ERPId", company.ERP.ERPId),
-                    new SqlParameter("@Logo", (byte[])new ImageConverter().ConvertTo(company.Logo, typeof(byte[]))));
+                    new SqlParameter("@Logo", company.Logo == null ? new byte[0] : (byte[])new ImageConverter().ConvertTo(company.Logo, typeof(byte[]))));
 
                 if (DataSetHasATableAndOneOrMoreRows(ds))
                 {
@@ -709,7 +709,7 @@ namespace Pelroto.Classes
                     new SqlParameter("@WebSite", company.WebSite),
                     new SqlParameter("@ApplicationPath", company.ApplicationPath),
                     new SqlParameter("@ERPId", company.ERP.ERPId),
-                    new SqlParameter("@Logo", (byte[])new ImageConverter().ConvertTo(company.Logo, typeof(byte[]))));
+                    new SqlParameter("@Logo", company.Logo == null ? new byte[0] : (byte[])new ImageConverter().ConvertTo(company.Logo, typeof(byte[]))));
 
                 return CompanyFormAuthorityAdd(company);
             }

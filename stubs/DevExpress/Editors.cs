@@ -1,0 +1,617 @@
+// Stand-in for DevExpress (commercial, not served) over System.Windows.Forms: the XtraEditors
+// controls Pelroto calls. Each editor hosts the matching WinForms control and keeps EditValue.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    /// <summary>A Label whose Appearance sets its font, colours and text layout.</summary>
+    public class LabelControl : Label
+    {
+        LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle
+        {
+            get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple;
+            set => base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+        }
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get => autoSizeMode;
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; FitHeight(); }
+        }
+        internal void ApplyAppearance()
+        {
+            if (Appearance.HasFont || Appearance.FontSizeDelta != 0 || Appearance.FontStyleDelta != FontStyle.Regular) Font = Appearance.GetFont(null);
+            if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+            if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            var t = Appearance.TextOptions;
+            int row = t.VAlignment == VertAlignment.Center ? 1 : t.VAlignment == VertAlignment.Bottom ? 2 : 0;
+            int col = t.HAlignment == HorzAlignment.Center ? 1 : t.HAlignment == HorzAlignment.Far ? 2 : 0;
+            TextAlign = (ContentAlignment)(1 << (row * 4 + col));
+            Invalidate();
+        }
+        void FitHeight()
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            Height = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
+        }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+    }
+
+    /// <summary>A label drawn as a link; Click is raised as for any label.</summary>
+    public class HyperlinkLabelControl : LabelControl
+    {
+        public HyperlinkLabelControl()
+        {
+            Cursor = Cursors.Hand;
+            ForeColor = Color.Blue;
+            Font = new Font(Control.DefaultFont, FontStyle.Underline);
+        }
+    }
+
+    /// <summary>A Button coloured by Appearance; the hovered and pressed appearances apply while the mouse is over or down.</summary>
+    public class SimpleButton : Button
+    {
+        bool hovered, pressed;
+        public SimpleButton()
+        {
+            UseVisualStyleBackColor = false;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+            AppearanceHovered.Changed += (s, e) => ApplyAppearance();
+            AppearancePressed.Changed += (s, e) => ApplyAppearance();
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public bool AutoWidthInLayoutControl { get; set; }
+        public BorderStyles ButtonStyle
+        {
+            get => FlatStyle == FlatStyle.Flat ? BorderStyles.Flat : BorderStyles.Default;
+            set
+            {
+                FlatStyle = value == BorderStyles.Flat || value == BorderStyles.UltraFlat || value == BorderStyles.NoBorder ? FlatStyle.Flat : FlatStyle.Standard;
+                FlatAppearance.BorderSize = value == BorderStyles.NoBorder ? 0 : 1;
+            }
+        }
+        void ApplyAppearance()
+        {
+            var a = pressed && !AppearancePressed.BackColor.IsEmpty ? AppearancePressed : hovered && !AppearanceHovered.BackColor.IsEmpty ? AppearanceHovered : Appearance;
+            BackColor = a.BackColor.IsEmpty ? SystemColors.Control : a.BackColor;
+            if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+            if (Appearance.HasFont || Appearance.FontSizeDelta != 0 || Appearance.FontStyleDelta != FontStyle.Regular) Font = Appearance.GetFont(null);
+        }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); ApplyAppearance(); }
+        protected override void OnMouseEnter(EventArgs e) { hovered = true; ApplyAppearance(); base.OnMouseEnter(e); }
+        protected override void OnMouseLeave(EventArgs e) { hovered = false; ApplyAppearance(); base.OnMouseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { pressed = true; ApplyAppearance(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { pressed = false; ApplyAppearance(); base.OnMouseUp(e); }
+        protected override void OnPaint(PaintEventArgs pevent)
+        {
+            if (Image != ImageOptions.Image)
+            {
+                Image = ImageOptions.Image;
+                var a = ImageOptions.ImageToTextAlignment;
+                TextImageRelation = a == ImageAlignToText.TopCenter ? TextImageRelation.ImageAboveText : a == ImageAlignToText.BottomCenter ? TextImageRelation.TextAboveImage
+                    : a == ImageAlignToText.RightCenter ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
+                ImageAlign = a == ImageAlignToText.TopCenter || a == ImageAlignToText.BottomCenter ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
+            }
+            base.OnPaint(pevent);
+        }
+    }
+
+    public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter }
+
+    public class SimpleButtonImageOptions : ImageOptions
+    {
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+    }
+
+    /// <summary>A Panel with a caption bar (Text) unless ShowCaption is false.</summary>
+    public class GroupControl : Panel, ISupportInitialize
+    {
+        bool showCaption = true;
+        public GroupControl() { ApplyPadding(); }
+        public bool ShowCaption { get => showCaption; set { showCaption = value; ApplyPadding(); Invalidate(); } }
+        int CaptionHeight => Font.Height + 6;
+        void ApplyPadding() => Padding = new Padding(2, showCaption ? CaptionHeight : 2, 2, 2);
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            if (!showCaption) return;
+            var r = new Rectangle(0, 0, Width, CaptionHeight);
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, r);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(6, 0, Width - 6, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+        }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A bordered Panel.</summary>
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public PanelControl() { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>The panel a PopupContainerEdit drops down.</summary>
+    public class PopupContainerControl : Panel { }
+
+    /// <summary>Base of the editors: a container that hosts one WinForms control and keeps EditValue.</summary>
+    public class BaseEdit : Control
+    {
+        object editValue;
+        internal bool updating;
+        public BaseEdit()
+        {
+            SetStyle(ControlStyles.Selectable, true);
+            Size = new Size(100, 20);
+        }
+        protected virtual RepositoryItem PropertiesCore => null;
+        public virtual object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                var args = new ChangingEventArgs(editValue, value);
+                EditValueChanging?.Invoke(this, args);
+                if (args.Cancel) return;
+                editValue = args.NewValue;
+                updating = true;
+                try { OnEditValueSet(); } finally { updating = false; }
+                OnEditValueChanged();
+            }
+        }
+        /// <summary>Brings the hosted control in line with EditValue.</summary>
+        protected virtual void OnEditValueSet() { }
+        protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        /// <summary>The text shown for a value, after Properties.CustomDisplayText.</summary>
+        protected internal virtual string GetDisplayText(object value)
+        {
+            string text = value == null || value == DBNull.Value ? "" : value.ToString();
+            return PropertiesCore?.RaiseCustomDisplayText(value, text) ?? text;
+        }
+    }
+
+    /// <summary>A TextBox editor; EditValue is its text. NullValuePrompt shows while the text is empty.</summary>
+    public class TextEdit : BaseEdit
+    {
+        protected readonly TextBox textBox;
+        readonly Label prompt;
+        internal readonly FlowLayoutPanel buttonPanel;
+        readonly RepositoryItemTextEdit properties;
+        public TextEdit()
+        {
+            properties = CreateProperties();
+            properties.OwnerEdit = this;
+            textBox = CreateTextBox();
+            textBox.Dock = DockStyle.Fill;
+            textBox.TextChanged += (s, e) => { if (!updating) EditValue = textBox.Text; UpdatePrompt(); base.Text = textBox.Text; };
+            textBox.MouseWheel += (s, e) => DoSpin(e.Delta > 0);
+            textBox.KeyDown += TextBox_KeyDown;
+            textBox.KeyPress += (s, e) => OnKeyPress(e);
+            textBox.KeyUp += (s, e) => OnKeyUp(e);
+            textBox.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowEditorMenu(e.Location); };
+            textBox.ContextMenuStrip = new ContextMenuStrip();
+            textBox.ContextMenuStrip.Opening += (s, e) => e.Cancel = true;
+            textBox.GotFocus += (s, e) => UpdatePrompt();
+            textBox.LostFocus += (s, e) => UpdatePrompt();
+            prompt = new Label { ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window, AutoSize = false, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
+            prompt.Click += (s, e) => textBox.Focus();
+            buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            // A child of the text box, so it always lies over it.
+            textBox.Controls.Add(prompt);
+            Controls.Add(textBox);
+            Controls.Add(buttonPanel);
+            properties.Changed += (s, e) => ApplyProperties();
+            ApplyProperties();
+        }
+        protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
+        protected virtual TextBox CreateTextBox() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        protected override RepositoryItem PropertiesCore => properties;
+        public RepositoryItemTextEdit Properties => properties;
+        public override string Text { get => textBox.Text; set => textBox.Text = value ?? ""; }
+        public void DeselectAll() => textBox.DeselectAll();
+
+        /// <summary>Up/Down keys and the mouse wheel call this; the plain editor does nothing.</summary>
+        protected virtual bool DoSpin(bool isUp) => false;
+
+        void TextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) e.Handled = DoSpin(e.KeyCode == Keys.Up);
+            else OnEditorKeyDown(e);
+            // Key handlers hang on the editor, not on the text box inside it.
+            if (!e.Handled) OnKeyDown(e);
+        }
+        protected virtual void OnEditorKeyDown(KeyEventArgs e) { }
+
+        protected override void OnEditValueSet()
+        {
+            string s = GetDisplayText(EditValue);
+            if (textBox.Text != s) textBox.Text = s;
+            UpdatePrompt();
+        }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); textBox.Focus(); }
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (prompt == null) return;
+            prompt.Bounds = new Rectangle(1, 1, Math.Max(0, textBox.ClientSize.Width - 2), Math.Max(0, Math.Min(textBox.ClientSize.Height, textBox.Font.Height + 2) - 1));
+        }
+        void UpdatePrompt()
+        {
+            bool empty = textBox.Text.Length == 0;
+            prompt.Text = properties.NullValuePrompt;
+            prompt.Font = textBox.Font;
+            prompt.Visible = empty && !string.IsNullOrEmpty(properties.NullValuePrompt) && (!textBox.Focused || properties.ShowNullValuePromptWhenFocused);
+            if (prompt.Visible) prompt.BringToFront();
+        }
+        internal virtual void ApplyProperties()
+        {
+            textBox.PasswordChar = properties.PasswordChar;
+            textBox.UseSystemPasswordChar = false;
+            textBox.CharacterCasing = properties.CharacterCasing;
+            textBox.ReadOnly = properties.ReadOnly || properties.TextEditStyle != TextEditStyles.Standard;
+            textBox.TabStop = properties.AllowFocused;
+            textBox.BorderStyle = properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+            var a = properties.Appearance;
+            if (a.HasFont || a.FontSizeDelta != 0) textBox.Font = a.GetFont(Font);
+            if (!a.BackColor.IsEmpty) textBox.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) textBox.ForeColor = a.ForeColor;
+            if (properties.AutoHeight && !textBox.Multiline) Height = textBox.PreferredHeight;
+            BuildButtons();
+            UpdatePrompt();
+        }
+        internal virtual void BuildButtons() { }
+
+        /// <summary>The editor's context menu: cut, copy, paste, delete, select all; BeforeShowMenu may change it.</summary>
+        void ShowEditorMenu(Point p)
+        {
+            var menu = new DXPopupMenu();
+            menu.Items.Add(new DXMenuItem("Kes", (s, e) => textBox.Cut()) { Enabled = !textBox.ReadOnly && textBox.SelectionLength > 0 });
+            menu.Items.Add(new DXMenuItem("Kopyala", (s, e) => textBox.Copy()) { Enabled = textBox.SelectionLength > 0 });
+            menu.Items.Add(new DXMenuItem("Yapıştır", (s, e) => textBox.Paste()) { Enabled = !textBox.ReadOnly });
+            menu.Items.Add(new DXMenuItem("Sil", (s, e) => textBox.SelectedText = "") { Enabled = !textBox.ReadOnly && textBox.SelectionLength > 0 });
+            menu.Items.Add(new DXMenuItem("Tümünü Seç", (s, e) => textBox.SelectAll()) { BeginGroup = true });
+            properties.RaiseBeforeShowMenu(this, new BeforeShowMenuEventArgs(menu, p));
+            menu.ShowAt(textBox, p);
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        protected override TextBox CreateTextBox() => new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+    }
+
+    /// <summary>A TextEdit with the buttons of Properties.Buttons at its right.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemButtonEdit();
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+        public event ButtonPressedEventHandler ButtonClick;
+        protected virtual ButtonPredefines DefaultButtonKind => ButtonPredefines.Ellipsis;
+
+        internal override void BuildButtons()
+        {
+            buttonPanel.Controls.Clear();
+            var buttons = Properties.Buttons.Count > 0 ? (IEnumerable)Properties.Buttons : new[] { new EditorButton(DefaultButtonKind) };
+            foreach (EditorButton eb in buttons)
+            {
+                if (!eb.Visible) continue;
+                var b = new Button { Text = eb.Kind == ButtonPredefines.Combo ? "▼" : eb.Kind == ButtonPredefines.Delete ? "✕" : eb.Kind == ButtonPredefines.Glyph ? eb.Caption : "…", Width = 20, Height = Math.Max(18, textBox.PreferredHeight), Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat, Font = new Font(Control.DefaultFont.FontFamily, 7f) };
+                var button = eb;
+                b.Click += (s, e) => { if (!Properties.ReadOnly) OnButtonClick(button); };
+                buttonPanel.Controls.Add(b);
+            }
+        }
+        protected virtual void OnButtonClick(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Delete) EditValue = null;
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+        }
+    }
+
+    /// <summary>An editor that drops down a control under itself (ToolStripDropDown).</summary>
+    public abstract class PopupBaseEdit : ButtonEdit
+    {
+        ToolStripDropDown dropDown;
+        protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.Combo;
+        public event CancelEventHandler QueryPopUp;
+        public event EventHandler Closed;
+        public bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        protected abstract Control GetPopupControl();
+        protected override void OnButtonClick(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Combo) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
+            base.OnButtonClick(button);
+        }
+        protected override void OnEditorKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); e.Handled = true; }
+        }
+        public void ShowPopup()
+        {
+            if (Properties.ReadOnly) return;
+            var c = new CancelEventArgs();
+            QueryPopUp?.Invoke(this, c);
+            if (c.Cancel) return;
+            var content = GetPopupControl();
+            if (content == null) return;
+            // A drop-down is kept for as long as its content is the same control: disposing it would
+            // dispose the content too.
+            if (dropDown == null || popupHost.Control != content)
+            {
+                dropDown?.Dispose();
+                content.Dock = DockStyle.None;
+                popupHost = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
+                // Mono's host finalizer disposes the hosted control; the drop-down is disposed with the editor instead.
+                GC.SuppressFinalize(popupHost);
+                dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
+                dropDown.Items.Add(popupHost);
+                dropDown.Closed += (s, e) => { OnPopupClosed(); Closed?.Invoke(this, EventArgs.Empty); };
+            }
+            popupHost.Size = content.Size;
+            dropDown.Show(this, new Point(0, Height));
+        }
+        ToolStripControlHost popupHost;
+        public void ClosePopup() { if (IsPopupOpen) dropDown.Close(); }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { dropDown?.Dispose(); dropDown = null; }
+            base.Dispose(disposing);
+        }
+        protected virtual void OnPopupClosed() { }
+    }
+
+    /// <summary>Drops down Properties.PopupControl; on close QueryResultValue gives the new EditValue.</summary>
+    public class PopupContainerEdit : PopupBaseEdit
+    {
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemPopupContainerEdit();
+        public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
+        public event QueryResultValueEventHandler QueryResultValue;
+        protected override Control GetPopupControl() => Properties.PopupControl;
+        protected override void OnPopupClosed()
+        {
+            var e = new QueryResultValueEventArgs { Value = EditValue };
+            QueryResultValue?.Invoke(this, e);
+            EditValue = e.Value;
+        }
+    }
+
+    /// <summary>Drops down the items of Properties.Items; the chosen item becomes EditValue.</summary>
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        ListBox list;
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemComboBox();
+        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
+        public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+        public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
+        public event EventHandler SelectedIndexChanged;
+        int lastIndex = -1;
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            if (SelectedIndex != lastIndex) { lastIndex = SelectedIndex; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        protected override Control GetPopupControl()
+        {
+            list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            foreach (var i in Properties.Items) list.Items.Add(i);
+            list.Size = new Size(Width, Math.Min(200, Math.Max(1, list.Items.Count) * list.ItemHeight + 4));
+            list.SelectedIndex = SelectedIndex;
+            list.MouseClick += (s, e) => { if (list.SelectedIndex >= 0) { EditValue = list.SelectedItem; ClosePopup(); } };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { EditValue = list.SelectedItem; ClosePopup(); } };
+            return list;
+        }
+    }
+
+    /// <summary>
+    /// Drops down Properties.PopupView (a GridView) over Properties.DataSource; the chosen row's
+    /// ValueMember becomes EditValue and its DisplayMember is shown.
+    /// </summary>
+    public class GridLookUpEdit : PopupBaseEdit
+    {
+        XtraGrid.GridControl popupGrid;
+        public GridLookUpEdit() { Properties.TextEditStyle = TextEditStyles.DisableTextEditor; }
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemGridLookUpEdit();
+        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
+
+        /// <summary>The row of the data source whose ValueMember equals EditValue, or null.</summary>
+        public object GetSelectedDataRow()
+        {
+            int i = Properties.FindRowIndex(EditValue);
+            return i < 0 ? null : Properties.GetRowObject(i);
+        }
+        protected internal override string GetDisplayText(object value)
+        {
+            int i = Properties.FindRowIndex(value);
+            string text = i < 0 ? (value == null || value == DBNull.Value ? Properties.NullText : value.ToString())
+                : Convert.ToString(Properties.GetRowValue(i, string.IsNullOrEmpty(Properties.DisplayMember) ? Properties.ValueMember : Properties.DisplayMember));
+            return Properties.RaiseCustomDisplayText(value, text);
+        }
+        internal void RefreshText() { updating = true; try { OnEditValueSet(); } finally { updating = false; } }
+        protected override Control GetPopupControl()
+        {
+            if (Properties.DataSource == null) return null;
+            var view = Properties.PopupView;
+            if (popupGrid == null)
+            {
+                popupGrid = new XtraGrid.GridControl();
+                popupGrid.MainView = view;
+                view.DoubleClick += (s, e) => ChooseFocused();
+                view.RowClick += (s, e) => ChooseFocused();
+                popupGrid.GridKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ChooseFocused(); else if (e.KeyCode == Keys.Escape) ClosePopup(); };
+            }
+            if (popupGrid.DataSource != Properties.DataSource) popupGrid.DataSource = Properties.DataSource;
+            popupGrid.Size = new Size(Math.Max(Width, 400), 250);
+            int i = Properties.FindRowIndex(EditValue);
+            if (i >= 0) view.FocusedRowHandle = view.GetRowHandle(i);
+            return popupGrid;
+        }
+        void ChooseFocused()
+        {
+            var view = Properties.PopupView;
+            int h = view.FocusedRowHandle;
+            if (!view.IsDataRow(h)) return;
+            EditValue = view.GetRowCellValue(h, Properties.ValueMember);
+            ClosePopup();
+        }
+    }
+
+    /// <summary>A date editor: the text shows EditValue in Properties.DisplayFormat; the popup is a MonthCalendar; null stays empty.</summary>
+    public class DateEdit : PopupBaseEdit
+    {
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemDateEdit();
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
+        public override object EditValue
+        {
+            get => base.EditValue;
+            set
+            {
+                if (value is string s) value = s.Trim().Length == 0 ? null : ParseDate(s.Trim()) ?? base.EditValue;
+                base.EditValue = value == DBNull.Value ? null : value;
+            }
+        }
+        string Format(FormatInfo f) => string.IsNullOrEmpty(f.FormatString) ? "d" : f.FormatString.Replace("{0:", "").Replace("}", "");
+        /// <summary>Typed text in the edit or display format, else in the culture's own date forms.</summary>
+        object ParseDate(string s)
+        {
+            foreach (var f in new[] { Properties.EditFormat, Properties.DisplayFormat })
+                if (DateTime.TryParseExact(s, Format(f), null, System.Globalization.DateTimeStyles.None, out var exact)) return exact;
+            return DateTime.TryParse(s, out var d) ? (object)d : null;
+        }
+        protected internal override string GetDisplayText(object value)
+        {
+            string text = value is DateTime d ? d.ToString(Format(Properties.DisplayFormat)) : "";
+            return Properties.RaiseCustomDisplayText(value, text);
+        }
+        protected override Control GetPopupControl()
+        {
+            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            if (EditValue is DateTime d) cal.SetDate(d);
+            cal.DateSelected += (s, e) => { EditValue = e.Start.Date; ClosePopup(); };
+            cal.Size = cal.PreferredSize;
+            return cal;
+        }
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (!updating) { updating = true; try { Text = GetDisplayText(EditValue); } finally { updating = false; } }
+        }
+    }
+
+    public class CheckEdit : BaseEdit
+    {
+        readonly CheckBox box = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
+        readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
+        public CheckEdit()
+        {
+            base.EditValue = false;
+            Controls.Add(box);
+            box.CheckedChanged += (s, e) => { if (!updating) EditValue = box.Checked; };
+            properties.Changed += (s, e) => { box.Text = properties.Caption; box.Enabled = !properties.ReadOnly; };
+        }
+        protected override RepositoryItem PropertiesCore => properties;
+        public RepositoryItemCheckEdit Properties => properties;
+        public bool Checked { get => box.Checked; set => EditValue = value; }
+        public override string Text { get => properties.Caption; set => properties.Caption = value; }
+        public event EventHandler CheckedChanged;
+        protected override void OnEditValueSet() => box.Checked = EditValue is bool b ? b : EditValue != null && EditValue != DBNull.Value && Convert.ToBoolean(EditValue);
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); }
+    }
+
+    /// <summary>A PictureBox editor; EditValue is the image, or its bytes when PictureStoreMode is ByteArray.</summary>
+    public class PictureEdit : BaseEdit
+    {
+        readonly PictureBox box = new PictureBox { Dock = DockStyle.Fill };
+        readonly RepositoryItemPictureEdit properties = new RepositoryItemPictureEdit();
+        public PictureEdit()
+        {
+            Controls.Add(box);
+            box.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && properties.ShowMenu) ShowMenu(e.Location); };
+            properties.Changed += (s, e) => ApplyProperties();
+            ApplyProperties();
+        }
+        protected override RepositoryItem PropertiesCore => properties;
+        public RepositoryItemPictureEdit Properties => properties;
+        public event Events.PopupMenuShowingEventHandler PopupMenuShowing;
+        public Image Image
+        {
+            get => box.Image;
+            set => EditValue = value == null ? null : properties.PictureStoreMode == PictureStoreMode.ByteArray ? (object)ToBytes(value) : value;
+        }
+        static byte[] ToBytes(Image img)
+        {
+            using (var ms = new MemoryStream()) { new Bitmap(img).Save(ms, System.Drawing.Imaging.ImageFormat.Png); return ms.ToArray(); }
+        }
+        protected override void OnEditValueSet()
+        {
+            var v = EditValue;
+            box.Image = v is Image i ? i : v is byte[] b && b.Length > 0 ? Image.FromStream(new MemoryStream(b)) : null;
+        }
+        void ApplyProperties()
+        {
+            box.SizeMode = properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage
+                : properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
+            if (!properties.Appearance.BackColor.IsEmpty) box.BackColor = properties.Appearance.BackColor;
+        }
+        void ShowMenu(Point p)
+        {
+            var menu = new DXPopupMenu();
+            bool ro = properties.ReadOnly;
+            menu.Items.Add(new DXMenuItem("Kes", (s, e) => { if (box.Image != null) Clipboard.SetImage(box.Image); EditValue = null; }) { Enabled = !ro && box.Image != null });
+            menu.Items.Add(new DXMenuItem("Kopyala", (s, e) => Clipboard.SetImage(box.Image)) { Enabled = box.Image != null });
+            menu.Items.Add(new DXMenuItem("Yapıştır", (s, e) => { if (Clipboard.ContainsImage()) Image = Clipboard.GetImage(); }) { Enabled = !ro });
+            menu.Items.Add(new DXMenuItem("Sil", (s, e) => EditValue = null) { Enabled = !ro && box.Image != null });
+            menu.Items.Add(new DXMenuItem("Yükle", (s, e) =>
+            {
+                using (var d = new OpenFileDialog { Filter = "Resimler|*.bmp;*.jpg;*.jpeg;*.png;*.gif;*.tif;*.tiff|Tüm Dosyalar|*.*" })
+                    if (d.ShowDialog(this) == DialogResult.OK) using (var b = new Bitmap(d.FileName)) Image = new Bitmap(b);
+            }) { Enabled = !ro, BeginGroup = true });
+            menu.Items.Add(new DXMenuItem("Kaydet", (s, e) =>
+            {
+                using (var d = new SaveFileDialog { Filter = "PNG|*.png" })
+                    if (d.ShowDialog(this) == DialogResult.OK) box.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }) { Enabled = box.Image != null });
+            var args = new Events.PopupMenuShowingEventArgs(menu, p);
+            PopupMenuShowing?.Invoke(this, args);
+            if (!args.Cancel) menu.ShowAt(box, p);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Events
+{
+    public class PopupMenuShowingEventArgs : CancelEventArgs
+    {
+        public PopupMenuShowingEventArgs(DXPopupMenu menu, Point point) { PopupMenu = menu; Point = point; }
+        public DXPopupMenu PopupMenu { get; }
+        public Point Point { get; }
+    }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+}

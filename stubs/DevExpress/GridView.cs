@@ -1,0 +1,973 @@
+// Stand-in for DevExpress (commercial, not served) over System.Windows.Forms: GridView, the view
+// that turns its GridControl's DataSource into rows (filter, sort, groups, summaries, selection)
+// and drives the hosted DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMenuType { User, Summary, Column, Group, Row, AutoFilter }
+
+    public abstract class GridOptionsBase
+    {
+        internal Action Changed;
+        protected void Set<T>(ref T field, T value) { field = value; Changed?.Invoke(); }
+    }
+
+    public class GridOptionsView : GridOptionsBase
+    {
+        bool showFooter, showGroupPanel = true, showViewCaption, showAutoFilterRow, columnAutoWidth = true, showIndicator = true;
+        public bool ShowFooter { get => showFooter; set => Set(ref showFooter, value); }
+        public bool ShowGroupPanel { get => showGroupPanel; set => Set(ref showGroupPanel, value); }
+        public bool ShowViewCaption { get => showViewCaption; set => Set(ref showViewCaption, value); }
+        public bool ShowAutoFilterRow { get => showAutoFilterRow; set => Set(ref showAutoFilterRow, value); }
+        public bool ColumnAutoWidth { get => columnAutoWidth; set => Set(ref columnAutoWidth, value); }
+        public bool ShowIndicator { get => showIndicator; set => Set(ref showIndicator, value); }
+    }
+
+    public class GridOptionsSelection : GridOptionsBase
+    {
+        bool multiSelect;
+        GridMultiSelectMode mode;
+        public bool MultiSelect { get => multiSelect; set => Set(ref multiSelect, value); }
+        public GridMultiSelectMode MultiSelectMode { get => mode; set => Set(ref mode, value); }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } = DefaultBoolean.Default;
+    }
+
+    public class GridOptionsBehavior : GridOptionsBase
+    {
+        bool editable = true, readOnly;
+        public bool Editable { get => editable; set => Set(ref editable, value); }
+        public bool ReadOnly { get => readOnly; set => Set(ref readOnly, value); }
+    }
+
+    public class GridViewAppearances
+    {
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+        public AppearanceObject GroupRow { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+    }
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
+        public int RowHandle { get; }
+        public AppearanceObject Appearance { get; }
+    }
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public AppearanceObject Appearance { get; }
+    }
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public class RowClickEventArgs : DXMouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    /// <summary>The menu of a grid's right click; handlers add DXMenuItems to it.</summary>
+    public class GridViewMenu : DXPopupMenu
+    {
+        public GridViewMenu(GridView view) { View = view; }
+        public GridView View { get; }
+    }
+
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(GridMenuType menuType, GridViewMenu menu, GridHitInfo hitInfo, Point point) { MenuType = menuType; Menu = menu; HitInfo = hitInfo; Point = point; }
+        public GridMenuType MenuType { get; }
+        public GridViewMenu Menu { get; set; }
+        public GridHitInfo HitInfo { get; }
+        public Point Point { get; }
+        public bool Allow { get; set; } = true;
+    }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    /// <summary>The tabular view. Row handles: data rows 0..DataRowCount-1 in view order, group rows negative.</summary>
+    public class GridView : BaseView
+    {
+        // Row model.
+        IList list;
+        PropertyDescriptorCollection props;
+        IBindingList boundList;
+        readonly List<int> dataOrder = new List<int>();
+        readonly List<GroupRow> groups = new List<GroupRow>();
+        readonly List<int> display = new List<int>();
+        readonly HashSet<object> selected = new HashSet<object>();
+        readonly Dictionary<string, bool> expanded = new Dictionary<string, bool>();
+        readonly Dictionary<GridColumn, string> autoFilter = new Dictionary<GridColumn, string>();
+        internal readonly List<GridColumn> visibleColumns = new List<GridColumn>();
+        bool dataDirty = true, layoutPending;
+        int lastFocused = GridControl.InvalidRowHandle, sortLock;
+        string lastGrouping = "";
+        DataGridView boundGrid;
+
+        class GroupRow
+        {
+            public int Handle, Level, First, Last;
+            public GridColumn Column;
+            public object Value;
+            public string Key;
+        }
+
+        public GridView()
+        {
+            Columns = new GridColumnCollection(this);
+            GroupSummary = new GridGroupSummaryItemCollection(this);
+            OptionsView.Changed = OptionsSelection.Changed = OptionsBehavior.Changed = LayoutChanged;
+        }
+        public GridView(IContainer container) : this() { container?.Add(this); }
+
+        public GridColumnCollection Columns { get; }
+        public GridGroupSummaryItemCollection GroupSummary { get; }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+        string viewCaption = "";
+        int columnPanelRowHeight = -1;
+        public string ViewCaption { get => viewCaption; set { viewCaption = value ?? ""; LayoutChanged(); } }
+        public int ColumnPanelRowHeight { get => columnPanelRowHeight; set { columnPanelRowHeight = value; LayoutChanged(); } }
+        int rowHeight = -1;
+        public int RowHeight { get => rowHeight; set { rowHeight = value; LayoutChanged(); } }
+        /// <summary>Ends the cell edit in progress, writing its value.</summary>
+        public bool CloseEditor() => boundGrid == null || boundGrid.EndEdit();
+
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event EventHandler DoubleClick;
+        public event RowClickEventHandler RowClick;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event EventHandler EndGrouping;
+        public event EventHandler SelectionChanged;
+
+        // ---------- data ----------
+        internal override void OnDataSourceChanged()
+        {
+            if (boundList != null) boundList.ListChanged -= List_ListChanged;
+            object ds = GridControl?.DataSource;
+            if (ds is DataSet set && set.Tables.Count > 0) ds = set.Tables[0];
+            list = ds == null ? null : ListBindingHelper.GetList(ds) as IList;
+            props = ds == null ? null : ListBindingHelper.GetListItemProperties(ds);
+            boundList = list as IBindingList;
+            if (boundList != null) boundList.ListChanged += List_ListChanged;
+            selected.Clear();
+            autoFilter.Clear();
+            initialFocus = false;
+            if (props != null)
+            {
+                if (Columns.Count == 0) PopulateColumns();
+                else foreach (var c in Columns) BindColumn(c);
+            }
+            DataChanged();
+        }
+
+        void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged && !dataDirty) { totalsDirty = true; Invalidate(); return; }
+            DataChanged();
+        }
+
+        internal void BindColumn(GridColumn c)
+        {
+            var p = props?[c.FieldName];
+            if (p != null) c.fieldType = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+        }
+
+        /// <summary>Creates one visible column per field of the data source.</summary>
+        public void PopulateColumns()
+        {
+            if (props == null) return;
+            foreach (PropertyDescriptor p in props)
+            {
+                if (Columns.ColumnByFieldName(p.Name) != null) continue;
+                var c = Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name });
+                c.Visible = true;
+            }
+            DataChanged();
+        }
+
+        internal void DataChanged() { dataDirty = true; totalsDirty = true; LayoutChanged(); }
+        bool totalsDirty = true;
+
+        void EnsureData()
+        {
+            if (!dataDirty) return;
+            dataDirty = false;
+            dataOrder.Clear(); groups.Clear(); display.Clear();
+            if (list == null) return;
+            var filters = autoFilter.Where(f => !string.IsNullOrEmpty(f.Value) && f.Key.view == this).ToList();
+            for (int i = 0; i < list.Count; i++)
+            {
+                bool ok = true;
+                foreach (var f in filters)
+                {
+                    var v = GetListValue(i, f.Key.FieldName);
+                    string text = f.Key.DisplayFormat.FormatString.Length > 0 ? f.Key.DisplayFormat.Format(v) : Convert.ToString(v, CultureInfo.CurrentCulture);
+                    if (text == null || CultureInfo.CurrentCulture.CompareInfo.IndexOf(text, f.Value, CompareOptions.IgnoreCase) < 0) { ok = false; break; }
+                }
+                if (ok) dataOrder.Add(i);
+            }
+            var grouped = GroupedColumns;
+            var sortCols = grouped.Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None)).ToList();
+            if (sortCols.Count > 0)
+            {
+                var keyed = dataOrder.Select((idx, pos) => new { idx, pos }).ToList();
+                keyed.Sort((a, b) =>
+                {
+                    foreach (var c in sortCols)
+                    {
+                        int r = CompareValues(GetListValue(a.idx, c.FieldName), GetListValue(b.idx, c.FieldName));
+                        if (r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
+                    }
+                    return a.pos.CompareTo(b.pos);
+                });
+                dataOrder.Clear();
+                dataOrder.AddRange(keyed.Select(k => k.idx));
+            }
+            if (grouped.Count == 0) { for (int h = 0; h < dataOrder.Count; h++) display.Add(h); return; }
+            BuildGroups(grouped, 0, 0, dataOrder.Count, "", true);
+        }
+
+        void BuildGroups(GridColumnReadOnlyCollection grouped, int level, int start, int end, string parentKey, bool visible)
+        {
+            int i = start;
+            while (i < end)
+            {
+                object v = GetListValue(dataOrder[i], grouped[level].FieldName);
+                int j = i + 1;
+                while (j < end && CompareValues(GetListValue(dataOrder[j], grouped[level].FieldName), v) == 0) j++;
+                var g = new GroupRow { Handle = -(groups.Count + 1), Level = level, First = i, Last = j - 1, Column = grouped[level], Value = v, Key = parentKey + "\u0001" + Convert.ToString(v, CultureInfo.InvariantCulture) };
+                groups.Add(g);
+                if (visible) display.Add(g.Handle);
+                bool open = visible && expanded.TryGetValue(g.Key, out bool e) && e;
+                if (level + 1 < grouped.Count) BuildGroups(grouped, level + 1, i, j, g.Key, open);
+                else if (open) for (int h = i; h < j; h++) display.Add(h);
+                i = j;
+            }
+        }
+
+        static int CompareValues(object a, object b)
+        {
+            bool na = a == null || a == DBNull.Value, nb = b == null || b == DBNull.Value;
+            if (na || nb) return na == nb ? 0 : na ? -1 : 1;
+            if (a is string sa && b is string sb) return string.Compare(sa, sb, CultureInfo.CurrentCulture, CompareOptions.IgnoreCase);
+            if (a is IComparable ca && a.GetType() == b.GetType()) return ca.CompareTo(b);
+            try { return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b)); }
+            catch { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
+        }
+
+        object GetListValue(int index, string field)
+        {
+            var item = list[index];
+            if (item is DataRowView drv) return drv.Row.Table.Columns.Contains(field) ? drv.Row[field] : null;
+            return props?[field]?.GetValue(item);
+        }
+
+        GroupRow GetGroup(int handle) { int k = -handle - 1; return k >= 0 && k < groups.Count ? groups[k] : null; }
+
+        public GridColumnReadOnlyCollection GroupedColumns
+        {
+            get
+            {
+                var r = new GridColumnReadOnlyCollection();
+                r.AddRange(Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex));
+                return r;
+            }
+        }
+
+        public int DataRowCount { get { EnsureData(); return dataOrder.Count; } }
+        public int RowCount { get { EnsureData(); return dataOrder.Count + groups.Count; } }
+        public bool IsDataRow(int rowHandle) { EnsureData(); return rowHandle >= 0 && rowHandle < dataOrder.Count; }
+        public bool IsGroupRow(int rowHandle) { EnsureData(); return rowHandle < 0 && GetGroup(rowHandle) != null; }
+        public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
+        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle) || IsGroupRow(rowHandle) || IsFilterRow(rowHandle);
+        public int GetDataSourceRowIndex(int rowHandle) { EnsureData(); return rowHandle >= 0 && rowHandle < dataOrder.Count ? dataOrder[rowHandle] : -1; }
+        public int GetRowHandle(int dataSourceIndex) { EnsureData(); int h = dataOrder.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
+
+        public object GetRow(int rowHandle)
+        {
+            int i = GetDataSourceRowIndex(rowHandle);
+            return i < 0 ? null : list[i];
+        }
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            EnsureData();
+            if (rowHandle == GridControl.AutoFilterRowHandle)
+            {
+                var c = Columns[fieldName];
+                return c != null && autoFilter.TryGetValue(c, out var f) ? f : null;
+            }
+            if (rowHandle < 0)
+            {
+                var g = GetGroup(rowHandle);
+                return g != null && string.Equals(g.Column.FieldName, fieldName, StringComparison.OrdinalIgnoreCase) ? g.Value : null;
+            }
+            int i = GetDataSourceRowIndex(rowHandle);
+            return i < 0 ? null : GetListValue(i, Columns[fieldName]?.FieldName ?? fieldName);
+        }
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+
+        static Type GridColumnClass(GridColumn c) => c.ColumnType == typeof(bool) ? typeof(DataGridViewCheckBoxColumn) : c.ColumnEdit is RepositoryItemGridLookUpEdit ? typeof(DataGridViewComboBoxColumn) : typeof(DataGridViewTextBoxColumn);
+
+        internal static string DisplayText(GridColumn column, object value)
+        {
+            if (column.ColumnEdit is RepositoryItemGridLookUpEdit lu)
+            {
+                int i = lu.FindRowIndex(value);
+                return lu.RaiseCustomDisplayText(value, i < 0 ? (value == null || value == DBNull.Value ? lu.NullText : value.ToString()) : Convert.ToString(lu.GetRowValue(i, lu.DisplayMember)));
+            }
+            string text = column.DisplayFormat.Format(value);
+            return column.ColumnEdit != null ? column.ColumnEdit.RaiseCustomDisplayText(value, text) : text;
+        }
+
+        /// <summary>Writes a cell (the auto-filter row sets the column's filter) and raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var column = Columns[fieldName];
+            if (rowHandle == GridControl.AutoFilterRowHandle)
+            {
+                if (column != null) { autoFilter[column] = value == null || value == DBNull.Value ? null : value.ToString(); DataChanged(); }
+                return;
+            }
+            int i = GetDataSourceRowIndex(rowHandle);
+            if (i < 0) return;
+            var item = list[i];
+            string field = column?.FieldName ?? fieldName;
+            if (item is DataRowView drv) drv.Row[field] = value ?? DBNull.Value;
+            else props?[field]?.SetValue(item, value);
+            totalsDirty = true;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            Invalidate();
+        }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
+
+        /// <summary>The handle of the first data row whose field equals the value, or InvalidRowHandle.</summary>
+        public int LocateByValue(string fieldName, object value)
+        {
+            EnsureData();
+            for (int h = 0; h < dataOrder.Count; h++)
+            {
+                var v = GetListValue(dataOrder[h], fieldName);
+                if (Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString())) return h;
+            }
+            return GridControl.InvalidRowHandle;
+        }
+
+        public override void RefreshData() => DataChanged();
+        public void RefreshRow(int rowHandle) => Invalidate();
+
+        // ---------- sorting and grouping ----------
+        /// <summary>Grouping changes between BeginSort and EndSort raise EndGrouping once, at EndSort.</summary>
+        public void BeginSort() => sortLock++;
+        public void EndSort() { if (sortLock > 0) sortLock--; DataChanged(); CheckGrouping(); }
+        public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; CheckGrouping(); }
+        public void ClearSorting() { foreach (var c in Columns) if (c.GroupIndex < 0) c.SortOrder = ColumnSortOrder.None; }
+        void CheckGrouping()
+        {
+            if (sortLock > 0) return;
+            string now = string.Join("|", GroupedColumns.Select(c => c.FieldName));
+            if (now == lastGrouping) return;
+            lastGrouping = now;
+            EndGrouping?.Invoke(this, EventArgs.Empty);
+        }
+        public void ExpandAllGroups() { EnsureData(); foreach (var g in groups) expanded[g.Key] = true; DataChanged(); }
+        public void CollapseAllGroups() { expanded.Clear(); DataChanged(); }
+        void ToggleGroup(int handle) { var g = GetGroup(handle); if (g == null) return; expanded[g.Key] = !(expanded.TryGetValue(g.Key, out bool e) && e); DataChanged(); }
+
+        // ---------- selection and focus ----------
+        bool CheckBoxSelect => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
+
+        public int[] GetSelectedRows()
+        {
+            EnsureData();
+            if (!OptionsSelection.MultiSelect) return IsValidRowHandle(FocusedRowHandle) ? new[] { FocusedRowHandle } : new int[0];
+            if (!CheckBoxSelect) SyncGridSelection();
+            var r = new List<int>();
+            for (int h = 0; h < dataOrder.Count; h++) if (selected.Contains(list[dataOrder[h]])) r.Add(h);
+            return r.ToArray();
+        }
+        void SyncGridSelection()
+        {
+            if (boundGrid == null) return;
+            selected.Clear();
+            foreach (int index in boundGrid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct())
+            {
+                int h = HandleAt(index);
+                if (h >= 0 && h < dataOrder.Count) selected.Add(list[dataOrder[h]]);
+            }
+        }
+        public void SelectRow(int rowHandle)
+        {
+            EnsureData();
+            if (rowHandle >= 0 && rowHandle < dataOrder.Count) selected.Add(list[dataOrder[rowHandle]]);
+            else if (GetGroup(rowHandle) is GroupRow g) for (int h = g.First; h <= g.Last; h++) selected.Add(list[dataOrder[h]]);
+            else return;
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            Invalidate();
+        }
+        public void UnselectRow(int rowHandle)
+        {
+            EnsureData();
+            if (rowHandle >= 0 && rowHandle < dataOrder.Count) selected.Remove(list[dataOrder[rowHandle]]);
+            else if (GetGroup(rowHandle) is GroupRow g) for (int h = g.First; h <= g.Last; h++) selected.Remove(list[dataOrder[h]]);
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            Invalidate();
+        }
+        public void ClearSelection() { selected.Clear(); boundGrid?.ClearSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); Invalidate(); }
+        public bool IsRowSelected(int rowHandle)
+        {
+            EnsureData();
+            if (rowHandle >= 0 && rowHandle < dataOrder.Count) return selected.Contains(list[dataOrder[rowHandle]]);
+            var g = GetGroup(rowHandle);
+            if (g == null) return false;
+            for (int h = g.First; h <= g.Last; h++) if (!selected.Contains(list[dataOrder[h]])) return false;
+            return true;
+        }
+
+        int FilterRows => OptionsView.ShowAutoFilterRow ? 1 : 0;
+        int HandleAt(int gridRow)
+        {
+            EnsureData();
+            if (gridRow < 0) return GridControl.InvalidRowHandle;
+            if (FilterRows == 1 && gridRow == 0) return GridControl.AutoFilterRowHandle;
+            int k = gridRow - FilterRows;
+            return k < display.Count ? display[k] : GridControl.InvalidRowHandle;
+        }
+        int GridRowOf(int handle)
+        {
+            if (handle == GridControl.AutoFilterRowHandle) return FilterRows == 1 ? 0 : -1;
+            int k = display.IndexOf(handle);
+            return k < 0 ? -1 : k + FilterRows;
+        }
+
+        int focusedWithoutGrid = GridControl.InvalidRowHandle;
+        public int FocusedRowHandle
+        {
+            get
+            {
+                EnsureData();
+                if (boundGrid?.CurrentCell != null) return HandleAt(boundGrid.CurrentCell.RowIndex);
+                if (focusedWithoutGrid == GridControl.InvalidRowHandle && dataOrder.Count > 0) return display.Count > 0 ? display[0] : 0;
+                return focusedWithoutGrid;
+            }
+            set
+            {
+                EnsureData();
+                if (value >= 0 && value < dataOrder.Count && groups.Count > 0 && display.IndexOf(value) < 0)
+                {
+                    // A row inside collapsed groups is shown by expanding them.
+                    foreach (var p in groups.Where(x => x.First <= value && value <= x.Last)) expanded[p.Key] = true;
+                    dataDirty = true; EnsureData(); ApplyRows();
+                }
+                focusedWithoutGrid = value;
+                int r = GridRowOf(value);
+                if (boundGrid != null && r >= 0 && r < boundGrid.RowCount && boundGrid.Columns.Count > 0)
+                {
+                    var col = boundGrid.CurrentCell?.ColumnIndex ?? FirstVisibleGridColumn();
+                    if (col >= 0) boundGrid.CurrentCell = boundGrid.Rows[r].Cells[col];
+                }
+                RaiseFocusedRowChanged();
+            }
+        }
+        int FirstVisibleGridColumn() { foreach (DataGridViewColumn c in boundGrid.Columns) if (c.Visible) return c.Index; return -1; }
+        void RaiseFocusedRowChanged()
+        {
+            int now = FocusedRowHandle;
+            if (now == lastFocused) return;
+            int prev = lastFocused;
+            lastFocused = now;
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
+        }
+
+        // ---------- hit test ----------
+        /// <summary>What lies under a point given in GridControl client coordinates.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var info = new GridHitInfo { View = this, HitPoint = pt };
+            if (boundGrid == null) return info;
+            var p = new Point(pt.X - boundGrid.Left, pt.Y - boundGrid.Top);
+            if (GridControl.Footer.Visible && GridControl.Footer.Bounds.Contains(pt)) { info.HitTest = GridHitTest.Footer; return info; }
+            var h = boundGrid.HitTest(p.X, p.Y);
+            info.Column = h.ColumnIndex >= 0 ? boundGrid.Columns[h.ColumnIndex].Tag as GridColumn : null;
+            switch (h.Type)
+            {
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = info.Column != null ? GridHitTest.Column : GridHitTest.ColumnPanel; break;
+                case DataGridViewHitTestType.Cell:
+                case DataGridViewHitTestType.RowHeader:
+                    info.RowHandle = HandleAt(h.RowIndex);
+                    info.HitTest = IsGroupRow(info.RowHandle) ? GridHitTest.GroupRow : h.Type == DataGridViewHitTestType.RowHeader ? GridHitTest.RowIndicator : GridHitTest.RowCell;
+                    break;
+                default: info.HitTest = GridHitTest.EmptyRow; break;
+            }
+            return info;
+        }
+        public GridViewInfo GetViewInfo() => new GridViewInfo(this);
+
+        // ---------- columns ----------
+        internal void SetColumnVisible(GridColumn c, bool visible, int index)
+        {
+            visibleColumns.Remove(c);
+            if (visible) visibleColumns.Insert(index < 0 || index > visibleColumns.Count ? visibleColumns.Count : index, c);
+            LayoutChanged();
+        }
+        public void BestFitColumns()
+        {
+            if (boundGrid == null || !boundGrid.IsHandleCreated) { bestFitPending = true; return; }
+            ApplyLayout();
+            boundGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+            foreach (DataGridViewColumn gc in boundGrid.Columns) if (gc.Tag is GridColumn c) c.Width = gc.Width;
+        }
+        bool bestFitPending;
+
+        // ---------- layout save / restore ----------
+        /// <summary>Writes column order, width, visibility, grouping and sorting to an XML file.</summary>
+        public void SaveLayoutToXml(string xmlFile)
+        {
+            new XElement("GridLayout", new XAttribute("View", Name ?? ""),
+                Columns.Select(c => new XElement("Column", new XAttribute("FieldName", c.FieldName), new XAttribute("Visible", c.Visible),
+                    new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width), new XAttribute("GroupIndex", c.GroupIndex),
+                    new XAttribute("SortOrder", c.SortOrder)))).Save(xmlFile);
+        }
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            var cols = XElement.Load(xmlFile).Elements("Column").ToList();
+            BeginSort();
+            foreach (var e in cols.OrderBy(e => (int)e.Attribute("VisibleIndex")))
+            {
+                var c = Columns.ColumnByFieldName((string)e.Attribute("FieldName"));
+                if (c == null) continue;
+                c.Width = (int)e.Attribute("Width");
+                c.GroupIndex = (int)e.Attribute("GroupIndex");
+                c.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)e.Attribute("SortOrder"));
+                SetColumnVisible(c, (bool)e.Attribute("Visible"), (int)e.Attribute("VisibleIndex"));
+            }
+            EndSort();
+        }
+
+        // ---------- summaries ----------
+        object ComputeSummary(GridSummaryItem item, int first, int last, bool group, int groupHandle)
+        {
+            string field = item.FieldName;
+            if (item.SummaryType == SummaryItemType.Custom)
+            {
+                var e = new CustomSummaryEventArgs { SummaryProcess = CustomSummaryProcess.Start, Item = item, IsGroupSummary = group, GroupRowHandle = groupHandle };
+                CustomSummaryCalculate?.Invoke(this, e);
+                e.SummaryProcess = CustomSummaryProcess.Calculate;
+                for (int h = first; h <= last && !e.TotalValueReady; h++)
+                {
+                    e.RowHandle = h;
+                    e.FieldValue = GetListValue(dataOrder[h], field);
+                    CustomSummaryCalculate?.Invoke(this, e);
+                }
+                e.SummaryProcess = CustomSummaryProcess.Finalize;
+                CustomSummaryCalculate?.Invoke(this, e);
+                return e.TotalValue;
+            }
+            if (item.SummaryType == SummaryItemType.Count) return last - first + 1;
+            var values = new List<object>();
+            for (int h = first; h <= last; h++)
+            {
+                var v = string.IsNullOrEmpty(field) ? null : GetListValue(dataOrder[h], field);
+                if (v != null && v != DBNull.Value) values.Add(v);
+            }
+            switch (item.SummaryType)
+            {
+                case SummaryItemType.Sum: return values.Count == 0 ? 0m : values.Sum(v => ToDecimal(v));
+                case SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average(v => ToDecimal(v));
+                case SummaryItemType.Min: return values.Count == 0 ? null : values.Aggregate((a, b) => CompareValues(a, b) <= 0 ? a : b);
+                case SummaryItemType.Max: return values.Count == 0 ? null : values.Aggregate((a, b) => CompareValues(a, b) >= 0 ? a : b);
+                default: return null;
+            }
+        }
+        static decimal ToDecimal(object v) { try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return 0m; } }
+
+        void UpdateTotals()
+        {
+            if (!totalsDirty) return;
+            totalsDirty = false;
+            foreach (var c in Columns)
+                foreach (var s in c.Summary)
+                    s.SummaryValue = ComputeSummary(s, 0, dataOrder.Count - 1, false, 0);
+        }
+
+        string GroupText(GroupRow g)
+        {
+            string valueText = DisplayText(g.Column, g.Value);
+            string text = g.Column.Caption + ": " + valueText;
+            foreach (var s in GroupSummary)
+            {
+                var v = ComputeSummary(s, g.First, g.Last, true, g.Handle);
+                string name = s.ShowInGroupColumnFooter?.Caption ?? s.FieldName;
+                text += " (" + name + ": " + s.GetDisplayText(v) + ")";
+            }
+            return text;
+        }
+
+        // ---------- the DataGridView ----------
+        internal void LayoutChanged()
+        {
+            if (GridControl == null || GridControl.MainView != this) return;
+            if (!GridControl.IsHandleCreated) return;
+            if (layoutPending) return;
+            layoutPending = true;
+            GridControl.BeginInvoke((Action)ApplyLayout);
+        }
+        void Invalidate() { boundGrid?.Invalidate(); GridControl?.Footer.Invalidate(); }
+
+        internal override void ApplyLayout()
+        {
+            layoutPending = false;
+            if (GridControl == null || GridControl.MainView != this) return;
+            var dgv = GridControl.Grid;
+            if (boundGrid != dgv) Attach(dgv);
+            EnsureData();
+            var gcCaption = GridControl.Caption;
+            gcCaption.Visible = OptionsView.ShowViewCaption && ViewCaption.Length > 0;
+            gcCaption.Text = ViewCaption;
+            gcCaption.Font = Appearance.ViewCaption.GetFont(GridControl.Font);
+            gcCaption.ForeColor = Appearance.ViewCaption.ForeColor.IsEmpty ? SystemColors.ControlText : Appearance.ViewCaption.ForeColor;
+            gcCaption.Height = gcCaption.Font.Height + 10;
+            dgv.RowHeadersVisible = OptionsView.ShowIndicator;
+            dgv.MultiSelect = OptionsSelection.MultiSelect && !CheckBoxSelect;
+            dgv.SelectionMode = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+            dgv.ColumnHeadersHeight = ColumnPanelRowHeight > 0 ? ColumnPanelRowHeight : dgv.Font.Height + 9;
+            dgv.RowTemplate.Height = RowHeight > 0 ? RowHeight : dgv.Font.Height + 9;
+            dgv.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+
+            var wanted = new List<GridColumn>();
+            if (CheckBoxSelect) wanted.Add(null);
+            wanted.AddRange(visibleColumns.Where(c => c.GroupIndex < 0));
+            bool same = dgv.Columns.Count == wanted.Count && wanted.Select((c, i) => dgv.Columns[i].Tag == (object)c && (c == null || dgv.Columns[i].HeaderText == c.Caption && dgv.Columns[i].GetType() == GridColumnClass(c))).All(x => x);
+            if (!same)
+            {
+                if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                dgv.RowCount = 0;
+                dgv.Columns.Clear();
+                foreach (var c in wanted)
+                {
+                    DataGridViewColumn col;
+                    if (c == null) col = new DataGridViewCheckBoxColumn { Name = "__selector", HeaderText = "", Width = 24, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, Resizable = DataGridViewTriState.False };
+                    else if (c.ColumnType == typeof(bool)) col = new DataGridViewCheckBoxColumn { HeaderText = c.Caption, Width = c.Width };
+                    else if (c.ColumnEdit is RepositoryItemGridLookUpEdit lu)
+                    {
+                        // The lookup's rows as value/text pairs; the cell shows the text of its value.
+                        var items = Enumerable.Range(0, lu.RowCount).Select(i => new KeyValuePair<object, string>(lu.GetRowValue(i, lu.ValueMember), Convert.ToString(lu.GetRowValue(i, lu.DisplayMember)))).ToList();
+                        col = new DataGridViewComboBoxColumn { HeaderText = c.Caption, Width = c.Width, DataSource = items, ValueMember = "Key", DisplayMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                    }
+                    else col = new DataGridViewTextBoxColumn { HeaderText = c.Caption, Width = c.Width };
+                    col.Tag = c;
+                    col.SortMode = c == null ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
+                    if (c != null && c.ColumnType == typeof(bool)) col.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    dgv.Columns.Add(col);
+                }
+            }
+            foreach (DataGridViewColumn col in dgv.Columns)
+                if (col.Tag is GridColumn c)
+                {
+                    col.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+                    if (!OptionsView.ColumnAutoWidth && col.Width != c.Width) col.Width = Math.Max(c.Width, 5);
+                    if (!c.AppearanceCell.TextOptions.HAlignment.Equals(HorzAlignment.Default) || c.ColumnType.IsPrimitive || c.ColumnType == typeof(decimal))
+                        col.DefaultCellStyle.Alignment = c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter
+                            : c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Near || (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Default && c.ColumnType == typeof(bool)) ? DataGridViewContentAlignment.MiddleLeft : DataGridViewContentAlignment.MiddleRight;
+                }
+            ApplyRows();
+            bool footer = OptionsView.ShowFooter;
+            GridControl.Footer.Visible = footer;
+            GridControl.Footer.Height = dgv.Font.Height + 10;
+            totalsDirty = true;
+            if (bestFitPending) { bestFitPending = false; BestFitColumns(); }
+            Invalidate();
+            if (!initialFocus && dgv.IsHandleCreated) dgv.BeginInvoke((Action)SetInitialFocus);
+        }
+
+        /// <summary>The DataGridView puts its current cell on its first row once shown; the wanted row is focused again.</summary>
+        void SetInitialFocus()
+        {
+            if (initialFocus || display.Count == 0) return;
+            initialFocus = true;
+            int want = IsValidRowHandle(focusedWithoutGrid) && focusedWithoutGrid != GridControl.AutoFilterRowHandle ? focusedWithoutGrid : display[0];
+            if (FocusedRowHandle != want) FocusedRowHandle = want;
+        }
+        bool initialFocus;
+
+        void ApplyRows()
+        {
+            if (boundGrid == null) return;
+            int focused = lastFocused;
+            int rows = display.Count + FilterRows;
+            if (boundGrid.RowCount != rows)
+            {
+                if (boundGrid.IsCurrentCellInEditMode) boundGrid.EndEdit();
+                boundGrid.RowCount = 0;
+                boundGrid.RowCount = rows;
+            }
+            boundGrid.Invalidate();
+            if (focused == GridControl.InvalidRowHandle && display.Count > 0) focused = focusedWithoutGrid != GridControl.InvalidRowHandle ? focusedWithoutGrid : display[0];
+            if (focused != GridControl.InvalidRowHandle)
+            {
+                int r = GridRowOf(focused);
+                if (r >= 0 && boundGrid.Columns.Count > 0 && FirstVisibleGridColumn() >= 0) { try { boundGrid.CurrentCell = boundGrid.Rows[r].Cells[boundGrid.CurrentCell?.ColumnIndex ?? FirstVisibleGridColumn()]; } catch (InvalidOperationException) { } }
+            }
+        }
+
+        void Attach(DataGridView dgv)
+        {
+            boundGrid = dgv;
+            dgv.CellValueNeeded += Dgv_CellValueNeeded;
+            dgv.CellValuePushed += Dgv_CellValuePushed;
+            dgv.CellFormatting += Dgv_CellFormatting;
+            dgv.CellPainting += Dgv_CellPainting;
+            dgv.RowPrePaint += Dgv_RowPrePaint;
+            dgv.CellBeginEdit += Dgv_CellBeginEdit;
+            dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            dgv.CurrentCellChanged += (s, e) => RaiseFocusedRowChanged();
+            dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
+            dgv.CellMouseClick += Dgv_CellMouseClick;
+            dgv.MouseDoubleClick += (s, e) => DoubleClick?.Invoke(this, ToControlArgs(e));
+            dgv.MouseUp += Dgv_MouseUp;
+            dgv.ColumnWidthChanged += (s, e) => { if (e.Column.Tag is GridColumn c && !OptionsView.ColumnAutoWidth) c.Width = e.Column.Width; GridControl.Footer.Invalidate(); };
+            dgv.Scroll += (s, e) => GridControl.Footer.Invalidate();
+            dgv.DataError += (s, e) => e.ThrowException = false;
+            dgv.HandleCreated += (s, e) => { initialFocus = false; dgv.BeginInvoke((Action)SetInitialFocus); };
+            GridControl.Footer.Paint += Footer_Paint;
+        }
+
+        DXMouseEventArgs ToControlArgs(MouseEventArgs e) => new DXMouseEventArgs(e.Button, e.Clicks, e.X + boundGrid.Left, e.Y + boundGrid.Top, e.Delta);
+
+        void Dgv_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            int h = HandleAt(e.RowIndex);
+            var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (c == null) { e.Value = h != GridControl.AutoFilterRowHandle && IsRowSelected(h); return; }
+            if (h == GridControl.AutoFilterRowHandle) { e.Value = c.ColumnType == typeof(bool) ? null : (object)(autoFilter.TryGetValue(c, out var f) ? f : null); return; }
+            if (h < 0) { e.Value = null; return; }
+            var v = GetRowCellValue(h, c);
+            e.Value = v == DBNull.Value ? null : v;
+        }
+
+        void Dgv_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            int h = HandleAt(e.RowIndex);
+            var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (c == null)
+            {
+                if (true.Equals(e.Value)) SelectRow(h); else UnselectRow(h);
+                return;
+            }
+            object value = e.Value;
+            if (h >= 0 && value != null && c.ColumnType != typeof(object) && c.ColumnType != value.GetType())
+            {
+                try { value = Convert.ChangeType(value, c.ColumnType, CultureInfo.CurrentCulture); } catch { return; }
+            }
+            SetRowCellValue(h, c, value);
+        }
+
+        void Dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            int h = HandleAt(e.RowIndex);
+            var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (c == null) { e.Cancel = h == GridControl.AutoFilterRowHandle; return; }
+            if (h == GridControl.AutoFilterRowHandle) { e.Cancel = c.ColumnType == typeof(bool); return; }
+            e.Cancel = h < 0 || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+        }
+
+        void Dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            int h = HandleAt(e.RowIndex);
+            var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
+            if (c == null || h < 0) return;
+            var value = GetRowCellValue(h, c);
+            if (!(boundGrid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                e.Value = DisplayText(c, value);
+                e.FormattingApplied = true;
+            }
+            var a = new AppearanceObject();
+            a.Assign(c.AppearanceCell);
+            RowStyle?.Invoke(this, new RowStyleEventArgs(h, a));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, value, a));
+            if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
+            if (a.HasFont || a.FontSizeDelta != 0 || a.FontStyleDelta != FontStyle.Regular) e.CellStyle.Font = a.GetFont(boundGrid.Font);
+        }
+
+        void Dgv_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (c == null && HandleAt(e.RowIndex) == GridControl.AutoFilterRowHandle) { e.PaintBackground(e.CellBounds, false); e.Handled = true; return; }
+            if (!(c?.ColumnEdit is RepositoryItemProgressBar bar)) return;
+            int h = HandleAt(e.RowIndex);
+            if (h < 0) return;
+            e.PaintBackground(e.CellBounds, true);
+            var value = GetRowCellValue(h, c);
+            decimal v = value == null || value == DBNull.Value ? 0 : ToDecimal(value);
+            decimal span = Math.Max(1, bar.Maximum - bar.Minimum);
+            var r = Rectangle.Inflate(e.CellBounds, -2, -3);
+            int w = (int)(r.Width * Math.Max(0, Math.Min(1, (v - bar.Minimum) / span)));
+            using (var b = new SolidBrush(Color.FromArgb(86, 140, 210))) e.Graphics.FillRectangle(b, r.X, r.Y, w, r.Height);
+            if (bar.ShowTitle)
+            {
+                string text = bar.RaiseCustomDisplayText(value, value == null || value == DBNull.Value ? "" : v.ToString("0.##", CultureInfo.CurrentCulture) + "%");
+                var fore = bar.Appearance.ForeColor.IsEmpty ? e.CellStyle.ForeColor : (w > r.Width / 2 ? bar.Appearance.ForeColor : e.CellStyle.ForeColor);
+                TextRenderer.DrawText(e.Graphics, text ?? "", e.CellStyle.Font, r, fore, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            e.Handled = true;
+        }
+
+        void Dgv_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            int h = HandleAt(e.RowIndex);
+            var g = GetGroup(h);
+            if (h >= 0 || g == null) return;
+            var bounds = new Rectangle(e.RowBounds.X + (boundGrid.RowHeadersVisible ? boundGrid.RowHeadersWidth : 0), e.RowBounds.Y, e.RowBounds.Width, e.RowBounds.Height - 1);
+            bool open = expanded.TryGetValue(g.Key, out bool x) && x;
+            var info = new GridGroupRowInfo { RowHandle = h, Level = g.Level, Column = g.Column, EditValue = g.Value, GroupValueText = DisplayText(g.Column, g.Value), IsExpanded = open };
+            info.GroupText = GroupText(g);
+            info.Appearance.Assign(Appearance.GroupRow);
+            RowStyle?.Invoke(this, new RowStyleEventArgs(h, info.Appearance));
+            using (var cache = new GraphicsCache(e.Graphics))
+            {
+                var args = new RowObjectCustomDrawEventArgs(cache, bounds, info.Appearance, info);
+                CustomDrawGroupRow?.Invoke(this, args);
+                if (args.Handled) { e.Handled = true; return; }
+                using (var b = new SolidBrush(info.Appearance.BackColor.IsEmpty ? SystemColors.Control : info.Appearance.BackColor)) e.Graphics.FillRectangle(b, e.RowBounds);
+                int x0 = bounds.X + 4 + g.Level * 16;
+                if (CheckBoxSelect && OptionsSelection.ShowCheckBoxSelectorInGroupRow != DefaultBoolean.False)
+                {
+                    ControlPaint.DrawCheckBox(e.Graphics, x0, bounds.Y + (bounds.Height - 13) / 2, 13, 13, IsRowSelected(h) ? ButtonState.Checked : ButtonState.Normal);
+                    x0 += 18;
+                }
+                TextRenderer.DrawText(e.Graphics, open ? "▾" : "▸", boundGrid.Font, new Rectangle(x0, bounds.Y, 14, bounds.Height), SystemColors.ControlText, TextFormatFlags.VerticalCenter);
+                var font = info.Appearance.GetFont(boundGrid.Font);
+                var fore = info.Appearance.ForeColor.IsEmpty ? SystemColors.ControlText : info.Appearance.ForeColor;
+                TextRenderer.DrawText(e.Graphics, info.GroupText, font, new Rectangle(x0 + 16, bounds.Y, Math.Max(0, bounds.Right - x0 - 16), bounds.Height), fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+                e.Graphics.DrawLine(SystemPens.ControlDark, e.RowBounds.Left, e.RowBounds.Bottom - 1, e.RowBounds.Right, e.RowBounds.Bottom - 1);
+                if (h == FocusedRowHandle) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(bounds, -1, -1));
+            }
+            e.Handled = true;
+        }
+
+        void Dgv_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left) return;
+            if (boundGrid.Columns[e.ColumnIndex].Tag == null && OptionsSelection.ShowCheckBoxSelectorInColumnHeader != DefaultBoolean.False)
+            {
+                // The selector column's header selects every row, or none when all are selected.
+                bool all = dataOrder.Count > 0 && GetSelectedRows().Length == dataOrder.Count;
+                if (all) ClearSelection(); else { for (int h = 0; h < dataOrder.Count; h++) selected.Add(list[dataOrder[h]]); SelectionChanged?.Invoke(this, EventArgs.Empty); Invalidate(); }
+                return;
+            }
+            if (!(boundGrid.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+            var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = ColumnSortOrder.None;
+            c.SortOrder = next;
+        }
+
+        void Dgv_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.Button != MouseButtons.Left) return;
+            int h = HandleAt(e.RowIndex);
+            if (IsGroupRow(h))
+            {
+                var g = GetGroup(h);
+                int x0 = (boundGrid.RowHeadersVisible ? boundGrid.RowHeadersWidth : 0) + 4 + g.Level * 16;
+                var cell = boundGrid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                int x = cell.X + e.X;
+                if (CheckBoxSelect && OptionsSelection.ShowCheckBoxSelectorInGroupRow != DefaultBoolean.False && x >= x0 && x < x0 + 16)
+                {
+                    if (IsRowSelected(h)) UnselectRow(h); else SelectRow(h);
+                }
+                else ToggleGroup(h);
+                return;
+            }
+            if (h >= 0) RowClick?.Invoke(this, new RowClickEventArgs(e, h));
+        }
+
+        /// <summary>Right click: raises PopupMenuShowing and shows the menu the handlers filled.</summary>
+        void Dgv_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) return;
+            var hit = CalcHitInfo(new Point(e.X + boundGrid.Left, e.Y + boundGrid.Top));
+            if (hit.InRow && hit.RowHandle != GridControl.InvalidRowHandle && !(CheckBoxSelect && hit.RowHandle >= 0)) FocusedRowHandle = hit.RowHandle;
+            GridMenuType type = hit.InColumnPanel ? GridMenuType.Column : hit.InFooter ? GridMenuType.Summary : hit.InGroupRow ? GridMenuType.Group
+                : hit.RowHandle == GridControl.AutoFilterRowHandle ? GridMenuType.AutoFilter : hit.InRow ? GridMenuType.Row : GridMenuType.User;
+            var menu = new GridViewMenu(this);
+            if (type == GridMenuType.Column && hit.Column != null) AddColumnItems(menu, hit.Column);
+            if (type == GridMenuType.Group) { menu.Items.Add(new DXMenuItem("Tümünü Genişlet", (s, a) => ExpandAllGroups())); menu.Items.Add(new DXMenuItem("Tümünü Daralt", (s, a) => CollapseAllGroups())); }
+            var args = new PopupMenuShowingEventArgs(type, menu, hit, e.Location);
+            PopupMenuShowing?.Invoke(this, args);
+            if (args.Allow && args.Menu != null) args.Menu.ShowAt(boundGrid, e.Location);
+        }
+
+        void AddColumnItems(GridViewMenu menu, GridColumn c)
+        {
+            menu.Items.Add(new DXMenuItem("Artan Sırala", (s, a) => { ClearSorting(); c.SortOrder = ColumnSortOrder.Ascending; }));
+            menu.Items.Add(new DXMenuItem("Azalan Sırala", (s, a) => { ClearSorting(); c.SortOrder = ColumnSortOrder.Descending; }));
+            menu.Items.Add(new DXMenuItem("Sıralamayı Temizle", (s, a) => ClearSorting()));
+            if (c.GroupIndex < 0) menu.Items.Add(new DXMenuItem("Bu Sütuna Göre Grupla", (s, a) => { c.GroupIndex = GroupedColumns.Count; CheckGrouping(); ExpandAllGroups(); }) { BeginGroup = true });
+            else menu.Items.Add(new DXMenuItem("Gruplamayı Kaldır", (s, a) => { c.GroupIndex = -1; CheckGrouping(); }) { BeginGroup = true });
+            menu.Items.Add(new DXMenuItem("Sütunu Gizle", (s, a) => c.Visible = false));
+            menu.Items.Add(new DXMenuItem("En Uygun Genişlik", (s, a) => BestFitColumns()) { BeginGroup = true });
+        }
+
+        void Footer_Paint(object sender, PaintEventArgs e)
+        {
+            if (GridControl.MainView != this || boundGrid == null) return;
+            EnsureData();
+            UpdateTotals();
+            var footer = GridControl.Footer;
+            var font = Appearance.FooterPanel.GetFont(boundGrid.Font);
+            foreach (DataGridViewColumn col in boundGrid.Columns)
+            {
+                if (!(col.Tag is GridColumn c) || c.Summary.Count == 0 || !col.Displayed) continue;
+                var rect = boundGrid.GetColumnDisplayRectangle(col.Index, false);
+                var r = new Rectangle(rect.X + boundGrid.Left - footer.Left + 2, 3, rect.Width - 4, footer.Height - 6);
+                e.Graphics.FillRectangle(SystemBrushes.Window, r);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+                string text = string.Join(" ", c.Summary.Select(s => s.GetDisplayText(s.SummaryValue)));
+                TextRenderer.DrawText(e.Graphics, text, font, r, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.EndEllipsis);
+            }
+        }
+    }
+}
