@@ -104,7 +104,7 @@ sealed partial class Session : IDisposable
     public void Reset(string loginDb)
     {
         if (tranCount > 0) { try { Exec("ROLLBACK"); } catch { } tranCount = 0; }
-        CurrentDb = loginDb;
+        CurrentDb = loginDb; Current = null;
         foreach (var t in Query("SELECT name FROM temp.sqlite_master WHERE type='table'", null).rows) Exec("DROP TABLE temp." + Q((string)t[0]));
     }
 
@@ -128,6 +128,7 @@ sealed partial class Session : IDisposable
     public void RunBatch(string sql)
     {
         var f = new Frame { Db = CurrentDb };
+        Current = f;
         RunTop(() => { try { ExecList(Parse(sql), f); } catch (ReturnSignal) { } finally { DropTemps(f); } });
     }
 
@@ -147,13 +148,14 @@ sealed partial class Session : IDisposable
         RunTop(() =>
         {
             var caller = new Frame { Db = CurrentDb };
+            Current = caller;
             if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || name.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
                 var f = new Frame { Db = CurrentDb };
                 foreach (var a in args.Skip(2)) f.Vars[a.Name] = new Var { Type = a.Type, Value = a.Value };
                 RunDynamic(Values.ToText(args[0].Value), f);
             }
-            else rc = CallProc(name, args.Select(a => new Arg(a.Name, a.Value, a.Type, a.UseDefault)).ToList(), caller);
+            else rc = CallProc(name, args.Select(a => new Arg(a.Name, a.Value, a.Type, a.UseDefault)).ToList());
         });
         return rc;
     }
@@ -288,7 +290,7 @@ sealed partial class Session : IDisposable
 
     public sealed record Arg(string Name, object Value, SqlType Type, bool UseDefault, Var OutTarget = null);
 
-    public int CallProc(string fullName, List<Arg> args, Frame caller)
+    public int CallProc(string fullName, List<Arg> args)
     {
         var (dbName, name) = SplitName(fullName);
         var db = Db(dbName);

@@ -451,7 +451,7 @@ sealed partial class Session
                         Var target = p.IsOutput && p.ParameterValue is VariableReference vr ? Var(f, vr.Name) : null;
                         return new Arg(p.Variable?.Name, v, SqlType.Unknown, def, target);
                     }).ToList();
-                    int rc = CallProc(name, args, f);
+                    int rc = CallProc(name, args);
                     Current = f;
                     if (spec.Variable != null) Var(f, spec.Variable.Name).Value = (long)rc;
                     break;

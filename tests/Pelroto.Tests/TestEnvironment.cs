@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using System.Xml.Linq;
@@ -71,6 +72,9 @@ namespace Pelroto.Tests
             settings.Add(new XElement("add", new XAttribute("key", "Host." + address), new XAttribute("value", value)));
             doc.Save(path);
             ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection keeps the loaded file: drop it so the next read loads it again.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(system, null);
         }
 
         public static int FreePort()
