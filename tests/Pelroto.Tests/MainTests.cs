@@ -1,0 +1,272 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraBars;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using Pelroto.Forms;
+using Xunit;
+
+namespace Pelroto.Tests
+{
+    [Collection("Pelroto")]
+    public class MainTests
+    {
+        private readonly TestEnvironment env;
+        public MainTests(TestEnvironment env) { this.env = env; }
+
+        /// <summary>Logs the user in through the login window and runs inMain while Main is open; other dialogs go to onDialog.</summary>
+        private static void InMain(string username, string password, Action<Main> inMain, Func<Form, DialogResult> onDialog = null)
+        {
+            Ui.Run(() =>
+            {
+                Login login = LoginTests.OpenLogin();
+                bool opened = false;
+                Ui.Reset(form =>
+                {
+                    if (form is Main main) { opened = true; inMain(main); return DialogResult.OK; }
+                    return onDialog?.Invoke(form) ?? DialogResult.OK;
+                });
+                Ui.Field<TextEdit>(login, "txtUsername").Text = username;
+                Ui.Field<TextEdit>(login, "txtPassword").Text = password;
+                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+                login.Close();
+                Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
+            });
+        }
+
+        private static NavBarItemLink Link(Main main, string formName) =>
+            Ui.Field<NavBarControl>(main, "nbcMain").Groups.SelectMany(g => g.ItemLinks).First(l => l.ItemName == "nbi" + formName);
+
+        private static void Click(Main main, string formName)
+        {
+            NavBarItemLink link = Link(main, formName);
+            typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(link.Item, new object[] { Ui.Field<NavBarControl>(main, "nbcMain"), link });
+        }
+
+        private static void TabMenu(Main main, string caption)
+        {
+            Ui.Call(main, "xtraTabbedMdiManager1_MouseUp", main, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+            LoginTests.ClickMenu(Ui.Field<PopupMenu>(main, "pm"), caption);
+        }
+
+        [Fact]
+        public void ANavItemOpensItsFormAsATabOnceLogsItAndHidesTheCompanyCard()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            int[] forms = LoginTests.Section(env, company, "Sales", "DocumentManagementSales");
+            int user = Seed.User(env, company, "tabuser", "t1");
+            LoginTests.Allow(env, user, forms);
+            int tabs = -1, tabsAgain = -1;
+            bool cardHidden = false, cardBack = false;
+            string child = null, section = null;
+            InMain("tabuser", "t1", main =>
+            {
+                Click(main, "DocumentManagementSales");
+                Ui.Pump(200);
+                tabs = main.MdiChildren.Length;
+                child = main.MdiChildren[0].GetType().FullName;
+                section = main.MdiChildren[0].AccessibleName;
+                cardHidden = !Ui.Field<GroupControl>(main, "gbCurrent").Visible;
+                main.MdiChildren[0].Name = "DocumentManagementSales";
+                Click(main, "DocumentManagementSales");
+                tabsAgain = main.MdiChildren.Length;
+                main.MdiChildren[0].Close();
+                Ui.Pump(200);
+                cardBack = Ui.Field<GroupControl>(main, "gbCurrent").Visible;
+            });
+            Assert.Equal("Pelroto.Forms.Sections.General.DocumentManagement", child);
+            Assert.Equal(env.Execute("Pelroto", "SELECT SectionId FROM FORMS WHERE Id = @f", "@f", forms[0]).ToString(), section);
+            Assert.Equal(1, tabs);
+            Assert.Equal(1, tabsAgain);
+            Assert.True(cardHidden && cardBack);
+            Assert.Equal(1, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM LOGS WHERE Process = N'Form Açılışı' AND UserId = @u", "@u", user)));
+        }
+
+        [Fact]
+        public void APasswordChangedFromTheTabMenuHoldsAtTheNextLogin()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            Seed.User(env, company, "changer", "old1");
+            var said = new System.Collections.Generic.List<string>();
+            InMain("changer", "old1", main => TabMenu(main, "Parola Değiştir"), form =>
+            {
+                if (!(form is PasswordChange change)) return DialogResult.OK;
+                Ui.Field<TextEdit>(change, "teOldPassword").Text = "wrong";
+                Ui.Field<TextEdit>(change, "teNewPassword").Text = "new1";
+                Ui.Field<TextEdit>(change, "teNewPasswordCheck").Text = "new1";
+                Ui.Call(change, "btnSave_Click", null, EventArgs.Empty);
+                Ui.Field<TextEdit>(change, "teOldPassword").Text = "old1";
+                Ui.Call(change, "btnSave_Click", null, EventArgs.Empty);
+                return DialogResult.OK;
+            });
+            Assert.Contains(Ui.Messages, m => m.Contains("Aktif Olan Parolanızı Hatalı Girdiniz."));
+            Assert.Contains(Ui.Messages, m => m.Contains("Parola Değiştirme İşlemi Tamamlandı."));
+            InMain("changer", "new1", main => { });
+            Ui.Run(() =>
+            {
+                Login login = LoginTests.OpenLogin();
+                Assert.Null(LoginTests.LogIn(login, "changer", "old1"));
+                login.Close();
+            });
+        }
+
+        [Fact]
+        public void TheThemeChosenFromTheTabMenuIsStoredAndApplied()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            int user = Seed.User(env, company, "themer", "th1");
+            string[] skins = null;
+            InMain("themer", "th1", main => TabMenu(main, "Tema Seçimi"), form =>
+            {
+                if (!(form is UserPersonalConfigs configs)) return DialogResult.OK;
+                var main = Ui.Field<ComboBoxEdit>(configs, "cbeLookAndFeelStyleMain");
+                skins = main.Properties.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                main.Text = skins.Last();
+                Ui.Field<ComboBoxEdit>(configs, "cbeLookAndFeelStyleSub").Text = skins.First();
+                Ui.Call(configs, "btnSave_Click", null, EventArgs.Empty);
+                return DialogResult.OK;
+            });
+            Assert.True(skins.Length > 1);
+            Assert.Equal(skins.Last(), UserLookAndFeel.Default.SkinName);
+            Assert.Equal(skins.Last(), env.Execute("Pelroto", "SELECT LookAndFeelStyleMain FROM USERS WHERE Id = @u", "@u", user));
+            Assert.Equal(skins.First(), env.Execute("Pelroto", "SELECT LookAndFeelStyleSub FROM USERS WHERE Id = @u", "@u", user));
+        }
+
+        [Fact]
+        public void TheHelpOfANavItemIsEditedByAManagerAndReadOnlyForAUser()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            int[] forms = LoginTests.Section(env, company, "Purchase", "DIZAYN_MonthlyPurchaseQuantitiesAmounts");
+            int admin = Seed.User(env, company, "helpadmin", "h1", "CompanyAdmin");
+            int user = Seed.User(env, company, "helpuser", "h2");
+            LoginTests.Allow(env, admin, forms);
+            LoginTests.Allow(env, user, forms);
+            bool? readOnly = null;
+            string text = null;
+            Action<Main> openHelp = main =>
+            {
+                var nav = Ui.Field<NavBarControl>(main, "nbcMain");
+                foreach (NavBarGroup g in nav.Groups) g.Expanded = true;
+                Ui.Pump(100);
+                var viewInfo = (DevExpress.XtraNavBar.ViewInfo.NavBarViewInfo)typeof(NavBarControl).GetField("viewInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav);
+                Rectangle r = viewInfo.GetLinkInfo(Link(main, "DIZAYN_MonthlyPurchaseQuantitiesAmounts")).Bounds;
+                Ui.Call(main, "nbcMain_MouseDown", nav, new MouseEventArgs(MouseButtons.Right, 1, r.X + 5, r.Y + r.Height / 2, 0));
+                LoginTests.ClickMenu(Ui.Field<PopupMenu>(main, "pm"), "Yardım");
+            };
+            Func<string, Func<Form, DialogResult>> inHelp = typed => form =>
+            {
+                if (!(form is Pelroto.Forms.Help help)) return DialogResult.OK;
+                var editor = Ui.Field<DevExpress.XtraRichEdit.RichEditControl>(help, "recHelp");
+                readOnly = editor.ReadOnly;
+                text = editor.Text;
+                if (typed != null) editor.Text = typed;
+                return DialogResult.OK;
+            };
+            InMain("helpadmin", "h1", openHelp, inHelp("Aylık alım miktarları yardımı"));
+            Assert.False(readOnly);
+            Assert.True(File.Exists(Path.Combine(env.DataFolder, "Help", "DIZAYN_MonthlyPurchaseQuantitiesAmounts.docx")));
+            InMain("helpuser", "h2", openHelp, inHelp(null));
+            Assert.True(readOnly);
+            Assert.Contains("Aylık alım miktarları yardımı", text);
+        }
+
+        [Fact]
+        public void TheServerCheckTimerWarnsWhenThePelrotoServerIsGone()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            Seed.User(env, company, "timer", "ti1");
+            bool started = false;
+            InMain("timer", "ti1", main =>
+            {
+                var timer = Ui.Field<Timer>(main, "tmrVersion");
+                started = timer.Enabled && timer.Interval == 10000;
+                timer.Interval = 100;
+                TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + TestEnvironment.FreePort());
+                try { Ui.Pump(1500); }
+                finally { TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + env.SqlPort); }
+                Ui.Pump(300);
+            });
+            Assert.True(started);
+            Assert.Single(Ui.Messages, m => m.Contains(Properties.strings.TXT_USEFULLFUNCTIONS_00003));
+        }
+
+        [Fact]
+        public void TheSharedFormsOpenAsTheirCallersUseThem()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            Seed.User(env, company, "shared", "s1");
+            var table = new DataTable();
+            table.Columns.Add("Stok Kodu", typeof(string));
+            table.Columns.Add("Tutar", typeof(double));
+            table.Rows.Add("A", 10.5);
+            table.Rows.Add("B", 2.0);
+            string text = Path.Combine(env.DataFolder, "not.txt");
+            File.WriteAllText(text, "belge metni");
+            string picture = Path.Combine(env.DataFolder, "resim.png");
+            using (var b = new Bitmap(20, 10)) b.Save(picture);
+            object total = null;
+            int rows = 0;
+            string typed = null, alert = null, viewed = null;
+            bool pictureShown = false;
+            InMain("shared", "s1", main =>
+            {
+                new GridForm(table, "SATIŞ SİPARİŞLERİ - (STOK KODU ÖZET)").ShowDialog();
+                var chart = new ChartControl();
+                var series = new Series("Satış", ViewType.Bar);
+                series.Points.Add(new SeriesPoint("Ocak", 5));
+                chart.Series.Add(series);
+                new ChartForm(chart).ShowDialog();
+                new DocumentViewer(text).ShowDialog();
+                new DocumentViewer(picture).ShowDialog();
+                new Alert("Makine durdu").ShowDialog();
+                new KeyBoard("ara", "Stok Kodu").ShowDialog();
+                typed = KeyBoard.TypedText;
+            }, form =>
+            {
+                switch (form)
+                {
+                    case GridForm grid:
+                        var view = Ui.Field<GridView>(grid, "gv");
+                        rows = view.RowCount;
+                        total = view.Columns["Tutar"].Summary[0].SummaryValue;
+                        break;
+                    case ChartForm chartForm:
+                        Assert.Single(Ui.Field<ChartControl>(chartForm, "chart").Series);
+                        break;
+                    case DocumentViewer viewer when viewed == null:
+                        viewed = Ui.Field<DevExpress.XtraRichEdit.RichEditControl>(viewer, "recDocument").Text;
+                        break;
+                    case DocumentViewer viewer:
+                        pictureShown = Ui.Field<PictureEdit>(viewer, "peDocument").Image != null;
+                        break;
+                    case Alert a:
+                        Ui.Pump(300);
+                        alert = Ui.Field<LabelControl>(a, "lblMessage").Text;
+                        Ui.Call(a, "btnClose_Click", null, EventArgs.Empty);
+                        break;
+                    case KeyBoard k:
+                        Ui.Field<TextEdit>(k, "teSearch").Text = "ara 42";
+                        Ui.Call(k, "btnApprove_Click", null, EventArgs.Empty);
+                        break;
+                }
+                return DialogResult.OK;
+            });
+            Assert.Equal(2, rows);
+            Assert.Equal(12.5, Convert.ToDouble(total));
+            Assert.Contains("belge metni", viewed);
+            Assert.True(pictureShown);
+            Assert.Equal("Makine durdu", alert);
+            Assert.Equal("ara 42", typed);
+        }
+    }
+}
