@@ -17,6 +17,12 @@ namespace DevExpress.XtraBars
         public Control Form { get; set; }
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public int MaxItemId { get; set; }
+        /// <summary>Shows the popup menu on a right click of the control.</summary>
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+            if (control == null) return;
+            control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && menu != null) menu.ShowPopup(control.PointToScreen(e.Location)); };
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -74,6 +80,7 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
 
         internal static ContextMenuStrip BuildStrip(IEnumerable<BarItemLink> links)
         {

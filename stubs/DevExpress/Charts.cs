@@ -36,6 +36,7 @@ namespace DevExpress.XtraCharts
 
     public class Legend
     {
+        public int LegendID { get; set; }
         public string Name { get; set; } = "Default Legend";
         public Size MarkerSize { get; set; } = new Size(12, 12);
         public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
@@ -88,11 +89,39 @@ namespace DevExpress.XtraCharts
         public SeriesPoint SeriesPoint { get; internal set; }
     }
 
+    public class CustomDrawSeriesPointEventArgs : EventArgs
+    {
+        public CustomDrawSeriesPointEventArgs(Series series, SeriesPoint point) { Series = series; SeriesPoint = point; }
+        public Series Series { get; }
+        public SeriesPoint SeriesPoint { get; }
+    }
+    public delegate void CustomDrawSeriesPointEventHandler(object sender, CustomDrawSeriesPointEventArgs e);
+
     public class ChartOptionsPrint { public PrintSizeMode SizeMode { get; set; } }
 
     /// <summary>Draws bar and line series on value axes (with the X constant lines) or the first pie series.</summary>
-    public class ChartControl : Control, ISupportInitialize
+    public class ChartControl : Control, ISupportInitialize, Native.IChartContainer
     {
+        /// <summary>The chart model; here the control itself.</summary>
+        public ChartControl Chart => this;
+        public event CustomDrawSeriesPointEventHandler CustomDrawSeriesPoint;
+        /// <summary>Copies another chart's series, palettes, legend and diagram into this one.</summary>
+        public void Assign(ChartControl source)
+        {
+            if (source == null || source == this) return;
+            string file = System.IO.Path.GetTempFileName();
+            try { source.SaveToFile(file); LoadFromFile(file); } finally { System.IO.File.Delete(file); }
+        }
+        /// <summary>The colour of a point: its own, else the series' colour, then CustomDrawSeriesPoint's.</summary>
+        Color PointColor(Series s, SeriesPoint p, Color fallback)
+        {
+            var saved = p.Color;
+            if (p.Color.IsEmpty) p.Color = fallback;
+            CustomDrawSeriesPoint?.Invoke(this, new CustomDrawSeriesPointEventArgs(s, p));
+            var c = p.Color;
+            p.Color = saved;
+            return c;
+        }
         readonly List<KeyValuePair<Rectangle, (Series, SeriesPoint)>> hits = new List<KeyValuePair<Rectangle, (Series, SeriesPoint)>>();
         public ChartControl() { BackColor = Color.White; SetStyle(ControlStyles.ResizeRedraw, true); }
         public Legend Legend { get; } = new Legend();
@@ -193,7 +222,7 @@ namespace DevExpress.XtraCharts
                 {
                     var p = pie.Points[i];
                     float sweep = total <= 0 ? 0 : (float)(Math.Max(0, p.Values.FirstOrDefault()) / total * 360);
-                    var c = p.Color.IsEmpty ? ColorOf(i) : p.Color;
+                    var c = PointColor(pie, p, ColorOf(i));
                     using (var b = new SolidBrush(c)) g.FillPie(b, r, start, sweep);
                     g.DrawPie(Pens.White, r, start, sweep);
                     start += sweep;
@@ -235,7 +264,7 @@ namespace DevExpress.XtraCharts
                             float w = slot * 0.8f / Math.Max(1, bars.Count);
                             int x0 = axis.Left + (int)(a * slot + slot * 0.1f + bi * w);
                             var r = Rectangle.FromLTRB(x0, Math.Min(y(v), y(0)), x0 + Math.Max(1, (int)w - 1), Math.Max(y(v), y(0)));
-                            using (var b = new SolidBrush(p.Color.IsEmpty ? color : p.Color)) g.FillRectangle(b, r);
+                            using (var b = new SolidBrush(PointColor(s, p, color))) g.FillRectangle(b, r);
                             hits.Add(new KeyValuePair<Rectangle, (Series, SeriesPoint)>(r, (s, p)));
                         }
                         else
@@ -284,7 +313,7 @@ namespace DevExpress.XtraPrinting
         public PrintableComponentLink(PrintingSystem printingSystem) { PrintingSystem = printingSystem; }
         public PrintingSystem PrintingSystem { get; }
         public object Component { get; set; }
-        public Drawing.Printing.DXPaperKind PaperKind { get; set; }
+        public global::DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; }
         public Margins Margins { get; set; } = new Margins(50, 50, 50, 50);
         public bool Landscape { get; set; }
 
@@ -293,7 +322,7 @@ namespace DevExpress.XtraPrinting
             var doc = new PrintDocument();
             doc.DefaultPageSettings.Landscape = Landscape;
             doc.DefaultPageSettings.Margins = Margins;
-            if (PaperKind == Drawing.Printing.DXPaperKind.A4) doc.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
+            if (PaperKind == global::DevExpress.Drawing.Printing.DXPaperKind.A4) doc.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
             doc.PrintPage += (s, e) =>
             {
                 if (Component is XtraCharts.ChartControl chart)
@@ -320,5 +349,14 @@ namespace DevExpress.XtraPrinting
             using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700 })
                 dlg.ShowDialog();
         }
+    }
+}
+
+namespace DevExpress.XtraCharts.Native
+{
+    /// <summary>Anything that holds a chart (a ChartControl, a report's XRChart).</summary>
+    public interface IChartContainer
+    {
+        ChartControl Chart { get; }
     }
 }

@@ -2,7 +2,9 @@
 // controls Pelroto calls. Each editor hosts the matching WinForms control and keeps EditValue.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -16,9 +18,13 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
+    /// <summary>A control whose look editors may share (a LayoutControl); kept, not applied.</summary>
+    public interface IStyleController { }
+
     /// <summary>A Label whose Appearance sets its font, colours and text layout.</summary>
     public class LabelControl : Label
     {
+        public IStyleController StyleController { get; set; }
         LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
         public LabelControl()
         {
@@ -81,7 +87,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public IStyleController StyleController { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public bool AutoWidthInLayoutControl { get; set; }
         public BorderStyles ButtonStyle
         {
@@ -94,12 +103,13 @@ namespace DevExpress.XtraEditors
         }
         void ApplyAppearance()
         {
-            var a = pressed && !AppearancePressed.BackColor.IsEmpty ? AppearancePressed : hovered && !AppearanceHovered.BackColor.IsEmpty ? AppearanceHovered : Appearance;
+            var a = !Enabled && !AppearanceDisabled.BackColor.IsEmpty ? AppearanceDisabled : pressed && !AppearancePressed.BackColor.IsEmpty ? AppearancePressed : hovered && !AppearanceHovered.BackColor.IsEmpty ? AppearanceHovered : Appearance;
             BackColor = a.BackColor.IsEmpty ? SystemColors.Control : a.BackColor;
             if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (Appearance.HasFont || Appearance.FontSizeDelta != 0 || Appearance.FontStyleDelta != FontStyle.Regular) Font = Appearance.GetFont(null);
         }
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); ApplyAppearance(); }
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyAppearance(); }
         protected override void OnMouseEnter(EventArgs e) { hovered = true; ApplyAppearance(); base.OnMouseEnter(e); }
         protected override void OnMouseLeave(EventArgs e) { hovered = false; ApplyAppearance(); base.OnMouseLeave(e); }
         protected override void OnMouseDown(MouseEventArgs e) { pressed = true; ApplyAppearance(); base.OnMouseDown(e); }
@@ -129,9 +139,17 @@ namespace DevExpress.XtraEditors
     public class GroupControl : Panel, ISupportInitialize
     {
         bool showCaption = true;
-        public GroupControl() { ApplyPadding(); }
+        public GroupControl()
+        {
+            ApplyPadding();
+            AppearanceCaption.Changed += (s, e) => { ApplyPadding(); Invalidate(); };
+            Appearance.Changed += (s, e) => { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; };
+        }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public bool ShowCaption { get => showCaption; set { showCaption = value; ApplyPadding(); Invalidate(); } }
-        int CaptionHeight => Font.Height + 6;
+        int CaptionHeight => AppearanceCaption.GetFont(Font).Height + 6;
         void ApplyPadding() => Padding = new Padding(2, showCaption ? CaptionHeight : 2, 2, 2);
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -140,7 +158,8 @@ namespace DevExpress.XtraEditors
             if (!showCaption) return;
             var r = new Rectangle(0, 0, Width, CaptionHeight);
             e.Graphics.FillRectangle(SystemBrushes.ControlLight, r);
-            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(6, 0, Width - 6, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.GetFont(Font), new Rectangle(6, 0, Width - 12, r.Height), AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor,
+                (AppearanceCaption.TextOptions.ToFlags() & ~(TextFormatFlags.Top | TextFormatFlags.Bottom)) | TextFormatFlags.VerticalCenter);
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         public void BeginInit() { }
@@ -169,6 +188,7 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
         }
         protected virtual RepositoryItem PropertiesCore => null;
+        public IStyleController StyleController { get; set; }
         public virtual object EditValue
         {
             get => editValue;
@@ -210,7 +230,12 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             textBox = CreateTextBox();
             textBox.Dock = DockStyle.Fill;
-            textBox.TextChanged += (s, e) => { if (!updating) EditValue = textBox.Text; UpdatePrompt(); base.Text = textBox.Text; };
+            textBox.TextChanged += (s, e) =>
+            {
+                if (!updating) { typing = true; try { EditValue = ParseText(textBox.Text); } finally { typing = false; } }
+                UpdatePrompt();
+                base.Text = textBox.Text;
+            };
             textBox.MouseWheel += (s, e) => DoSpin(e.Delta > 0);
             textBox.KeyDown += TextBox_KeyDown;
             textBox.KeyPress += (s, e) => OnKeyPress(e);
@@ -249,11 +274,29 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnEditorKeyDown(KeyEventArgs e) { }
 
+        bool typing;
+        /// <summary>The value of typed text: a number (or null when empty) under a numeric mask, else the text.</summary>
+        internal virtual object ParseText(string text)
+        {
+            if (properties.Mask.MaskType != Mask.MaskType.Numeric) return text;
+            if (text.Trim().Length == 0) return null;
+            return decimal.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out var d) ? d : (object)text;
+        }
+        protected internal override string GetDisplayText(object value) => properties.FormatMasked(value, base.GetDisplayText(value));
         protected override void OnEditValueSet()
         {
-            string s = GetDisplayText(EditValue);
-            if (textBox.Text != s) textBox.Text = s;
+            // While the user types, the text stays as typed; it is formatted when the editor is left.
+            if (!typing)
+            {
+                string s = GetDisplayText(EditValue);
+                if (textBox.Text != s) textBox.Text = s;
+            }
             UpdatePrompt();
+        }
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (properties.Mask.MaskType == Mask.MaskType.Numeric && !updating) { updating = true; try { textBox.Text = GetDisplayText(EditValue); } finally { updating = false; } }
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); textBox.Focus(); }
         protected override void OnLayout(LayoutEventArgs levent)
@@ -273,6 +316,7 @@ namespace DevExpress.XtraEditors
         internal virtual void ApplyProperties()
         {
             textBox.PasswordChar = properties.PasswordChar;
+            textBox.MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
             textBox.UseSystemPasswordChar = false;
             textBox.CharacterCasing = properties.CharacterCasing;
             textBox.ReadOnly = properties.ReadOnly || properties.TextEditStyle != TextEditStyles.Standard;
@@ -322,7 +366,7 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Text = eb.Kind == ButtonPredefines.Combo ? "▼" : eb.Kind == ButtonPredefines.Delete ? "✕" : eb.Kind == ButtonPredefines.Glyph ? eb.Caption : "…", Width = 20, Height = Math.Max(18, textBox.PreferredHeight), Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat, Font = new Font(Control.DefaultFont.FontFamily, 7f) };
+                var b = new Button { Text = eb.Kind == ButtonPredefines.Combo ? "▼" : eb.Kind == ButtonPredefines.Delete ? "✕" : eb.Kind == ButtonPredefines.Glyph ? eb.Caption : eb.Kind == ButtonPredefines.Plus ? "+" : eb.Kind == ButtonPredefines.Minus ? "−" : "…", Width = 20, Height = Math.Max(18, textBox.PreferredHeight), Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.Flat, Font = new Font(Control.DefaultFont.FontFamily, 7f) };
                 var button = eb;
                 b.Click += (s, e) => { if (!Properties.ReadOnly) OnButtonClick(button); };
                 buttonPanel.Controls.Add(b);
@@ -454,6 +498,26 @@ namespace DevExpress.XtraEditors
             return Properties.RaiseCustomDisplayText(value, text);
         }
         internal void RefreshText() { updating = true; try { OnEditValueSet(); } finally { updating = false; } }
+        /// <summary>
+        /// Typed text picks the row whose display text it is (or, with auto-complete, begins);
+        /// text matching no row is the value only when AcceptEditorTextAsNewValue is set.
+        /// </summary>
+        internal override object ParseText(string text)
+        {
+            var p = Properties;
+            string display = string.IsNullOrEmpty(p.DisplayMember) ? p.ValueMember : p.DisplayMember;
+            if (text.Length == 0) return null;
+            int prefix = -1;
+            for (int i = 0; i < p.RowCount; i++)
+            {
+                string d = Convert.ToString(p.GetRowValue(i, display)) ?? "";
+                if (string.Equals(d.Trim(), text.Trim(), StringComparison.CurrentCultureIgnoreCase)) return p.GetRowValue(i, p.ValueMember);
+                if (prefix < 0 && d.StartsWith(text, StringComparison.CurrentCultureIgnoreCase)) prefix = i;
+            }
+            if (prefix >= 0 && (p.AutoComplete || p.SearchMode == GridLookUpSearchMode.AutoComplete)) return p.GetRowValue(prefix, p.ValueMember);
+            return p.AcceptEditorTextAsNewValue == DefaultBoolean.True ? text : null;
+        }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); if (!updating) RefreshText(); }
         protected override Control GetPopupControl()
         {
             if (Properties.DataSource == null) return null;
@@ -497,7 +561,8 @@ namespace DevExpress.XtraEditors
                 base.EditValue = value == DBNull.Value ? null : value;
             }
         }
-        string Format(FormatInfo f) => string.IsNullOrEmpty(f.FormatString) ? "d" : f.FormatString.Replace("{0:", "").Replace("}", "");
+        string Format(FormatInfo f) => !string.IsNullOrEmpty(f.FormatString) ? f.FormatString.Replace("{0:", "").Replace("}", "")
+            : !string.IsNullOrEmpty(Properties.Mask.EditMask) && Properties.Mask.MaskType != Mask.MaskType.Numeric ? Properties.Mask.EditMask : "d";
         /// <summary>Typed text in the edit or display format, else in the culture's own date forms.</summary>
         object ParseDate(string s)
         {
@@ -539,6 +604,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem PropertiesCore => properties;
         public RepositoryItemCheckEdit Properties => properties;
         public bool Checked { get => box.Checked; set => EditValue = value; }
+        public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
         public override string Text { get => properties.Caption; set => properties.Caption = value; }
         public event EventHandler CheckedChanged;
         protected override void OnEditValueSet() => box.Checked = EditValue is bool b ? b : EditValue != null && EditValue != DBNull.Value && Convert.ToBoolean(EditValue);
@@ -554,6 +620,11 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(box);
             box.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && properties.ShowMenu) ShowMenu(e.Location); };
+            box.Paint += (s, e) =>
+            {
+                if (box.Image == null && !string.IsNullOrEmpty(properties.NullText))
+                    TextRenderer.DrawText(e.Graphics, properties.NullText, Font, box.ClientRectangle, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+            };
             properties.Changed += (s, e) => ApplyProperties();
             ApplyProperties();
         }
@@ -602,6 +673,142 @@ namespace DevExpress.XtraEditors
             PopupMenuShowing?.Invoke(this, args);
             if (!args.Cancel) menu.ShowAt(box, p);
         }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Radio buttons for Properties.Items; EditValue is the chosen item's Value.</summary>
+    public class RadioGroup : BaseEdit
+    {
+        readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = true, AutoScroll = true };
+        readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
+        int selectedIndex = -1;
+        public RadioGroup()
+        {
+            Controls.Add(panel);
+            properties.Changed += (s, e) => Build();
+        }
+        protected override RepositoryItem PropertiesCore => properties;
+        public RepositoryItemRadioGroup Properties => properties;
+        public event EventHandler SelectedIndexChanged;
+        /// <summary>The chosen item; items may share a value (designers often give them none), so the index is kept apart from EditValue.</summary>
+        public int SelectedIndex
+        {
+            get => selectedIndex;
+            set
+            {
+                int i = value >= 0 && value < properties.Items.Count ? value : -1;
+                if (i == selectedIndex) return;
+                selectedIndex = i;
+                updating = true;
+                try { foreach (RadioButton b in panel.Controls) b.Checked = (int)b.Tag == i; } finally { updating = false; }
+                var v = i < 0 ? null : properties.Items[i].Value;
+                if (Equals(EditValue, v)) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                else EditValue = v;
+            }
+        }
+        void Build()
+        {
+            panel.Controls.Clear();
+            var a = properties.Appearance;
+            if (!a.BackColor.IsEmpty) panel.BackColor = a.BackColor;
+            panel.BorderStyle = properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+            for (int i = 0; i < properties.Items.Count; i++)
+            {
+                var item = properties.Items[i];
+                var b = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled && !properties.ReadOnly, Checked = i == selectedIndex, Tag = i };
+                if (a.HasFont) b.Font = a.Font;
+                b.CheckedChanged += (s, e) => { if (!updating && b.Checked) SelectedIndex = (int)b.Tag; };
+                panel.Controls.Add(b);
+            }
+        }
+        bool Matches(RadioGroupItem x) => Equals(x.Value, EditValue) || (x.Value != null && EditValue != null && x.Value.ToString() == EditValue.ToString());
+        protected override void OnEditValueSet()
+        {
+            if (selectedIndex < 0 || selectedIndex >= properties.Items.Count || !Matches(properties.Items[selectedIndex])) selectedIndex = properties.Items.FindIndex(Matches);
+            foreach (RadioButton b in panel.Controls) b.Checked = (int)b.Tag == selectedIndex;
+        }
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>A numeric editor: EditValue is a decimal; Up/Down and the wheel step it by Increment.</summary>
+    public class SpinEdit : ButtonEdit
+    {
+        public SpinEdit()
+        {
+            base.EditValue = 0m;
+            Properties.Buttons.AddRange(new[] { new EditorButton(ButtonPredefines.Minus), new EditorButton(ButtonPredefines.Plus) });
+        }
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemSpinEdit();
+        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+        public decimal Value { get => EditValue == null || EditValue == DBNull.Value ? 0 : Convert.ToDecimal(EditValue); set => EditValue = value; }
+        public override object EditValue
+        {
+            get => base.EditValue;
+            set
+            {
+                if (value is string s) value = decimal.TryParse(s, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out var d) ? d : base.EditValue;
+                else if (value != null && value != DBNull.Value) value = Clamp(Convert.ToDecimal(value));
+                base.EditValue = value;
+            }
+        }
+        decimal Clamp(decimal v)
+        {
+            var p = Properties;
+            if (p.MaxValue > p.MinValue) v = Math.Max(p.MinValue, Math.Min(p.MaxValue, v));
+            return p.IsFloatValue ? v : Math.Round(v);
+        }
+        protected override bool DoSpin(bool isUp)
+        {
+            if (Properties.ReadOnly) return false;
+            Value = Value + (isUp ? Properties.Increment : -Properties.Increment);
+            return true;
+        }
+        protected override void OnButtonClick(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Plus || button.Kind == ButtonPredefines.Minus) DoSpin(button.Kind == ButtonPredefines.Plus);
+            base.OnButtonClick(button);
+        }
+    }
+
+    /// <summary>A CheckedListBox whose items are CheckedListBoxItems (plain values are wrapped).</summary>
+    public class CheckedListBoxControl : CheckedListBox
+    {
+        public CheckedListBoxControl() { CheckOnClick = true; Items = new CheckedListBoxItemCollection(this); }
+        public new CheckedListBoxItemCollection Items { get; }
+        public new List<CheckedListBoxItem> CheckedItems => base.CheckedItems.OfType<CheckedListBoxItem>().ToList();
+    }
+
+    public class CheckedListBoxItemCollection : IEnumerable<CheckedListBoxItem>
+    {
+        readonly CheckedListBoxControl owner;
+        internal CheckedListBoxItemCollection(CheckedListBoxControl owner) { this.owner = owner; }
+        CheckedListBox Base => owner;
+        public int Count => Base.Items.Count;
+        public CheckedListBoxItem this[int index] => (CheckedListBoxItem)Base.Items[index];
+        public int Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public int Add(CheckedListBoxItem item)
+        {
+            item.Owner = owner;
+            var state = item.CheckState;
+            int i = Base.Items.Add(item);
+            Base.SetItemCheckState(i, state);
+            return i;
+        }
+        public void Clear() => Base.Items.Clear();
+        public IEnumerator<CheckedListBoxItem> GetEnumerator() => Base.Items.Cast<CheckedListBoxItem>().ToList().GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>A panel that scrolls its controls.</summary>
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
     }
 }
 

@@ -83,6 +83,10 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
             => Show(new XtraMessageBoxArgs(null, text, caption, ToResults(buttons), ToIcon(icon), 0));
 
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Show(text, caption, buttons, MessageBoxIcon.None);
+        /// <summary>The default button (Button1..Button3) is the one Enter presses.</summary>
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+            => Show(new XtraMessageBoxArgs(null, text, caption, ToResults(buttons), ToIcon(icon), defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0));
         static DialogResult[] ToResults(MessageBoxButtons b)
         {
             switch (b)

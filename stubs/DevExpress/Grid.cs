@@ -35,6 +35,7 @@ namespace DevExpress.XtraGrid
         internal readonly Panel Footer;
         public const int InvalidRowHandle = int.MinValue;
         public const int AutoFilterRowHandle = -2147483646;
+        public const int NewItemRowHandle = -2147483647;
 
         public GridControl()
         {
@@ -51,6 +52,7 @@ namespace DevExpress.XtraGrid
             Controls.Add(Footer);
             Controls.Add(Caption);
             Grid.KeyDown += (s, e) => GridKeyDown?.Invoke(this, e);
+            Grid.MouseMove += (s, e) => ToolTipController?.HandleMouseMove(this, new Point(e.X + Grid.Left, e.Y + Grid.Top));
             Size = new Size(400, 200);
         }
 
@@ -73,11 +75,31 @@ namespace DevExpress.XtraGrid
             }
         }
         public BaseView DefaultView => mainView;
+        public BaseView FocusedView => mainView;
+        public ToolTipController ToolTipController { get; set; }
+        /// <summary>The record navigator under the grid; Pelroto only sets its margin, and it is not shown.</summary>
+        public Control EmbeddedNavigator { get; } = new Control();
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         /// <summary>Detail levels; Pelroto's grids show no master-detail rows, so the nodes are only kept.</summary>
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public void RefreshDataSource() => mainView?.RefreshData();
+        TextBox findBox;
+        /// <summary>A search box over the grid; each change of its text is passed on.</summary>
+        internal void ShowFindBox(Action<string> apply)
+        {
+            if (findBox != null) { findBox.Parent.Visible = true; findBox.Focus(); return; }
+            var strip = new Panel { Dock = DockStyle.Top, Height = 28, Padding = new Padding(4) };
+            findBox = new TextBox { Dock = DockStyle.Fill };
+            findBox.TextChanged += (s, e) => apply(findBox.Text);
+            findBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) { findBox.Text = ""; strip.Visible = false; } };
+            strip.Controls.Add(findBox);
+            strip.Controls.Add(new Label { Text = "Ara:", Dock = DockStyle.Left, AutoSize = true, TextAlign = ContentAlignment.MiddleLeft });
+            Controls.Add(strip);
+            strip.BringToFront();
+            Grid.BringToFront();
+            findBox.Focus();
+        }
         internal event KeyEventHandler GridKeyDown;
         public void BeginInit() { }
         public void EndInit() => mainView?.OnDataSourceChanged();
@@ -129,6 +151,21 @@ namespace DevExpress.XtraGrid.Views.Grid.Drawing
 
 namespace DevExpress.XtraGrid.Columns
 {
+    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith, DoesNotContain, DoesNotEqual }
+
+    public class OptionsColumnFilter
+    {
+        public AutoFilterCondition AutoFilterCondition { get; set; }
+        public bool AllowFilter { get; set; } = true;
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
+    }
+
     public class OptionsColumn
     {
         internal Action Changed;
@@ -164,6 +201,10 @@ namespace DevExpress.XtraGrid.Columns
         public int GroupIndex { get => groupIndex; set { groupIndex = value; view?.DataChanged(); } }
         public ColumnSortOrder SortOrder { get => sortOrder; set { sortOrder = value; view?.DataChanged(); } }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public string AccessibleDescription { get; set; }
+        /// <summary>The column's first total summary (an empty one when it has none).</summary>
+        public GridColumnSummaryItem SummaryItem => Summary.Count > 0 ? Summary[0] : new GridColumnSummaryItem();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; view?.LayoutChanged(); } }
@@ -208,7 +249,10 @@ namespace DevExpress.XtraGrid.Columns
     }
 
     public class GridColumnReadOnlyCollection : List<GridColumn> { }
+}
 
+namespace DevExpress.XtraGrid
+{
     /// <summary>A total summary shown in the footer under its column.</summary>
     public class GridSummaryItem
     {
@@ -219,6 +263,8 @@ namespace DevExpress.XtraGrid.Columns
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
         public object SummaryValue { get; internal set; }
+        /// <summary>Position in its collection (a column's summaries or the group summaries).</summary>
+        public int Index { get; internal set; } = -1;
         public string GetDisplayText(object value)
         {
             if (value == null) return "";
@@ -237,14 +283,11 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly GridColumn column;
         internal GridColumnSummaryItemCollection(GridColumn column) { this.column = column; }
-        public new GridColumnSummaryItem Add(GridColumnSummaryItem item) { base.Add(item); column.view?.LayoutChanged(); return item; }
+        public new GridColumnSummaryItem Add(GridColumnSummaryItem item) { item.Index = Count; base.Add(item); column.view?.LayoutChanged(); return item; }
         public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat) => Add(new GridColumnSummaryItem(summaryType, fieldName, displayFormat));
         public GridColumnSummaryItem Add(SummaryItemType summaryType) => Add(summaryType, column.FieldName, null);
     }
-}
 
-namespace DevExpress.XtraGrid
-{
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridColumn ShowInGroupColumnFooter { get; set; }
@@ -254,7 +297,7 @@ namespace DevExpress.XtraGrid
     {
         readonly GridView view;
         internal GridGroupSummaryItemCollection(GridView view) { this.view = view; }
-        public new GridGroupSummaryItem Add(GridGroupSummaryItem item) { base.Add(item); view.LayoutChanged(); return item; }
+        public new GridGroupSummaryItem Add(GridGroupSummaryItem item) { item.Index = Count; base.Add(item); view.LayoutChanged(); return item; }
     }
 
     public class GridLevelNode
@@ -287,6 +330,20 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+
+    /// <summary>The value cell of a group row: its text and appearance.</summary>
+    public class RowGroupRowCellEventArgs : EventArgs
+    {
+        public RowGroupRowCellEventArgs(int rowHandle, GridColumn column, GridGroupRowInfo groupRow, string displayText, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; GroupRow = groupRow; DisplayText = displayText; Appearance = appearance; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public GridGroupRowInfo GroupRow { get; }
+        public string DisplayText { get; set; }
+        public AppearanceObject Appearance { get; }
+    }
+    public delegate void RowGroupRowCellEventHandler(object sender, RowGroupRowCellEventArgs e);
+
     public class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
@@ -304,6 +361,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
         public object Info { get; }
+        public int RowHandle { get; internal set; }
         public bool Handled { get; set; }
     }
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);

@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum GridMenuType { User, Summary, Column, Group, Row, AutoFilter }
+    public enum NewItemRowPosition { None, Top, Bottom }
 
     public abstract class GridOptionsBase
     {
@@ -35,6 +36,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView : GridOptionsBase
     {
         bool showFooter, showGroupPanel = true, showViewCaption, showAutoFilterRow, columnAutoWidth = true, showIndicator = true;
+        NewItemRowPosition newItemRowPosition;
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set => Set(ref newItemRowPosition, value); }
         public bool ShowFooter { get => showFooter; set => Set(ref showFooter, value); }
         public bool ShowGroupPanel { get => showGroupPanel; set => Set(ref showGroupPanel, value); }
         public bool ShowViewCaption { get => showViewCaption; set => Set(ref showViewCaption, value); }
@@ -52,6 +56,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } = DefaultBoolean.Default;
+        public bool UseIndicatorForSelection { get; set; } = true;
+        public int CheckBoxSelectorColumnWidth { get; set; } = 24;
     }
 
     public class GridOptionsBehavior : GridOptionsBase
@@ -59,7 +65,101 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool editable = true, readOnly;
         public bool Editable { get => editable; set => Set(ref editable, value); }
         public bool ReadOnly { get => readOnly; set => Set(ref readOnly, value); }
+        DefaultBoolean allowAddRows = DefaultBoolean.Default, allowDeleteRows = DefaultBoolean.Default;
+        public DefaultBoolean AllowAddRows { get => allowAddRows; set => Set(ref allowAddRows, value); }
+        public DefaultBoolean AllowDeleteRows { get => allowDeleteRows; set => Set(ref allowDeleteRows, value); }
     }
+
+    public class GridOptionsEditForm { public int PopupEditFormWidth { get; set; } }
+    public class GridOptionsPrint { public bool UsePrintStyles { get; set; } }
+    public class GridOptionsCustomization { public bool AllowSort { get; set; } = true; }
+
+    public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
+    {
+        readonly GridView view;
+        internal GridColumnSortInfoCollection(GridView view) { this.view = view; }
+        /// <summary>Sorts the view by the given columns, in order.</summary>
+        public new void AddRange(IEnumerable<GridColumnSortInfo> items)
+        {
+            base.AddRange(items);
+            view.BeginSort();
+            foreach (var i in this) if (i.Column != null) i.Column.SortOrder = i.SortOrder;
+            view.EndSort();
+        }
+        public new void Clear() { base.Clear(); view.ClearSorting(); }
+    }
+
+    /// <summary>Custom draw of a column header: colours may be changed (Info.AllowColoring) or the drawing done (Handled).</summary>
+    public class ColumnHeaderCustomDrawEventArgs : EventArgs
+    {
+        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, GridColumn column, AppearanceObject appearance) { Cache = cache; Bounds = bounds; Column = column; Appearance = appearance; }
+        public GraphicsCache Cache { get; }
+        public Graphics Graphics => Cache.Graphics;
+        public Rectangle Bounds { get; }
+        public GridColumn Column { get; }
+        public AppearanceObject Appearance { get; }
+        public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs();
+        public bool Handled { get; set; }
+    }
+    public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
+    public class HeaderObjectInfoArgs
+    {
+        public bool AllowColoring { get; set; }
+        public string Caption { get; set; }
+    }
+
+    /// <summary>Custom draw of a footer cell (a column's total summary).</summary>
+    public class FooterCellCustomDrawEventArgs : EventArgs
+    {
+        readonly Action<FooterCellCustomDrawEventArgs> defaultDraw;
+        public FooterCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, int rowHandle, GridColumn column, GridFooterCellInfoArgs info, AppearanceObject appearance, Action<FooterCellCustomDrawEventArgs> defaultDraw)
+        {
+            Cache = cache; Bounds = bounds; RowHandle = rowHandle; Column = column; Info = info; Appearance = appearance; this.defaultDraw = defaultDraw;
+        }
+        public GraphicsCache Cache { get; }
+        public Graphics Graphics => Cache.Graphics;
+        public Rectangle Bounds { get; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public GridFooterCellInfoArgs Info { get; }
+        public AppearanceObject Appearance { get; }
+        public bool Handled { get; set; }
+        /// <summary>Draws the cell as the grid would (with the current appearance).</summary>
+        public void DefaultDraw() => defaultDraw?.Invoke(this);
+    }
+    public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
+    public class GridFooterCellInfoArgs
+    {
+        public GridSummaryItem SummaryItem { get; internal set; }
+        public string DisplayText { get; set; }
+        public object Value { get; internal set; }
+    }
+
+    /// <summary>Custom draw of the row indicator (the row header at the left).</summary>
+    public class RowIndicatorCustomDrawEventArgs : EventArgs
+    {
+        public RowIndicatorCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, int rowHandle, AppearanceObject appearance, IndicatorObjectInfoArgs info) { Cache = cache; Bounds = bounds; RowHandle = rowHandle; Appearance = appearance; Info = info; }
+        public GraphicsCache Cache { get; }
+        public Graphics Graphics => Cache.Graphics;
+        public Rectangle Bounds { get; }
+        public int RowHandle { get; }
+        public AppearanceObject Appearance { get; }
+        public IndicatorObjectInfoArgs Info { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
+    public class IndicatorObjectInfoArgs
+    {
+        public IndicatorKind Kind { get; internal set; }
+        public string DisplayText { get; set; }
+    }
+
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
     public class GridViewAppearances
     {
@@ -68,6 +168,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
     }
 
     public class RowStyleEventArgs : EventArgs
@@ -145,6 +246,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             Columns = new GridColumnCollection(this);
             GroupSummary = new GridGroupSummaryItemCollection(this);
             OptionsView.Changed = OptionsSelection.Changed = OptionsBehavior.Changed = LayoutChanged;
+            SortInfo = new GridColumnSortInfoCollection(this);
+            Appearance.HeaderPanel.Changed += (s, e) => LayoutChanged();
+            Appearance.Row.Changed += (s, e) => LayoutChanged();
         }
         public GridView(IContainer container) : this() { container?.Add(this); }
 
@@ -155,6 +259,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridColumnSortInfoCollection SortInfo { get; }
+        /// <summary>Height of master-detail rows; Pelroto's grids show no details.</summary>
+        public int DetailHeight { get; set; } = 350;
+        int indicatorWidth = -1;
+        public int IndicatorWidth { get => indicatorWidth; set { indicatorWidth = value; LayoutChanged(); } }
         string viewCaption = "";
         int columnPanelRowHeight = -1;
         public string ViewCaption { get => viewCaption; set { viewCaption = value ?? ""; LayoutChanged(); } }
@@ -174,7 +286,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event EventHandler EndGrouping;
-        public event EventHandler SelectionChanged;
+        public event SelectionChangedEventHandler SelectionChanged;
+        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
+        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
+        /// <summary>Group footers are not drawn (group summaries show in the group row), so this is never raised.</summary>
+        public event FooterCellCustomDrawEventHandler CustomDrawRowFooterCell;
+        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        public event RowGroupRowCellEventHandler CustomDrawGroupRowCell;
+        public event InitNewRowEventHandler InitNewRow;
+        public event XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event KeyEventHandler KeyDown;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler EndSorting;
 
         // ---------- data ----------
         internal override void OnDataSourceChanged()
@@ -232,6 +355,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dataOrder.Clear(); groups.Clear(); display.Clear();
             if (list == null) return;
             var filters = autoFilter.Where(f => !string.IsNullOrEmpty(f.Value) && f.Key.view == this).ToList();
+            var compare = CultureInfo.CurrentCulture.CompareInfo;
             for (int i = 0; i < list.Count; i++)
             {
                 bool ok = true;
@@ -239,8 +363,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     var v = GetListValue(i, f.Key.FieldName);
                     string text = f.Key.DisplayFormat.FormatString.Length > 0 ? f.Key.DisplayFormat.Format(v) : Convert.ToString(v, CultureInfo.CurrentCulture);
-                    if (text == null || CultureInfo.CurrentCulture.CompareInfo.IndexOf(text, f.Value, CompareOptions.IgnoreCase) < 0) { ok = false; break; }
+                    bool match = f.Key.OptionsFilter.AutoFilterCondition == AutoFilterCondition.Equals
+                        ? text != null && compare.Compare(text.Trim(), f.Value.Trim(), CompareOptions.IgnoreCase) == 0
+                        : text != null && compare.IndexOf(text, f.Value, CompareOptions.IgnoreCase) >= 0;
+                    if (!match) { ok = false; break; }
                 }
+                // The find panel's text must appear in one of the visible columns.
+                if (ok && !string.IsNullOrEmpty(findText))
+                    ok = visibleColumns.Any(c => { var t = Convert.ToString(GetListValue(i, c.FieldName), CultureInfo.CurrentCulture); return t != null && compare.IndexOf(t, findText, CompareOptions.IgnoreCase) >= 0; });
                 if (ok) dataOrder.Add(i);
             }
             var grouped = GroupedColumns;
@@ -365,7 +495,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = Columns[fieldName];
             if (rowHandle == GridControl.AutoFilterRowHandle)
             {
-                if (column != null) { autoFilter[column] = value == null || value == DBNull.Value ? null : value.ToString(); DataChanged(); }
+                if (column != null) { autoFilter[column] = value == null || value == DBNull.Value ? null : value.ToString(); DataChanged(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
                 return;
             }
             int i = GetDataSourceRowIndex(rowHandle);
@@ -393,12 +523,108 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public override void RefreshData() => DataChanged();
+
+        // ---------- find panel ----------
+        string findText;
+        /// <summary>Shows a search box over the grid; what is typed filters the rows (ApplyFindFilter).</summary>
+        public void ShowFindPanel()
+        {
+            if (GridControl == null) return;
+            GridControl.ShowFindBox(ApplyFindFilter);
+        }
+        public void ApplyFindFilter(string text) { findText = string.IsNullOrWhiteSpace(text) ? null : text.Trim(); DataChanged(); }
+
+        // ---------- rows ----------
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+        public GridColumn FocusedColumn
+        {
+            get => boundGrid?.CurrentCell != null ? boundGrid.Columns[boundGrid.CurrentCell.ColumnIndex].Tag as GridColumn : focusedColumn ?? visibleColumns.FirstOrDefault();
+            set
+            {
+                focusedColumn = value;
+                if (boundGrid?.CurrentCell == null || value == null) return;
+                foreach (DataGridViewColumn c in boundGrid.Columns) if (c.Tag == value) { boundGrid.CurrentCell = boundGrid.Rows[boundGrid.CurrentCell.RowIndex].Cells[c.Index]; break; }
+            }
+        }
+        GridColumn focusedColumn;
+        public void MoveNext() => MoveBy(1);
+        public void MovePrev() => MoveBy(-1);
+        void MoveBy(int step)
+        {
+            EnsureData();
+            int k = display.IndexOf(FocusedRowHandle) + step;
+            if (k >= 0 && k < display.Count) FocusedRowHandle = display[k];
+        }
+        /// <summary>Scrolls the row into view.</summary>
+        public void MakeRowVisible(int rowHandle)
+        {
+            EnsureData();
+            int r = GridRowOf(rowHandle);
+            if (boundGrid == null || r < 0 || r >= boundGrid.RowCount) return;
+            if (r < boundGrid.FirstDisplayedScrollingRowIndex || r >= boundGrid.FirstDisplayedScrollingRowIndex + boundGrid.DisplayedRowCount(false))
+                try { boundGrid.FirstDisplayedScrollingRowIndex = r; } catch (InvalidOperationException) { }
+        }
+        /// <summary>Removes the data row from the data source.</summary>
+        public void DeleteRow(int rowHandle)
+        {
+            int i = GetDataSourceRowIndex(rowHandle);
+            if (i < 0) return;
+            if (list[i] is DataRowView drv) drv.Delete();
+            else if (!list.IsFixedSize && !list.IsReadOnly) list.RemoveAt(i);
+            DataChanged();
+        }
+        /// <summary>Ends the edit of the focused row, writing it to the data source.</summary>
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            if (GetFocusedRow() is IEditableObject row) row.EndEdit();
+            return true;
+        }
+        int selectionLock;
+        public void BeginSelection() => selectionLock++;
+        public void EndSelection() { if (selectionLock > 0) selectionLock--; }
+
+        // ---------- groups ----------
+        /// <summary>The first data row of a group row (or the handle itself for a data row).</summary>
+        public int GetDataRowHandleByGroupRowHandle(int rowHandle) { EnsureData(); var g = GetGroup(rowHandle); return g == null ? rowHandle : g.First; }
+        /// <summary>Children of a group row: its sub-group rows, or the data rows of the last level.</summary>
+        List<int> ChildHandles(int groupHandle)
+        {
+            EnsureData();
+            var g = GetGroup(groupHandle);
+            if (g == null) return new List<int>();
+            var subs = groups.Where(x => x.Level == g.Level + 1 && x.First >= g.First && x.Last <= g.Last).Select(x => x.Handle).ToList();
+            return subs.Count > 0 ? subs : Enumerable.Range(g.First, g.Last - g.First + 1).ToList();
+        }
+        public int GetChildRowCount(int rowHandle) => ChildHandles(rowHandle).Count;
+        public int GetChildRowHandle(int rowHandle, int childIndex)
+        {
+            var c = ChildHandles(rowHandle);
+            return childIndex >= 0 && childIndex < c.Count ? c[childIndex] : GridControl.InvalidRowHandle;
+        }
+
+        // ---------- new item row ----------
+        bool NewItemRowShown => OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows == DefaultBoolean.True && boundList != null && boundList.AllowNew;
+        /// <summary>Adds a row to the data source (from the new item row), raises InitNewRow and focuses it.</summary>
+        internal int AddNewRow()
+        {
+            if (boundList == null || !boundList.AllowNew) return GridControl.InvalidRowHandle;
+            var item = boundList.AddNew();
+            if (item is IEditableObject e) e.EndEdit();
+            DataChanged();
+            EnsureData();
+            int h = dataOrder.IndexOf(list.IndexOf(item));
+            if (h < 0) return GridControl.InvalidRowHandle;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+            return h;
+        }
         public void RefreshRow(int rowHandle) => Invalidate();
 
         // ---------- sorting and grouping ----------
         /// <summary>Grouping changes between BeginSort and EndSort raise EndGrouping once, at EndSort.</summary>
         public void BeginSort() => sortLock++;
-        public void EndSort() { if (sortLock > 0) sortLock--; DataChanged(); CheckGrouping(); }
+        public void EndSort() { if (sortLock > 0) sortLock--; DataChanged(); CheckGrouping(); if (sortLock == 0) EndSorting?.Invoke(this, EventArgs.Empty); }
         public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; CheckGrouping(); }
         public void ClearSorting() { foreach (var c in Columns) if (c.GroupIndex < 0) c.SortOrder = ColumnSortOrder.None; }
         void CheckGrouping()
@@ -441,7 +667,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle >= 0 && rowHandle < dataOrder.Count) selected.Add(list[dataOrder[rowHandle]]);
             else if (GetGroup(rowHandle) is GroupRow g) for (int h = g.First; h <= g.Last; h++) selected.Add(list[dataOrder[h]]);
             else return;
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Add, rowHandle));
             Invalidate();
         }
         public void UnselectRow(int rowHandle)
@@ -449,10 +675,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             EnsureData();
             if (rowHandle >= 0 && rowHandle < dataOrder.Count) selected.Remove(list[dataOrder[rowHandle]]);
             else if (GetGroup(rowHandle) is GroupRow g) for (int h = g.First; h <= g.Last; h++) selected.Remove(list[dataOrder[h]]);
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Remove, rowHandle));
             Invalidate();
         }
-        public void ClearSelection() { selected.Clear(); boundGrid?.ClearSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); Invalidate(); }
+        public void ClearSelection() { selected.Clear(); boundGrid?.ClearSelection(); SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); Invalidate(); }
         public bool IsRowSelected(int rowHandle)
         {
             EnsureData();
@@ -470,11 +696,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (gridRow < 0) return GridControl.InvalidRowHandle;
             if (FilterRows == 1 && gridRow == 0) return GridControl.AutoFilterRowHandle;
             int k = gridRow - FilterRows;
-            return k < display.Count ? display[k] : GridControl.InvalidRowHandle;
+            return k < display.Count ? display[k] : k == display.Count && NewItemRowShown ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
         }
         int GridRowOf(int handle)
         {
             if (handle == GridControl.AutoFilterRowHandle) return FilterRows == 1 ? 0 : -1;
+            if (handle == GridControl.NewItemRowHandle) return NewItemRowShown ? display.Count + FilterRows : -1;
             int k = display.IndexOf(handle);
             return k < 0 ? -1 : k + FilterRows;
         }
@@ -667,6 +894,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             gcCaption.ForeColor = Appearance.ViewCaption.ForeColor.IsEmpty ? SystemColors.ControlText : Appearance.ViewCaption.ForeColor;
             gcCaption.Height = gcCaption.Font.Height + 10;
             dgv.RowHeadersVisible = OptionsView.ShowIndicator;
+            if (IndicatorWidth > 0) dgv.RowHeadersWidth = Math.Max(4, IndicatorWidth);
+            if (Appearance.HeaderPanel.HasFont) dgv.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+            if (Appearance.Row.HasFont) dgv.DefaultCellStyle.Font = Appearance.Row.Font;
             dgv.MultiSelect = OptionsSelection.MultiSelect && !CheckBoxSelect;
             dgv.SelectionMode = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
             dgv.ColumnHeadersHeight = ColumnPanelRowHeight > 0 ? ColumnPanelRowHeight : dgv.Font.Height + 9;
@@ -733,7 +963,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (boundGrid == null) return;
             int focused = lastFocused;
-            int rows = display.Count + FilterRows;
+            int rows = display.Count + FilterRows + (NewItemRowShown ? 1 : 0);
             if (boundGrid.RowCount != rows)
             {
                 if (boundGrid.IsCurrentCellInEditMode) boundGrid.EndEdit();
@@ -769,6 +999,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.DataError += (s, e) => e.ThrowException = false;
             dgv.HandleCreated += (s, e) => { initialFocus = false; dgv.BeginInvoke((Action)SetInitialFocus); };
             GridControl.Footer.Paint += Footer_Paint;
+            GridControl.GridKeyDown += (s, e) => { if (GridControl.MainView == this) KeyDown?.Invoke(this, e); };
         }
 
         DXMouseEventArgs ToControlArgs(MouseEventArgs e) => new DXMouseEventArgs(e.Button, e.Clicks, e.X + boundGrid.Left, e.Y + boundGrid.Top, e.Delta);
@@ -794,9 +1025,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             object value = e.Value;
+            if (h == GridControl.NewItemRowHandle) { h = AddNewRow(); if (h < 0) return; }
             if (h >= 0 && value != null && c.ColumnType != typeof(object) && c.ColumnType != value.GetType())
             {
                 try { value = Convert.ChangeType(value, c.ColumnType, CultureInfo.CurrentCulture); } catch { return; }
+            }
+            if (h >= 0 && ValidatingEditor != null)
+            {
+                var v = new XtraEditors.Controls.BaseContainerValidateEditorEventArgs(value);
+                ValidatingEditor(this, v);
+                if (!v.Valid || v.Cancel) { if (!string.IsNullOrEmpty(v.ErrorText)) boundGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = v.ErrorText; return; }
+                boundGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = "";
+                value = v.Value;
             }
             SetRowCellValue(h, c, value);
         }
@@ -807,7 +1047,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (c == null) { e.Cancel = h == GridControl.AutoFilterRowHandle; return; }
             if (h == GridControl.AutoFilterRowHandle) { e.Cancel = c.ColumnType == typeof(bool); return; }
-            e.Cancel = h < 0 || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+            e.Cancel = (h < 0 && h != GridControl.NewItemRowHandle) || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
 
         void Dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -833,6 +1073,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Dgv_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex < 0 && e.ColumnIndex >= 0) { PaintHeader(e); return; }
+            if (e.RowIndex >= 0 && e.ColumnIndex < 0) { PaintIndicator(e); return; }
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (c == null && HandleAt(e.RowIndex) == GridControl.AutoFilterRowHandle) { e.PaintBackground(e.CellBounds, false); e.Handled = true; return; }
@@ -855,6 +1097,48 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Handled = true;
         }
 
+        /// <summary>A column header: CustomDrawColumnHeader may recolour it (Info.AllowColoring) or draw it itself.</summary>
+        void PaintHeader(DataGridViewCellPaintingEventArgs e)
+        {
+            if (CustomDrawColumnHeader == null || !(boundGrid.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
+            var a = new AppearanceObject();
+            a.Assign(Appearance.HeaderPanel);
+            using (var cache = new GraphicsCache(e.Graphics))
+            {
+                var args = new ColumnHeaderCustomDrawEventArgs(cache, e.CellBounds, c, a);
+                args.Info.Caption = c.Caption;
+                CustomDrawColumnHeader(this, args);
+                if (args.Handled) { e.Handled = true; return; }
+                if (a.BackColor.IsEmpty && a.ForeColor.IsEmpty) return;
+                var back = a.BackColor.IsEmpty ? e.CellStyle.BackColor : a.BackColor;
+                using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, e.CellBounds);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width - 1, e.CellBounds.Height - 1);
+                TextRenderer.DrawText(e.Graphics, args.Info.Caption ?? "", a.GetFont(e.CellStyle.Font), Rectangle.Inflate(e.CellBounds, -3, 0),
+                    a.ForeColor.IsEmpty ? e.CellStyle.ForeColor : a.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.WordBreak);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>A row's indicator: CustomDrawRowIndicator may draw it (e.g. row numbers).</summary>
+        void PaintIndicator(DataGridViewCellPaintingEventArgs e)
+        {
+            if (CustomDrawRowIndicator == null) return;
+            int h = HandleAt(e.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle) return;
+            e.PaintBackground(e.CellBounds, false);
+            var a = new AppearanceObject();
+            a.Assign(Appearance.HeaderPanel);
+            using (var cache = new GraphicsCache(e.Graphics))
+            {
+                var info = new IndicatorObjectInfoArgs { Kind = h == GridControl.NewItemRowHandle ? IndicatorKind.NewItemRow : IsGroupRow(h) ? IndicatorKind.Group : IndicatorKind.Row };
+                var args = new RowIndicatorCustomDrawEventArgs(cache, e.CellBounds, h, a, info);
+                CustomDrawRowIndicator(this, args);
+                if (!args.Handled && !string.IsNullOrEmpty(info.DisplayText))
+                    TextRenderer.DrawText(e.Graphics, info.DisplayText, a.GetFont(e.CellStyle.Font), e.CellBounds, e.CellStyle.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            e.Handled = true;
+        }
+
         void Dgv_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             int h = HandleAt(e.RowIndex);
@@ -864,11 +1148,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool open = expanded.TryGetValue(g.Key, out bool x) && x;
             var info = new GridGroupRowInfo { RowHandle = h, Level = g.Level, Column = g.Column, EditValue = g.Value, GroupValueText = DisplayText(g.Column, g.Value), IsExpanded = open };
             info.GroupText = GroupText(g);
+            if (CustomDrawGroupRowCell != null)
+            {
+                // The group's value cell: its text and appearance may be changed.
+                var cellArgs = new RowGroupRowCellEventArgs(h, g.Column, info, info.GroupValueText, info.Appearance);
+                CustomDrawGroupRowCell(this, cellArgs);
+                if (cellArgs.DisplayText != info.GroupValueText) info.GroupText = info.GroupText.Replace(": " + info.GroupValueText, ": " + cellArgs.DisplayText);
+            }
             info.Appearance.Assign(Appearance.GroupRow);
             RowStyle?.Invoke(this, new RowStyleEventArgs(h, info.Appearance));
             using (var cache = new GraphicsCache(e.Graphics))
             {
-                var args = new RowObjectCustomDrawEventArgs(cache, bounds, info.Appearance, info);
+                var args = new RowObjectCustomDrawEventArgs(cache, bounds, info.Appearance, info) { RowHandle = h };
                 CustomDrawGroupRow?.Invoke(this, args);
                 if (args.Handled) { e.Handled = true; return; }
                 using (var b = new SolidBrush(info.Appearance.BackColor.IsEmpty ? SystemColors.Control : info.Appearance.BackColor)) e.Graphics.FillRectangle(b, e.RowBounds);
@@ -895,13 +1186,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 // The selector column's header selects every row, or none when all are selected.
                 bool all = dataOrder.Count > 0 && GetSelectedRows().Length == dataOrder.Count;
-                if (all) ClearSelection(); else { for (int h = 0; h < dataOrder.Count; h++) selected.Add(list[dataOrder[h]]); SelectionChanged?.Invoke(this, EventArgs.Empty); Invalidate(); }
+                if (all) ClearSelection(); else { for (int h = 0; h < dataOrder.Count; h++) selected.Add(list[dataOrder[h]]); SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); Invalidate(); }
                 return;
             }
             if (!(boundGrid.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
             var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             foreach (var o in Columns) if (o != c && o.GroupIndex < 0) o.SortOrder = ColumnSortOrder.None;
             c.SortOrder = next;
+            EndSorting?.Invoke(this, EventArgs.Empty);
         }
 
         void Dgv_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -966,8 +1258,28 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Graphics.FillRectangle(SystemBrushes.Window, r);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
                 string text = string.Join(" ", c.Summary.Select(s => s.GetDisplayText(s.SummaryValue)));
+                if (CustomDrawFooterCell != null)
+                {
+                    var a = new AppearanceObject();
+                    a.Assign(Appearance.FooterPanel);
+                    var info = new GridFooterCellInfoArgs { SummaryItem = c.Summary.FirstOrDefault(), Value = c.Summary.FirstOrDefault()?.SummaryValue, DisplayText = text };
+                    using (var cache = new GraphicsCache(e.Graphics))
+                    {
+                        var args = new FooterCellCustomDrawEventArgs(cache, r, GridControl.InvalidRowHandle, c, info, a, x => DrawFooterText(x.Graphics, x.Info.DisplayText, x.Appearance, x.Bounds, font));
+                        CustomDrawFooterCell(this, args);
+                        if (!args.Handled) DrawFooterText(e.Graphics, info.DisplayText, a, r, font);
+                    }
+                    continue;
+                }
                 TextRenderer.DrawText(e.Graphics, text, font, r, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.EndEllipsis);
             }
+        }
+
+        static void DrawFooterText(Graphics g, string text, AppearanceObject a, Rectangle r, Font font)
+        {
+            if (!a.BackColor.IsEmpty) using (var b = new SolidBrush(a.BackColor)) g.FillRectangle(b, r);
+            var flags = a.TextOptions.ToFlags(HorzAlignment.Far);
+            TextRenderer.DrawText(g, text ?? "", a.GetFont(font), r, a.ForeColor.IsEmpty ? SystemColors.ControlText : a.ForeColor, flags | TextFormatFlags.EndEllipsis);
         }
     }
 }

@@ -8,6 +8,13 @@ namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
+    /// <summary>Skin names that can be passed to UserLookAndFeel.SetSkinStyle.</summary>
+    public static class SkinStyle
+    {
+        public const string Office2007Green = "Office 2007 Green";
+        public const string DevExpress = "DevExpress Style";
+    }
+
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();

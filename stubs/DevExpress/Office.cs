@@ -205,6 +205,38 @@ namespace DevExpress.XtraSpreadsheet
         }
         public void LoadDocument(string path) { using (var fs = File.OpenRead(path)) LoadDocument(fs); }
 
+        /// <summary>Writes the sheet: .csv/.txt as text, anything else as an .xlsx with inline strings.</summary>
+        public void SaveDocument(string path)
+        {
+            grid.EndEdit();
+            var ext = Path.GetExtension(path).ToLowerInvariant();
+            if (ext == ".csv" || ext == ".txt")
+            {
+                File.WriteAllLines(path, Table.Rows.Cast<DataRow>().Select(r => string.Join(";", r.ItemArray.Select(v => Convert.ToString(v)))), Options.Import.Csv.Encoding);
+                return;
+            }
+            XNamespace rel = "http://schemas.openxmlformats.org/package/2006/relationships", ct = "http://schemas.openxmlformats.org/package/2006/content-types";
+            XNamespace r = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+            const string officeRel = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/";
+            using (var fs = new FileStream(path, FileMode.Create))
+            using (var zip = new ZipArchive(fs, ZipArchiveMode.Create))
+            {
+                void Add(string name, XElement x) { using (var w = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false))) new XDocument(x).Save(w); }
+                Add("[Content_Types].xml", new XElement(ct + "Types",
+                    new XElement(ct + "Default", new XAttribute("Extension", "rels"), new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")),
+                    new XElement(ct + "Default", new XAttribute("Extension", "xml"), new XAttribute("ContentType", "application/xml")),
+                    new XElement(ct + "Override", new XAttribute("PartName", "/xl/workbook.xml"), new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml")),
+                    new XElement(ct + "Override", new XAttribute("PartName", "/xl/worksheets/sheet1.xml"), new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml"))));
+                Add("_rels/.rels", new XElement(rel + "Relationships", new XElement(rel + "Relationship", new XAttribute("Id", "rId1"), new XAttribute("Type", officeRel + "officeDocument"), new XAttribute("Target", "xl/workbook.xml"))));
+                Add("xl/_rels/workbook.xml.rels", new XElement(rel + "Relationships", new XElement(rel + "Relationship", new XAttribute("Id", "rId1"), new XAttribute("Type", officeRel + "worksheet"), new XAttribute("Target", "worksheets/sheet1.xml"))));
+                Add("xl/workbook.xml", new XElement(S + "workbook", new XAttribute(XNamespace.Xmlns + "r", r),
+                    new XElement(S + "sheets", new XElement(S + "sheet", new XAttribute("name", "Sheet1"), new XAttribute("sheetId", 1), new XAttribute(r + "id", "rId1")))));
+                Add("xl/worksheets/sheet1.xml", new XElement(S + "worksheet", new XElement(S + "sheetData",
+                    Table.Rows.Cast<DataRow>().Select((row, i) => new XElement(S + "row", new XAttribute("r", i + 1),
+                        row.ItemArray.Select((v, c) => new XElement(S + "c", new XAttribute("r", ColumnName(c) + (i + 1)), new XAttribute("t", "inlineStr"),
+                            new XElement(S + "is", new XElement(S + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), Convert.ToString(v))))))))));
+            }
+        }
         static string ColumnName(int c) => c < 26 ? ((char)('A' + c)).ToString() : ColumnName(c / 26 - 1) + (char)('A' + c % 26);
 
         static List<List<string>> ReadXlsx(Stream s)
@@ -240,4 +272,10 @@ namespace DevExpress.XtraSpreadsheet
             return result;
         }
     }
+}
+
+namespace DevExpress.XtraSpreadsheet.Commands
+{
+    /// <summary>Spreadsheet command identifiers; Pelroto imports the type but runs no command.</summary>
+    public enum XtraSpreadsheetCommandId { None }
 }

@@ -27,10 +27,72 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        /// <summary>The designers' full form: kind, caption, width, enabled, visible, left side, image, shortcut, four appearances, tool tip, tag, super tip, tool tip anchor.</summary>
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
+            KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled,
+            string toolTip, object tag, object superTip, ToolTipAnchor toolTipAnchor) : this(kind)
+        {
+            Caption = caption ?? ""; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageOptions = imageOptions ?? new EditorButtonImageOptions();
+            Shortcut = shortcut; ToolTip = toolTip ?? ""; Tag = tag;
+        }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public bool IsLeft { get; set; }
+        public int Width { get; set; }
+        public string ToolTip { get; set; } = "";
+        public object Tag { get; set; }
+        public KeyShortcut Shortcut { get; set; }
+        public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
     }
+
+    public class EditorButtonImageOptions : ImageOptions { }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description) { Value = value; Description = description ?? ""; }
+        public object Value { get; set; }
+        public string Description { get; set; } = "";
+        public bool Enabled { get; set; } = true;
+    }
+
+    public class RadioGroupItemCollection : List<RadioGroupItem>
+    {
+        internal event EventHandler Changed;
+        public new void Add(RadioGroupItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void AddRange(IEnumerable<RadioGroupItem> items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+    }
+
+    /// <summary>An item of a CheckedListBoxControl; its check state is the control's.</summary>
+    public class CheckedListBoxItem
+    {
+        CheckState state;
+        internal CheckedListBox Owner;
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value) { Value = value; }
+        public CheckedListBoxItem(object value, CheckState checkState) { Value = value; state = checkState; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState
+        {
+            get { int i = Owner?.Items.IndexOf(this) ?? -1; return i >= 0 ? Owner.GetItemCheckState(i) : state; }
+            set { state = value; int i = Owner?.Items.IndexOf(this) ?? -1; if (i >= 0) Owner.SetItemCheckState(i, value); }
+        }
+        public override string ToString() => Description ?? Convert.ToString(Value) ?? "";
+    }
+
+    /// <summary>Arguments of GridView.ValidatingEditor: the value being written; Valid=false refuses it.</summary>
+    public class BaseContainerValidateEditorEventArgs : CancelEventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
     public class EditorButtonCollection : List<EditorButton>
     {
@@ -83,8 +145,38 @@ namespace DevExpress.XtraEditors.Controls
     }
 }
 
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime, DateTimeAdvancingCaret, Custom }
+
+    public class MaskProperties
+    {
+        public MaskType MaskType { get; set; }
+        public string EditMask { get; set; } = "";
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+
+    /// <summary>Mask settings as name/value pairs: "MaskManagerType" (NumericMaskManager = numeric) and "mask" (the format).</summary>
+    public class MaskSettings
+    {
+        readonly MaskProperties mask;
+        readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        internal MaskSettings(MaskProperties mask) { this.mask = mask; }
+        public void Set(string name, object value)
+        {
+            values[name] = value;
+            if (string.Equals(name, "MaskManagerType", StringComparison.OrdinalIgnoreCase) && value as Type == typeof(Data.Mask.NumericMaskManager)) { mask.MaskType = MaskType.Numeric; mask.UseMaskAsDisplayFormat = true; }
+            else if (string.Equals(name, "mask", StringComparison.OrdinalIgnoreCase)) mask.EditMask = Convert.ToString(value);
+        }
+        public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
+    }
+}
+
 namespace DevExpress.XtraEditors.Repository
 {
+    public enum GridLookUpSearchMode { None, AutoComplete, AutoFilter, AutoSuggest }
+    public enum GridLookUpViewType { Default, GridView }
+
     /// <summary>Options of an editor (or of a grid column's in-place editor).</summary>
     public class RepositoryItem : Component, ISupportInitialize
     {
@@ -97,6 +189,9 @@ namespace DevExpress.XtraEditors.Repository
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
         protected void Set<T>(ref T field, T value) { field = value; OnChanged(); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool ReadOnly { get => readOnly; set => Set(ref readOnly, value); }
         public bool AutoHeight { get => autoHeight; set => Set(ref autoHeight, value); }
@@ -126,8 +221,20 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get => promptForEmpty; set => Set(ref promptForEmpty, value); }
         public string NullText { get => nullText; set => Set(ref nullText, value); }
         public char PasswordChar { get => passwordChar; set => Set(ref passwordChar, value); }
+        int maxLength;
+        public int MaxLength { get => maxLength; set => Set(ref maxLength, value); }
         public CharacterCasing CharacterCasing { get => characterCasing; set => Set(ref characterCasing, value); }
         public TextEditStyles TextEditStyle { get => textEditStyle; set => Set(ref textEditStyle, value); }
+        public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
+        Mask.MaskSettings maskSettings;
+        public Mask.MaskSettings MaskSettings => maskSettings ?? (maskSettings = new Mask.MaskSettings(Mask));
+        /// <summary>Numeric masks with UseMaskAsDisplayFormat show numbers in the mask's format ("n2").</summary>
+        internal string FormatMasked(object value, string text)
+        {
+            if (!Mask.UseMaskAsDisplayFormat || Mask.MaskType != XtraEditors.Mask.MaskType.Numeric || string.IsNullOrEmpty(Mask.EditMask)) return text;
+            if (value == null || value == DBNull.Value || value is string) return text;
+            try { return Convert.ToDecimal(value).ToString(Mask.EditMask, System.Globalization.CultureInfo.CurrentCulture); } catch { return text; }
+        }
         public event BeforeShowMenuEventHandler BeforeShowMenu;
         internal void RaiseBeforeShowMenu(object sender, BeforeShowMenuEventArgs e) => BeforeShowMenu?.Invoke(sender, e);
     }
@@ -138,20 +245,47 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
     }
 
-    public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public bool ShowPopupShadow { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+        public decimal Increment { get; set; } = 1;
+        public bool IsFloatValue { get; set; } = true;
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup() { Items.Changed += (s, e) => OnChanged(); }
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+    }
+
+    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox() { Items.Changed += (s, e) => OnChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
     }
 
     /// <summary>Options of a GridLookUpEdit: the rows (DataSource), the value and display fields and the popup view.</summary>
-    public class RepositoryItemGridLookUpEdit : RepositoryItemButtonEdit
+    public class RepositoryItemGridLookUpEdit : RepositoryItemPopupBase
     {
+        public bool AutoComplete { get; set; } = true;
+        public GridLookUpSearchMode SearchMode { get; set; }
+        public GridLookUpViewType ViewType { get; set; }
+        public DefaultBoolean AcceptEditorTextAsNewValue { get; set; } = DefaultBoolean.Default;
         object dataSource;
         string valueMember = "", displayMember = "";
         XtraGrid.Views.Grid.GridView popupView;
@@ -184,8 +318,10 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
+        /// <summary>Options of the time part of the calendar; Pelroto only gives it its buttons.</summary>
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
     }
@@ -194,10 +330,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set => Set(ref caption, value ?? ""); }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public VertAlignment GlyphVerticalAlignment { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
+        /// <summary>Text shown while there is no picture.</summary>
+        public string NullText { get; set; } = "";
         PictureSizeMode sizeMode;
         bool showMenu = true;
         public PictureSizeMode SizeMode { get => sizeMode; set => Set(ref sizeMode, value); }

@@ -40,8 +40,10 @@ namespace DevExpress.XtraSplashScreen
             public void Dispose() => Close();
         }
 
-        public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowOptions options)
+        /// <summary>The options may be given under any of the three names the callers use.</summary>
+        public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowOptions options = null, OverlayWindowOptions overlayWindowOptions = null, OverlayWindowOptions overlayOptions = null)
         {
+            options = options ?? overlayWindowOptions ?? overlayOptions ?? new OverlayWindowOptions();
             if (owner == null || !owner.IsHandleCreated || !owner.Visible) return new Handle(null);
             // Without a compositing window manager X11 ignores Opacity, so instead of dimming the whole
             // owner the overlay is a wait box centred over it.

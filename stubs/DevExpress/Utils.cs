@@ -90,16 +90,76 @@ namespace DevExpress.Utils
         }
     }
 
+    /// <summary>The appearance type designers create for editor buttons; the same as AppearanceObject.</summary>
+    public class SerializableAppearanceObject : AppearanceObject { }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+
     public class DXMouseEventArgs : MouseEventArgs
     {
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public bool Handled { get; set; }
     }
 
-    /// <summary>Tool tip settings of a form; Pelroto sets no tool tips through it.</summary>
+    /// <summary>The tool tip of an object under the mouse: its text and title.</summary>
+    public class ToolTipControlInfo
+    {
+        public ToolTipControlInfo(object obj, string text) : this(obj, text, "") { }
+        public ToolTipControlInfo(object obj, string text, string title) { Object = obj; Text = text; Title = title; }
+        public object Object { get; }
+        public string Text { get; set; }
+        public string Title { get; set; }
+    }
+
+    public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    {
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, Point position) { SelectedControl = control; ControlMousePosition = position; }
+        public Control SelectedControl { get; }
+        public Point ControlMousePosition { get; }
+        public ToolTipControlInfo Info { get; set; }
+    }
+    public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
+    /// <summary>
+    /// Tool tips of the controls that name it (a grid's ToolTipController): while the mouse moves over
+    /// such a control, GetActiveObjectInfo is asked for the object under it and its text is shown.
+    /// </summary>
     public class ToolTipController : Component
     {
+        readonly ToolTip tip = new ToolTip();
+        object shownFor;
+        public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
+        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
+        public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
+        public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
+        public bool Rounded { get; set; }
+        public int RoundRadius { get; set; }
+        public bool ShowBeak { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+
+        /// <summary>Called by a control on mouse move at a point of its own.</summary>
+        public void HandleMouseMove(Control control, Point p)
+        {
+            var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, p);
+            GetActiveObjectInfo?.Invoke(this, e);
+            if (e.Info == null) { if (shownFor != null) { tip.Hide(control); shownFor = null; } return; }
+            if (Equals(e.Info.Object, shownFor)) return;
+            shownFor = e.Info.Object;
+            tip.ToolTipTitle = e.Info.Title ?? "";
+            tip.Show(e.Info.Text ?? "", control, p.X + 12, p.Y + 18, tip.AutoPopDelay > 0 ? tip.AutoPopDelay : 5000);
+        }
+        protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 
     public class FormatInfo
@@ -125,6 +185,8 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Drawing
 {
+    public enum IndicatorKind { Header, Row, Footer, Band, Filter, NewItemRow, Group }
+
     /// <summary>Drawing surface handed to custom-draw handlers.</summary>
     public class GraphicsCache : IDisposable
     {
@@ -206,6 +268,15 @@ namespace DevExpress.Utils.Menu
 
 namespace DevExpress.Utils.Behaviors { internal static class NamespaceMarker { } }
 
+namespace DevExpress.Utils.Svg
+{
+    /// <summary>Names of built-in vector images; Pelroto imports the rounded set but uses none of them.</summary>
+    public static class CommonSvgImages
+    {
+        public static class Rounded { }
+    }
+}
+
 namespace DevExpress.Data
 {
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
@@ -221,9 +292,24 @@ namespace DevExpress.Data
         public int RowHandle { get; set; }
         public int GroupRowHandle { get; set; }
         public bool IsGroupSummary { get; set; }
+        public bool IsTotalSummary => !IsGroupSummary;
         public object Item { get; set; }
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+
+    public class SelectionChangedEventArgs : EventArgs
+    {
+        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
+        public CollectionChangeAction Action { get; }
+        public int ControllerRow { get; }
+    }
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+}
+
+namespace DevExpress.Data.Mask
+{
+    /// <summary>Mask managers are chosen by the mask settings; designers name the numeric one.</summary>
+    public class NumericMaskManager { }
 }
 
 namespace DevExpress.Data.Filtering { internal static class NamespaceMarker { } }

@@ -70,7 +70,8 @@ namespace ErpServices
             Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + name + " -> " + reply.Success + " " + reply.Message);
             var xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Result><Success>" + (reply.Success ? "true" : "false") + "</Success><Message>"
                       + SecurityElement.Escape(string.IsNullOrEmpty(reply.Message) ? "-" : reply.Message) + "</Message>"
-                      + (reply.WorkorderNo != null ? "<WorkorderNo>" + SecurityElement.Escape(reply.WorkorderNo) + "</WorkorderNo>" : "")
+                      // The work-order screen reads WorkorderNo before it looks at Success, so saveworkorder always answers one.
+                      + (reply.WorkorderNo != null || name == "saveworkorder" ? "<WorkorderNo>" + SecurityElement.Escape(string.IsNullOrEmpty(reply.WorkorderNo) ? "-" : reply.WorkorderNo) + "</WorkorderNo>" : "")
                       + (reply.RecordNo != null ? "<RecordNo>" + SecurityElement.Escape(reply.RecordNo) + "</RecordNo>" : "")
                       + "</Result>";
             var bytes = Encoding.UTF8.GetBytes(xml);

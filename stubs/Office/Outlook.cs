@@ -45,7 +45,7 @@ namespace Microsoft.Office.Interop.Outlook
             text.Append("Cc: ").Append(CC).Append("\r\n");
             text.Append("Subject: ").Append(Subject).Append("\r\n");
             foreach (var file in Attachments.Files) text.Append("X-Attachment: ").Append(file).Append("\r\n");
-            text.Append("Content-Type: text/plain; charset=utf-8\r\n\r\n").Append((Body ?? "").Replace("\n", "\r\n")).Append("\r\n");
+            text.Append("Content-Type: text/plain; charset=utf-8\r\n\r\n").Append((Body ?? "").Replace("\r\n", "\n").Replace("\n", "\r\n")).Append("\r\n");
             File.WriteAllText(Path.Combine(dir, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".eml"), text.ToString(), new UTF8Encoding(false));
         }
     }

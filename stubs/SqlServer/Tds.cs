@@ -185,17 +185,25 @@ sealed class TdsConnection : IResultSink
         else proc = r.Chars(nameLen);
         r.U16(); // option flags
         var args = new List<RpcParam>();
-        while (r.Pos < m.Length && m[r.Pos] != 0x80 && m[r.Pos] != 0xFF && m[r.Pos] != 0xFE)
-        {
-            var prm = new RpcParam { Name = r.Chars(r.U8()) };
-            byte status = r.U8();
-            prm.Output = (status & 1) != 0;
-            prm.UseDefault = (status & 2) != 0;
-            (prm.Type, prm.Value) = r.TypedValue();
-            args.Add(prm);
-        }
         inProc = true; errorSeen = false;
-        int rc = session.RunRpc(proc, args);
+        int rc = 0;
+        try
+        {
+            while (r.Pos < m.Length && m[r.Pos] != 0x80 && m[r.Pos] != 0xFF && m[r.Pos] != 0xFE)
+            {
+                var prm = new RpcParam { Name = r.Chars(r.U8()) };
+                byte status = r.U8();
+                prm.Output = (status & 1) != 0;
+                prm.UseDefault = (status & 2) != 0;
+                (prm.Type, prm.Value) = r.TypedValue();
+                args.Add(prm);
+            }
+            rc = session.RunRpc(proc, args);
+        }
+        catch (Exception e) when (e is SqlError or ArgumentException or IndexOutOfRangeException)
+        {
+            Error(8016, $"The incoming RPC request for '{proc}' could not be read: {e.Message}");
+        }
         inProc = false;
         w.Write((byte)0x79); w.Write(rc);
         Done(0xFE, (ushort)(errorSeen ? 2 : 0), 0, 0);
@@ -460,7 +468,7 @@ sealed class TdsReader
                     I32(); if (tt != 0x22) Bytes(5);
                     return (tt == 0x22 ? SqlType.VarBinary : SqlType.NVarChar, () =>
                     {
-                        int tp = U8(); if (tp == 0) return null; Bytes(tp + 8); int l = I32(); var b = Bytes(l);
+                        int l = I32(); if (l == -1) return null; var b = Bytes(l);
                         return tt == 0x22 ? b : tt == 0x63 ? Encoding.Unicode.GetString(b) : (object)Encoding.GetEncoding(1254).GetString(b);
                     });
                 }

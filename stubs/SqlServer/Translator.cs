@@ -324,7 +324,7 @@ sealed class Translator
     (string, List<ResultColumn>, string) Catalog(string db, string schema, string name)
     {
         var D = Q(db);
-        string user = $"name NOT LIKE 'sqlite%' AND name NOT LIKE '\\_\\_%' ESCAPE '\\'";
+        string user = $"name NOT LIKE 'sqlite%' AND name NOT LIKE '\\_\\_%' ESCAPE '\\'", muser = user.Replace("name NOT", "m.name NOT");
         string sql = (schema, name) switch
         {
             ("sys", "databases") => "SELECT " + string.Join(" UNION ALL SELECT ", s.Server.Databases().Select((d, i) => $"{Lit(d)} AS name, {i + 1} AS database_id")),
@@ -334,9 +334,9 @@ sealed class Translator
             ("sys", "objects") or ("sys", "all_objects") => $"SELECT name, ss_object_id(name, NULL) AS object_id, 'U' AS type, 1 AS schema_id FROM {D}.sqlite_master WHERE type = 'table' AND {user} UNION ALL SELECT name, ss_object_id(name, type), type, 1 FROM {D}.__objects",
             ("sys", "types") or ("sys", "table_types") => $"SELECT name, 1 AS schema_id, 1 AS is_table_type, 1 AS is_user_defined FROM {D}.__objects WHERE type = 'TT'",
             ("sys", "schemas") => "SELECT 'dbo' AS name, 1 AS schema_id",
-            ("sys", "columns") => $"SELECT p.name AS name, ss_object_id(m.name, NULL) AS object_id FROM {D}.sqlite_master m, pragma_table_info(m.name, {Lit(db)}) p WHERE m.type = 'table'",
+            ("sys", "columns") => $"SELECT p.name AS name, ss_object_id(m.name, NULL) AS object_id FROM {D}.sqlite_master m, pragma_table_info(m.name, {Lit(db)}) p WHERE m.type = 'table' AND {muser}",
             ("information_schema", "tables") => $"SELECT {Lit(db)} AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, 'BASE TABLE' AS TABLE_TYPE FROM {D}.sqlite_master WHERE type = 'table' AND {user}",
-            ("information_schema", "columns") => $"SELECT {Lit(db)} AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, lower(p.type) AS DATA_TYPE FROM {D}.sqlite_master m, pragma_table_info(m.name, {Lit(db)}) p WHERE m.type = 'table'",
+            ("information_schema", "columns") => $"SELECT {Lit(db)} AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, lower(p.type) AS DATA_TYPE FROM {D}.sqlite_master m, pragma_table_info(m.name, {Lit(db)}) p WHERE m.type = 'table' AND {muser}",
             ("information_schema", "routines") => $"SELECT name AS ROUTINE_NAME, 'dbo' AS ROUTINE_SCHEMA, 'PROCEDURE' AS ROUTINE_TYPE FROM {D}.__objects WHERE type = 'P'",
             _ => throw new SqlError($"Invalid object name '{schema}.{name}'.", 208)
         };

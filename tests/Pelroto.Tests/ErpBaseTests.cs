@@ -23,11 +23,22 @@ namespace Pelroto.Tests
     /// HTTP services.
     /// </summary>
     [Collection("Pelroto")]
-    public class ErpBaseTests
+    public class ErpBaseTests : IDisposable
     {
         private readonly TestEnvironment env;
         private readonly DBTasks dbt = new DBTasks();
         public ErpBaseTests(TestEnvironment env) { this.env = env; }
+
+        /// <summary>The rows these tests made (codes holding "T6") go, so other tests see the tables as they left them.</summary>
+        public void Dispose()
+        {
+            foreach (var (table, code) in new[] { ("CARI00", "KOD"), ("STOK00", "KOD"), ("EXCRATT", "CODEFROM"), ("IMLT00", "KOD"), ("SRVPC0", "KOD"), ("IMLT01", "KOD"),
+                ("PERS00", "KOD"), ("PERSM0", "KOD"), ("PERSM02E", "EVRAKNO"), ("KONTAKT0", "EVRAKNO"), ("STOK01", "KOD"), ("MMPS10E", "EVRAKNO"), ("GECOUST", "KOD"),
+                ("D7WLOCK", "LOCKVOUCHER"), ("SATINALMA_TALEP", "KOD") })
+                Erp($"DELETE FROM {table} WHERE {code} LIKE '%T6%'");
+            env.Execute("PDKS", "DELETE FROM RECORD_TYPES WHERE Code LIKE '%T6%'");
+            env.Execute("Pelroto", "DELETE FROM LOCKS WHERE LockKey LIKE '%T6%'");
+        }
 
         private void Erp(string sql, params object[] nameValues) => env.Execute(TestEnvironment.ErpDatabase, sql, nameValues);
 
@@ -56,7 +67,7 @@ namespace Pelroto.Tests
             LogIn("lookups");
             Erp("INSERT INTO CARI00 (KOD, AD, AP10) VALUES ('120 T6', 'Müşteri T6', 1)");
             Erp("INSERT INTO STOK00 (KOD, AD, AP10, IUNIT) VALUES ('T6-STOK', 'Stok T6', 1, 'ADET')");
-            Erp("INSERT INTO EXCRATT (EVRAKNOTARIH, CODEFROM, KURS_1) VALUES ('2026/01/02', 'EUR', 35.5)");
+            Erp("INSERT INTO EXCRATT (EVRAKNOTARIH, CODEFROM, KURS_1) VALUES ('2026/01/02', 'T6X', 35.5)");
             Erp("INSERT INTO IMLT00 (KOD, AD, AP10, GK_6) VALUES ('T6-TZG', 'Tezgah T6', 1, 'T6-DEP')");
             Erp("INSERT INTO SRVPC0 (KOD) VALUES ('T6-TZG')");
             Erp("INSERT INTO SRVPC0 (KOD) VALUES ('152T6')");
@@ -117,7 +128,7 @@ namespace Pelroto.Tests
             HasRow(dbt.List_GetStockList(), "Stok Kodu", "T6-STOK");
             HasRow(dbt.List_GetStockList(), "Birim", "ADET");
             HasRow(dbt.List_GetCurrencyList(), "Para Birimi", "TL");
-            HasRow(dbt.List_GetCurrencyList(), "Para Birimi", "EUR");
+            HasRow(dbt.List_GetCurrencyList(), "Para Birimi", "T6X");
             HasRow(dbt.List_GetClientList(), "Tezgah Kodu", "T6-TZG");
             HasRow(dbt.GetMachineList(), "Tezgah Kodu", "T6-TZG");
             HasRow(dbt.List_GetMaintenanceClientList(), "Tezgah Kodu", "T6-TZG");

@@ -72,6 +72,20 @@ namespace Pelroto.Tests
             strip.Items.Cast<ToolStripItem>().First(i => i.Text == caption).PerformClick();
         }
 
+        /// <summary>
+        /// Runs code that opens dialogs from inside a modal window's handler: mono's timer does not
+        /// tick again while its own tick runs, so a fresh timer hands these dialogs to Ui.OnModal.
+        /// </summary>
+        internal static void Nested(Action action)
+        {
+            MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => watch.Invoke(null, new[] { s, e });
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
         internal static void ForgetRegistry()
         {
             using (RegistryKey software = Registry.CurrentUser.OpenSubKey("Software", true))

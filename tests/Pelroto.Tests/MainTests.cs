@@ -32,8 +32,10 @@ namespace Pelroto.Tests
                 bool opened = false;
                 Ui.Reset(form =>
                 {
-                    if (form is Main main) { opened = true; inMain(main); return DialogResult.OK; }
-                    return onDialog?.Invoke(form) ?? DialogResult.OK;
+                    if (form is Main main) { opened = true; LoginTests.Nested(() => inMain(main)); return DialogResult.OK; }
+                    DialogResult answer = DialogResult.OK;
+                    if (onDialog != null) LoginTests.Nested(() => answer = onDialog(form));
+                    return answer;
                 });
                 Ui.Field<TextEdit>(login, "txtUsername").Text = username;
                 Ui.Field<TextEdit>(login, "txtPassword").Text = password;

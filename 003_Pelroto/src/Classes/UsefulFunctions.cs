@@ -30,7 +30,7 @@ namespace Pelroto.Classes
     /// Shared helpers of the screens: editor and grid preparation, ERP module launch, mail, Excel
     /// cell styling and the server check.
     /// </summary>
-    public class UsefulFunctions
+    public partial class UsefulFunctions
     {
         /// <summary>
         /// Schedule read by DBTasks.RunVersion: columns "d" (1 = Monday … 7 = Sunday), "s" and "e"

@@ -88,7 +88,7 @@ namespace Pelroto.PrintForms
             {
                 if (i == 0)
                     pe1.WriteRTF(UstMargin + 70.5, SolMargin + 32.5 + (i * 13), 8, 12, "\\b ÖN SERİ");
-                else if (i == (BolumSayisi - 1))
+                else if (i == Math.Ceiling(Convert.ToDouble(BolumSayisi) / 2) - 1)
                     pe1.WriteRTF(UstMargin + 70.5, SolMargin + 32.5 + (i * 13), 8, 12, "\\b SON");
                 else
                     pe1.WriteRTF(UstMargin + 70.5, SolMargin + 32.5 + (i * 13), 8, 12, "\\b ARA");
@@ -122,7 +122,7 @@ namespace Pelroto.PrintForms
                         {
                             if (i2 == 0)
                                 pe1.WriteRTF(UstMargin + 70.5, SolMargin + 32.5 + (i2 * 13), 8, 12, "\\b ÖN SERİ");
-                            else if (i2 == (BolumSayisi - 1))
+                            else if (i2 == Math.Ceiling(Convert.ToDouble(BolumSayisi) / 2) - 1)
                                 pe1.WriteRTF(UstMargin + 70.5, SolMargin + 32.5 + (i2 * 13), 8, 12, "\\b SON");
                             else
                                 pe1.WriteRTF(UstMargin + 70.5, SolMargin + 32.5 + (i2 * 13), 8, 12, "\\b ARA");

@@ -239,7 +239,7 @@ namespace Pelroto.Forms.Sections.Accounting
             // F1 opens help only when no modifier key is held. The key is still passed on to the
             // base handler afterwards.
             if (Control.ModifierKeys == Keys.None && keyData == Keys.F1)
-                new Pelroto.Help(this.Name).ShowDialog();
+                new Pelroto.Forms.Help(this.Name).ShowDialog();
             return base.ProcessDialogKey(keyData);
         }
     }

@@ -95,7 +95,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         private void btnDetails_Click(object sender, EventArgs e)
         {
             // The empty code opens the details form without a preselected training.
-            Forms.Sections.HumanResources.FormsDIZAYN_Educations.DIZAYN_Educations_Details frm = new FormsDIZAYN_Educations.DIZAYN_Educations_Details("");
+            FormsIXRARIA_Educations.IXRARIA_Educations_Details frm = new FormsIXRARIA_Educations.IXRARIA_Educations_Details("");
             frm.ShowDialog();
         }
 
@@ -107,7 +107,7 @@ namespace Pelroto.Forms.Sections.HumanResources
             if (info.InRow || info.InRowCell || info.InDataRow)
                 if (!view.IsFilterRow(view.FocusedRowHandle))
                 {
-                    var result = new Pelroto.Forms.Sections.HumanResources.FormsDIZAYN_Educations.DIZAYN_Educations_Details(view.GetFocusedRowCellValue("Eğitim Kodu").ToString());
+                    var result = new Pelroto.Forms.Sections.HumanResources.FormsIXRARIA_Educations.IXRARIA_Educations_Details(view.GetFocusedRowCellValue("Eğitim Kodu").ToString());
                     result.ShowDialog();
                 }
         }

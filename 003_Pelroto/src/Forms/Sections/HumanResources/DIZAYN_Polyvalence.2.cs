@@ -18,8 +18,6 @@ namespace Pelroto.Forms.Sections.HumanResources
 {
     public partial class DIZAYN_Polyvalence : CustomXtraForm
     {
-        UsefulFunctions uf;
-
         private void gvCompetences_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
@@ -50,7 +48,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                                     if (!string.IsNullOrEmpty(competence))
                                         if (!string.IsNullOrWhiteSpace(competence))
                                             uf.RunERPModule(sender: sender, e: e, view: view, toColumn: "Yetkinlik Kodu", HelpNo: "PERSM02",
-                                                fileAddress: @"\\192.168.1.254\dinamo\WX\D7APRUN.exe", acModule: "DIZAYN", period: ERPConnectionInformations.Period);
+                                                fileAddress: @"\\" + UsefulFunctions.Host("192.168.1.254") + @"\dinamo\WX\D7APRUN.exe", acModule: "DIZAYN", period: ERPConnectionInformations.Period);
                                 }
                             }
                         };

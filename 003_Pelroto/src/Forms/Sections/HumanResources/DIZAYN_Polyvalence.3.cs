@@ -5,8 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Classes.ConnectionHelper;
-using Pelroto.Forms.Sections.HumanResources.Report;
 using Microsoft.ApplicationBlocks.Data;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing;
@@ -104,9 +102,6 @@ namespace Pelroto.Forms.Sections.HumanResources
                 dtTasks.DefaultView.Sort = "Asli Görev Kodu";
                 dtTasks = dtTasks.DefaultView.ToTable();
 
-                // The license context must be set before an ExcelPackage is constructed, or EPPlus
-                // throws.
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
                 // One package per department. All its task sheets are added before it is saved
                 // once, below.
                 ExcelPackage package = new ExcelPackage();
@@ -129,7 +124,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                     worksheet.PrinterSettings.LeftMargin = 0.038M;
                     worksheet.PrinterSettings.Orientation = eOrientation.Landscape;
                     worksheet.PrinterSettings.Scale = 83;
-                    worksheet.PrinterSettings.RepeatColumns = new ExcelAddress("$1:$6");
+                    worksheet.PrinterSettings.RepeatRows = new ExcelAddress("$1:$6");
                     worksheet.PrinterSettings.HorizontalCentered = true;
 
 
@@ -142,28 +137,28 @@ namespace Pelroto.Forms.Sections.HumanResources
                     font.Bold = false;
                     font.Italic = false;
 
-                    worksheet.Columns[1].Width = 1;
-                    worksheet.Columns[2].Width = 3.5;
-                    worksheet.Columns[3].Width = 3.5;
-                    worksheet.Columns[4].Width = 3.5;
-                    worksheet.Columns[5].Width = 3;
+                    worksheet.Column(1).Width = 1;
+                    worksheet.Column(2).Width = 3.5;
+                    worksheet.Column(3).Width = 3.5;
+                    worksheet.Column(4).Width = 3.5;
+                    worksheet.Column(5).Width = 3;
                     // Columns 6–128 are the narrow grid cells. Column 101 is set after this loop
                     // on purpose; setting it first would let the loop overwrite it.
                     for (int col = 6; col <= 128; col++)
                     {
-                        worksheet.Columns[col].Width = 1.6;
+                        worksheet.Column(col).Width = 1.6;
                     }
-                    worksheet.Columns[101].Width = 0.5;
+                    worksheet.Column(101).Width = 0.5;
 
                     // Fixed heights for the seven header rows. Rows from 8 down are sized per
                     // employee block.
-                    worksheet.Rows[1].Height = 6;
-                    worksheet.Rows[2].Height = 10;
-                    worksheet.Rows[3].Height = 16;
-                    worksheet.Rows[4].Height = 16;
-                    worksheet.Rows[5].Height = 16;
-                    worksheet.Rows[6].Height = 12.5;
-                    worksheet.Rows[7].Height = 37;
+                    worksheet.Row(1).Height = 6;
+                    worksheet.Row(2).Height = 10;
+                    worksheet.Row(3).Height = 16;
+                    worksheet.Row(4).Height = 16;
+                    worksheet.Row(5).Height = 16;
+                    worksheet.Row(6).Height = 12.5;
+                    worksheet.Row(7).Height = 37;
 
                     //LOGO
                     description1 = worksheet.Cells["B2:E5"];
@@ -382,7 +377,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                     description1.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
 
                     //Operatorlerin yetkinlestigi yetkinlikler
-                    DataTable dtCompetences = dbt.HumanResources_DIZAYN_Polyvalence_GetCompetencesByTaskCode(TaskCode);
+                    DataTable dtCompetences = dbt.HumanResources_IXRARIA_Polyvalence_GetCompetencesByTaskCode(TaskCode);
 
 
                     // Each competence gets a four-column slot starting at column 9 (I). Slot k
@@ -411,17 +406,17 @@ namespace Pelroto.Forms.Sections.HumanResources
                         description1.Value = dtCompetences.Rows[k]["Yetkinlik Adı"].ToString();
                     }
 
-                    DataTable dtEmployees = dbt.HumanResources_DIZAYN_Polyvalence_GetEmployeesByTaskCode(TaskCode);
+                    DataTable dtEmployees = dbt.HumanResources_IXRARIA_Polyvalence_GetEmployeesByTaskCode(TaskCode);
                     // Each employee takes a four-row block starting at row 8. Employee o fills
                     // rows 8+4o to 11+4o; for example, o = 2 fills rows 16–19. All later
                     // per-employee cell addresses use this same offset.
                     for (int o = 0; o < dtEmployees.Rows.Count; o++)
                     {
                         // Each employee block has four rows of equal height.
-                        worksheet.Rows[8 + o * 4].Height = 9.75;
-                        worksheet.Rows[9 + o * 4].Height = 9.75;
-                        worksheet.Rows[10 + o * 4].Height = 9.75;
-                        worksheet.Rows[11 + o * 4].Height = 9.75;
+                        worksheet.Row(8 + o * 4).Height = 9.75;
+                        worksheet.Row(9 + o * 4).Height = 9.75;
+                        worksheet.Row(10 + o * 4).Height = 9.75;
+                        worksheet.Row(11 + o * 4).Height = 9.75;
 
 
 
@@ -548,7 +543,7 @@ namespace Pelroto.Forms.Sections.HumanResources
 
                             // One query per employee per competence. Only the first returned row
                             // is read.
-                            DataTable dtPoints = dbt.HumanResources_DIZAYN_Polyvalence_GetCompetencePoints(EmployeeCode, TaskCode, CompetenceCode);
+                            DataTable dtPoints = dbt.HumanResources_IXRARIA_Polyvalence_GetCompetencePoints(EmployeeCode, TaskCode, CompetenceCode);
 
                             // With no row, the slot stays blank: no H/M values and no colouring.
                             if (dtPoints.Rows.Count > 0)
@@ -605,19 +600,19 @@ namespace Pelroto.Forms.Sections.HumanResources
                     // With 3 employees it is row 20. With no employees it is row 8, right under
                     // the header row 7, so the footer still lands below the header.
                     int LastRowCount = ((dtEmployees.Rows.Count - 1) * 4 + 12);
-                    worksheet.Rows[LastRowCount].Height = 9.75;
+                    worksheet.Row(LastRowCount).Height = 9.75;
                     // A thin spacer row between the status bar and the legend.
-                    worksheet.Rows[LastRowCount + 1].Height = 3.75;
+                    worksheet.Row(LastRowCount + 1).Height = 3.75;
 
-                    worksheet.Rows[LastRowCount + 2].Height = 12;
-                    worksheet.Rows[LastRowCount + 3].Height = 12;
-                    worksheet.Rows[LastRowCount + 4].Height = 12;
+                    worksheet.Row(LastRowCount + 2).Height = 12;
+                    worksheet.Row(LastRowCount + 3).Height = 12;
+                    worksheet.Row(LastRowCount + 4).Height = 12;
 
-                    worksheet.Rows[LastRowCount + 5].Height = 15;
-                    worksheet.Rows[LastRowCount + 6].Height = 15;
-                    worksheet.Rows[LastRowCount + 7].Height = 15;
+                    worksheet.Row(LastRowCount + 5).Height = 15;
+                    worksheet.Row(LastRowCount + 6).Height = 15;
+                    worksheet.Row(LastRowCount + 7).Height = 15;
 
-                    worksheet.Rows[LastRowCount + 8].Height = 9;
+                    worksheet.Row(LastRowCount + 8).Height = 9;
 
                     // Status bar directly under the last employee block, using the same fill as
                     // the header band.
@@ -778,154 +773,154 @@ namespace Pelroto.Forms.Sections.HumanResources
                     description1.Value = "TANIMLANAN GÖREVİ GERÇEKLEŞTİREBİLİR, BAŞKA PERSONELE EĞİTİM VEREBİLİR";
                     // This overrides the 15 set above for the same row, because it is the taller
                     // first row of the notes and signatures.
-                    worksheet.Rows[LastRowCount + 5].Height = 30;
+                    worksheet.Row(LastRowCount + 5).Height = 30;
                     description1 = worksheet.Cells["B" + (LastRowCount + 5) + ":AM" + (LastRowCount + 7) + ""];
                     description1.Merge = true;
                     // NOT 1 depends on the task code; any code not listed gets the general note.
                     // NOT 2 and NOT 3 below are added for every task.
                     if (TaskCode == "23")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE ÜRETİM USTASININ  İSTİRAHATLİ OLMASI DURUMUNDA ÜRETİM VE ÜRETİM PLANLAMA SORUMLUSU  ÜRETİM USTASI YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE ÜRETİM USTASININ  İSTİRAHATLİ OLMASI DURUMUNDA ÜRETİM VE ÜRETİM PLANLAMA SORUMLUSU  ÜRETİM USTASI YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "11")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIPHANE TEKNİKERİNİN  İSTİRAHATLİ OLMASI DURUMLARINDA KALIPHANE SORUMLUSU KALIPHANE TEKNİKERİNİN YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIPHANE TEKNİKERİNİN  İSTİRAHATLİ OLMASI DURUMLARINDA KALIPHANE SORUMLUSU KALIPHANE TEKNİKERİNİN YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "09")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIPHANE SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA TEKNİK MÜDÜR  KALIPHANE SORUMLUSUNUN YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIPHANE SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA TEKNİK MÜDÜR  KALIPHANE SORUMLUSUNUN YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "27")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIPHANE ÇIRAĞININ  İSTİRAHATLİ OLMASI DURUMLARINDA TÜM KALIPHANE ÇIRAKLARI  BİRBİRİNİN YEDEĞİ OLARAK ÇALIŞABİLİRLER.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIPHANE ÇIRAĞININ  İSTİRAHATLİ OLMASI DURUMLARINDA TÜM KALIPHANE ÇIRAKLARI  BİRBİRİNİN YEDEĞİ OLARAK ÇALIŞABİLİRLER.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "12")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALİTE MÜDÜRÜNÜN İSTİRAHATLİ OLMASI DURUMLARINDA PROJE KALİTE SORUMLUSU KALİTE MÜDÜRÜNÜN  YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALİTE MÜDÜRÜNÜN İSTİRAHATLİ OLMASI DURUMLARINDA PROJE KALİTE SORUMLUSU KALİTE MÜDÜRÜNÜN  YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "05")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE GİRİŞ/ FİNAL KALİTE SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA PROSES KALİTE KONTROL SORUMLUSU YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE GİRİŞ/ FİNAL KALİTE SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA PROSES KALİTE KONTROL SORUMLUSU YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "26")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE PROJE KALİTE SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA KALİTE MÜDÜRÜ YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE PROJE KALİTE SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA KALİTE MÜDÜRÜ YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "17")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE PROSES KALİTE KONTROLCÜ  İSTİRAHATLİ OLMASI DURUMLARINDA GİRİŞ FİNAL KALİTE KONTROL SOR. YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE PROSES KALİTE KONTROLCÜ  İSTİRAHATLİ OLMASI DURUMLARINDA GİRİŞ FİNAL KALİTE KONTROL SOR. YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "24")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE ÜRETİM VE ÜRETİM PLANLAMA SORUMLUSUNUN  ÜRETİM SORUMLUSU GÖREVİ İÇİN TEKNİK MÜDÜR PLANLAMA SORLUMLUSU GÖREVİ İÇİN  SATINALMA ve LOJİSTİK SORUMLUSU YEDEĞİ OLARAK ÇALIŞABİLİRLER.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE ÜRETİM VE ÜRETİM PLANLAMA SORUMLUSUNUN  ÜRETİM SORUMLUSU GÖREVİ İÇİN TEKNİK MÜDÜR PLANLAMA SORLUMLUSU GÖREVİ İÇİN  SATINALMA ve LOJİSTİK SORUMLUSU YEDEĞİ OLARAK ÇALIŞABİLİRLER.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "08")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIP TASARIM TEKNİKERİNİN  İSTİRAHATLİ OLMASI DURUMLARINDA KALIPHANE SORUMLUSU   KALIP TASARIM TEKNİKERİ  YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE KALIP TASARIM TEKNİKERİNİN  İSTİRAHATLİ OLMASI DURUMLARINDA KALIPHANE SORUMLUSU   KALIP TASARIM TEKNİKERİ  YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
                     else if (TaskCode == "19")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE SEVKİYAT ŞÖFÖRÜNÜN  İSTİRAHATLİ OLMASI DURUMLARINDA DEPO/SEVKİYAT GÖREVLİSİ YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE SEVKİYAT ŞÖFÖRÜNÜN  İSTİRAHATLİ OLMASI DURUMLARINDA DEPO/SEVKİYAT GÖREVLİSİ YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
 
                     }
                     else if (TaskCode == "03")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE DEPO/SEVKİYAT GÖREVLİSİNİN  İSTİRAHATLİ OLMASI DURUMLARINDA SEVKİYAT ŞÖFÖRÜ YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE DEPO/SEVKİYAT GÖREVLİSİNİN  İSTİRAHATLİ OLMASI DURUMLARINDA SEVKİYAT ŞÖFÖRÜ YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
 
                     }
                     else if (TaskCode == "18")
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE SATINALMA VE LOJİSTİK SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA  GENEL MÜDÜR YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE SATINALMA VE LOJİSTİK SORUMLUSUNUN  İSTİRAHATLİ OLMASI DURUMLARINDA  GENEL MÜDÜR YEDEĞİ OLARAK ÇALIŞABİLİR.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
 
                     }
                     else
                     {
-                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ", false);
+                        ExcelRichText richText1 = description1.RichText.Add("NOT 1: ");
                         richText1.Bold = true;
                         richText1.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE OPERATÖRÜN İSTİRAHATLİ OLMASI DURUMLARINDA TÜM OPERATÖRLER BİRBİRİNİN YEDEĞİ OLARAK ÇALIŞABİLİRLER.\r\n", false);
+                        ExcelRichText richText2 = description1.RichText.Add("MAKİNE ARIZASI VB. SEBEPLERDEN DOLAYI MEYDANA GELEN ANİ PROGRAM DEĞİŞİKLİKLERİ VE SAĞLIK SEBEBİ NEDENİ İLE OPERATÖRÜN İSTİRAHATLİ OLMASI DURUMLARINDA TÜM OPERATÖRLER BİRBİRİNİN YEDEĞİ OLARAK ÇALIŞABİLİRLER.\r\n");
                         richText2.Bold = false;
                         richText2.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
                     }
 
                     // Added after the task-specific note, so every sheet shows the notes in the
                     // order 1, 2, 3.
-                    ExcelRichText richText3 = description1.RichText.Add("NOT 2: ", false);
+                    ExcelRichText richText3 = description1.RichText.Add("NOT 2: ");
                     richText3.Bold = true;
                     richText3.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                    ExcelRichText richText4 = description1.RichText.Add("2 AY SONRA DENEME SÜRESİ DOLAN OPERATÖRÜN YENİ OPERATÖR İBRESİ KALDIRILIR.\r\n", false);
+                    ExcelRichText richText4 = description1.RichText.Add("2 AY SONRA DENEME SÜRESİ DOLAN OPERATÖRÜN YENİ OPERATÖR İBRESİ KALDIRILIR.\r\n");
                     richText4.Bold = false;
                     richText4.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
 
-                    ExcelRichText richText5 = description1.RichText.Add("NOT 3: ", false);
+                    ExcelRichText richText5 = description1.RichText.Add("NOT 3: ");
                     richText5.Bold = true;
                     richText5.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
-                    ExcelRichText richText6 = description1.RichText.Add("POLİVALANS TABLOSU 3 AYDA BİRGÜNCELLENİR. (YEN İŞE GİREN OLDUĞUNDA 2 AYLIK DENEME SÜRESİ SONUNDA TABLO REVİZE EDİLİR.)", false);
+                    ExcelRichText richText6 = description1.RichText.Add("POLİVALANS TABLOSU 3 AYDA BİRGÜNCELLENİR. (YEN İŞE GİREN OLDUĞUNDA 2 AYLIK DENEME SÜRESİ SONUNDA TABLO REVİZE EDİLİR.)");
                     richText6.Bold = false;
                     richText6.VerticalAlign = ExcelVerticalAlignmentFont.Baseline;
 
@@ -1082,7 +1077,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                 // A GUID name keeps each department's file separate in the temp folder, so several
                 // workbooks can be open at once.
                 string Path = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-                package.SaveAs(Path);
+                package.SaveAs(new FileInfo(Path));
                 // Opens the saved file with the program associated with .xlsx. Each department
                 // opens its own file.
                 Process.Start(Path);

@@ -16,7 +16,7 @@ using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.HumanResources
 {
-    public partial class IXRARIA_Polyvalence : CustomXtraForm
+    public partial class DIZAYN_Polyvalence : CustomXtraForm
     {
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.SimpleButton btnFilter;
@@ -58,7 +58,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         private DevExpress.XtraGrid.Views.Grid.GridView gvReceivedEducations;
         private DevExpress.XtraLayout.LayoutControl lcCard;
         private DevExpress.XtraLayout.LayoutControlGroup lcgCard;
-        private System.ComponentModel.BackgroundWorker bwIXRARIA_Polyvalence;
+        private System.ComponentModel.BackgroundWorker bwDIZAYN_Polyvalence;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.SimpleButton btnOpenEmployeeCard;
         private DevExpress.XtraEditors.PictureEdit peEmployee;
@@ -150,7 +150,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         /// Fills the five filter lookups. Each DataSource is set to null before the new list is
         /// assigned, so the lookup rebinds to the freshly loaded table.
         /// </summary>
-        public IXRARIA_Polyvalence()
+        public DIZAYN_Polyvalence()
         {
             InitializeComponent();
             //Çalışanlar
@@ -187,7 +187,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         /// only after the employee list is bound, so it can resolve to a row in that list. It does
         /// not run the filter by itself.
         /// </summary>
-        public IXRARIA_Polyvalence(string EmployeeCode)
+        public DIZAYN_Polyvalence(string EmployeeCode)
         {
             InitializeComponent();
             //Çalışanlar
@@ -364,12 +364,12 @@ namespace Pelroto.Forms.Sections.HumanResources
             SplashScreenManager.CloseOverlayForm(showOverlayForm);
         }
 
-        private void bwIXRARIA_Polyvalence_DoWork(object sender, DoWorkEventArgs e)
+        private void bwDIZAYN_Polyvalence_DoWork(object sender, DoWorkEventArgs e)
         {
 
         }
 
-        private void bwIXRARIA_Polyvalence_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bwDIZAYN_Polyvalence_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
         }
 

@@ -293,7 +293,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         {
             if (gvIXRARIA_Polyvalence_InternalAuditor.RowCount == 0)
                 return;
-            string templatePath = @"\\203.0.113.254\shared\Images\FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx";
+            string templatePath = @"\\" + UsefulFunctions.Host("203.0.113.254") + @"\shared\Images\FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx";
 
             if (!System.IO.File.Exists(templatePath))
             {
@@ -303,8 +303,7 @@ namespace Pelroto.Forms.Sections.HumanResources
             {
                 IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-                ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
-                using (ExcelPackage excelPackage = new ExcelPackage(templatePath))
+                using (ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(templatePath)))
                 {
                     // Exports the rows in the view's current filtered state, sorted by "Satır No".
                     // This throws if any row has a null "Satır No", because Field<int> cannot read
@@ -356,7 +355,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                     // The filled copy goes to a uniquely named temp file and is opened with the
                     // associated program. The shared template itself is never saved.
                     string tmpPath = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-                    excelPackage.SaveAs(tmpPath);
+                    excelPackage.SaveAs(new System.IO.FileInfo(tmpPath));
                     System.Diagnostics.Process.Start(tmpPath);
                 }
                 SplashScreenManager.CloseOverlayForm(handle);

@@ -34,7 +34,7 @@ namespace Pelroto.Forms.Sections.Logistics
             // F1 opens help only when no modifier key is held. The key still passes on to the base
             // handler afterwards.
             if (ModifierKeys == Keys.None && keyData == Keys.F1)
-                new Help(this.Name).ShowDialog();
+                new Pelroto.Forms.Help(this.Name).ShowDialog();
 
             return base.ProcessDialogKey(keyData);
         }

@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Forms.General;
-using Pelroto.Forms.Sections.Management;
 using System.Data;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;

@@ -11,11 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using Microsoft.CSharp.RuntimeBinder;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
-using Pelroto.Forms.Sections.Inventory;
-using Pelroto.Forms.Sections.Production;
-using Pelroto.Forms.Sections.Purchases;
-using Pelroto.Forms.Sections.Sales;
+using static Pelroto.Classes.DBTasks;
 using Pelroto.Properties;
 using System;
 using System.Drawing;
@@ -268,7 +264,7 @@ namespace Pelroto.Forms.Sections.Planning
             // Period is parsed as a year. The incoming-control range runs from 1 January of that
             // year up to now.
             e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (EventHandler)((subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, ""))));
-            e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (EventHandler)((subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, empty, empty, (object)null, (object)null))));
+            e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (EventHandler)((subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, empty, empty, null, null))));
         }
         /// <summary>
         /// These buttons use the stock code label. It holds the trimmed code of the focused row, or
@@ -282,9 +278,7 @@ namespace Pelroto.Forms.Sections.Planning
         {
             // The production analysis starts two years before the period year. For example, a
             // period of 2024 gives a start of 1 January 2022, and the range ends now.
-            DIZAYN_ProductionAnalysis productionAnalysis = new DIZAYN_ProductionAnalysis("", new DateTime(Convert.ToInt32(ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, "", "", lcStockCode.Text, "", false, "");
-            ((Control)productionAnalysis).AccessibleDescription = "copy";
-            productionAnalysis.ShowDialog();
+            uf.DIZAYN_ProductionAnalysis("", new DateTime(Convert.ToInt32(ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, "", "", lcStockCode.Text, "", false, "");
         }
         private void btnProductManagement_Click(object sender, EventArgs e) => uf.DIZAYN_ProductManagement(sender, e, lcStockCode.Text);
     }

@@ -329,13 +329,8 @@ namespace Pelroto.Forms.Sections.Planning
                         {
                             // Production records are listed for this MPS number, from 1 January
                             // two years before the period year up to now.
-                            Production.DIZAYN_ProductionAnalysis PA = new Production.DIZAYN_ProductionAnalysis("",
+                            uf.DIZAYN_ProductionAnalysis("",
                                 new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, view.GetRowCellValue(e.HitInfo.RowHandle, "MPS No").ToString().Trim(), "", "", "", false, "");
-
-                            // The flag is set before ShowDialog, so the analysis form can read it
-                            // while loading. The dialog blocks until it is closed.
-                            PA.AccessibleDescription = "copy";
-                            PA.ShowDialog();
                         }
                         );
 

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using System.Net.Mail;
 using System.Diagnostics;
-using Pelroto.Forms.Sections.Production;
 using DevExpress.Utils;
 
 namespace Pelroto.Forms.Sections.Planning
@@ -217,9 +216,7 @@ namespace Pelroto.Forms.Sections.Planning
                         // example, period "2024" starts on 1 January 2022. It filters by the stock
                         // code label and the "Son Üretim Operasyon Kodu" of the focused sales
                         // order row.
-                        DIZAYN_ProductionAnalysis productionAnalysisRegistrations = new DIZAYN_ProductionAnalysis("", new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, "", "", lcStockCode.Text, (gvDIZAYN_Planning_SalesOrders.GetRowCellValue(gvDIZAYN_Planning_SalesOrders.FocusedRowHandle, "Son Üretim Operasyon Kodu")).ToString(), false, "");
-                        productionAnalysisRegistrations.AccessibleDescription = "copy";
-                        productionAnalysisRegistrations.ShowDialog();
+                        uf.DIZAYN_ProductionAnalysis("", new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, "", "", lcStockCode.Text, (gvDIZAYN_Planning_SalesOrders.GetRowCellValue(gvDIZAYN_Planning_SalesOrders.FocusedRowHandle, "Son Üretim Operasyon Kodu")).ToString(), false, "");
                     };
 
                     pm.AddItems(new DevExpress.XtraBars.BarItem[] { lastProductionInvoiceOperation });

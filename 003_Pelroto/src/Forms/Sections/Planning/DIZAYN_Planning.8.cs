@@ -48,9 +48,6 @@ namespace Pelroto.Forms.Sections.Planning
                 // closed after the file has been opened.
                 handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
 
-                // EPPlus requires its licence context to be set before an ExcelPackage is created.
-                ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
-
                 DataTable dt = uf.GetDataTable(gvDIZAYN_Planning_SalesOrders).AsEnumerable().CopyToDataTable();
                 dt.Columns.Add("Geçmiş Bakiye Var mı?");
                 dt.Columns.Add("Yeni Stok Kodu");
@@ -177,7 +174,7 @@ namespace Pelroto.Forms.Sections.Planning
                     dr["SONRASI"] = Convert.ToDouble(dr["SONRASI"]) + Convert.ToDouble(dr["H49"]);
                 }
 
-                ExcelPackage excelPackage = new ExcelPackage(temp);
+                ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(temp));
                 ExcelWorksheet worksheet = excelPackage.Workbook.Worksheets["Sayfa1"];
 
                 // The export date is written into template cell O2 as dd.MM.yyyy.
@@ -196,14 +193,14 @@ namespace Pelroto.Forms.Sections.Planning
                 int excelrowindex = 5;
                 // The height of template row 5 is read once, before anything is written. It is
                 // then applied to every data row so all rows match it.
-                double origRowHeight = worksheet.Rows[5].Height;
+                double origRowHeight = worksheet.Row(5).Height;
                 foreach (DataRow dr in dt.Rows)
                 {
                     // Columns B and C are merged so the indented stock code has room. The value
                     // goes in column 2, the left cell of the merge.
                     worksheet.Cells[excelrowindex, 2, excelrowindex, 3].Merge = true;
                     uf.ExcelCellBorderAllAround(worksheet.Cells[excelrowindex, 2, excelrowindex, 16], ExcelBorderStyle.Medium);
-                    worksheet.Rows[excelrowindex].Height = origRowHeight;
+                    worksheet.Row(excelrowindex).Height = origRowHeight;
                     worksheet.Cells[excelrowindex, 2, excelrowindex, 16].Style.WrapText = true;
 
                     worksheet.Cells[excelrowindex, 2].Value = dr["Stok Kodu"].ToString();
@@ -260,7 +257,7 @@ namespace Pelroto.Forms.Sections.Planning
                 // A new GUID name in the temp folder means every export is a separate file and the
                 // template itself is never written to.
                 string savePath = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-                excelPackage.SaveAs(savePath);
+                excelPackage.SaveAs(new System.IO.FileInfo(savePath));
                 excelPackage.Dispose();
                 // The file opens through the shell, in whatever program is registered for .xlsx.
                 Process.Start(savePath);

@@ -1,4 +1,3 @@
-using Dapper;
 using DevExpress.Charts.Model;
 using DevExpress.Spreadsheet.Functions;
 using DevExpress.Utils.Drawing;
@@ -18,9 +17,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
-using GreenTech.Classes;
 using Pelroto.Classes;
-using Pelroto.Data;
 using Pelroto.Forms;
 using System;
 using System.ComponentModel;
@@ -39,7 +36,6 @@ using System.Threading;
 using System.Windows.Forms;
 using BaseEdit = DevExpress.XtraEditors.BaseEdit;
 using CheckEdit = DevExpress.XtraEditors.CheckEdit;
-using cs = Pelroto.Forms.Workorders.cs;
 using DataTable = System.Data.DataTable;
 using Font = System.Drawing.Font;
 using Task = System.Threading.Tasks.Task;
@@ -281,7 +277,7 @@ namespace Pelroto.Forms.Sections.Planning
             var sqlQuery = $@"SELECT LTRIM(RTRIM(I00.KOD)) AS 'Tezgah Kodu', LTRIM(RTRIM(I00.AD)) AS 'Tezgah Adı' FROM IMLT00 I00 WHERE I00.AP10 = 1 ORDER BY I00.KOD; ";
             // With the message-box flag set, a failed query is reported to the user, not silently
             // ignored; what the grid then receives depends on DBTasks.
-            pceClients.GridControl.DataSource = dbt.Run_RunSQLQueryERP(sqlQuery, isShowExceptionMessageBoxActive: true);
+            pceClients.GridControl.DataSource = dbt.Run_RunSQLQueryERP(sqlQuery, ismessage: true);
             // "Tezgah Kodu" must match the column alias in the query above. Renaming one without
             // the other breaks the lookup in the work station picker.
             pceClients.LocatFieldName = "Tezgah Kodu";
@@ -319,7 +315,7 @@ namespace Pelroto.Forms.Sections.Planning
             uf.PrepareGridLookUpEdit(glueCurrent2, "Cari Hesap Kodu", "Cari Hesap Kodu");
 
             var sqlQuery = $@"SELECT LTRIM(RTRIM(I00.KOD)) AS 'Tezgah Kodu', LTRIM(RTRIM(I00.AD)) AS 'Tezgah Adı' FROM IMLT00 I00 WHERE I00.AP10 = 1 ORDER BY I00.KOD; ";
-            pceClients.GridControl.DataSource = dbt.Run_RunSQLQueryERP(sqlQuery, isShowExceptionMessageBoxActive: true);
+            pceClients.GridControl.DataSource = dbt.Run_RunSQLQueryERP(sqlQuery, ismessage: true);
             pceClients.LocatFieldName = "Tezgah Kodu";
 
             // The filter values are assigned only after the data sources are bound. Set earlier, a

@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Planning
 {
-    public partial class IXRARIA_Planning : Pelroto.Classes.CustomXtraForm
+    public partial class DIZAYN_Planning : Pelroto.Classes.CustomXtraForm
     {
         private void InitializeComponentPart3()
         {

@@ -7,10 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Microsoft.ApplicationBlocks.Data;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
-using Pelroto.Classes.DBTasks.ERPRunGET;
-using Pelroto.Forms.Markets.Accounting;
-using Pelroto.ObjectTemplates;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Data;
 using System.Drawing;
@@ -23,14 +20,14 @@ using System.Net.Http;
 
 namespace Pelroto.Forms.Sections.Planning
 {
-    public partial class IXRARIA_Planning : CustomXtraForm
+    public partial class DIZAYN_Planning : CustomXtraForm
     {
 
         /// <summary>
         /// Builds the row context menu that opens the related screens for the stock code under the
         /// mouse.
         /// </summary>
-        private void gvIXRARIA_Planning_PurchaseOrders_PopupMenuShowing_1(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_Planning_PurchaseOrders_PopupMenuShowing_1(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
 
             GridView view = sender as GridView;
@@ -52,20 +49,20 @@ namespace Pelroto.Forms.Sections.Planning
                         string Stock = view.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString().Trim();
 
                         ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Stok Kartı", (object subsender, EventArgs sube) => uf.RunERPModule(subsender, sube, view, "Stok Kodu", "STOK00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, ERPConnectionInformations.Period)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (object subsender, EventArgs sube) => uf.IXRARIA_SalesOrders(subsender, sube, currentaccountcode, Stock)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (object subsender, EventArgs sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, currentaccountcode, Stock)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Yönetimi", (object subsender, EventArgs sube) => uf.IXRARIA_ProductManagement(subsender, sube, Stock)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", (object subsender, EventArgs sube) => uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.MinValue, DateTime.MaxValue)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", (object subsender, EventArgs sube) => uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Planlama (Kırılımlı)", (object subsender, EventArgs sube) => uf.IXRARIA_Planning(subsender, sube, Stock, Stock, "", "", null, null, true, true)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Üretim Doluluk", (object subsender, EventArgs sube) => uf.IXRARIA_ProductionFullness(subsender, sube, "", "", Stock, Stock, "", "", "", "", "", "", "Açık", "", new DateTime?(new DateTime()), null)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Nerede Kullanılıyor?", (object subsender, EventArgs sube) => uf.IXRARIA_UsingWhere(subsender, sube, Stock)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (object subsender, EventArgs sube) => uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (object subsender, EventArgs sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Fiyatlar", (object subsender, EventArgs sube) => uf.IXRARIA_Prices(subsender, sube, "", "", Stock, Stock, "")));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", (object subsender, EventArgs sube) => uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", (object subsender, EventArgs sube) => uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
-                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (object subsender, EventArgs sube) => uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (object subsender, EventArgs sube) => uf.DIZAYN_SalesOrders(subsender, sube, currentaccountcode, Stock)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (object subsender, EventArgs sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, currentaccountcode, Stock)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Yönetimi", (object subsender, EventArgs sube) => uf.DIZAYN_ProductManagement(subsender, sube, Stock)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", (object subsender, EventArgs sube) => uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.MinValue, DateTime.MaxValue)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", (object subsender, EventArgs sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Planlama (Kırılımlı)", (object subsender, EventArgs sube) => uf.DIZAYN_Planning(subsender, sube, Stock, Stock, "", "", null, null, true, true)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Üretim Doluluk", (object subsender, EventArgs sube) => uf.DIZAYN_ProductionFullness(subsender, sube, "", "", Stock, Stock, "", "", "", "", "", "", "Açık", "", new DateTime?(new DateTime()), null)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Nerede Kullanılıyor?", (object subsender, EventArgs sube) => uf.DIZAYN_UsingWhere(subsender, sube, Stock)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (object subsender, EventArgs sube) => uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (object subsender, EventArgs sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Fiyatlar", (object subsender, EventArgs sube) => uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "")));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", (object subsender, EventArgs sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", (object subsender, EventArgs sube) => uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
+                        ((DevExpress.Utils.Menu.DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (object subsender, EventArgs sube) => uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
 
                     }
                 }
@@ -76,7 +73,7 @@ namespace Pelroto.Forms.Sections.Planning
         /// Colours data rows only. Numeric columns are coloured by field name or caption, and the
         /// key text columns are shown in bold.
         /// </summary>
-        private void gvIXRARIA_Planning_PurchaseOrders_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        private void gvDIZAYN_Planning_PurchaseOrders_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
 
             GridView view = sender as GridView;
@@ -228,7 +225,7 @@ namespace Pelroto.Forms.Sections.Planning
                     client.Timeout = TimeSpan.FromMinutes(10);
 
                     // The XML is posted as plain string content with the default content type.
-                    HttpResponseMessage response1 = await client.PostAsync("http://192.168.1.254:8187/savepurchaserequisition", new StringContent(dataresult));
+                    HttpResponseMessage response1 = await client.PostAsync("http://" + UsefulFunctions.Host("192.168.1.254") + ":8187/savepurchaserequisition", new StringContent(dataresult));
 
                     string resultstr1 = (await response1.Content.ReadAsStringAsync()).ToString();
                     XmlDocument xmlDoc = new XmlDocument();

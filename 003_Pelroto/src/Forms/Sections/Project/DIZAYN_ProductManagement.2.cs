@@ -448,7 +448,7 @@ namespace Pelroto.Forms.Sections.Project
                 // the result to this one stock. The other range pairs go from "" to "ŞŞŞ" so they
                 // cover their whole range. Only the status of the first returned row decides the
                 // button colour.
-                DataTable dtGetLiveClientStatus = dbt.Production_DIZAYN_LiveClientStatus("", "ŞŞŞ", lblStockCode.Text, lblStockCode.Text,
+                DataTable dtGetLiveClientStatus = dbt.Production_IXRARIA_LiveClientStatus("", "ŞŞŞ", lblStockCode.Text, lblStockCode.Text,
                                                                                          "", "ŞŞŞ",
                                                                                          "", "ŞŞŞ",
                                                                                          "", "ŞŞŞ",

@@ -4,7 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Pelroto.Forms.Sections.Project
 {
-    public partial class IXRARIA_ProductManagement : Pelroto.Classes.CustomXtraForm
+    public partial class DIZAYN_ProductManagement : Pelroto.Classes.CustomXtraForm
     {
         private void lblProductCharacteristicSheetNo_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -18,14 +18,14 @@ namespace Pelroto.Forms.Sections.Project
                 bbtnPC.ItemClick += (object o, DevExpress.XtraBars.ItemClickEventArgs args) =>
                 {
                     if (!string.IsNullOrWhiteSpace(lbl.Text))
-                        uf.RunERPModuleLabel(sender, e, lbl.Text, "QVAL10", Pelroto.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period);
+                        uf.RunERPModuleLabel(sender, e, lbl.Text, "QVAL10", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period);
                 };
                 this.bm.SetPopupContextMenu(this, pm);
                 pm.ShowPopup(System.Windows.Forms.Control.MousePosition);
             }
         }
 
-        private void gvIXRARIA_ProductManagementUsingWhereMultiLevel_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ProductManagementUsingWhereMultiLevel_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -49,20 +49,20 @@ namespace Pelroto.Forms.Sections.Project
                         };
                         e.Menu.Items.Add(menuProductManagement);
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Ağacı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Ürün Ağacı No", "BOMU01", Pelroto.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Ağacı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Ürün Ağacı No", "BOMU01", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Stok Kartı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModuleLabel(subsender, sube, Stock, "STOK00", Pelroto.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Stok Kartı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModuleLabel(subsender, sube, Stock, "STOK00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock); }));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock); }));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock); }));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock); }));
                     }
                 }
             }
         }
 
-        private void gvIXRARIA_ProductManagementUsingWhere_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ProductManagementUsingWhere_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -82,20 +82,20 @@ namespace Pelroto.Forms.Sections.Project
                         };
                         e.Menu.Items.Add(menuProductManagement);
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Ağacı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Ürün Ağacı No", "BOMU01", Pelroto.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Ağacı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Ürün Ağacı No", "BOMU01", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Stok Kartı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Stok Kodu","STOK00", Pelroto.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Stok Kartı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Stok Kodu","STOK00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock); }));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock); }));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock); }));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate (object subsender, System.EventArgs sube) { uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock); }));
                     }
                 }
             }
         }
 
-        private void gvIXRARIA_ProductManagementUsingWhereMultiLevel_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        private void gvDIZAYN_ProductManagementUsingWhereMultiLevel_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.RowHandle > -1)
@@ -115,15 +115,15 @@ namespace Pelroto.Forms.Sections.Project
 
         private void btnWarehouseHoldings_Click(object sender, System.EventArgs e)
         {
-            uf.IXRARIA_WarehouseHoldings(sender, e, lblStockCode.Text, lblStockCode.Text, "", "");
+            uf.DIZAYN_WarehouseHoldings(sender, e, lblStockCode.Text, lblStockCode.Text, "", "");
         }
 
         private void btnPlanning_Click(object sender, System.EventArgs e)
         {
-            uf.IXRARIA_Planning(sender, e, lblStockCode.Text, lblStockCode.Text, "", "", null, null, true, true);
+            uf.DIZAYN_Planning(sender, e, lblStockCode.Text, lblStockCode.Text, "", "", null, null, true, true);
         }
 
-        private void gvIXRARIA_ProductManagementNotWorkingClients_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        private void gvDIZAYN_ProductManagementNotWorkingClients_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             GridView view = sender as GridView;
             //-2147483647 = Yeni Satır Ekleme
@@ -161,7 +161,7 @@ namespace Pelroto.Forms.Sections.Project
             }
         }
 
-        private void gvIXRARIA_ProductManagementNotWorkingClients_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        private void gvDIZAYN_ProductManagementNotWorkingClients_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
             GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             if (e.RowHandle > -1)
@@ -173,7 +173,7 @@ namespace Pelroto.Forms.Sections.Project
             }
         }
 
-        private void gvIXRARIA_ProductManagementNotWorkingClients_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ProductManagementNotWorkingClients_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -193,7 +193,7 @@ namespace Pelroto.Forms.Sections.Project
                         menuDelete.ImageOptions.Image = Pelroto.Properties.Resources.remove;
                         e.Menu.Items.Add(menuDelete);
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Tezgah Kartı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Tezgah Kodu", "IMLT00", Pelroto.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Tezgah Kartı", delegate (object subsender, System.EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Tezgah Kodu", "IMLT00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period); }));
                     }
                 }
             }
@@ -203,11 +203,11 @@ namespace Pelroto.Forms.Sections.Project
         {
             if (!string.IsNullOrWhiteSpace(lblStockCode.Text))
             {
-                if (gvIXRARIA_ProductManagementProductTree.FocusedRowHandle > -1)
+                if (gvDIZAYN_ProductManagementProductTree.FocusedRowHandle > -1)
                 {
-                    if (gvIXRARIA_ProductManagementProductTree.GetRowCellValue(gvIXRARIA_ProductManagementProductTree.FocusedRowHandle, "Kaynak Türü").ToString() == "Operasyon")
+                    if (gvDIZAYN_ProductManagementProductTree.GetRowCellValue(gvDIZAYN_ProductManagementProductTree.FocusedRowHandle, "Kaynak Türü").ToString() == "Operasyon")
                     {
-                        string filePath = @"\\192.168.1.254\dinamo\MAKİNA ÇALIŞTIRMA TALİMATLARI\" + gvIXRARIA_ProductManagementProductTree.GetRowCellValue(gvIXRARIA_ProductManagementProductTree.FocusedRowHandle, "Kaynak Kodu").ToString() + ".xlsx";
+                        string filePath = @"\\192.168.1.254\dinamo\MAKİNA ÇALIŞTIRMA TALİMATLARI\" + gvDIZAYN_ProductManagementProductTree.GetRowCellValue(gvDIZAYN_ProductManagementProductTree.FocusedRowHandle, "Kaynak Kodu").ToString() + ".xlsx";
 
                         if (System.IO.File.Exists(filePath))
                             System.Diagnostics.Process.Start(filePath);
@@ -276,13 +276,13 @@ namespace Pelroto.Forms.Sections.Project
                 System.Windows.Forms.DialogResult selection = DevExpress.XtraEditors.XtraMessageBox.Show(args);
                 if (selection == System.Windows.Forms.DialogResult.No)
                 {
-                    PrintForms.IXRARIA_ControlPlan IXRARIA_ControlPlan = new PrintForms.IXRARIA_ControlPlan(lblStockCode.Text, "ENG");
-                    IXRARIA_ControlPlan.Print();
+                    PrintForms.DIZAYN_ControlPlan DIZAYN_ControlPlan = new PrintForms.DIZAYN_ControlPlan(lblStockCode.Text, "ENG");
+                    DIZAYN_ControlPlan.Print();
                 }
                 else
                 {
-                    PrintForms.IXRARIA_ControlPlan IXRARIA_ControlPlan = new PrintForms.IXRARIA_ControlPlan(lblStockCode.Text, "TR");
-                    IXRARIA_ControlPlan.Print();
+                    PrintForms.DIZAYN_ControlPlan DIZAYN_ControlPlan = new PrintForms.DIZAYN_ControlPlan(lblStockCode.Text, "TR");
+                    DIZAYN_ControlPlan.Print();
                 }
             }
             catch (Exception ex)

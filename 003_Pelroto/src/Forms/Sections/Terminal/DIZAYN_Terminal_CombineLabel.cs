@@ -348,7 +348,7 @@ namespace Pelroto.Forms.Sections.Terminal
                     // slow combine is not cut off.
                     client.Timeout = TimeSpan.FromMinutes(10);
 
-                    HttpResponseMessage res = await client.PostAsync("http://192.168.1.254:8198/combinelabel", new StringContent(result));
+                    HttpResponseMessage res = await client.PostAsync("http://" + Classes.UsefulFunctions.Host("192.168.1.254") + ":8198/combinelabel", new StringContent(result));
                     var resultstr = await res.Content.ReadAsStringAsync();
 
                     var xmlDoc = new System.Xml.XmlDocument();

@@ -635,7 +635,7 @@ ORDER BY S40T.MUSTERIKODU; ", true);
                     // Ten minutes, so a slow server save is not cut off by the default client
                     // timeout.
                     client.Timeout = TimeSpan.FromMinutes(10);
-                    var res = await client.PostAsync("http://192.168.1.254:8196/saveshipmentpackinglist", new StringContent(result));
+                    var res = await client.PostAsync("http://" + UsefulFunctions.Host("192.168.1.254") + ":8196/saveshipmentpackinglist", new StringContent(result));
                     var resultstr = (await res.Content.ReadAsStringAsync()).ToString();
                     System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
                     xmlDoc.LoadXml(resultstr.ToString());
@@ -785,8 +785,8 @@ ORDER BY S40T.MUSTERIKODU; ", true);
         {
             if (string.IsNullOrWhiteSpace(lblRecordNo.Text)) return;
 
-            new TextInput("Silmek İstediğiniz Satır Numarasını Girin.", "").ShowDialog();
-            string newnumber = TextInput.EnteredText;
+            new KeyBoard("", "Silmek İstediğiniz Satır Numarasını Girin.").ShowDialog();
+            string newnumber = KeyBoard.TypedText;
             if (string.IsNullOrWhiteSpace(newnumber)) newnumber = "0";
             if (!int.TryParse(newnumber, out int x))
             {

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Forms.Sections.StockManagement.FormsWarehouseInputsAndOutputs;
 using Pelroto.Models;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using Base;
-using Base.Server;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -7,10 +5,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Configuration;
-using Pelroto.Connection;
-using Pelroto.Search;
-using Pelroto.Tools;
 using System;
 using System.Data;
 using System.Drawing;

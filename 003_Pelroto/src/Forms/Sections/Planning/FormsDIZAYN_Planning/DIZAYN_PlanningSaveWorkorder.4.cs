@@ -6,9 +6,6 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using Pelroto.Classes;
-    using Pelroto.Forms.Operations;
-    using Pelroto.Forms.Section.Planning;
-    using Pelroto.Forms.Sections.Warehouse.FormsDIZAYN_Warehouse;
     using System.Windows.Forms;
     using System.Data;
     using DevExpress.XtraGrid.Views.Base;
@@ -16,8 +13,6 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
     using System.Drawing.Imaging;
     using DevExpress.Utils.Drawing;
     using VirtualPrintEngine;
-    using VirtualPrintEngine.PrinterTools;
-    using VirtualPrintEngine.Raw;
     using DevExpress.Spreadsheet;
     using System.Media;
     using DevExpress.Spreadsheet.Charts;
@@ -46,7 +41,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
             // Passing the same code as both range bounds restricts the sales list to this one
             // item; the empty-string to "ZZZ" pairs leave the other ranges open.
             gcDIZAYN_PlanningSaveWorkorder_SalesTransactions.DataSource =
-                dbt.Sales_DIZAYN_SalesTransactions(Stock, Stock, "", "ZZZ", "", "ZZZ");
+                dbt.Sales_IXRARIA_SalesTransactions(Stock, Stock, "", "ZZZ", "", "ZZZ");
             uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PlanningSaveWorkorder_SalesTransactions);
             gvDIZAYN_PlanningSaveWorkorder_SalesTransactions.OptionsView.ShowFooter = true;
             gvDIZAYN_PlanningSaveWorkorder_SalesTransactions.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);

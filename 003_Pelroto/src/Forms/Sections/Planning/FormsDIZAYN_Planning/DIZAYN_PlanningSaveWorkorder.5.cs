@@ -154,7 +154,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
                 try
                 {
                     HttpClient client = new HttpClient();
-                    HttpResponseMessage res = await client.PostAsync("http://192.168.1.254:8181/saveworkorder", new StringContent(result));
+                    HttpResponseMessage res = await client.PostAsync("http://" + UsefulFunctions.Host("192.168.1.254") + ":8181/saveworkorder", new StringContent(result));
                     string resultstr = (await res.Content.ReadAsStringAsync()).ToString();
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.LoadXml(resultstr.ToString());

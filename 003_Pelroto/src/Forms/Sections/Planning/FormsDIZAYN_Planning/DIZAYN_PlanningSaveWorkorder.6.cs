@@ -25,12 +25,12 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
                         e.Menu.Items.Add(new DXMenuItem("Tezgah Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Tezgah Kodu", "IMLT00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, Classes.DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DXMenuItem("ERP Çalışma Bildirimi", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Çalışma Bildirimi No", "SFDC32", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, Classes.DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current: Current, Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, CariKodu: "", STOK: Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, CariKodu: "", STOK: Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock)));
                         e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "")));
                         e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, STOKistasyonu: Stock, STOK: Stock, ReyonKodu: "", DepoKodu: "")));
                         e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.DIZAYN_FinalControl(subsender, sube, STOKistasyonu: "", VARYANTURUN: "", URET: Stock, SIPSTOK: Stock, ILKTARIH: DateTime.Now, SONTARIH: DateTime.Now)));
-                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, FATIRSNO: "", STOKistasyonu: "", URET: Stock, SIPSTOK: Stock, ILKTARIH: new DateTime(Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period), 1, 1), SONTARIH: DateTime.Now, CARI: "")));
+                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
                     }
                 }
             }

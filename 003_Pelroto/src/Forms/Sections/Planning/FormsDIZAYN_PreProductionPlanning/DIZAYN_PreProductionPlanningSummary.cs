@@ -215,11 +215,11 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
                         e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
                         e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
                         e.Menu.Items.Add(new DXMenuItem("Ürün Yönetimi", (subsender, sube) => uf.DIZAYN_ProductManagement(subsender, sube, Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Planlama (Kırılımlı)", (subsender, sube) => uf.DIZAYN_Planning(subsender, sube, Stock: Stock, StockGroup: Stock, PlanningYear: "", PlanningMonth: "", StartOfProductionMax: null, StartOfProductionMin: null, IgnoreDocumentDate: true, IgnoreProductionDate: true)));
-                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Client: "", Stock: Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Client: "", Stock: Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.DIZAYN_Prices(subsender, sube, Client: "", currentcode: "", Stock: Stock, StockGroup: Stock, PriceList: "")));
-                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock: Stock, StockGroup: Stock, Warehouse: "", WarehouseGroup: "")));
+                        e.Menu.Items.Add(new DXMenuItem("Planlama (Kırılımlı)", (subsender, sube) => uf.DIZAYN_Planning(subsender, sube, Stock, Stock, "", "", null, null, true, true)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
                     }
                 }
             }
@@ -427,7 +427,6 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
             String WS_Name = "Haftalık Tezgah Planı";
 
             IOverlaySplashScreenHandle overlayScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
             ExcelPackage excel = new ExcelPackage();
             var workSheet = excel.Workbook.Worksheets.Add(WS_Name);
             workSheet.View.ShowGridLines = false;
@@ -556,7 +555,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
             // A GUID file name in the temp folder keeps each export from overwriting an earlier
             // one that may still be open.
             String excelName = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            excel.SaveAs(excelName);
+            excel.SaveAs(new FileInfo(excelName));
 
             // The file opens with the program that handles .xlsx on the machine.
             System.Diagnostics.Process.Start(excelName);

@@ -12,11 +12,10 @@ using System.Net.Http;
 using System.Windows.Forms;
 using System.Xml;
 using Pelroto.Classes;
-using Pelroto.Forms.Sections.Production;
 
-namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
+namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
 {
-    public partial class IXRARIA_PlanningSaveWorkorder : CustomXtraForm
+    public partial class DIZAYN_PlanningSaveWorkorder : CustomXtraForm
     {
         #region Events
 
@@ -78,7 +77,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
                         var client = new HttpClient();
                         // The body is posted as plain text with StringContent's default encoding
                         // and media type.
-                        var res = await client.PostAsync("http://203.0.113.1:8182/deleteworkorder", new StringContent(result));
+                        var res = await client.PostAsync("http://" + UsefulFunctions.Host("203.0.113.1") + ":8182/deleteworkorder", new StringContent(result));
                         var resultstr = (await res.Content.ReadAsStringAsync()).ToString();
 
                         XmlDocument xmlDoc = new XmlDocument();
@@ -132,11 +131,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             // The analysis opens with a window starting on 1 January two years before the ERP
             // period year. With period P, it covers P-2 through now, filtered by the client, stock
             // and operation shown on this form.
-            IXRARIA_ProductionAnalysis f = new IXRARIA_ProductionAnalysis("", new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, "", teClientCode.Text.Trim(), glueStockCode.Text.Trim(), teOperationCode.Text.Trim(), false, "");
-            // The opened form is marked "copy" through AccessibleDescription before it is shown
-            // modally.
-            f.AccessibleDescription = "copy";
-            f.ShowDialog();
+            uf.DIZAYN_ProductionAnalysis("", new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, "", teClientCode.Text.Trim(), glueStockCode.Text.Trim(), teOperationCode.Text.Trim(), false, "");
         }
 
         private void btnbtnProjectDistribution_Click(object sender, EventArgs e)
@@ -216,7 +211,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
                 uf.RunERPModuleLabel(sender, e, teProductTreeNo.Text, "BOMU01", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period);
         }
 
-        private void gvIXRARIA_PlanningSaveWorkorder_Operations_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_PlanningSaveWorkorder_Operations_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -243,7 +238,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             }
         }
 
-        private void gvIXRARIA_PlanningSaveWorkorder_Operations_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_PlanningSaveWorkorder_Operations_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -263,7 +258,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             }
         }
 
-        private void gvIXRARIA_PlanningSaveWorkorder_Productions_RowStyle(object sender, RowStyleEventArgs e)
+        private void gvDIZAYN_PlanningSaveWorkorder_Productions_RowStyle(object sender, RowStyleEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -287,7 +282,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             }
         }
 
-        private void gvIXRARIA_PlanningSaveWorkorder_Productions_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_PlanningSaveWorkorder_Productions_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -310,29 +305,29 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 
                         e.Menu.Items.Add(new DXMenuItem("ERP Çalışma Bildirimi", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Çalışma Bildirimi No", "SFDC32", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.IXRARIA_Prices(subsender, sube, "", "", Stock, Stock, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "")));
 
-                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
+                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
 
                         // Final control is opened for the current moment only, with the same start
                         // and end time.
-                        e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
+                        e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
 
                         // The incoming-control view starts on 1 January of the ERP period year and
                         // runs up to now.
-                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
                     }
                 }
             }
         }
 
-        private void gvIXRARIA_PlanningSaveWorkorder_SalesOrders_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_PlanningSaveWorkorder_SalesOrders_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -356,7 +351,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             }
         }
 
-        private void gvIXRARIA_PlanningSaveWorkorder_SalesOrders_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_PlanningSaveWorkorder_SalesOrders_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -373,7 +368,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
                         string OrderNo = view.GetRowCellValue(view.FocusedRowHandle, "Sipariş No").ToString();
 
-                        e.Menu.Items.Add(new DXMenuItem("Satış Siparişi", (subsender, sube) => uf.IXRARIA_SalesOrdersInput(subsender, sube, OrderNo)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Siparişi", (subsender, sube) => uf.DIZAYN_SalesOrdersInput(subsender, sube, OrderNo)));
 
                         e.Menu.Items.Add(new DXMenuItem("ERP Satış Siparişi", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Sipariş No", "STOK40", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
 
@@ -381,33 +376,33 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 
                         e.Menu.Items.Add(new DXMenuItem("Stok Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Stok Kodu", "STOK00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, "", Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
+                        e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Ürün Yönetimi", (subsender, sube) => uf.IXRARIA_ProductManagement(subsender, sube, Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Ürün Yönetimi", (subsender, sube) => uf.DIZAYN_ProductManagement(subsender, sube, Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Planlama (Kırılımlı)", (subsender, sube) => uf.IXRARIA_Planning(subsender, sube, Stock, Stock, "", "", null, null, true, true)));
+                        e.Menu.Items.Add(new DXMenuItem("Planlama (Kırılımlı)", (subsender, sube) => uf.DIZAYN_Planning(subsender, sube, Stock, Stock, "", "", null, null, true, true)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Nerede Kullanılıyor?", (subsender, sube) => uf.IXRARIA_UsingWhere(subsender, sube, Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Nerede Kullanılıyor?", (subsender, sube) => uf.DIZAYN_UsingWhere(subsender, sube, Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
+                        e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.IXRARIA_Prices(subsender, sube, "", "", Stock, Stock, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "")));
 
-                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
+                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
 
-                        e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
+                        e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
 
-                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
 
                         // The true flag asks for the previous year's statement, while the earlier
                         // Cari Ekstre item passes false.
-                        e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
+                        e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
                     }
                 }
             }

@@ -1,22 +1,22 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 
-namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
+namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
 {
-	public partial class IXRARIA_PlanningSaveWorkorder : CustomXtraForm
+	public partial class DIZAYN_PlanningSaveWorkorder : CustomXtraForm
 	{
 		/// <summary>
 		/// Builds the right-click menu for the sales-transactions grid. The values below are read
 		/// once, when the menu opens, and the item handlers capture them, so each item acts on the
 		/// row that was under the click.
 		/// </summary>
-		private void gvIXRARIA_PlanningSaveWorkorder_SalesTransactions_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+		private void gvDIZAYN_PlanningSaveWorkorder_SalesTransactions_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
 		{
 			GridView gridView = sender as GridView;
 			if (e.HitInfo.InRow && e.MenuType == GridMenuType.Row && gridView.FocusedRowHandle > -1)
@@ -47,19 +47,19 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Yönetimi", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_ProductManagement(subsender, sube, Stock2);
+					uf.DIZAYN_ProductManagement(subsender, sube, Stock2);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock2);
+					uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock2);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock2);
+					uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock2);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_CurrentExtract(subsender, sube, Current, IsPastYear: false);
+					uf.DIZAYN_CurrentExtract(subsender, sube, Current, false);
 				}));
 				// The PDF item is only offered when the row has an e-invoice number, since the
 				// file name is built from it.
@@ -89,44 +89,44 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 				}
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Nerede Kullanılıyor?", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_UsingWhere(subsender, sube, Stock2);
+					uf.DIZAYN_UsingWhere(subsender, sube, Stock2);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null);
+					uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock2);
+					uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock2);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock2);
+					uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock2);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Fiyatlar", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_Prices(subsender, sube, "", "", Stock2, Stock2, "");
+					uf.DIZAYN_Prices(subsender, sube, "", "", Stock2, Stock2, "");
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock2, Stock2, "", "");
+					uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock2, Stock2, "", "");
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", delegate(object subsender, EventArgs sube)
 				{
 					// Both dates are now, so the final-control list opens on today only.
-					uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock2, Stock2, DateTime.Now, DateTime.Now);
+					uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock2, Stock2, DateTime.Now, DateTime.Now);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", delegate(object subsender, EventArgs sube)
 				{
 					// The range runs from January 1 of the ERP period year to now, so Period must
 					// parse as an integer year.
-					uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock2, Stock2, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "");
+					uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock2, Stock2, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "");
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", delegate(object subsender, EventArgs sube)
 				{
 					// The same extract as above, but with IsPastYear set, for the previous year's
 					// account.
-					uf.IXRARIA_CurrentExtract(subsender, sube, Current, IsPastYear: true);
+					uf.DIZAYN_CurrentExtract(subsender, sube, Current, true);
 				}));
 			}
 		}
@@ -135,7 +135,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 		/// Closed work orders ("Açık / Kapalı" false) are drawn white on black so open ones stand
 		/// out. A null cell converts to false and is painted as closed.
 		/// </summary>
-		private void gvIXRARIA_PlanningSaveWorkorder_Workorders_RowStyle(object sender, RowStyleEventArgs e)
+		private void gvDIZAYN_PlanningSaveWorkorder_Workorders_RowStyle(object sender, RowStyleEventArgs e)
 		{
 			GridView gridView = sender as GridView;
 			// Negative handles are group and special rows with no data cells, so they are skipped.
@@ -150,7 +150,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 		/// Builds the right-click menu for the work-order grid. It only opens on a data row, while
 		/// a row is focused.
 		/// </summary>
-		private void gvIXRARIA_PlanningSaveWorkorder_Workorders_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+		private void gvDIZAYN_PlanningSaveWorkorder_Workorders_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
 		{
 			GridView gridView = sender as GridView;
 			if (!e.HitInfo.InRow || e.MenuType != GridMenuType.Row || gridView.FocusedRowHandle <= -1)
@@ -179,51 +179,48 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 				// The production-analysis window covers January 1 two years before the period year
 				// up to now. With period N it starts at January 1 of N-2. The MPS number is read
 				// again from the clicked row at click time.
-				Forms.Sections.Production.IXRARIA_ProductionAnalysis ixraRia_ProductionAnalysis = new Forms.Sections.Production.IXRARIA_ProductionAnalysis("", new DateTime(Convert.ToInt32(ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, gridView.GetRowCellValue(e.HitInfo.RowHandle, "MPS No").ToString().Trim(), "", "", "", IsAllProductions: false, "");
-				ixraRia_ProductionAnalysis.AccessibleDescription = "copy";
-				// ShowDialog blocks this form until the analysis window is closed.
-				ixraRia_ProductionAnalysis.ShowDialog();
+				uf.DIZAYN_ProductionAnalysis("", new DateTime(Convert.ToInt32(ERPConnectionInformations.Period) - 2, 1, 1), DateTime.Now, gridView.GetRowCellValue(e.HitInfo.RowHandle, "MPS No").ToString().Trim(), "", "", "", false, "");
 			};
 			e.Menu.Items.Add(dXMenuItem);
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock);
+				uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock);
+				uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Yönetimi", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_ProductManagement(subsender, sube, Stock);
+				uf.DIZAYN_ProductManagement(subsender, sube, Stock);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Planlama (Kırılımlı)", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_Planning(subsender, sube, Stock, Stock, "", "", null, null, IsAllFilter: true, IsBreakdown: true);
+				uf.DIZAYN_Planning(subsender, sube, Stock, Stock, "", "", null, null, IsAllFilter: true, IsBreakdown: true);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock);
+				uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock);
+				uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Fiyatlar", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_Prices(subsender, sube, "", "", Stock, Stock, "");
+				uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "");
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "");
+				uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "");
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now);
+				uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now);
 			}));
 			e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", delegate(object subsender, EventArgs sube)
 			{
-				uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "");
+				uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "");
 			}));
 		}
 
@@ -231,7 +228,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 		/// Builds the right-click menu for the raw-material grid. Only the stock code is taken from
 		/// the row, so every item filters by that material.
 		/// </summary>
-		private void gvIXRARIA_PlanningSaveWorkorder_RawMaterials_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+		private void gvDIZAYN_PlanningSaveWorkorder_RawMaterials_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
 		{
 			GridView gridView = sender as GridView;
 			if (e.HitInfo.InRow && e.MenuType == GridMenuType.Row && gridView.FocusedRowHandle > -1)
@@ -243,43 +240,43 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_PurchaseOrders(subsender, sube, "", Stock);
+					uf.DIZAYN_PurchaseOrders(subsender, sube, "", Stock);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Yönetimi", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_ProductManagement(subsender, sube, Stock);
+					uf.DIZAYN_ProductManagement(subsender, sube, Stock);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Planlama (Kırılımlı)", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_Planning(subsender, sube, Stock, Stock, "", "", null, null, IsAllFilter: true, IsBreakdown: true);
+					uf.DIZAYN_Planning(subsender, sube, Stock, Stock, "", "", null, null, IsAllFilter: true, IsBreakdown: true);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Nerede Kullanılıyor?", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_UsingWhere(subsender, sube, Stock);
+					uf.DIZAYN_UsingWhere(subsender, sube, Stock);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock);
+					uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock);
+					uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Fiyatlar", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_Prices(subsender, sube, "", "", Stock, Stock, "");
+					uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "");
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Depo Mevcutları", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "");
+					uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "");
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Final Kontrol", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now);
+					uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now);
 				}));
 				e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", delegate(object subsender, EventArgs sube)
 				{
-					uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "");
+					uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(ERPConnectionInformations.Period), 1, 1), DateTime.Now, "");
 				}));
 			}
 		}
@@ -314,20 +311,20 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             GridLookUpEdit glue = sender as GridLookUpEdit;
             // Each grid is unbound and its columns are cleared by hand. The next data source then
             // builds its columns from its own schema, not from the old layout.
-            this.gcIXRARIA_PlanningSaveWorkorder_Operations.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_Operations.Columns.Clear();
-            this.gcIXRARIA_PlanningSaveWorkorder_Productions.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_Productions.Columns.Clear();
-            this.gcIXRARIA_PlanningSaveWorkorder_RawMaterials.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_RawMaterials.Columns.Clear();
-            this.gcIXRARIA_PlanningSaveWorkorder_SalesOrders.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns.Clear();
-            this.gcIXRARIA_PlanningSaveWorkorder_SalesTransactions.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_SalesTransactions.Columns.Clear();
-            this.gcIXRARIA_PlanningSaveWorkorder_Workorders.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_Workorders.Columns.Clear();
-            this.gcIXRARIA_PlanningSaveWorkorder_DoughProductions.DataSource = null;
-            this.gvIXRARIA_PlanningSaveWorkorder_DoughProductions.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_Operations.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_Operations.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_Productions.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_Productions.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_RawMaterials.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_RawMaterials.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_SalesOrders.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_SalesTransactions.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_SalesTransactions.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_Workorders.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_Workorders.Columns.Clear();
+            this.gcDIZAYN_PlanningSaveWorkorder_DoughProductions.DataSource = null;
+            this.gvDIZAYN_PlanningSaveWorkorder_DoughProductions.Columns.Clear();
 
             // Dates and batch quantity are set only after everything is cleared, so a new work
             // order starts dated now with a batch quantity of 1.
@@ -341,7 +338,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 		/// below 90 is light yellow, and anything lower is pink. For example 85 is yellow and 79.9
 		/// is pink.
 		/// </summary>
-		private void gvIXRARIA_PlanningSaveWorkorder_DoughProductions_RowStyle(object sender, RowStyleEventArgs e)
+		private void gvDIZAYN_PlanningSaveWorkorder_DoughProductions_RowStyle(object sender, RowStyleEventArgs e)
 		{
 			GridView gridView = sender as GridView;
 			if (e.RowHandle > -1)

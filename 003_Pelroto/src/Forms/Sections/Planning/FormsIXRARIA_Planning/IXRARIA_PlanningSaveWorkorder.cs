@@ -1,16 +1,15 @@
 #region Kütüphaneler
 
 using Pelroto.Classes;
-using Pelroto.Forms.PELROTO;
 using System;
 using System.Data;
 using System.Drawing;
 
 #endregion
 
-namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
+namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
 {
-    public partial class IXRARIA_PlanningSaveWorkorder : CustomXtraForm
+    public partial class DIZAYN_PlanningSaveWorkorder : CustomXtraForm
     {
         #region Şablon Seçimi - Load
 
@@ -18,15 +17,15 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
         {
             // Unbinding and clearing the columns first lets the new result rebuild its columns.
             // This way captions left over from a previous item do not stay on the grid.
-            gcIXRARIA_PlanningSaveWorkorder_Productions.DataSource = null;
-            gvIXRARIA_PlanningSaveWorkorder_Productions.Columns.Clear();
+            gcDIZAYN_PlanningSaveWorkorder_Productions.DataSource = null;
+            gvDIZAYN_PlanningSaveWorkorder_Productions.Columns.Clear();
 
             // Show only the ten newest finished reports for this item and operation. A report
             // counts as finished only when its end time (RECTIME2) is filled in. Rows are sorted
             // by start date and then start time, both newest first. Single quotes in the item and
             // operation codes are doubled so they stay inside the SQL string literals. A null code
             // becomes an empty string and matches only rows whose code is empty.
-            gcIXRARIA_PlanningSaveWorkorder_Productions.DataSource = dbt.Run_RunSQLQueryERP("SELECT TOP 10 " +
+            gcDIZAYN_PlanningSaveWorkorder_Productions.DataSource = dbt.Run_RunSQLQueryERP("SELECT TOP 10 " +
                                                                                                 "LTRIM(RTRIM(ISNULL(T.EVRAKNO, ''))) AS 'Çalışma Bildirimi No', " +
                                                                                                 "CONVERT(DATE, T.TARIH) AS 'Tarih', " +
                                                                                                 "LTRIM(RTRIM(ISNULL(T.MPSNO, ''))) AS 'MPS No', " +
@@ -201,53 +200,53 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
 
             // Grid preparation runs after binding, so the columns created from the query already
             // exist when the user's grid settings are applied.
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_PlanningSaveWorkorder_Productions);
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PlanningSaveWorkorder_Productions);
 
-            gvIXRARIA_PlanningSaveWorkorder_Productions.OptionsView.ShowFooter = true;
+            gvDIZAYN_PlanningSaveWorkorder_Productions.OptionsView.ShowFooter = true;
 
-            gvIXRARIA_PlanningSaveWorkorder_Productions.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);
-            gvIXRARIA_PlanningSaveWorkorder_Productions.Appearance.HeaderPanel.Font = new Font("Tahoma", 9, FontStyle.Bold);
-            gvIXRARIA_PlanningSaveWorkorder_Productions.ColumnPanelRowHeight = 40;
+            gvDIZAYN_PlanningSaveWorkorder_Productions.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);
+            gvDIZAYN_PlanningSaveWorkorder_Productions.Appearance.HeaderPanel.Font = new Font("Tahoma", 9, FontStyle.Bold);
+            gvDIZAYN_PlanningSaveWorkorder_Productions.ColumnPanelRowHeight = 40;
 
             // These lookups use fixed captions from the query. With no columns, Columns[...]
             // returns null and .FieldName would throw, so the whole block is skipped.
-            if (gvIXRARIA_PlanningSaveWorkorder_Productions.Columns.Count > 0)
+            if (gvDIZAYN_PlanningSaveWorkorder_Productions.Columns.Count > 0)
             {
                 // Press count and box counts are whole numbers and use n0. Quantities, durations
                 // and percentages use two decimals.
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Baskı Adedi"].FieldName, "{0:n0}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Baskı Adedi"].FieldName, "{0:n0}");
 
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Kutu İçi Miktar"].FieldName, "{0:n0}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Kutu Adedi"].FieldName, "{0:n0}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Fire Miktarı"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Planlanan Miktar"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Hedef (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Kutu İçi Miktar"].FieldName, "{0:n0}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Kutu Adedi"].FieldName, "{0:n0}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Fire Miktarı"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Planlanan Miktar"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Hedef (%)"].FieldName, "{0:n2}");
 
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Planlanan Birim Süre (Saniye)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Gerçekleşen Birim Süre (Saniye)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Verimlilik (%)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Kapasite (%)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Kalitesizlik (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Planlanan Birim Süre (Saniye)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Gerçekleşen Birim Süre (Saniye)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Verimlilik (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Kapasite (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Kalitesizlik (%)"].FieldName, "{0:n2}");
 
                 // Footer sums cover quantities and minutes only. Percentages and unit times are
                 // ratios per row, so they are left without totals.
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Baskı Adedi"].FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Fire Miktarı"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Planlanan Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_Productions, gvIXRARIA_PlanningSaveWorkorder_Productions.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Baskı Adedi"].FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Fire Miktarı"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Planlanan Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_Productions, gvDIZAYN_PlanningSaveWorkorder_Productions.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
             }
         }
 
@@ -260,12 +259,12 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             if (Stock.StartsWith("D") && !Stock.StartsWith("DK"))
                 Stock = "DK" + Stock.Substring(2, Stock.Length - 2);
 
-            gcIXRARIA_PlanningSaveWorkorder_SalesOrders.DataSource = null;
-            gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns.Clear();
+            gcDIZAYN_PlanningSaveWorkorder_SalesOrders.DataSource = null;
+            gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns.Clear();
 
             // The item is passed as both the lower and upper bound. Each ""/"ZZZ" pair keeps the
             // remaining filters wide, and the status is limited to "Açık".
-            DataSet datasetIXRARIA_SalesOrders = dbt.Sales_IXRARIA_SalesOrders(Stock,
+            DataSet datasetDIZAYN_SalesOrders = dbt.Sales_IXRARIA_SalesOrders(Stock,
                                                                             Stock,
                                                                             "",
                                                                             "ZZZ",
@@ -282,85 +281,85 @@ namespace Pelroto.Forms.Sections.Planning.FormsIXRARIA_Planning
             DataTable datatableSalesOrders = new DataTable();
             // If no table comes back, an empty table is bound, so the grid is cleared and not left
             // showing the previous data.
-            if (datasetIXRARIA_SalesOrders.Tables.Count > 0)
-                datatableSalesOrders = datasetIXRARIA_SalesOrders.Tables[0];
+            if (datasetDIZAYN_SalesOrders.Tables.Count > 0)
+                datatableSalesOrders = datasetDIZAYN_SalesOrders.Tables[0];
 
-            gcIXRARIA_PlanningSaveWorkorder_SalesOrders.DataSource = datatableSalesOrders;
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_PlanningSaveWorkorder_SalesOrders);
+            gcDIZAYN_PlanningSaveWorkorder_SalesOrders.DataSource = datatableSalesOrders;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PlanningSaveWorkorder_SalesOrders);
 
-            gvIXRARIA_PlanningSaveWorkorder_SalesOrders.OptionsView.ShowFooter = true;
+            gvDIZAYN_PlanningSaveWorkorder_SalesOrders.OptionsView.ShowFooter = true;
 
-            gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);
-            gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Appearance.HeaderPanel.Font = new Font("Tahoma", 9, FontStyle.Bold);
-            gvIXRARIA_PlanningSaveWorkorder_SalesOrders.ColumnPanelRowHeight = 40;
+            gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);
+            gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Appearance.HeaderPanel.Font = new Font("Tahoma", 9, FontStyle.Bold);
+            gvDIZAYN_PlanningSaveWorkorder_SalesOrders.ColumnPanelRowHeight = 40;
 
-            if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns.Count > 0)
+            if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns.Count > 0)
             {
                 // This assumes the result always has a "Seçim" column. Otherwise the indexer
                 // returns null and this line throws.
-                gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns["Seçim"].Visible = false;
+                gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns["Seçim"].Visible = false;
 
-                for (int i = 0; i < gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns.Count; i++)
+                for (int i = 0; i < gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns.Count; i++)
                 {
                     // Only Double columns get formatting. Checks run in this order, so a name
                     // containing both "Miktar" and "Tutar" gets the quantity format.
-                    if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].ColumnType.ToString() == "System.Double")
+                    if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].ColumnType.ToString() == "System.Double")
                     {
-                        if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Miktar"))
+                        if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Miktar"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}");
-                            uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}");
+                            uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                         }
 
-                        else if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Fiyat"))
+                        else if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Fiyat"))
                         {
                             // The trailing U+200E left-to-right mark keeps the currency symbol
                             // after the number when the text is laid out.
-                            if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("TL"))
-                                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n4} ₺" + "\u200E");
+                            if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("TL"))
+                                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n4} ₺" + "\u200E");
 
-                            else if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("EURO"))
-                                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n4} €" + "\u200E");
+                            else if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("EURO"))
+                                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n4} €" + "\u200E");
 
                             else
-                                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n4}");
+                                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n4}");
                         }
 
-                        else if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Kur"))
+                        else if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Kur"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}");
+                            uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}");
                         }
 
-                        else if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Tutar"))
+                        else if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("Tutar"))
                         {
                             // Only amount columns get a sum in the footer. Price and rate columns
                             // are formatted without totals, since summing unit prices would mean
                             // nothing.
-                            if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("TL"))
+                            if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("TL"))
                             {
-                                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} ₺" + "\u200E");
-                                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} ₺" + "\u200E", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} ₺" + "\u200E");
+                                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} ₺" + "\u200E", DevExpress.Data.SummaryItemType.Sum);
                             }
 
-                            else if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("EURO"))
+                            else if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("EURO"))
                             {
-                                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} €" + "\u200E");
-                                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} €" + "\u200E", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} €" + "\u200E");
+                                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2} €" + "\u200E", DevExpress.Data.SummaryItemType.Sum);
                             }
 
                             else
                             {
-                                uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                             }
                         }
 
-                        else if (gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("%"))
+                        else if (gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName.Contains("%"))
                         {
                             // The "%" here sits outside the format placeholder, so it is appended
                             // as literal text and the value is not multiplied by 100. The value
                             // must already be a percentage.
-                            uf.NumericColumn(gvIXRARIA_PlanningSaveWorkorder_SalesOrders, gvIXRARIA_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}%");
+                            uf.NumericColumn(gvDIZAYN_PlanningSaveWorkorder_SalesOrders, gvDIZAYN_PlanningSaveWorkorder_SalesOrders.Columns[i].FieldName, "{0:n2}%");
                         }
                     }
                 }

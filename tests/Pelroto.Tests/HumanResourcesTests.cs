@@ -1,0 +1,187 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using Pelroto.Forms;
+using Xunit;
+
+namespace Pelroto.Tests
+{
+    /// <summary>Opens a section's screen from Main's nav bar, as a user allowed the form does.</summary>
+    internal static class NavBar
+    {
+        public static void InForm<T>(TestEnvironment env, string section, string formName, string username, Action<Main, T> act, Func<Form, DialogResult> onDialog = null) where T : Form
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            int[] forms = LoginTests.Section(env, company, section, formName);
+            LoginTests.Allow(env, Seed.User(env, company, username, "p1"), forms);
+            bool opened = false;
+            Ui.Run(() =>
+            {
+                Login login = LoginTests.OpenLogin();
+                Ui.Reset(form =>
+                {
+                    if (!(form is Main main)) return onDialog?.Invoke(form) ?? DialogResult.OK;
+                    opened = true;
+                    NavBarControl nbc = Ui.Field<NavBarControl>(main, "nbcMain");
+                    NavBarItemLink link = nbc.Groups.SelectMany(g => g.ItemLinks).First(l => l.ItemName == "nbi" + formName);
+                    typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nbc, link });
+                    Ui.Pump(200);
+                    LoginTests.Nested(() => act(main, main.MdiChildren.OfType<T>().Single()));
+                    return DialogResult.OK;
+                });
+                Ui.Field<TextEdit>(login, "txtUsername").Text = username;
+                Ui.Field<TextEdit>(login, "txtPassword").Text = "p1";
+                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+                login.Close();
+            });
+            Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
+        }
+
+        public static object[] Column(GridView view, string field) =>
+            Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, field)).ToArray();
+    }
+
+    [Collection("Pelroto")]
+    public class HumanResourcesTests
+    {
+        private readonly TestEnvironment env;
+        public HumanResourcesTests(TestEnvironment env) { this.env = env; }
+
+        private static readonly string Year = Seed.Period;
+
+        private void Erp(string sql, params object[] nameValues) => env.Execute(TestEnvironment.ErpDatabase, sql, nameValues);
+
+        /// <summary>Two employees, a competence, a task with two competences, trainings this year and last year.</summary>
+        private void SeedEmployees(string p)
+        {
+            Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES ('I00GK6', @d, 'Üretim', 1), ('GOREV', @t, 'Pres Operatörü', 1)", "@d", p + "D", "@t", p + "T");
+            Erp(@"INSERT INTO PERSM0 (KOD, AD_SOYAD, GOREV, AP10, DEPARTMAN, YAKA, ISEGIRISTARIHI, POLIVALANSTARIHI) VALUES
+                  (@a, 'Ali Veli', @t, 1, @d, 'Mavi Yaka', '2020/03/05', @y + '/01/15'), (@b, 'Ayşe Kaya', @t, 1, @d, 'Mavi Yaka', '2022/06/01', @y + '/01/15')",
+                "@a", p + "1", "@b", p + "2", "@t", p + "T", "@d", p + "D", "@y", Year);
+            Erp("INSERT INTO PERSM02E (EVRAKNO, ACIKLAMA, GROUP_CODE_01) VALUES (@c1, 'Kalıp Bağlama', ''), (@c2, 'Kalite Kontrol', '')", "@c1", p + "C1", "@c2", p + "C2");
+            Erp("INSERT INTO PERSM05T (EVRAKNO, SRNUM, YETKINLIKKODU, HEDEFPUAN) VALUES (@t, 1, @c1, 3), (@t, 2, @c2, 2)", "@t", p + "T", "@c1", p + "C1", "@c2", p + "C2");
+            Erp("INSERT INTO PERSM0G (KOD, GOREVKODU, ASLITALI, YENI) VALUES (@a, @t, 'ASLI', 0), (@b, @t, 'TALI', 1)", "@a", p + "1", "@b", p + "2", "@t", p + "T");
+            Erp("INSERT INTO PERSM0Y (KOD, YETKINLIKKODU, PUAN) VALUES (@a, @c1, 4), (@a, @c2, 1)", "@a", p + "1", "@c1", p + "C1", "@c2", p + "C2");
+            Erp("INSERT INTO PERSM10E (EVRAKNO, TARIH, ACIKLAMA, YETKINLIKKODU) VALUES (@e1, @y + '/01/01', 'Kalıp Eğitimi', @c1), (@e0, '2000/05/05', 'Eski Eğitim', @c1), (@e2, '2999/01/01', 'Planlı Eğitim', @c2)",
+                "@e1", p + "E1", "@e0", p + "E0", "@e2", p + "E2", "@c1", p + "C1", "@c2", p + "C2", "@y", Year);
+            Erp(@"INSERT INTO PERSM10T (EVRAKNO, SRNUM, PERSONELKODU, HEDEFPUAN, ALINANPUAN) VALUES
+                  (@e1, 1, @a, 80, 90), (@e1, 2, @b, 80, 60), (@e0, 1, @a, 50, 70), (@e2, 1, @a, 70, 0)",
+                "@e1", p + "E1", "@e0", p + "E0", "@e2", p + "E2", "@a", p + "1", "@b", p + "2");
+        }
+
+        /// <summary>
+        /// DIZAYN_Educations lists the training lines from the start date on (an empty end is open) with target and achieved scores; the
+        /// achieved cell is green when it reaches the target and red below it; DETAY opens the
+        /// details screen, which filters at once and narrows by employee.
+        /// </summary>
+        [Fact]
+        public void EducationsListTheTrainingsOfTheRangeAndTheirDetails()
+        {
+            SeedEmployees("HE");
+            System.Drawing.Color[] colours = null;
+            object[] employees = null, detailEmployees = null, narrowed = null;
+            NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Educations>(env, "HumanResources", "DIZAYN_Educations", "hr_edu", (main, form) =>
+            {
+                Ui.Field<DateEdit>(form, "deDate1").EditValue = new DateTime(int.Parse(Year), 1, 1);
+                Ui.Field<DateEdit>(form, "deDate2").EditValue = null;
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                GridView view = Ui.Field<GridView>(form, "gvDIZAYN_Educations");
+                employees = NavBar.Column(view, "Personel Kodu").Where((v, i) => view.GetRowCellValue(i, "Eğitim Kodu").ToString().StartsWith("HE")).ToArray();
+                colours = Enumerable.Range(0, view.DataRowCount).Where(i => view.GetRowCellValue(i, "Eğitim Kodu").ToString() == "HEE1").Select(i =>
+                {
+                    var args = new RowCellStyleEventArgs(i, view.Columns["Alınan Puan"], view.GetRowCellValue(i, "Alınan Puan"), new DevExpress.Utils.AppearanceObject());
+                    Ui.Call(form, "gvDIZAYN_Educations_RowCellStyle", view, args);
+                    return args.Appearance.BackColor;
+                }).ToArray();
+                Ui.Call(form, "btnDetails_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                GridView details = Ui.Field<GridView>(dialog, "gvIXRARIA_Educations_Details");
+                detailEmployees = NavBar.Column(details, "Personel Kodu").Where(v => v.ToString().StartsWith("HE")).ToArray();
+                Ui.Field<GridLookUpEdit>(dialog, "glueEmployee1").EditValue = "HE2";
+                Ui.Field<GridLookUpEdit>(dialog, "glueEmployee2").EditValue = "HE2";
+                Ui.Call(dialog, "btnFilter_Click", null, EventArgs.Empty);
+                narrowed = NavBar.Column(details, "Eğitim Kodu");
+                return DialogResult.OK;
+            });
+            Assert.Equal(new object[] { "HE1", "HE2", "HE1" }, employees);
+            Assert.Equal(new[] { System.Drawing.Color.FromArgb(255, 100, 255, 100), System.Drawing.Color.FromArgb(255, 255, 100, 100) }, colours);
+            Assert.Equal(new object[] { "HE1", "HE1", "HE2", "HE1" }, detailEmployees);
+            Assert.Equal(new object[] { "HEE1" }, narrowed);
+        }
+
+        /// <summary>
+        /// DIZAYN_Polyvalence filters employees by task; focusing one fills its trainings (passed or
+        /// not, and planned), its tasks, the task's competences with current against target, the
+        /// others appointed to the task and the employee card.
+        /// </summary>
+        [Fact]
+        public void PolyvalenceShowsAnEmployeesTasksCompetencesTrainingsAndCard()
+        {
+            SeedEmployees("HP");
+            object[] employees = null, received = null, status = null, planned = null, tasks = null, enough = null, appointed = null;
+            string card = null, seniority = null, competenceStatus = null;
+            NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Polyvalence>(env, "HumanResources", "DIZAYN_Polyvalence", "hr_poly", (main, form) =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueTask").EditValue = "HPT";
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                employees = NavBar.Column(Ui.Field<GridView>(form, "gvEmployees"), "Personel Kodu");
+                received = NavBar.Column(Ui.Field<GridView>(form, "gvReceivedEducations"), "Eğitim Kodu");
+                status = NavBar.Column(Ui.Field<GridView>(form, "gvReceivedEducations"), "Durum");
+                planned = NavBar.Column(Ui.Field<GridView>(form, "gvPlannedEducations"), "Eğitim Kodu");
+                tasks = NavBar.Column(Ui.Field<GridView>(form, "gvTasks"), "Asli / Tali");
+                enough = NavBar.Column(Ui.Field<GridView>(form, "gvCompetences"), "Yeterli mi?");
+                appointed = NavBar.Column(Ui.Field<GridView>(form, "gvAppointedEmployees"), "Personel Kodu");
+                card = Ui.Field<LabelControl>(form, "lcEmployeeName").Text + "|" + Ui.Field<LabelControl>(form, "lcDepartment").Text + "|" + Ui.Field<LabelControl>(form, "lcStartOfJobDate").Text;
+                seniority = Ui.Field<LabelControl>(form, "lcSeniority").Text;
+                competenceStatus = Ui.Field<LabelControl>(form, "lcCompetenceStatus").Text;
+            });
+            Assert.Equal(new object[] { "HP1", "HP2" }, employees);
+            Assert.Equal(new object[] { "HPE0", "HPE1" }, received);
+            Assert.Equal(new object[] { "Başarılı", "Başarılı" }, status);
+            Assert.Equal(new object[] { "HPE2" }, planned);
+            Assert.Equal(new object[] { "Asli" }, tasks);
+            Assert.Equal(new object[] { "Evet", "Hayır" }, enough);
+            Assert.Equal(new object[] { "HP2" }, appointed);
+            Assert.Equal("Ali Veli|Üretim|05.03.2020", card);
+            Assert.EndsWith("Yıl", seniority);
+            Assert.Equal("Tanımlanan Görevi Gerçekleştirebilir, Başka Personele Eğitim Verebilir", competenceStatus);
+        }
+
+        /// <summary>
+        /// The internal-auditor matrix shows the saved marks as one checkbox column per
+        /// 'İÇ TETKİK' competence, and saving writes the edited marks back; the Excel form says
+        /// so when its template can't be found.
+        /// </summary>
+        [Fact]
+        public void InternalAuditorMatrixSavesTheMarksItShows()
+        {
+            SeedEmployees("HI");
+            Erp("INSERT INTO PERSM02E (EVRAKNO, ACIKLAMA, GROUP_CODE_01) VALUES ('HIA1', 'Proses Tetkiki', 'İÇ TETKİK'), ('HIA2', 'Ürün Tetkiki', 'İÇ TETKİK')");
+            env.Execute("Pelroto", "DELETE FROM HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL");
+            env.Execute("Pelroto", "INSERT INTO HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL (RowNumber, EmployeeCode, CompetenceCode, Value) VALUES (1, 'HI1', 'HIA1', 1), (1, 'HI1', 'HIA2', 0), (2, 'HI2', 'HIA1', 0), (2, 'HI2', 'HIA2', 0)");
+            string[] columns = null;
+            object[] names = null;
+            NavBar.InForm<Forms.Sections.HumanResources.IXRARIA_Polyvalence_InternalAuditor>(env, "HumanResources", "IXRARIA_Polyvalence_InternalAuditor", "hr_audit", (main, form) =>
+            {
+                GridView view = Ui.Field<GridView>(form, "gvIXRARIA_Polyvalence_InternalAuditor");
+                columns = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName).ToArray();
+                names = NavBar.Column(view, "Personel Adı");
+                view.SetRowCellValue(1, "HIA2|Ürün Tetkiki", true);
+                Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(new[] { "Satır No", "Personel Kodu", "Personel Adı", "HIA1|Proses Tetkiki", "HIA2|Ürün Tetkiki" }, columns);
+            Assert.Equal(new object[] { "Ali Veli", "Ayşe Kaya" }, names);
+            Assert.Contains(Ui.Messages, m => m.Contains("Kayıt İşlemi Gerçekleşti."));
+            Assert.Contains(Ui.Messages, m => m.Contains("Şablon Dosya Bulunamadı"));
+            Assert.Equal(true, env.Execute("Pelroto", "SELECT Value FROM HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL WHERE EmployeeCode = 'HI2' AND CompetenceCode = 'HIA2'"));
+            Assert.Equal(4, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL")));
+        }
+    }
+}

@@ -1,0 +1,237 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Pelroto.Forms.Sections.Planning;
+using Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning;
+using Pelroto.Forms.Sections.Project;
+using Xunit;
+
+namespace Pelroto.Tests
+{
+    [Collection("Pelroto")]
+    public class PlanningTests
+    {
+        private readonly TestEnvironment env;
+        public PlanningTests(TestEnvironment env) { this.env = env; }
+
+        private static readonly DateTime Monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+        private static string ErpDate(DateTime d) => d.ToString("yyyy-MM-dd").Replace("-", "/");
+
+        private void Erp(string sql, params object[] nameValues) => env.Execute(TestEnvironment.ErpDatabase, sql, nameValues);
+
+        /// <summary>
+        /// Two products of prefix p on two presses, each with raw material p-H in its product tree;
+        /// open sales orders due today (p-1), in two weeks (p-1) and last week (p-2); an open work
+        /// order of p-1 and an open purchase order of the raw material.
+        /// </summary>
+        private void SeedProducts(string p)
+        {
+            Erp("INSERT INTO STOK00 (KOD, AD, AP10, CODETYPE, IUNIT, GK_2, GK_3, B_AGIRLIK, B_B_TECH_1) VALUES (@a, 'Conta A', 1, 'D', 'AD', 'OTOMOTIV', 'EPDM', 12.5, 1), (@b, 'Conta B', 1, 'D', 'AD', 'BEYAZ ESYA', 'NBR', 8, 0), (@h, 'EPDM Hamur', 1, 'H', 'KG', '', '', 0, 0)",
+                "@a", p + "-1", "@b", p + "-2", "@h", p + "-H");
+            Erp("INSERT INTO IMLT00 (KOD, AD, AP10) VALUES (@c1, 'Pres 1', 1), (@c2, 'Pres 2', 1)", "@c1", p + "-P1", "@c2", p + "-P2");
+            Erp("INSERT INTO BOMU01E (EVRAKNO, MAMULCODE, MAMULMIKTAR, AKTIF_PASIF) VALUES (@t1, @a, 1, '*'), (@t2, @b, 1, '*')", "@t1", p + "-UA1", "@t2", p + "-UA2", "@a", p + "-1", "@b", p + "-2");
+            Erp(@"INSERT INTO BOMU01T (EVRAKNO, SRNUM, BOMREC_SIRANO, BOMREC_OPERASYON, BOMREC_CODE, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE, BOMREC_KAYNAK0, KALIPKODU, AKTIF_PASIF) VALUES
+                  (@t1, 1, '10', 'OP10', @a, 'I', @c1, 0.01, 'K-1', '*'), (@t1, 2, '10', 'OP10', @a, 'H', @h, 0.02, '', '*'),
+                  (@t2, 1, '10', 'OP10', @b, 'I', @c2, 0.02, '', '*'), (@t2, 2, '10', 'OP10', @b, 'H', @h, 0.05, '', '*')",
+                "@t1", p + "-UA1", "@t2", p + "-UA2", "@a", p + "-1", "@b", p + "-2", "@h", p + "-H", "@c1", p + "-P1", "@c2", p + "-P2");
+            Erp("INSERT INTO CARI00 (KOD, AD) VALUES (@m, 'Müşteri A'), (@s, 'Tedarikçi A')", "@m", p + "-M", "@s", p + "-S");
+            Erp(@"INSERT INTO STOK40T (EVRAKNO, ARTNO, KOD, MUSTERIKODU, REV_RTESTARIH, SF_MIKTAR, SF_NETKAPANANMIK, ACIKKAPALI) VALUES
+                  (@o1, '1', @a, @m, @d0, 1000, 200, 'A'), (@o2, '1', @a, @m, @d15, 500, 0, 'A'), (@o3, '1', @b, @m, @dp, 300, 0, 'A'), (@o4, '1', @b, @m, @d0, 100, 0, 'K')",
+                "@o1", p + "-S1", "@o2", p + "-S2", "@o3", p + "-S3", "@o4", p + "-S4", "@a", p + "-1", "@b", p + "-2", "@m", p + "-M",
+                "@d0", ErpDate(DateTime.Today), "@d15", ErpDate(Monday.AddDays(15)), "@dp", ErpDate(Monday.AddDays(-3)));
+            Erp(@"INSERT INTO MMPS10E (EVRAKNO, ACIK_KAPALI, MAMULSTOKKODU, REVURETIMDENTESTARIH, REFTARIH1, REFTARIH2, SF_TOPLAMMIKTAR, SF_URETILEN, SF_BAKIYEMIKTAR) VALUES
+                  (@w, 'A', @a, @d0, @d0, @d0, 600, 100, 500)", "@w", p + "-W1", "@a", p + "-1", "@d0", ErpDate(DateTime.Today));
+            Erp("INSERT INTO MMPS10T (EVRAKNO, SRNUM, R_SIRANO, R_KAYNAKTYPE, R_OPERASYON, R_KAYNAKKODU) VALUES (@w, 1, '10', 'I', 'OP10', @c1)", "@w", p + "-W1", "@c1", p + "-P1");
+            Erp("INSERT INTO STOK46T (EVRAKNO, ARTNO, KOD, CH_KODU, REV_RTESTARIH, SF_MIKTAR, SF_NETKAPANANMIK, ACIKKAPALI) VALUES (@o, '1', @h, @s, @d0, 10, 0, 'A')",
+                "@o", p + "-SA1", "@h", p + "-H", "@s", p + "-S", "@d0", ErpDate(DateTime.Today));
+        }
+
+        /// <summary>
+        /// Runs act on the UI thread from inside a modal handler, with the harness's watch of modal
+        /// windows kept going: the WinForms timer that drives it does not tick again while its own
+        /// tick runs, so the watch is posted to the UI thread meanwhile.
+        /// </summary>
+        private static void Nested(Action act)
+        {
+            MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.NonPublic | BindingFlags.Static);
+            Form host = (Form)typeof(Ui).GetField("host", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            bool done = false;
+            var poster = new Thread(() =>
+            {
+                while (!done)
+                {
+                    Thread.Sleep(100);
+                    try { host.BeginInvoke((Action)(() => watch.Invoke(null, new object[] { null, EventArgs.Empty }))); }
+                    catch (InvalidOperationException) { }
+                }
+            }) { IsBackground = true };
+            poster.Start();
+            try { act(); }
+            finally { done = true; }
+        }
+
+        /// <summary>Runs act with the ERP HTTP services listening on port (the URL's fixed port) at this machine.</summary>
+        private void WithErpServices(int port, Action act)
+        {
+            string exe = Path.Combine(TestEnvironment.Root, "stubs", "ErpServices", "bin", "Debug", "net48", "ErpServices.exe");
+            Process services = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --sql \"{env.ConnectionString(TestEnvironment.ErpDatabase)}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            try
+            {
+                for (var watch = Stopwatch.StartNew(); ; Thread.Sleep(100))
+                {
+                    try { using (new TcpClient("127.0.0.1", port)) break; }
+                    catch (SocketException) { if (watch.Elapsed > TimeSpan.FromSeconds(30)) throw; }
+                }
+                act();
+            }
+            finally { services.Kill(); }
+        }
+
+        /// <summary>Points the ERP server's address at this machine's services while post runs, until reply is seen.</summary>
+        private void Post(Action post, Func<bool> replied)
+        {
+            string sqlHost = "127.0.0.1," + env.SqlPort;
+            TestEnvironment.SetHost("192.168.1.254", "127.0.0.1");
+            TestEnvironment.SetHost("203.0.113.1", "127.0.0.1");
+            try
+            {
+                post();
+                for (var watch = Stopwatch.StartNew(); !replied() && watch.Elapsed < TimeSpan.FromSeconds(30);) Ui.Pump(100);
+            }
+            finally { TestEnvironment.SetHost("192.168.1.254", sqlHost); }
+        }
+
+        /// <summary>
+        /// The planning board lists each product with open sales-order balance, less its open work
+        /// order, by day (D0-D13) and by week (H1-H50), its raw material below it; a workstation
+        /// picked narrows it to the products running there, and the material's purchase need goes
+        /// to the ERP as an internal purchase requisition.
+        /// </summary>
+        [Fact]
+        public void PlanningBoardShowsDemandByDayAndWeekAndRequestsPurchase()
+        {
+            string p = "PB";
+            SeedProducts(p);
+            int today = ((int)DateTime.Today.DayOfWeek + 6) % 7;
+            object[] codes = null, narrowed = null;
+            object day = null, week = null, past = null, material = null;
+            string label = null;
+            bool replied = false;
+            WithErpServices(8187, () =>
+                NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pl_user", (main, form) => Nested(() =>
+                {
+                    GridView board = Ui.Field<GridView>(form, "gvDIZAYN_Planning_SalesOrders");
+                    Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = p + "-1";
+                    Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = p + "-2";
+                    Ui.Field<CheckEdit>(form, "ceIsWorkordersIncluded").Checked = true;
+                    Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                    codes = NavBar.Column(board, "Stok Kodu");
+                    int row = Array.IndexOf(codes, p + "-1");
+                    day = board.GetRowCellValue(row, "D" + today);
+                    week = board.GetRowCellValue(row, "H1");
+                    past = board.GetRowCellValue(Array.IndexOf(codes, p + "-2"), "Geçmiş Bakiye");
+                    board.FocusedRowHandle = row;
+                    label = Ui.Field<LabelControl>(form, "lcStockCode").Text;
+
+                    DataTable needs = Ui.Field<DataTable>(form, "dtPurchaseSuggestions");
+                    material = needs.AsEnumerable().Single(r => r.Field<string>("Stok Kodu") == p + "-H")["Toplam İhtiyaç Miktarı"];
+                    needs.AsEnumerable().Single(r => r.Field<string>("Stok Kodu") == p + "-H")["..."] = true;
+                    Ui.Reset(f => { replied |= Ui.AllText(f).Contains("Talebi Oluşturuldu"); return DialogResult.Yes; });
+                    Post(() => Ui.Call(form, "btnCreatePurchaseRequisition_Click", null, EventArgs.Empty), () => replied);
+
+                    Ui.Field<DevExpress.XtraEditors.PopupContainerEdit>(form, "pceClients").Text = "[" + p + "-P2]";
+                    Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                    narrowed = NavBar.Column(board, "Stok Kodu");
+                })));
+            Assert.Equal(new object[] { p + "-1", p + "-H", p + "-2", p + "-H" }, codes);
+            Assert.Equal(300.0, Convert.ToDouble(day));      // 800 due today less the work order's 500
+            Assert.Equal(500.0, Convert.ToDouble(week));     // due in the week after next
+            Assert.Equal(300.0, Convert.ToDouble(past));     // overdue since last week
+            Assert.Equal(p + "-1", label);
+            Assert.Equal(800 * 0.02 + 300 * 0.05 - 10, Convert.ToDouble(material), 6);
+            Assert.True(replied, string.Join("|", Ui.Messages));
+            Assert.Equal(1, Convert.ToInt32(env.Execute(TestEnvironment.ErpDatabase, "SELECT COUNT(*) FROM SATINALMA_TALEP WHERE KOD = @k", "@k", p + "-H")));
+            Assert.Equal(new object[] { p + "-2", p + "-H" }, narrowed);
+        }
+
+        /// <summary>
+        /// The work-order editor, opened from the board for the focused product, refuses a save with
+        /// no operation row, then saves the work order through the ERP service and closes it.
+        /// </summary>
+        [Fact]
+        public void WorkOrderEditorSavesAndClosesWorkOrder()
+        {
+            string p = "PW";
+            SeedProducts(p);
+            bool replied = false;
+            string saved = null;
+            WithErpServices(8181, () =>
+                NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) => Nested(() =>
+                {
+                    Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = p + "-1";
+                    Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = p + "-1";
+                    Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                    Ui.Reset(f =>
+                    {
+                        if (f is DIZAYN_PlanningSaveWorkorder editor)
+                        {
+                            Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
+                            GridView operations = Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations");
+                            operations.FocusedRowHandle = 0;
+                            Ui.Field<TextEdit>(editor, "teGroupVoucherNo").EditValue = p + "-LOT";
+                            Ui.Field<TextEdit>(editor, "teBatchSize").EditValue = 400;
+                            Post(() => Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty), () => replied);
+                            saved = Ui.Field<GridLookUpEdit>(editor, "glueWorkorderNo").Text;
+                            if (!string.IsNullOrEmpty(saved)) Ui.Call(editor, "btnCloseWorkorder_Click", null, EventArgs.Empty);
+                        }
+                        else if (Ui.AllText(f).Contains("İş Emri Oluşturuldu")) replied = true;
+                        return DialogResult.Yes;
+                    });
+                    Ui.Call(form, "btnCreateWorkorder_Click", null, EventArgs.Empty);
+                })));
+            Assert.Contains(Ui.Messages, m => m.Contains("Operasyon Satırı Seçin."));
+            Assert.True(replied, string.Join("|", Ui.Messages));
+            Assert.False(string.IsNullOrEmpty(saved));
+            Assert.Equal(p + "-1", Convert.ToString(env.Execute(TestEnvironment.ErpDatabase, "SELECT LTRIM(RTRIM(MAMULSTOKKODU)) FROM MMPS10E WHERE LTRIM(RTRIM(EVRAKNO)) = @n", "@n", saved)));
+            Assert.Equal("K", Convert.ToString(env.Execute(TestEnvironment.ErpDatabase, "SELECT ACIK_KAPALI FROM MMPS10E WHERE LTRIM(RTRIM(EVRAKNO)) = @n", "@n", saved)));
+        }
+
+        /// <summary>
+        /// The product cockpit shows a product's card and tree, where its raw material is used, and
+        /// saves the machines it must not run on.
+        /// </summary>
+        [Fact]
+        public void ProductManagementShowsTreeAndSavesNotWorkingMachines()
+        {
+            string p = "PM";
+            SeedProducts(p);
+            object[] tree = null, usedIn = null;
+            string name = null;
+            NavBar.InForm<DIZAYN_ProductManagement>(env, "Project", "DIZAYN_ProductManagement", "pm_user", (main, form) => Nested(() =>
+            {
+                GridLookUpEdit stock = Ui.Field<GridLookUpEdit>(form, "glueStock");
+                stock.EditValue = p + "-H";
+                usedIn = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_ProductManagementUsingWhereMultiLevel"), "Stok Kodu");
+                stock.EditValue = p + "-1";
+                name = Ui.Field<LabelControl>(form, "lblStockName").Text;
+                tree = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_ProductManagementProductTree"), "Kaynak Kodu");
+                DataTable machines = Ui.Field<DataTable>(form, "dtNotWorkingClients");
+                machines.Rows.Add(1, p + "-P2");
+                Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
+            }));
+            Assert.Equal("Conta A", name);
+            Assert.Equal(new object[] { p + "-P1", p + "-H" }, tree);
+            Assert.Equal(new object[] { p + "-1", p + "-2" }, usedIn);
+            Assert.Contains(Ui.Messages, m => m.Contains("Kayıt İşlemi Tamamlandı."));
+            Assert.Equal(p + "-P2", Convert.ToString(env.Execute(TestEnvironment.ErpDatabase, "SELECT LTRIM(RTRIM(TEZGAHKOD)) FROM _UA_CALISMAYAN_TEZGAHLAR WHERE LTRIM(RTRIM(KOD)) = @k", "@k", p + "-1")));
+        }
+    }
+}
