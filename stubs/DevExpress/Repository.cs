@@ -298,7 +298,7 @@ namespace DevExpress.XtraEditors.Repository
 
         IList Rows => dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList;
         internal int RowCount => Rows?.Count ?? 0;
-        internal object GetRowObject(int index) => Rows[index] is DataRowView v ? v.Row : Rows[index];
+        internal object GetRowObject(int index) => Rows[index];
         internal object GetRowValue(int index, string field)
         {
             if (string.IsNullOrEmpty(field)) return Rows[index];

@@ -2,14 +2,15 @@
 // Listens on 127.0.0.1 and speaks TDS 7.4 to System.Data.SqlClient; runs T-SQL (parsed with
 // ScriptDom) on SQLite, one file <data>/<database>.sqlite per database.
 //
-//   dotnet SqlServer.dll [--port 1433] [--data DIR] [--db 003_Pelroto/db] [--erp-db NAME]... [--fresh]
+//   dotnet SqlServer.dll [--port 1433] [--data DIR] [--db 003_Pelroto/db] [--erp-db NAME]... [--fresh] [--script FILE]...
 //
 // At start the loader runs every <db>/*.sql in name order (GO batches, CREATE DATABASE, USE), as
 // sqlcmd would, then every <db>/erp/*.sql in each --erp-db database (as `sqlcmd -d NAME -i file`,
 // creating the database when missing). Like sqlcmd without -b, an error is printed (file, line)
 // and the loader goes on with the next batch, so a data folder that already holds the schema
 // loads again (the scripts guard their CREATEs; procedures are re-created). --fresh deletes the
-// data folder's database files first.
+// data folder's database files first. --script runs a file of the administrator's after the
+// loader, as `sqlcmd -i FILE` would (e.g. the first company and manager of db/10_pelroto.sql).
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -62,6 +63,7 @@ static class Program
         Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
         int port = 1433; string data = "sqldata", dbDir = null; bool fresh = false;
         var erpDbs = new List<string>();
+        var scripts = new List<string>();
         for (int i = 0; i < args.Length; i++)
         {
             switch (args[i])
@@ -71,7 +73,8 @@ static class Program
                 case "--db": dbDir = args[++i]; break;
                 case "--erp-db": erpDbs.Add(args[++i]); break;
                 case "--fresh": fresh = true; break;
-                default: Console.Error.WriteLine("usage: SqlServer [--port N] [--data DIR] [--db DIR] [--erp-db NAME]... [--fresh]"); return 2;
+                case "--script": scripts.Add(args[++i]); break;
+                default: Console.Error.WriteLine("usage: SqlServer [--port N] [--data DIR] [--db DIR] [--erp-db NAME]... [--fresh] [--script FILE]..."); return 2;
             }
         }
         if (fresh && Directory.Exists(data))
@@ -92,6 +95,7 @@ static class Program
             }
             Console.WriteLine($"loader: done, {errors} error(s)");
         }
+        foreach (var file in scripts) Load(server, file, "master");
         var listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}, data in {server.DataDir}");

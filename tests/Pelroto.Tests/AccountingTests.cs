@@ -49,13 +49,15 @@ namespace Pelroto.Tests
                 ('T7-B1', '{Y}/01/15', 'T7-CK1', 'Müşteriden Alınan', 'T7-C1', '101.T7', 'CKSN03'),
                 ('T7-B2', '{Y}/01/31', 'T7-CK2', 'Müşteriden Alınan', 'T7-C1', '101.T7', 'CKSN03'),
                 ('T7-B3', '{Y}/02/10', 'T7-CK1', 'Tedarikçiye Verilen', '101.T7', 'T7-C2', 'CKSN04')");
+            Erp($@"INSERT INTO QVAL02E (EVRAKNO, KOD, CONTAINER_1, W_EVRAKNO_KOD, W_TARIH, CARIHESAPKODU) VALUES
+                ('T7-GK1', 'T7-STK', 'GİRİŞ KONTROL', 'T7-IRS1', '{Y}/01/20', 'T7-C1'), ('T7-GK2', 'T7-STK', 'GİRİŞ KONTROL', 'T7-IRS2', '{Y}/01/21', 'T7-C2')");
             Erp("INSERT INTO KONTAKT0 (EVRAKNO, SIRKET_CH_KODU, MESLEK, SIRKET_EMAIL_1, AP10) VALUES ('T7-K1', 'T7-C1', 'Muhasebe', 'muhasebe@musteri.example', 1), ('T7-K2', 'T7-C2', 'Satış', 'satis@tedarikci.example', 1)");
         }
 
         /// <summary>The rows these tests made (codes holding "T7") go.</summary>
         public void Dispose()
         {
-            foreach (string table in new[] { "CARI00.KOD", "GECOUST.KOD", "MUHA01T.EVRAKNO", "CARI01T.EVRAKNO", "CKSN02E.KOD", "CKSN02T.KOD", "KONTAKT0.EVRAKNO" })
+            foreach (string table in new[] { "CARI00.KOD", "GECOUST.KOD", "MUHA01T.EVRAKNO", "CARI01T.EVRAKNO", "CKSN02E.KOD", "CKSN02T.KOD", "KONTAKT0.EVRAKNO", "QVAL02E.EVRAKNO" })
                 Erp($"DELETE FROM {table.Split('.')[0]} WHERE {table.Split('.')[1]} LIKE '%T7%'");
         }
 
@@ -271,9 +273,9 @@ namespace Pelroto.Tests
         }
 
         [Fact]
-        public void TheCurrentAccountMenuOfAChequeShowsContactsBalanceAndAsksBeforeTheConsensusMail()
+        public void TheCurrentAccountMenuOfAChequeShowsContactsBalanceInspectionsAndAsksBeforeTheConsensusMail()
         {
-            DataTable contacts = null, balance = null;
+            DataTable contacts = null, balance = null, inspections = null;
             string[] items = null;
             FromNavBar("GALDATRA", "GALDATRA_CheckTransactions", form =>
             {
@@ -285,13 +287,16 @@ namespace Pelroto.Tests
                 items = menu.Items.Select(i => i.Caption).ToArray();
                 Click(menu, "Kontakt Kartları");
                 Click(menu, "Cari Özet");
+                Click(menu, "Giriş Kontrol");
                 Click(menu, "Mutabakat Maili Gönder");
             }, dialog =>
             {
                 if (dialog is GridForm grid)
                 {
                     DataTable table = (DataTable)Ui.Field<GridControl>(grid, "gc").DataSource;
-                    if (table.Columns.Contains("E-Posta")) contacts = table; else balance = table;
+                    if (table.Columns.Contains("E-Posta")) contacts = table;
+                    else if (table.Columns.Contains("Giriş Kontrol No")) inspections = table;
+                    else balance = table;
                 }
                 return DialogResult.No;
             });
@@ -300,6 +305,7 @@ namespace Pelroto.Tests
             Assert.Equal("muhasebe@musteri.example", contacts.Rows.Cast<DataRow>().Single()["E-Posta"]);
             Assert.Equal(850.0 + 90.0, Convert.ToDouble(balance.Rows[0]["TL Bakiye"]));
             Assert.Equal(1000.0, Convert.ToDouble(balance.Rows[0]["Vadesi Geçmiş TL Bakiye"]));
+            Assert.Equal("T7-IRS1", inspections.Rows.Cast<DataRow>().Single()["İrsaliye No"]);
             Assert.Contains(Ui.Messages, m => m.Contains("Müşteri T7 için muhasebe@musteri.example adresine mutabakat maili gönderilsin mi?"));
             Assert.DoesNotContain(Ui.Messages, m => m.Contains("Mutabakat maili gönderildi."));
         }

@@ -108,7 +108,7 @@ namespace Pelroto.Tests
                 ("!ASLITALI", () => dbt.List_GetCustomGroupList("!ASLITALI"), "Kod"),
             };
             foreach (var list in lists)
-                Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES (@k, 'T6-' + @k, 'Ad', 1)", "@k", list.Key);
+                Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES (@k, 'T6-' + @k, 'Ad ' + @k, 1)", "@k", list.Key);
             Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES ('ETIKETTIP', 'T6-ETK', 'Etiket', 1)");
             Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES ('SFDC20SEBP', 'T6-S1', 'Sebep', 1)");
             Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AD_L2, AP10) VALUES ('SFDC20SGK1', 'T6-S2', 'Alt Sebep', 'T6-S1', 1)");
@@ -125,6 +125,8 @@ namespace Pelroto.Tests
             HasRow(dbt.List_GetScrapCauseList("T6-S1", "T6-S2"), "Iskarta Kodu", "T6-S3");
 
             HasRow(dbt.List_GetCurrentList(), "Cari Hesap Kodu", "120 T6");
+            HasRow(dbt.List_GetCurrentList(), "Cari Hesap Adı", "Müşteri T6");
+            HasRow(dbt.List_GetAccountList(), "Muhasebe Hesap Adı", "Ad MUHHESAP");
             HasRow(dbt.List_GetStockList(), "Stok Kodu", "T6-STOK");
             HasRow(dbt.List_GetStockList(), "Birim", "ADET");
             HasRow(dbt.List_GetCurrencyList(), "Para Birimi", "TL");

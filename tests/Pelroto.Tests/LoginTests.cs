@@ -44,7 +44,9 @@ namespace Pelroto.Tests
         {
             Login.CurrentUser = new UserModel();
             var login = new Login();
-            typeof(Login).GetField("_login", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, login);
+            FieldInfo instance = typeof(Login).GetField("_login", BindingFlags.Static | BindingFlags.NonPublic);
+            instance.SetValue(null, login);
+            login.FormClosed += (s, e) => instance.SetValue(null, null);
             login.Show();
             Ui.Pump(200);
             return login;
@@ -212,26 +214,35 @@ namespace Pelroto.Tests
         }
 
         [Fact]
-        public void AFlaggedWorkstationLogsInByItself()
+        public void AFlaggedTerminalLogsInByItselfAndMainShowsOnlyTheTerminalScreen()
         {
             ForgetRegistry();
             int company = Seed.Company(env, "DIZAYN");
-            int uretim = Seed.User(env, company, "URETIM", "123");
+            int term = Seed.User(env, company, "TERM", "123");
             string key = Environment.MachineName + "_" + Environment.UserName;
-            env.Execute(TestEnvironment.ErpDatabase, "INSERT INTO GECOUST (EVRAKNO, AD, AP10) VALUES ('!DSURETIM', @k, 1)", "@k", key);
-            string typed = null;
+            env.Execute(TestEnvironment.ErpDatabase, "INSERT INTO GECOUST (EVRAKNO, AD, AP10) VALUES ('!DSTERM', @k, 1)", "@k", key);
+            string child = null;
+            bool navHidden = false;
             try
             {
-                // Main's fixed production screen comes with the Production section (issue 13).
-                Ui.Reset();
-                Ui.Run(() => { Login login = OpenLogin(); typed = Ui.Field<TextEdit>(login, "txtUsername").Text; login.Close(); });
+                Ui.Reset(form =>
+                {
+                    if (form is Main main)
+                    {
+                        child = main.MdiChildren.FirstOrDefault()?.GetType().Name;
+                        navHidden = !Ui.Field<DevExpress.XtraNavBar.NavBarControl>(main, "nbcMain").Visible;
+                    }
+                    return DialogResult.OK;
+                });
+                Ui.Run(() => { Login login = OpenLogin(); login.Close(); });
             }
             finally
             {
-                env.Execute(TestEnvironment.ErpDatabase, "DELETE FROM GECOUST WHERE EVRAKNO = '!DSURETIM' AND AD = @k", "@k", key);
+                env.Execute(TestEnvironment.ErpDatabase, "DELETE FROM GECOUST WHERE EVRAKNO = '!DSTERM' AND AD = @k", "@k", key);
             }
-            Assert.Equal("URETIM", typed);
-            Assert.Equal(1, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM LOGS WHERE Process = N'Kullanıcı Girişi' AND UserId = @u", "@u", uretim)));
+            Assert.Equal("DIZAYN_Terminal_Main", child);
+            Assert.True(navHidden);
+            Assert.Equal(1, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM LOGS WHERE Process = N'Kullanıcı Girişi' AND UserId = @u", "@u", term)));
         }
 
         [Fact]

@@ -325,8 +325,8 @@ namespace Pelroto.Tests
                 {
                     Text(f, "glueCompanyId", company);
                     Text(f, "cbePeriod", "2013");
-                    Text(f, "txtServerName", "127.0.0.1," + TestEnvironment.FreePort());
-                    Text(f, "cbeDatabaseName", "YOK");
+                    Text(f, "txtServerName", "127.0.0.1," + env.SqlPort);
+                    Text(f, "cbeDatabaseName", "YOKDB");
                     Text(f, "txtUsername", "sa");
                     Text(f, "txtPassword", "x");
                     Click(f, "btnSave_Click");

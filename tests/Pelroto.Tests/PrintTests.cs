@@ -11,8 +11,9 @@ using Xunit;
 namespace Pelroto.Tests
 {
     /// <summary>
-    /// The print forms, started as their screens start them (new …(number).Print()), draw from ERP
-    /// rows; the vpep3273 stand-in writes each preview's pages as text into $TMPDIR, read here.
+    /// The print forms, started as their screens start them (new …(number).Print(), or the screen's
+    /// button where the screen is in the build), draw from ERP rows; the vpep3273 stand-in writes
+    /// each preview's pages as text into $TMPDIR, read here.
     /// </summary>
     [Collection("Pelroto")]
     public class PrintTests
@@ -189,7 +190,15 @@ namespace Pelroto.Tests
             Erp("INSERT INTO STOK00 (KOD, AD) VALUES ('DP-T5-300', 'Tutamak'), ('H-T5-ABS', 'ABS Granül')");
             Erp("INSERT INTO PERS00 (KOD, AD) VALUES ('P-T5-07', 'Mehmet Kalite')");
 
-            string text = Printed(() => new DIZAYN_ProcessControl("PK-T5-001").Print());
+            // As the product management screen prints it: the DK code's DP record, then the form.
+            string text = Printed(() =>
+            {
+                using (var screen = new Pelroto.Forms.Sections.Project.DIZAYN_ProductManagement())
+                {
+                    Ui.Field<DevExpress.XtraEditors.LabelControl>(screen, "lblStockCode").Text = "DK-T5-300";
+                    Ui.Call(screen, "btnProcessControl_Click", null, EventArgs.Empty);
+                }
+            });
 
             Assert.Empty(Ui.Messages);
 

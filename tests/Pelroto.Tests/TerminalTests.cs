@@ -3,7 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -35,17 +34,11 @@ namespace Pelroto.Tests
         {
             int company = Seed.Company(env, "DIZAYN");
             Seed.User(env, company, username, "p1");
-            Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES ('!DSTERM', 'T1', @a, 1)", "@a", Environment.MachineName + "_" + Environment.UserName);
-            string exe = Path.Combine(TestEnvironment.Root, "stubs", "ErpServices", "bin", "Debug", "net48", "ErpServices.exe");
-            Process services = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --sql \"{env.ConnectionString(TestEnvironment.ErpDatabase)}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            Process services = StartServices(port);
             bool terminal = false;
             try
             {
-                for (var watch = Stopwatch.StartNew(); ; Thread.Sleep(100))
-                {
-                    try { using (new TcpClient("127.0.0.1", port)) break; }
-                    catch (SocketException) { if (watch.Elapsed > TimeSpan.FromSeconds(30)) throw; }
-                }
+                Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES ('!DSTERM', 'T1', @a, 1)", "@a", Environment.MachineName + "_" + Environment.UserName);
                 Ui.Run(() =>
                 {
                     Login login = LoginTests.OpenLogin();
@@ -57,6 +50,7 @@ namespace Pelroto.Tests
                         if (terminal) LoginTests.Nested(() => Ui.Call(screen, button, null, EventArgs.Empty));
                         return DialogResult.OK;
                     });
+                    Ui.Field<GridLookUpEdit>(login, "glueCompanyId").EditValue = company;
                     Ui.Field<TextEdit>(login, "txtUsername").Text = username;
                     Ui.Field<TextEdit>(login, "txtPassword").Text = "p1";
                     Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
@@ -70,6 +64,22 @@ namespace Pelroto.Tests
                 if (!services.HasExited) services.Kill();
             }
             Assert.True(terminal, string.Join("|", Ui.Messages));
+        }
+
+        /// <summary>
+        /// Starts the ERP services stand-in on the screens' fixed port, waiting while another run
+        /// still holds it.
+        /// </summary>
+        private Process StartServices(int port)
+        {
+            string exe = Path.Combine(TestEnvironment.Root, "stubs", "ErpServices", "bin", "Debug", "net48", "ErpServices.exe");
+            for (var watch = Stopwatch.StartNew(); ; Thread.Sleep(1000))
+            {
+                Process services = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --sql \"{env.ConnectionString(TestEnvironment.ErpDatabase)}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                if (services.StandardOutput.ReadLine()?.StartsWith("ERP services stand-in") == true) return services;
+                services.WaitForExit();
+                if (watch.Elapsed > TimeSpan.FromSeconds(90)) throw new TimeoutException("port " + port + ": " + services.StandardError.ReadToEnd());
+            }
         }
 
         /// <summary>

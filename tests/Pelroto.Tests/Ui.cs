@@ -99,12 +99,19 @@ namespace Pelroto.Tests
             {
                 if (form == host || !form.Visible || !form.Modal || seen.Contains(form)) continue;
                 seen.Add(form);
-                lock (Messages) Messages.Add(AllText(form));
-                DialogResult answer = OnModal(form);
-                if (form.IsDisposed || !form.Visible) continue;
-                form.DialogResult = answer;
-                form.Close();
+                // Handled from the message queue, so that the timer keeps ticking while OnModal
+                // drives this window and the windows it opens in turn.
+                host.BeginInvoke((Action)(() => Handle(form)));
             }
+        }
+
+        private static void Handle(Form form)
+        {
+            lock (Messages) Messages.Add(AllText(form));
+            DialogResult answer = OnModal(form);
+            if (form.IsDisposed || !form.Visible) return;
+            form.DialogResult = answer;
+            form.Close();
         }
     }
 }

@@ -511,3 +511,76 @@ BEGIN
     ORDER BY Q.[Tezgah Kodu];
 END
 GO
+
+-- Sales-order lines (STOK40T) of the ranges, as the work-order editor lists them for its product:
+-- 'Açık' / 'Kapalı' in @Status keeps open or closed lines, @NotCurrent1-3 leave accounts out;
+-- the price is the stock's price-list price (STOK48T) in its currency at its rate (EXCRATT).
+IF OBJECT_ID('MC_Sales_IXRARIA_SalesOrders') IS NOT NULL DROP PROCEDURE MC_Sales_IXRARIA_SalesOrders;
+GO
+CREATE PROCEDURE MC_Sales_IXRARIA_SalesOrders
+    @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
+    @Current1 NVARCHAR(50), @Current2 NVARCHAR(50),
+    @OrderDate1 NVARCHAR(20), @OrderDate2 NVARCHAR(20),
+    @DeliveryDate1 NVARCHAR(20), @DeliveryDate2 NVARCHAR(20),
+    @Status NVARCHAR(20),
+    @NotCurrent1 NVARCHAR(50), @NotCurrent2 NVARCHAR(50), @NotCurrent3 NVARCHAR(50),
+    @OrderForesight NVARCHAR(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Stock2 = '' SET @Stock2 = 'ZZZ';
+    IF @Current2 = '' SET @Current2 = 'ZZZ';
+    IF @DeliveryDate2 = '' SET @DeliveryDate2 = 'ZZZ';
+    SELECT CAST(0 AS BIT) AS 'Seçim',
+           LTRIM(RTRIM(S40.EVRAKNO)) AS 'Sipariş No', LTRIM(RTRIM(S40.ARTNO)) AS 'Satır No',
+           LTRIM(RTRIM(S40.MUSTERIKODU)) AS 'Müşteri Cari Hesap Kodu', LTRIM(RTRIM(C.AD)) AS 'Müşteri Cari Hesap Adı',
+           LTRIM(RTRIM(S40.KOD)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı',
+           CASE WHEN ISDATE(S40.REV_RTESTARIH) = 1 THEN CONVERT(DATE, S40.REV_RTESTARIH) END AS 'Revize Teslim Tarihi',
+           CASE WHEN S40.ACIKKAPALI = 'K' THEN 'Kapalı' ELSE 'Açık' END AS 'Durum',
+           S40.SF_MIKTAR AS 'Miktar', S40.SF_NETKAPANANMIK AS 'Kapanan Miktar', S40.SF_MIKTAR - S40.SF_NETKAPANANMIK AS 'Bakiye Miktar',
+           LTRIM(RTRIM(S40.SF_SF_UNIT)) AS 'Birim',
+           P.PRICE AS 'Fiyat', LTRIM(RTRIM(P.PRICEUNIT)) AS 'Para Birimi',
+           ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM = P.PRICEUNIT), 1) AS 'Kur',
+           (S40.SF_MIKTAR - S40.SF_NETKAPANANMIK) * P.PRICE AS 'Tutar'
+    FROM STOK40T S40
+    LEFT JOIN CARI00 C ON C.KOD = S40.MUSTERIKODU
+    LEFT JOIN STOK00 S0 ON S0.KOD = S40.KOD
+    LEFT JOIN STOK48T P ON P.KOD = S40.KOD
+    WHERE S40.KOD BETWEEN @Stock1 AND @Stock2
+      AND S40.MUSTERIKODU BETWEEN @Current1 AND @Current2
+      AND S40.REV_RTESTARIH BETWEEN @DeliveryDate1 AND @DeliveryDate2
+      AND S40.MUSTERIKODU NOT IN (ISNULL(@NotCurrent1, ''), ISNULL(@NotCurrent2, ''), ISNULL(@NotCurrent3, ''))
+      AND (@Status = '' OR (@Status = 'Açık' AND S40.ACIKKAPALI <> 'K') OR (@Status = 'Kapalı' AND S40.ACIKKAPALI = 'K'))
+    ORDER BY S40.REV_RTESTARIH, S40.EVRAKNO;
+END
+GO
+
+-- Sales dispatches (STOK63T) of the ranges with the product tree, priced as the orders are.
+IF OBJECT_ID('MC_Sales_IXRARIA_SalesTransactions') IS NOT NULL DROP PROCEDURE MC_Sales_IXRARIA_SalesTransactions;
+GO
+CREATE PROCEDURE MC_Sales_IXRARIA_SalesTransactions
+    @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
+    @Current1 NVARCHAR(50), @Current2 NVARCHAR(50),
+    @Date1 NVARCHAR(20), @Date2 NVARCHAR(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Stock2 = '' SET @Stock2 = 'ZZZ';
+    IF @Current2 = '' SET @Current2 = 'ZZZ';
+    IF @Date2 = '' SET @Date2 = 'ZZZ';
+    SELECT T.TARIH AS 'Tarih', LTRIM(RTRIM(T.EVRAKNO)) AS 'Fatura No', LTRIM(RTRIM(T.EIRSALIYENO)) AS 'E-Fatura No',
+           LTRIM(RTRIM(T.CARIHESAPKODU)) AS 'Müşteri Cari Hesap Kodu', LTRIM(RTRIM(C.AD)) AS 'Müşteri Cari Hesap Adı',
+           (SELECT MAX(LTRIM(RTRIM(B.EVRAKNO))) FROM BOMU01E B WHERE B.MAMULCODE = T.KOD AND B.AKTIF_PASIF = '*') AS 'Ürün Ağacı No',
+           LTRIM(RTRIM(T.KOD)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı', T.SF_MIKTAR AS 'Miktar',
+           P.PRICE AS 'Fiyat', ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM = P.PRICEUNIT), 1) AS 'Kur',
+           T.SF_MIKTAR * P.PRICE AS 'Tutar'
+    FROM STOK63T T
+    LEFT JOIN CARI00 C ON C.KOD = T.CARIHESAPKODU
+    LEFT JOIN STOK00 S0 ON S0.KOD = T.KOD
+    LEFT JOIN STOK48T P ON P.KOD = T.KOD
+    WHERE T.KOD BETWEEN @Stock1 AND @Stock2
+      AND T.CARIHESAPKODU BETWEEN @Current1 AND @Current2
+      AND T.TARIH BETWEEN @Date1 AND @Date2
+    ORDER BY T.TARIH DESC, T.EVRAKNO;
+END
+GO

@@ -1,7 +1,8 @@
 -- Accounting and Finance report procedures (issue 7): ledger and current-account statements,
--- cheque movements and the current-account balance behind "Cari Özet". ERP side: run in each ERP
--- database as it is (no CREATE DATABASE / USE), e.g. sqlcmd -d DIZAYN2026 -i 37_accounting.sql.
--- Each company has its own procedure name (MC_ + the DBTasks method's name); the bodies are the same.
+-- cheque movements, the current-account balance behind "Cari Özet" and the incoming inspections
+-- behind "Giriş Kontrol". ERP side: run in each ERP database as it is (no CREATE DATABASE / USE),
+-- e.g. sqlcmd -d DIZAYN2026 -i 37_accounting.sql. Each company has its own procedure name
+-- (MC_ + the DBTasks method's name); the bodies are the same.
 
 IF OBJECT_ID('MC_Accounting_DIZAYN_AccountExtract') IS NOT NULL DROP PROCEDURE MC_Accounting_DIZAYN_AccountExtract;
 GO
@@ -220,5 +221,67 @@ BEGIN
     WHERE C.KOD >= @Current1 AND C.KOD <= @Current2 AND C.TARIH <= @Date
     GROUP BY C.KOD, C0.AD
     ORDER BY C.KOD;
+END
+GO
+
+-- "Giriş Kontrol" of the current-account menus: the incoming inspections (QVAL02E records whose
+-- CONTAINER_1 is 'GİRİŞ KONTROL', as the process inspections are 'PROSES (KALİTE)') of the stock
+-- and supplier ranges between @Date1 and @Date2 ('yyyy/MM/dd'); an empty upper bound is open.
+
+IF OBJECT_ID('MC_Quality_DIZAYN_IncomingControl') IS NOT NULL DROP PROCEDURE MC_Quality_DIZAYN_IncomingControl;
+GO
+CREATE PROCEDURE MC_Quality_DIZAYN_IncomingControl
+(@Current1 NVARCHAR(50), @Current2 NVARCHAR(50), @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50), @Date1 NVARCHAR(10), @Date2 NVARCHAR(10))
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Current2 = '' SET @Current2 = 'ZZZ';
+    IF @Stock2 = '' SET @Stock2 = 'ZZZ';
+    SELECT LTRIM(RTRIM(Q.EVRAKNO)) AS 'Giriş Kontrol No',
+           CONVERT(DATE, Q.W_TARIH) AS 'Tarih',
+           LTRIM(RTRIM(Q.CARIHESAPKODU)) AS 'Cari Hesap Kodu',
+           LTRIM(RTRIM(ISNULL(C0.AD, ''))) AS 'Cari Hesap Adı',
+           LTRIM(RTRIM(Q.KOD)) AS 'Stok Kodu',
+           LTRIM(RTRIM(ISNULL(S0.AD, ''))) AS 'Stok Adı',
+           LTRIM(RTRIM(Q.W_EVRAKNO_KOD)) AS 'İrsaliye No',
+           LTRIM(RTRIM(Q.SERINO)) AS 'Seri No',
+           LTRIM(RTRIM(Q.PERS00_KONTROL)) AS 'Kontrol Eden'
+    FROM QVAL02E Q
+    LEFT JOIN CARI00 C0 ON C0.KOD = Q.CARIHESAPKODU
+    LEFT JOIN STOK00 S0 ON S0.KOD = Q.KOD
+    WHERE Q.CONTAINER_1 = 'GİRİŞ KONTROL'
+      AND Q.CARIHESAPKODU >= @Current1 AND Q.CARIHESAPKODU <= @Current2
+      AND Q.KOD >= @Stock1 AND Q.KOD <= @Stock2
+      AND Q.W_TARIH >= @Date1 AND Q.W_TARIH <= @Date2
+    ORDER BY Q.W_TARIH DESC, Q.EVRAKNO DESC;
+END
+GO
+
+IF OBJECT_ID('MC_Quality_GALDATRA_IncomingControl') IS NOT NULL DROP PROCEDURE MC_Quality_GALDATRA_IncomingControl;
+GO
+CREATE PROCEDURE MC_Quality_GALDATRA_IncomingControl
+(@Current1 NVARCHAR(50), @Current2 NVARCHAR(50), @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50), @Date1 NVARCHAR(10), @Date2 NVARCHAR(10))
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Current2 = '' SET @Current2 = 'ZZZ';
+    IF @Stock2 = '' SET @Stock2 = 'ZZZ';
+    SELECT LTRIM(RTRIM(Q.EVRAKNO)) AS 'Giriş Kontrol No',
+           CONVERT(DATE, Q.W_TARIH) AS 'Tarih',
+           LTRIM(RTRIM(Q.CARIHESAPKODU)) AS 'Cari Hesap Kodu',
+           LTRIM(RTRIM(ISNULL(C0.AD, ''))) AS 'Cari Hesap Adı',
+           LTRIM(RTRIM(Q.KOD)) AS 'Stok Kodu',
+           LTRIM(RTRIM(ISNULL(S0.AD, ''))) AS 'Stok Adı',
+           LTRIM(RTRIM(Q.W_EVRAKNO_KOD)) AS 'İrsaliye No',
+           LTRIM(RTRIM(Q.SERINO)) AS 'Seri No',
+           LTRIM(RTRIM(Q.PERS00_KONTROL)) AS 'Kontrol Eden'
+    FROM QVAL02E Q
+    LEFT JOIN CARI00 C0 ON C0.KOD = Q.CARIHESAPKODU
+    LEFT JOIN STOK00 S0 ON S0.KOD = Q.KOD
+    WHERE Q.CONTAINER_1 = 'GİRİŞ KONTROL'
+      AND Q.CARIHESAPKODU >= @Current1 AND Q.CARIHESAPKODU <= @Current2
+      AND Q.KOD >= @Stock1 AND Q.KOD <= @Stock2
+      AND Q.W_TARIH >= @Date1 AND Q.W_TARIH <= @Date2
+    ORDER BY Q.W_TARIH DESC, Q.EVRAKNO DESC;
 END
 GO

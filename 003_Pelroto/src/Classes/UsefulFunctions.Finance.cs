@@ -69,7 +69,7 @@ namespace Pelroto.Classes
 
         public void DIZAYN_IncomingControl(object sender, EventArgs e, string Current1, string Current2, string Stock1, string Stock2, DateTime Date1, DateTime Date2, string Status = "")
         {
-            ShowCopyForm("Quality.DIZAYN_IncomingControl", "Giriş Kontrol", Current1, Current2, Stock1, Stock2, Date1, Date2, Status);
+            IncomingControl(new DBTasks().Quality_DIZAYN_IncomingControl(Current1, Current2, Stock1, Stock2, Date1.ToString("yyyy/MM/dd"), Date2.ToString("yyyy/MM/dd")));
         }
 
         public void DIZAYN_ContactCards(object sender, EventArgs e, string Current1, string Current2, string Occupation1 = null, string Occupation2 = null)
@@ -118,7 +118,7 @@ namespace Pelroto.Classes
 
         public void GALDATRA_IncomingControl(object sender, EventArgs e, string Current1, string Current2, string Stock1, string Stock2, DateTime Date1, DateTime Date2, string Status = "")
         {
-            ShowCopyForm("Quality.GALDATRA_IncomingControl", "Giriş Kontrol", Current1, Current2, Stock1, Stock2, Date1, Date2, Status);
+            IncomingControl(new DBTasks().Quality_GALDATRA_IncomingControl(Current1, Current2, Stock1, Stock2, Date1.ToString("yyyy/MM/dd"), Date2.ToString("yyyy/MM/dd")));
         }
 
         public void GALDATRA_ContactCards(object sender, EventArgs e, string Current1, string Current2, string Occupation1 = null, string Occupation2 = null)
@@ -182,6 +182,17 @@ namespace Pelroto.Classes
                 dtContacts.ImportRow(row);
 
             new GridForm(dtContacts, "Kontakt Kartları").ShowDialog();
+        }
+
+        /// <summary>
+        /// "Giriş Kontrol": the incoming inspections in GridForm; the program has no inspection
+        /// screen.
+        /// </summary>
+        private void IncomingControl(DataTable dt)
+        {
+            if (dt == null)
+                return;
+            new GridForm(dt, "Giriş Kontrol").ShowDialog();
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.HumanResources
 {
-    partial class IXRARIA_Polyvalence_InternalAuditor
+    partial class DIZAYN_Polyvalence_InternalAuditor
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -19,7 +19,7 @@ using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.HumanResources
 {
-    public partial class IXRARIA_Polyvalence_InternalAuditor : CustomXtraForm
+    public partial class DIZAYN_Polyvalence_InternalAuditor : CustomXtraForm
     {
         protected override bool ProcessDialogKey(Keys keyData)
         {
@@ -35,7 +35,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         DataTable dtDetail = new DataTable();
 
         RepositoryItemGridLookUpEdit riGlueEmployeeCode = new RepositoryItemGridLookUpEdit();
-        public IXRARIA_Polyvalence_InternalAuditor()
+        public DIZAYN_Polyvalence_InternalAuditor()
         {
             InitializeComponent();
 
