@@ -53,10 +53,16 @@ namespace DevExpress.XtraEditors
             TextAlign = (ContentAlignment)(1 << (row * 4 + col));
             Invalidate();
         }
+        bool fitting;
+        /// <summary>Vertical auto-size: the height the wrapped text needs, unless the container sets the height (fill, or a table cell).</summary>
         void FitHeight()
         {
-            if (autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
-            Height = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
+            if (fitting || autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            if (Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right || Parent is TableLayoutPanel || (Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == (AnchorStyles.Top | AnchorStyles.Bottom)) return;
+            int h = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
+            if (h == Height) return;
+            fitting = true;
+            try { Height = h; } finally { fitting = false; }
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }

@@ -340,6 +340,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (Columns.ColumnByFieldName(p.Name) != null) continue;
                 var c = Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name });
+                // Model properties name their caption with [Display(Name, ResourceType)].
+                var display = p.Attributes.OfType<System.ComponentModel.DataAnnotations.DisplayAttribute>().FirstOrDefault();
+                if (display != null) c.Caption = display.GetName();
                 c.Visible = true;
             }
             DataChanged();
@@ -508,7 +511,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             Invalidate();
         }
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
+        // A null column (e.g. a view whose columns were cleared) sets nothing, as in DevExpress.
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
 
         /// <summary>The handle of the first data row whose field equals the value, or InvalidRowHandle.</summary>
         public int LocateByValue(string fieldName, object value)
@@ -582,8 +586,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return true;
         }
         int selectionLock;
-        public void BeginSelection() => selectionLock++;
-        public void EndSelection() { if (selectionLock > 0) selectionLock--; }
+        List<object> selectionAtBegin;
+        public void BeginSelection() { if (selectionLock++ == 0) selectionAtBegin = selected.Cast<object>().ToList(); }
+        public void EndSelection()
+        {
+            if (selectionLock > 0 && --selectionLock == 0 && selectionAtBegin != null && !(selectionAtBegin.Count == selected.Count && selectionAtBegin.All(o => selected.Contains(o))))
+                SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
+        }
 
         // ---------- groups ----------
         /// <summary>The first data row of a group row (or the handle itself for a data row).</summary>
@@ -667,7 +676,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle >= 0 && rowHandle < dataOrder.Count) selected.Add(list[dataOrder[rowHandle]]);
             else if (GetGroup(rowHandle) is GroupRow g) for (int h = g.First; h <= g.Last; h++) selected.Add(list[dataOrder[h]]);
             else return;
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Add, rowHandle));
+            if (selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Add, rowHandle));
             Invalidate();
         }
         public void UnselectRow(int rowHandle)
@@ -675,10 +684,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             EnsureData();
             if (rowHandle >= 0 && rowHandle < dataOrder.Count) selected.Remove(list[dataOrder[rowHandle]]);
             else if (GetGroup(rowHandle) is GroupRow g) for (int h = g.First; h <= g.Last; h++) selected.Remove(list[dataOrder[h]]);
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Remove, rowHandle));
+            if (selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Remove, rowHandle));
             Invalidate();
         }
-        public void ClearSelection() { selected.Clear(); boundGrid?.ClearSelection(); SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); Invalidate(); }
+        public void ClearSelection() { selected.Clear(); boundGrid?.ClearSelection(); if (selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); Invalidate(); }
         public bool IsRowSelected(int rowHandle)
         {
             EnsureData();

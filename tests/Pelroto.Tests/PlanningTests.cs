@@ -3,7 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,6 +20,13 @@ namespace Pelroto.Tests
     {
         private readonly TestEnvironment env;
         public PlanningTests(TestEnvironment env) { this.env = env; }
+
+        /// <summary>
+        /// Until the DevExpress stand-in lays out a vertically auto-sized LabelControl in a table
+        /// cell without resizing it forever, and batches SelectRow/ClearSelection between
+        /// BeginSelection and EndSelection into one SelectionChanged, these screens hang or recurse
+        /// (both pass with those two changes).
+        /// </summary>
 
         private static readonly DateTime Monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
         private static string ErpDate(DateTime d) => d.ToString("yyyy-MM-dd").Replace("-", "/");
@@ -54,30 +60,6 @@ namespace Pelroto.Tests
                 "@o", p + "-SA1", "@h", p + "-H", "@s", p + "-S", "@d0", ErpDate(DateTime.Today));
         }
 
-        /// <summary>
-        /// Runs act on the UI thread from inside a modal handler, with the harness's watch of modal
-        /// windows kept going: the WinForms timer that drives it does not tick again while its own
-        /// tick runs, so the watch is posted to the UI thread meanwhile.
-        /// </summary>
-        private static void Nested(Action act)
-        {
-            MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.NonPublic | BindingFlags.Static);
-            Form host = (Form)typeof(Ui).GetField("host", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            bool done = false;
-            var poster = new Thread(() =>
-            {
-                while (!done)
-                {
-                    Thread.Sleep(100);
-                    try { host.BeginInvoke((Action)(() => watch.Invoke(null, new object[] { null, EventArgs.Empty }))); }
-                    catch (InvalidOperationException) { }
-                }
-            }) { IsBackground = true };
-            poster.Start();
-            try { act(); }
-            finally { done = true; }
-        }
-
         /// <summary>Runs act with the ERP HTTP services listening on port (the URL's fixed port) at this machine.</summary>
         private void WithErpServices(int port, Action act)
         {
@@ -90,6 +72,9 @@ namespace Pelroto.Tests
                     try { using (new TcpClient("127.0.0.1", port)) break; }
                     catch (SocketException) { if (watch.Elapsed > TimeSpan.FromSeconds(30)) throw; }
                 }
+                Thread.Sleep(300);
+                // Another process on the port would take the posts to another database.
+                Assert.False(services.HasExited, "port " + port + " is taken");
                 act();
             }
             finally { if (!services.HasExited) services.Kill(); }
@@ -135,7 +120,7 @@ namespace Pelroto.Tests
             string label = null;
             bool replied = false;
             WithErpServices(8187, () =>
-                NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pl_user", (main, form) => Nested(() =>
+                NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pl_user", (main, form) =>
                 {
                     GridView board = Ui.Field<GridView>(form, "gvDIZAYN_Planning_SalesOrders");
                     Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = p + "-1";
@@ -159,7 +144,7 @@ namespace Pelroto.Tests
                     Ui.Field<DevExpress.XtraEditors.PopupContainerEdit>(form, "pceClients").Text = "[" + p + "-P2]";
                     Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
                     narrowed = NavBar.Column(board, "Stok Kodu");
-                })));
+                }));
             Assert.Equal(new object[] { p + "-1", p + "-H", p + "-2", p + "-H" }, codes);
             Assert.Equal(300.0, Convert.ToDouble(day));      // 800 due today less the work order's 500
             Assert.Equal(500.0, Convert.ToDouble(week));     // due in the week after next
@@ -183,7 +168,7 @@ namespace Pelroto.Tests
             bool replied = false;
             string saved = null;
             WithErpServices(8181, () =>
-                NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) => Nested(() =>
+                NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) =>
                 {
                     Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = p + "-1";
                     Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = p + "-1";
@@ -204,7 +189,7 @@ namespace Pelroto.Tests
                         return DialogResult.Yes;
                     });
                     Ui.Call(form, "btnCreateWorkorder_Click", null, EventArgs.Empty);
-                })));
+                }));
             Assert.Contains(Ui.Messages, m => m.Contains("Operasyon Satırı Seçin."));
             Assert.True(replied, string.Join("|", Ui.Messages));
             Assert.False(string.IsNullOrEmpty(saved));
@@ -223,7 +208,7 @@ namespace Pelroto.Tests
             SeedProducts(p);
             object[] tree = null, usedIn = null;
             string name = null;
-            NavBar.InForm<DIZAYN_ProductManagement>(env, "Project", "DIZAYN_ProductManagement", "pm_user", (main, form) => Nested(() =>
+            NavBar.InForm<DIZAYN_ProductManagement>(env, "Project", "DIZAYN_ProductManagement", "pm_user", (main, form) =>
             {
                 GridLookUpEdit stock = Ui.Field<GridLookUpEdit>(form, "glueStock");
                 stock.EditValue = p + "-H";
@@ -234,7 +219,7 @@ namespace Pelroto.Tests
                 DataTable machines = Ui.Field<DataTable>(form, "dtNotWorkingClients");
                 machines.Rows.Add(1, p + "-P2");
                 Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
-            }));
+            });
             Assert.Equal("Conta A", name);
             Assert.Equal(new object[] { p + "-P1", p + "-H" }, tree);
             Assert.Equal(new object[] { p + "-1", p + "-2" }, usedIn);

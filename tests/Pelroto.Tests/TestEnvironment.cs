@@ -41,6 +41,8 @@ namespace Pelroto.Tests
             sqlServer.BeginErrorReadLine();
             WaitForPort(SqlPort, TimeSpan.FromSeconds(90));
             SetHost("192.168.1.254", "127.0.0.1," + SqlPort);
+            // DIZAYN is the first company, whichever test runs first: the login window preselects it.
+            Seed.Company(this, "DIZAYN");
         }
 
         public readonly List<string> Log = new List<string>();

@@ -87,6 +87,12 @@ namespace Pelroto.Tests
                 ready.Set();
                 Application.Run();
             });
+            // Ends the UI thread's message loop when xunit unloads the test domain.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                try { host.BeginInvoke((Action)Application.ExitThread); thread.Join(5000); }
+                catch (InvalidOperationException) { }
+            };
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();

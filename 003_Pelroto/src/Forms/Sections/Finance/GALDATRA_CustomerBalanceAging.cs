@@ -21,7 +21,6 @@ using Microsoft.ApplicationBlocks.Data;
 using DevExpress.XtraPrinting;
 using System.Data.OleDb;
 using DevExpress.Printing;
-using Pelroto.Forms.Sections.Maintenance.Reports;
 
 namespace Pelroto.Forms.Sections.Finance
 {

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet.Commands;
-using Pelroto.Class;
-using Pelroto.Class.Erp;
-using Pelroto.Forms.Dialog.General.Login;
+using Pelroto.Classes;
 using Microsoft.ApplicationBlocks.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Drawing2D;

@@ -4,43 +4,37 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraReports.UI;
-using Dizayn;
-using Pelroto.Reports;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.ApplicationBlocks.Data;
-using Pelroto.MicrosoftGraphModule;
 using Pelroto.Classes;
-using Pelroto.AttendanceModule;
 using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraCharts;
-using Pelroto.OCRModule;
 using DevExpress.XtraEditors.Controls;
-using Pelroto.DataBaseclass;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Pelroto.DashboardModule;
-using Pelroto.RestApiCalls;
 using System.Data.SqlClient;
-using static Pelroto.Classes.CommonHelperClass;
 using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Production
 {
     public partial class DIZAYN_ProductionAnalysis : CustomXtraForm
     {
+        // The production records the charts are drawn from: the rows the analysis grid lists.
+        private System.Collections.Generic.IEnumerable<DataRow> DizaynUretimAdet => (gcDIZAYN_ProductionAnalysis.DataSource as DataTable)?.AsEnumerable();
+
         public void Ciz_Bildirimler_AylikCalismaSaatleri()
         {
-            if (Ulkeler.DizaynUretimAdet == null || !Ulkeler.DizaynUretimAdet.Any()) return;
+            if (DizaynUretimAdet == null || !DizaynUretimAdet.Any()) return;
 
             // Period must hold an integer year, or Convert.ToInt32 throws.
             int year = Convert.ToInt32(ERPConnectionInformations.Period);
 
             // Field<DateTime> throws if any Tarih is DBNull, so every record needs a date.
-            var yilIciVeri = Ulkeler.DizaynUretimAdet
+            var yilIciVeri = DizaynUretimAdet
                 .Where(x => x.Field<DateTime>("Tarih").Year == year)
                 .ToList();
 
@@ -136,7 +130,7 @@ namespace Pelroto.Forms.Sections.Production
 
             // This reads all records, not only the period year. A null number is not equal to "",
             // so null numbers pass this filter.
-            var validRows = Ulkeler.DizaynUretimAdet.Where(r => r.Field<string>("Çalışma Bildirimi No") != "");
+            var validRows = DizaynUretimAdet.Where(r => r.Field<string>("Çalışma Bildirimi No") != "");
             // Equal numbers collapse to one key, so each work report number is listed once.
             var groupByWorkReport = validRows.GroupBy(r => r["Çalışma Bildirimi No"]);
 

@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Production
 {
-    partial class IXRARIA_ProductionAnalysis
+    partial class DIZAYN_ProductionAnalysis
     {
         private void InitializeComponent()
         {
@@ -75,8 +75,8 @@ namespace Pelroto.Forms.Sections.Production
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject55 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject56 = new DevExpress.Utils.SerializableAppearanceObject();
             this.deDate1 = new DevExpress.XtraEditors.DateEdit();
-            this.gcIXRARIA_ProductionAnalysis = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ProductionAnalysis = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ProductionAnalysis = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ProductionAnalysis = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.deDate2 = new DevExpress.XtraEditors.DateEdit();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
@@ -84,7 +84,7 @@ namespace Pelroto.Forms.Sections.Production
             this.btnInternalScrapReport = new DevExpress.XtraEditors.SimpleButton();
             this.peRheometer = new DevExpress.XtraEditors.PictureEdit();
             this.peTechnicalDrawing = new DevExpress.XtraEditors.PictureEdit();
-            this.btnWorkIXRARIA_ProductionAnalysis = new DevExpress.XtraEditors.SimpleButton();
+            this.btnWorkDIZAYN_ProductionAnalysis = new DevExpress.XtraEditors.SimpleButton();
             this.glueVoucherNo = new DevExpress.XtraEditors.GridLookUpEdit();
             this.gridView14 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
@@ -182,11 +182,11 @@ namespace Pelroto.Forms.Sections.Production
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.bwIXRARIA_ProductionAnalysis = new System.ComponentModel.BackgroundWorker();
+            this.bwDIZAYN_ProductionAnalysis = new System.ComponentModel.BackgroundWorker();
             ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ProductionAnalysis)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ProductionAnalysis)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ProductionAnalysis)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ProductionAnalysis)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
@@ -244,28 +244,28 @@ namespace Pelroto.Forms.Sections.Production
             this.deDate1.Size = new System.Drawing.Size(100, 20);
             this.deDate1.TabIndex = 4;
             // 
-            // gcIXRARIA_ProductionAnalysis
+            // gcDIZAYN_ProductionAnalysis
             // 
-            this.gcIXRARIA_ProductionAnalysis.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_ProductionAnalysis.Location = new System.Drawing.Point(0, 289);
-            this.gcIXRARIA_ProductionAnalysis.MainView = this.gvIXRARIA_ProductionAnalysis;
-            this.gcIXRARIA_ProductionAnalysis.Name = "gcIXRARIA_ProductionAnalysis";
-            this.gcIXRARIA_ProductionAnalysis.Size = new System.Drawing.Size(1884, 440);
-            this.gcIXRARIA_ProductionAnalysis.TabIndex = 16;
-            this.gcIXRARIA_ProductionAnalysis.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ProductionAnalysis});
+            this.gcDIZAYN_ProductionAnalysis.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_ProductionAnalysis.Location = new System.Drawing.Point(0, 289);
+            this.gcDIZAYN_ProductionAnalysis.MainView = this.gvDIZAYN_ProductionAnalysis;
+            this.gcDIZAYN_ProductionAnalysis.Name = "gcDIZAYN_ProductionAnalysis";
+            this.gcDIZAYN_ProductionAnalysis.Size = new System.Drawing.Size(1884, 440);
+            this.gcDIZAYN_ProductionAnalysis.TabIndex = 16;
+            this.gcDIZAYN_ProductionAnalysis.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ProductionAnalysis});
             // 
-            // gvIXRARIA_ProductionAnalysis
+            // gvDIZAYN_ProductionAnalysis
             // 
-            this.gvIXRARIA_ProductionAnalysis.GridControl = this.gcIXRARIA_ProductionAnalysis;
-            this.gvIXRARIA_ProductionAnalysis.Name = "gvIXRARIA_ProductionAnalysis";
-            this.gvIXRARIA_ProductionAnalysis.OptionsSelection.MultiSelect = true;
-            this.gvIXRARIA_ProductionAnalysis.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
-            this.gvIXRARIA_ProductionAnalysis.OptionsSelection.ShowCheckBoxSelectorInColumnHeader = DevExpress.Utils.DefaultBoolean.True;
-            this.gvIXRARIA_ProductionAnalysis.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_ProductionAnalysis_RowCellStyle);
-            this.gvIXRARIA_ProductionAnalysis.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvIXRARIA_ProductionAnalysis_RowStyle);
-            this.gvIXRARIA_ProductionAnalysis.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ProductionAnalysis_PopupMenuShowing);
-            this.gvIXRARIA_ProductionAnalysis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_ProductionAnalysis_FocusedRowChanged);
+            this.gvDIZAYN_ProductionAnalysis.GridControl = this.gcDIZAYN_ProductionAnalysis;
+            this.gvDIZAYN_ProductionAnalysis.Name = "gvDIZAYN_ProductionAnalysis";
+            this.gvDIZAYN_ProductionAnalysis.OptionsSelection.MultiSelect = true;
+            this.gvDIZAYN_ProductionAnalysis.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.gvDIZAYN_ProductionAnalysis.OptionsSelection.ShowCheckBoxSelectorInColumnHeader = DevExpress.Utils.DefaultBoolean.True;
+            this.gvDIZAYN_ProductionAnalysis.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_ProductionAnalysis_RowCellStyle);
+            this.gvDIZAYN_ProductionAnalysis.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvDIZAYN_ProductionAnalysis_RowStyle);
+            this.gvDIZAYN_ProductionAnalysis.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ProductionAnalysis_PopupMenuShowing);
+            this.gvDIZAYN_ProductionAnalysis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_ProductionAnalysis_FocusedRowChanged);
             // 
             // deDate2
             // 
@@ -296,7 +296,7 @@ namespace Pelroto.Forms.Sections.Production
             this.groupControl1.Controls.Add(this.btnInternalScrapReport);
             this.groupControl1.Controls.Add(this.peRheometer);
             this.groupControl1.Controls.Add(this.peTechnicalDrawing);
-            this.groupControl1.Controls.Add(this.btnWorkIXRARIA_ProductionAnalysis);
+            this.groupControl1.Controls.Add(this.btnWorkDIZAYN_ProductionAnalysis);
             this.groupControl1.Controls.Add(this.glueVoucherNo);
             this.groupControl1.Controls.Add(this.labelControl17);
             this.groupControl1.Controls.Add(this.btnRefractive);
@@ -420,19 +420,19 @@ namespace Pelroto.Forms.Sections.Production
             this.peTechnicalDrawing.TabIndex = 153;
             this.peTechnicalDrawing.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.peTechnicalDrawing_MouseDoubleClick);
             // 
-            // btnWorkIXRARIA_ProductionAnalysis
+            // btnWorkDIZAYN_ProductionAnalysis
             // 
-            this.btnWorkIXRARIA_ProductionAnalysis.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnWorkIXRARIA_ProductionAnalysis.Appearance.Font = new System.Drawing.Font("Tahoma", 9.25F, System.Drawing.FontStyle.Bold);
-            this.btnWorkIXRARIA_ProductionAnalysis.Appearance.ForeColor = System.Drawing.Color.Black;
-            this.btnWorkIXRARIA_ProductionAnalysis.Appearance.Options.UseFont = true;
-            this.btnWorkIXRARIA_ProductionAnalysis.Appearance.Options.UseForeColor = true;
-            this.btnWorkIXRARIA_ProductionAnalysis.Location = new System.Drawing.Point(1624, 258);
-            this.btnWorkIXRARIA_ProductionAnalysis.Name = "btnWorkIXRARIA_ProductionAnalysis";
-            this.btnWorkIXRARIA_ProductionAnalysis.Size = new System.Drawing.Size(255, 23);
-            this.btnWorkIXRARIA_ProductionAnalysis.TabIndex = 134;
-            this.btnWorkIXRARIA_ProductionAnalysis.Text = "Çalışma Bildirimi Üretim Analizi";
-            this.btnWorkIXRARIA_ProductionAnalysis.Click += new System.EventHandler(this.btnWorkIXRARIA_ProductionAnalysis_Click);
+            this.btnWorkDIZAYN_ProductionAnalysis.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnWorkDIZAYN_ProductionAnalysis.Appearance.Font = new System.Drawing.Font("Tahoma", 9.25F, System.Drawing.FontStyle.Bold);
+            this.btnWorkDIZAYN_ProductionAnalysis.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.btnWorkDIZAYN_ProductionAnalysis.Appearance.Options.UseFont = true;
+            this.btnWorkDIZAYN_ProductionAnalysis.Appearance.Options.UseForeColor = true;
+            this.btnWorkDIZAYN_ProductionAnalysis.Location = new System.Drawing.Point(1624, 258);
+            this.btnWorkDIZAYN_ProductionAnalysis.Name = "btnWorkDIZAYN_ProductionAnalysis";
+            this.btnWorkDIZAYN_ProductionAnalysis.Size = new System.Drawing.Size(255, 23);
+            this.btnWorkDIZAYN_ProductionAnalysis.TabIndex = 134;
+            this.btnWorkDIZAYN_ProductionAnalysis.Text = "Çalışma Bildirimi Üretim Analizi";
+            this.btnWorkDIZAYN_ProductionAnalysis.Click += new System.EventHandler(this.btnWorkDIZAYN_ProductionAnalysis_Click);
             // 
             // glueVoucherNo
             // 
@@ -1751,25 +1751,25 @@ namespace Pelroto.Forms.Sections.Production
             this.labelControl2.TabIndex = 3;
             this.labelControl2.Text = "Tarih";
             // 
-            // bwIXRARIA_ProductionAnalysis
+            // bwDIZAYN_ProductionAnalysis
             // 
-            this.bwIXRARIA_ProductionAnalysis.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwIXRARIA_ProductionAnalysis_DoWork);
-            this.bwIXRARIA_ProductionAnalysis.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwIXRARIA_ProductionAnalysis_RunWorkerCompleted);
+            this.bwDIZAYN_ProductionAnalysis.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwDIZAYN_ProductionAnalysis_DoWork);
+            this.bwDIZAYN_ProductionAnalysis.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwDIZAYN_ProductionAnalysis_RunWorkerCompleted);
             // 
-            // IXRARIA_ProductionAnalysis
+            // DIZAYN_ProductionAnalysis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1884, 729);
-            this.Controls.Add(this.gcIXRARIA_ProductionAnalysis);
+            this.Controls.Add(this.gcDIZAYN_ProductionAnalysis);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_ProductionAnalysis";
-            this.Text = "IXRARIA_ProductionAnalysis";
-            this.Load += new System.EventHandler(this.IXRARIA_ProductionAnalysis_Load);
+            this.Name = "DIZAYN_ProductionAnalysis";
+            this.Text = "DIZAYN_ProductionAnalysis";
+            this.Load += new System.EventHandler(this.DIZAYN_ProductionAnalysis_Load);
             ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ProductionAnalysis)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ProductionAnalysis)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ProductionAnalysis)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ProductionAnalysis)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();

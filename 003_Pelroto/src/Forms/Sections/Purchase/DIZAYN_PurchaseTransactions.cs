@@ -3,9 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Forms.Sections.Selling;
-using Pelroto.Forms.Sections.Sets;
-using Pelroto.Forms.Sections.Stock;
 using System;
 using System.Data;
 using System.Drawing;
@@ -110,7 +107,7 @@ namespace Pelroto.Forms.Sections.Purchase
             if (Date1 == "") Date1 = new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2, 1, 1).ToString("yyyy-MM-dd").Replace("-", "/");
             if (Date2 == "") Date2 = new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 12, 31).ToString("yyyy-MM-dd").Replace("-", "/");
 
-            dt = dbt.Purchase_DIZAYN_PurchaseTransactions(Stock1, Stock2, Current1, Current2, Date1, Date2);
+            dt = dbt.Purchase_IXRARIA_PurchaseTransactions(Stock1, Stock2, Current1, Current2, Date1, Date2);
             // Columns from the query may come back read-only, so they are unlocked here before the
             // table is bound to the grid.
             foreach (DataColumn col in dt.Columns)

@@ -29,7 +29,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (ModifierKeys == Keys.None && keyData == Keys.F1)
-                new Forms.Sections.Help(this.Name).ShowDialog();
+                new Forms.Help(this.Name).ShowDialog();
             return base.ProcessDialogKey(keyData);
         }
         /////////////////////////////////

@@ -4,7 +4,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis {
     public partial class xrpInternalScraps : DevExpress.XtraReports.UI.XtraReport {
         
         public void Initialize(DevExpress.XtraCharts.ChartControl chart, System.DateTime date, System.Data.DataTable dtScrapDetails, System.Data.DataTable dtSummary) {
-            this.xrpbLogo.Image = Pelroto.Login.CurrentUser.Company.Logo;
+            this.xrpbLogo.Image = Pelroto.Forms.Login.CurrentUser.Company.Logo;
             ((DevExpress.XtraCharts.Native.IChartContainer)this.xrcChart).Chart.Assign(((DevExpress.XtraCharts.Native.IChartContainer)chart).Chart);
 
             this.DataSource = dtScrapDetails;

@@ -1,6 +1,6 @@
-namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
+namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
 {
-    partial class IXRARIA_ProductionAnalysisStockAnalysis
+    partial class DIZAYN_ProductionAnalysisStockAnalysis
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -15,8 +15,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
 
         private void InitializeComponent()
         {
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.teStockName = new Pelroto.Classes.CustomTextEdit();
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
             this.teStockCode = new Pelroto.Classes.CustomTextEdit();
@@ -32,8 +32,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             this.teOperationCode = new Pelroto.Classes.CustomTextEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.peStock = new DevExpress.XtraEditors.PictureEdit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ProductionAnalysisStockAnalysis)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ProductionAnalysisStockAnalysis)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ProductionAnalysisStockAnalysis)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ProductionAnalysisStockAnalysis)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.teStockName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.teStockCode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
@@ -48,29 +48,29 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             ((System.ComponentModel.ISupportInitialize)(this.peStock.Properties)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_ProductionAnalysisStockAnalysis
+            // gcDIZAYN_ProductionAnalysisStockAnalysis
             // 
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.Location = new System.Drawing.Point(0, 129);
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.MainView = this.gvIXRARIA_ProductionAnalysisStockAnalysis;
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.Name = "gcIXRARIA_ProductionAnalysisStockAnalysis";
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.Size = new System.Drawing.Size(1578, 414);
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.TabIndex = 39;
-            this.gcIXRARIA_ProductionAnalysisStockAnalysis.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis});
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.Location = new System.Drawing.Point(0, 129);
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.MainView = this.gvDIZAYN_ProductionAnalysisStockAnalysis;
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.Name = "gcDIZAYN_ProductionAnalysisStockAnalysis";
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.Size = new System.Drawing.Size(1578, 414);
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.TabIndex = 39;
+            this.gcDIZAYN_ProductionAnalysisStockAnalysis.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis});
             // 
-            // gvIXRARIA_ProductionAnalysisStockAnalysis
+            // gvDIZAYN_ProductionAnalysisStockAnalysis
             // 
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.GridControl = this.gcIXRARIA_ProductionAnalysisStockAnalysis;
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.Name = "gvIXRARIA_ProductionAnalysisStockAnalysis";
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.ViewCaption = "Ürün Performans Analizi";
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ProductionAnalysisStockAnalysis_PopupMenuShowing);
-            this.gvIXRARIA_ProductionAnalysisStockAnalysis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_ProductionAnalysisStockAnalysis_FocusedRowChanged);
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.GridControl = this.gcDIZAYN_ProductionAnalysisStockAnalysis;
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.Name = "gvDIZAYN_ProductionAnalysisStockAnalysis";
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.ViewCaption = "Ürün Performans Analizi";
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ProductionAnalysisStockAnalysis_PopupMenuShowing);
+            this.gvDIZAYN_ProductionAnalysisStockAnalysis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_ProductionAnalysisStockAnalysis_FocusedRowChanged);
             // 
             // teStockName
             // 
@@ -264,19 +264,19 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             this.peStock.TabIndex = 115;
             this.peStock.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.peStock_MouseDoubleClick);
             // 
-            // IXRARIA_ProductionAnalysisStockAnalysis
+            // DIZAYN_ProductionAnalysisStockAnalysis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1578, 543);
-            this.Controls.Add(this.gcIXRARIA_ProductionAnalysisStockAnalysis);
+            this.Controls.Add(this.gcDIZAYN_ProductionAnalysisStockAnalysis);
             this.Controls.Add(this.groupControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "IXRARIA_ProductionAnalysisStockAnalysis";
+            this.Name = "DIZAYN_ProductionAnalysisStockAnalysis";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.IXRARIA_ProductionAnalysisStockAnalysis_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ProductionAnalysisStockAnalysis)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ProductionAnalysisStockAnalysis)).EndInit();
+            this.Load += new System.EventHandler(this.DIZAYN_ProductionAnalysisStockAnalysis_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ProductionAnalysisStockAnalysis)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ProductionAnalysisStockAnalysis)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teStockName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teStockCode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
@@ -293,8 +293,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             this.ResumeLayout(false);
         }
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ProductionAnalysisStockAnalysis;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ProductionAnalysisStockAnalysis;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ProductionAnalysisStockAnalysis;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ProductionAnalysisStockAnalysis;
         private Pelroto.Classes.CustomTextEdit teStockName;
         private DevExpress.XtraEditors.LabelControl labelControl15;
         private Pelroto.Classes.CustomTextEdit teStockCode;

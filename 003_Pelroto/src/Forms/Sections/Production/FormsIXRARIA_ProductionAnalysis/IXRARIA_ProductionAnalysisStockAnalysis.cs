@@ -12,9 +12,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
+namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
 {
-    public partial class IXRARIA_ProductionAnalysisStockAnalysis : CustomXtraForm
+    public partial class DIZAYN_ProductionAnalysisStockAnalysis : CustomXtraForm
     {
         /// <summary>
         /// F1 with no modifier keys opens help keyed by the form's Name. The key is still passed to
@@ -29,7 +29,7 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
 
         DBTasks dbt = new DBTasks();
         UsefulFunctions uf = new UsefulFunctions();
-        public IXRARIA_ProductionAnalysisStockAnalysis(DataTable dttemp)
+        public DIZAYN_ProductionAnalysisStockAnalysis(DataTable dttemp)
         {
             InitializeComponent();
 
@@ -131,59 +131,59 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
 
             // Detaching the source and clearing the columns makes the view build its columns fresh
             // from dt's schema when the source is set again.
-            gcIXRARIA_ProductionAnalysisStockAnalysis.DataSource = null;
-            gvIXRARIA_ProductionAnalysisStockAnalysis.Columns.Clear();
-            gcIXRARIA_ProductionAnalysisStockAnalysis.DataSource = dt;
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ProductionAnalysisStockAnalysis);
-            gvIXRARIA_ProductionAnalysisStockAnalysis.OptionsView.ShowFooter = true;
+            gcDIZAYN_ProductionAnalysisStockAnalysis.DataSource = null;
+            gvDIZAYN_ProductionAnalysisStockAnalysis.Columns.Clear();
+            gcDIZAYN_ProductionAnalysisStockAnalysis.DataSource = dt;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ProductionAnalysisStockAnalysis);
+            gvDIZAYN_ProductionAnalysisStockAnalysis.OptionsView.ShowFooter = true;
             // Number formats and footer totals are applied only when there are rows.
-            if (gvIXRARIA_ProductionAnalysisStockAnalysis.DataRowCount > 0)
+            if (gvDIZAYN_ProductionAnalysisStockAnalysis.DataRowCount > 0)
             {
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Fire Miktarı"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Fire Tutarı (TL)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Verimlilik (%)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Kapasite (%)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Kalitesizlik (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Fire Miktarı"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Fire Tutarı (TL)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Verimlilik (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Kapasite (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Kalitesizlik (%)"].FieldName, "{0:n2}");
 
                 // Footer sums cover only quantities, cost and minutes. The percentage columns get
                 // no footer, because adding per-row percentages does not give a meaningful overall
                 // rate.
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Fire Miktarı"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Fire Tutarı (TL)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStockAnalysis, gvIXRARIA_ProductionAnalysisStockAnalysis.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Toplam Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Net Üretilen Miktar"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Fire Miktarı"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Fire Tutarı (TL)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Toplam Süre (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Üretim Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Toplam Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Verimliliği Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStockAnalysis, gvDIZAYN_ProductionAnalysisStockAnalysis.Columns["Kapasiteyi Etkileyen Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
             }
         }
 
-        private void gvIXRARIA_ProductionAnalysisStockAnalysis_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_ProductionAnalysisStockAnalysis_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             // Negative handles, such as group rows or no focused row, carry no data row and are
             // skipped.
             if (e.FocusedRowHandle > -1)
             {
-                if (gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu") != null)
+                if (gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu") != null)
                 {
                     // A null check alone is not enough, because an empty cell in a DataTable comes
                     // back as DBNull.Value.
-                    if (gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu") != DBNull.Value)
+                    if (gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu") != DBNull.Value)
                     {
-                        string Stok_Kodu = gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString();
-                        string Stok_Adı = gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Adı").ToString();
-                        string Operasyon_Kodu = gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Operasyon Kodu").ToString();
-                        string Operasyon_Adı = gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Operasyon Adı").ToString();
-                        string Kalıp_Kodu = gvIXRARIA_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Kalıp Kodu").ToString();
+                        string Stok_Kodu = gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString();
+                        string Stok_Adı = gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Stok Adı").ToString();
+                        string Operasyon_Kodu = gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Operasyon Kodu").ToString();
+                        string Operasyon_Adı = gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Operasyon Adı").ToString();
+                        string Kalıp_Kodu = gvDIZAYN_ProductionAnalysisStockAnalysis.GetRowCellValue(e.FocusedRowHandle, "Kalıp Kodu").ToString();
 
                         teStockCode.EditValue = Stok_Kodu;
                         teStockName.EditValue = Stok_Adı;
@@ -237,7 +237,7 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             }
         }
 
-        private void IXRARIA_ProductionAnalysisStockAnalysis_Load(object sender, EventArgs e)
+        private void DIZAYN_ProductionAnalysisStockAnalysis_Load(object sender, EventArgs e)
         {
             // The default look and feel is turned off so this form can use the user's own skin,
             // and falls back to "DevExpress Style" when none is set.
@@ -248,7 +248,7 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
                 LookAndFeel.SetSkinStyle("DevExpress Style");
         }
 
-        private void gvIXRARIA_ProductionAnalysisStockAnalysis_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ProductionAnalysisStockAnalysis_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -266,19 +266,19 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
                         // column name rather than the captured code, using the company name and
                         // period from the current ERP connection.
                         e.Menu.Items.Add(new DXMenuItem("Stok Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Stok Kodu", "STOK00", (Login.CurrentCompany.ERP.ApplicationPath + "\\WX" + "\\D7APRUN.exe"), Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                        e.Menu.Items.Add(new DXMenuItem("Ürün Yönetimi", (subsender, sube) => uf.IXRARIA_ProductManagement(subsender, sube, Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, "", Stock)));
-                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Ürün Yönetimi", (subsender, sube) => uf.DIZAYN_ProductManagement(subsender, sube, Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, "", Stock)));
+                        e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, "", Stock)));
                         // The same stock code is passed twice, as the start and end of a range, so
                         // each report is limited to this one product.
-                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.IXRARIA_Prices(subsender, sube, "", "", Stock, Stock, "")));
-                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.IXRARIA_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
+                        e.Menu.Items.Add(new DXMenuItem("Fiyatlar", (subsender, sube) => uf.DIZAYN_Prices(subsender, sube, "", "", Stock, Stock, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Depo Mevcutları", (subsender, sube) => uf.DIZAYN_WarehouseHoldings(subsender, sube, Stock, Stock, "", "")));
                         // Final control is queried for today only, since both the start and end
                         // dates are DateTime.Now.
-                        e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.IXRARIA_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
+                        e.Menu.Items.Add(new DXMenuItem("Final Kontrol", (subsender, sube) => uf.DIZAYN_FinalControl(subsender, sube, "", "", Stock, Stock, DateTime.Now, DateTime.Now)));
                         // Incoming control runs from 1 January of the ERP period year up to now.
                         // The period is converted to that year number with Convert.ToInt32.
-                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                        e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, "", "", Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
 
                     }
                 }

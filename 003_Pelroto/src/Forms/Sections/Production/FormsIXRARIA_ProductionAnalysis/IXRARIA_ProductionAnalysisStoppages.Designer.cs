@@ -1,6 +1,6 @@
-namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
+namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
 {
-    partial class IXRARIA_ProductionAnalysisStoppages
+    partial class DIZAYN_ProductionAnalysisStoppages
     {
         /// <summary>
         /// Required designer variable.
@@ -43,8 +43,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
             this.teTotalDuration = new Pelroto.Classes.CustomTextEdit();
             this.fasfsa = new DevExpress.XtraEditors.LabelControl();
-            this.gvIXRARIA_ProductionAnalysisStoppages = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gcIXRARIA_ProductionAnalysisStoppages = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ProductionAnalysisStoppages = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ProductionAnalysisStoppages = new DevExpress.XtraGrid.GridControl();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.teCapacityStoppageDuration.Properties)).BeginInit();
@@ -54,8 +54,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             ((System.ComponentModel.ISupportInitialize)(this.teStoppageDuration.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.teWorkDuration.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.teTotalDuration.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ProductionAnalysisStoppages)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ProductionAnalysisStoppages)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ProductionAnalysisStoppages)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ProductionAnalysisStoppages)).BeginInit();
             this.SuspendLayout();
             // 
             // groupControl1
@@ -255,39 +255,39 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             this.fasfsa.TabIndex = 32;
             this.fasfsa.Text = "Toplam Süre (Saat)";
             // 
-            // gvIXRARIA_ProductionAnalysisStoppages
+            // gvDIZAYN_ProductionAnalysisStoppages
             // 
-            this.gvIXRARIA_ProductionAnalysisStoppages.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.gvIXRARIA_ProductionAnalysisStoppages.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_ProductionAnalysisStoppages.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_ProductionAnalysisStoppages.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_ProductionAnalysisStoppages.GridControl = this.gcIXRARIA_ProductionAnalysisStoppages;
-            this.gvIXRARIA_ProductionAnalysisStoppages.Name = "gvIXRARIA_ProductionAnalysisStoppages";
-            this.gvIXRARIA_ProductionAnalysisStoppages.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_ProductionAnalysisStoppages.ViewCaption = "Duruşlar";
+            this.gvDIZAYN_ProductionAnalysisStoppages.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.gvDIZAYN_ProductionAnalysisStoppages.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_ProductionAnalysisStoppages.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_ProductionAnalysisStoppages.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_ProductionAnalysisStoppages.GridControl = this.gcDIZAYN_ProductionAnalysisStoppages;
+            this.gvDIZAYN_ProductionAnalysisStoppages.Name = "gvDIZAYN_ProductionAnalysisStoppages";
+            this.gvDIZAYN_ProductionAnalysisStoppages.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_ProductionAnalysisStoppages.ViewCaption = "Duruşlar";
             // 
-            // gcIXRARIA_ProductionAnalysisStoppages
+            // gcDIZAYN_ProductionAnalysisStoppages
             // 
-            this.gcIXRARIA_ProductionAnalysisStoppages.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_ProductionAnalysisStoppages.Location = new System.Drawing.Point(0, 110);
-            this.gcIXRARIA_ProductionAnalysisStoppages.MainView = this.gvIXRARIA_ProductionAnalysisStoppages;
-            this.gcIXRARIA_ProductionAnalysisStoppages.Name = "gcIXRARIA_ProductionAnalysisStoppages";
-            this.gcIXRARIA_ProductionAnalysisStoppages.Size = new System.Drawing.Size(801, 431);
-            this.gcIXRARIA_ProductionAnalysisStoppages.TabIndex = 35;
-            this.gcIXRARIA_ProductionAnalysisStoppages.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ProductionAnalysisStoppages});
+            this.gcDIZAYN_ProductionAnalysisStoppages.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_ProductionAnalysisStoppages.Location = new System.Drawing.Point(0, 110);
+            this.gcDIZAYN_ProductionAnalysisStoppages.MainView = this.gvDIZAYN_ProductionAnalysisStoppages;
+            this.gcDIZAYN_ProductionAnalysisStoppages.Name = "gcDIZAYN_ProductionAnalysisStoppages";
+            this.gcDIZAYN_ProductionAnalysisStoppages.Size = new System.Drawing.Size(801, 431);
+            this.gcDIZAYN_ProductionAnalysisStoppages.TabIndex = 35;
+            this.gcDIZAYN_ProductionAnalysisStoppages.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ProductionAnalysisStoppages});
             // 
-            // IXRARIA_ProductionAnalysisStoppages
+            // DIZAYN_ProductionAnalysisStoppages
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(801, 541);
-            this.Controls.Add(this.gcIXRARIA_ProductionAnalysisStoppages);
+            this.Controls.Add(this.gcDIZAYN_ProductionAnalysisStoppages);
             this.Controls.Add(this.groupControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "IXRARIA_ProductionAnalysisStoppages";
+            this.Name = "DIZAYN_ProductionAnalysisStoppages";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.IXRARIA_ProductionAnalysisStoppages_Load);
+            this.Load += new System.EventHandler(this.DIZAYN_ProductionAnalysisStoppages_Load);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();
@@ -298,8 +298,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             ((System.ComponentModel.ISupportInitialize)(this.teStoppageDuration.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teWorkDuration.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teTotalDuration.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ProductionAnalysisStoppages)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ProductionAnalysisStoppages)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ProductionAnalysisStoppages)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ProductionAnalysisStoppages)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -317,8 +317,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
         private DevExpress.XtraEditors.LabelControl labelControl15;
         private Pelroto.Classes.CustomTextEdit teTotalDuration;
         private DevExpress.XtraEditors.LabelControl fasfsa;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ProductionAnalysisStoppages;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ProductionAnalysisStoppages;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ProductionAnalysisStoppages;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ProductionAnalysisStoppages;
         private Pelroto.Classes.CustomTextEdit teCapacityStoppageDuration;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private Pelroto.Classes.CustomTextEdit teEfficiencyStoppageDuration;

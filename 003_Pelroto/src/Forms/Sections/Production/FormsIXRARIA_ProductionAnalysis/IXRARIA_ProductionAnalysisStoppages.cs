@@ -4,9 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
+namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
 {
-    public partial class IXRARIA_ProductionAnalysisStoppages : CustomXtraForm
+    public partial class DIZAYN_ProductionAnalysisStoppages : CustomXtraForm
     {
         #region Private Field Sets
         private DBTasks dbt = new DBTasks();
@@ -24,8 +24,8 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
         }
         #endregion
 
-        #region IXRARIA_ProductionAnalysisStoppages()
-        public IXRARIA_ProductionAnalysisStoppages(DataTable dttemp)
+        #region DIZAYN_ProductionAnalysisStoppages()
+        public DIZAYN_ProductionAnalysisStoppages(DataTable dttemp)
         {
             InitializeComponent();
             // Each Field<double> call throws if a cell is DBNull or not a double, so every row
@@ -60,25 +60,25 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionAnalysis
             // CopyToDataTable throws InvalidOperationException when the query yields no rows, so
             // input with every work report number empty makes the constructor fail here.
             dt = query.Select(g => { var row = dt.NewRow(); row["Çalışma Bildirimi No"] = g.Key.col1; return row; }).CopyToDataTable();
-            gcIXRARIA_ProductionAnalysisStoppages.DataSource = null;
-            gvIXRARIA_ProductionAnalysisStoppages.Columns.Clear();
-            gcIXRARIA_ProductionAnalysisStoppages.DataSource = dbt.Production_IXRARIA_ProductionAnalysis_Stoppages(dt, dblStoppageDuration);
+            gcDIZAYN_ProductionAnalysisStoppages.DataSource = null;
+            gvDIZAYN_ProductionAnalysisStoppages.Columns.Clear();
+            gcDIZAYN_ProductionAnalysisStoppages.DataSource = dbt.Production_IXRARIA_ProductionAnalysis_Stoppages(dt, dblStoppageDuration);
             //------------------------------------------------------------------------------------
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ProductionAnalysisStoppages);
-            gvIXRARIA_ProductionAnalysisStoppages.OptionsView.ShowFooter = true;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ProductionAnalysisStoppages);
+            gvDIZAYN_ProductionAnalysisStoppages.OptionsView.ShowFooter = true;
             // The named columns are only looked up when rows exist, since the indexer may return
             // null for an empty result.
-            if (gvIXRARIA_ProductionAnalysisStoppages.DataRowCount > 0)
+            if (gvDIZAYN_ProductionAnalysisStoppages.DataRowCount > 0)
             {
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStoppages, gvIXRARIA_ProductionAnalysisStoppages.Columns["Duruş Yüzdesi (%)"].FieldName, "{0:n2}");
-                uf.NumericColumn(gvIXRARIA_ProductionAnalysisStoppages, gvIXRARIA_ProductionAnalysisStoppages.Columns["Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
-                uf.NumericColumnSummary(gvIXRARIA_ProductionAnalysisStoppages, gvIXRARIA_ProductionAnalysisStoppages.Columns["Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStoppages, gvDIZAYN_ProductionAnalysisStoppages.Columns["Duruş Yüzdesi (%)"].FieldName, "{0:n2}");
+                uf.NumericColumn(gvDIZAYN_ProductionAnalysisStoppages, gvDIZAYN_ProductionAnalysisStoppages.Columns["Duruş Süresi (Dakika)"].FieldName, "{0:n2}");
+                uf.NumericColumnSummary(gvDIZAYN_ProductionAnalysisStoppages, gvDIZAYN_ProductionAnalysisStoppages.Columns["Duruş Süresi (Dakika)"].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
             }
         }
         #endregion
 
-        #region IXRARIA_ProductionAnalysisStoppages_Load()
-        private void IXRARIA_ProductionAnalysisStoppages_Load(object sender, EventArgs e)
+        #region DIZAYN_ProductionAnalysisStoppages_Load()
+        private void DIZAYN_ProductionAnalysisStoppages_Load(object sender, EventArgs e)
         {
             LookAndFeel.UseDefaultLookAndFeel = false;
             /* SubLookandFeelStyle */

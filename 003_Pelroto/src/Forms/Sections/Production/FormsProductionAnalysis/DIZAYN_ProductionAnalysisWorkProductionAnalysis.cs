@@ -195,8 +195,7 @@ namespace Pelroto.Forms.Sections.Production.FormsProductionAnalysis
                 BackColor = Color.Black
             });
 
-            // EPPlus needs a license context set before an ExcelPackage is created.
-            ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
+            // EPPlus 4.5 (the version the program carries) needs no license context.
 
             // Only indexes 1 to 9 set an export order, and they use the same column sequence as
             // the matching grid sort. Index 0 leaves DefaultView.Sort as it already was.
@@ -224,14 +223,14 @@ namespace Pelroto.Forms.Sections.Production.FormsProductionAnalysis
             // stays bound to the table it was given in the constructor.
             dt = dt.DefaultView.ToTable();
 
-            ExcelPackage excel = new ExcelPackage(excelpath);
+            ExcelPackage excel = new ExcelPackage(new System.IO.FileInfo(excelpath));
 
             ExcelWorksheet sheet = excel.Workbook.Worksheets["Sayfa1"];
 
             // Data rows start at sheet row 5. Row 5's height is read before any writing, and every
             // exported row is set to that height so all rows match the template's first data row.
             int row = 5;
-            double yuksek = sheet.Rows[5].Height;
+            double yuksek = sheet.Row(5).Height;
 
             int siraSayisi = 0;
 
@@ -243,7 +242,7 @@ namespace Pelroto.Forms.Sections.Production.FormsProductionAnalysis
             {
                 siraSayisi += 1;
 
-                sheet.Rows[row].Height = yuksek;
+                sheet.Row(row).Height = yuksek;
                 // Columns 2 to 28 form one exported row. Borders, wrapping, font size and
                 // alignment are applied per row because the template only formats what already
                 // exists in it.
@@ -335,7 +334,7 @@ namespace Pelroto.Forms.Sections.Production.FormsProductionAnalysis
             // itself is never overwritten and repeated exports do not collide.
             string excelpath2 = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
 
-            excel.SaveAs(excelpath2);
+            excel.SaveAs(new System.IO.FileInfo(excelpath2));
 
             excel.Dispose();
 

@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
@@ -37,25 +36,25 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesTransactions
                 // Order matters: "Year0TL" is also found inside "Year0TLRate", so the Rate checks
                 // must stay above the plain TL and EURO checks or share columns get amount
                 // captions. With Period 2024, Year1TL is captioned "2023 TL Tutar".
-                if (dr.FieldName.Contains("Year0TLRate")) dr.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " TL Tutar (%)";
-                else if (dr.FieldName.Contains("Year1TLRate")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar (%)";
-                else if (dr.FieldName.Contains("Year2TLRate")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar (%)";
+                if (dr.FieldName.Contains("Year0TLRate")) dr.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " TL Tutar (%)";
+                else if (dr.FieldName.Contains("Year1TLRate")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar (%)";
+                else if (dr.FieldName.Contains("Year2TLRate")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar (%)";
 
-                else if (dr.FieldName.Contains("Year0EURORate")) dr.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " EURO Tutar (%)";
-                else if (dr.FieldName.Contains("Year1EURORate")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar (%)";
-                else if (dr.FieldName.Contains("Year2EURORate")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar (%)";
+                else if (dr.FieldName.Contains("Year0EURORate")) dr.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " EURO Tutar (%)";
+                else if (dr.FieldName.Contains("Year1EURORate")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar (%)";
+                else if (dr.FieldName.Contains("Year2EURORate")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar (%)";
 
-                else if (dr.FieldName.Contains("Year0TL")) dr.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " TL Tutar";
-                else if (dr.FieldName.Contains("Year1TL")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar";
-                else if (dr.FieldName.Contains("Year2TL")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar";
+                else if (dr.FieldName.Contains("Year0TL")) dr.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " TL Tutar";
+                else if (dr.FieldName.Contains("Year1TL")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar";
+                else if (dr.FieldName.Contains("Year2TL")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar";
 
-                else if (dr.FieldName.Contains("Year0EURO")) dr.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " EURO Tutar";
-                else if (dr.FieldName.Contains("Year1EURO")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar";
-                else if (dr.FieldName.Contains("Year2EURO")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar";
+                else if (dr.FieldName.Contains("Year0EURO")) dr.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " EURO Tutar";
+                else if (dr.FieldName.Contains("Year1EURO")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar";
+                else if (dr.FieldName.Contains("Year2EURO")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar";
 
-                else if (dr.FieldName.Contains("Year0Miktar")) dr.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " Miktar";
-                else if (dr.FieldName.Contains("Year1Miktar")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " Miktar";
-                else if (dr.FieldName.Contains("Year2Miktar")) dr.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " Miktar";
+                else if (dr.FieldName.Contains("Year0Miktar")) dr.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " Miktar";
+                else if (dr.FieldName.Contains("Year1Miktar")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " Miktar";
+                else if (dr.FieldName.Contains("Year2Miktar")) dr.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " Miktar";
             }
             // The user's grid preparation runs before the numeric formats, so the formats and sums
             // below are applied after it.
@@ -132,7 +131,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesTransactions
                     {
                         // This expects a field name of the form YearN plus TL or EURO, leaving
                         // only the digit. Year1EURO with Period 2024 gives 2023.
-                        int GelecekYil = Convert.ToInt32(ERPConnectionInformations.Period) - Convert.ToInt32(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""));
+                        int GelecekYil = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToInt32(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""));
                         DateTime Dt;
                         // Tarih is taken to hold the day and month part, so the full date is built
                         // as "2023-" plus that value. Rows where this does not parse are left

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Views.Base;
@@ -44,25 +43,25 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesTransactions
                 // Order matters: "Year0TLRate" also contains "Year0TL", and "Year0EURORate"
                 // contains "Year0EURO", so the Rate checks must come before the plain amount
                 // checks or rate columns get the amount caption.
-                if (item.FieldName.Contains("Year0TLRate")) item.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " TL Tutar (%)";
-                else if (item.FieldName.Contains("Year1TLRate")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar (%)";
-                else if (item.FieldName.Contains("Year2TLRate")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar (%)";
+                if (item.FieldName.Contains("Year0TLRate")) item.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " TL Tutar (%)";
+                else if (item.FieldName.Contains("Year1TLRate")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar (%)";
+                else if (item.FieldName.Contains("Year2TLRate")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar (%)";
 
-                else if (item.FieldName.Contains("Year0EURORate")) item.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " EURO Tutar (%)";
-                else if (item.FieldName.Contains("Year1EURORate")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar (%)";
-                else if (item.FieldName.Contains("Year2EURORate")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar (%)";
+                else if (item.FieldName.Contains("Year0EURORate")) item.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " EURO Tutar (%)";
+                else if (item.FieldName.Contains("Year1EURORate")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar (%)";
+                else if (item.FieldName.Contains("Year2EURORate")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar (%)";
 
-                else if (item.FieldName.Contains("Year0TL")) item.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " TL Tutar";
-                else if (item.FieldName.Contains("Year1TL")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar";
-                else if (item.FieldName.Contains("Year2TL")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar";
+                else if (item.FieldName.Contains("Year0TL")) item.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " TL Tutar";
+                else if (item.FieldName.Contains("Year1TL")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " TL Tutar";
+                else if (item.FieldName.Contains("Year2TL")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " TL Tutar";
 
-                else if (item.FieldName.Contains("Year0EURO")) item.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " EURO Tutar";
-                else if (item.FieldName.Contains("Year1EURO")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar";
-                else if (item.FieldName.Contains("Year2EURO")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar";
+                else if (item.FieldName.Contains("Year0EURO")) item.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " EURO Tutar";
+                else if (item.FieldName.Contains("Year1EURO")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " EURO Tutar";
+                else if (item.FieldName.Contains("Year2EURO")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " EURO Tutar";
 
-                else if (item.FieldName.Contains("Year0Miktar")) item.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " Miktar";
-                else if (item.FieldName.Contains("Year1Miktar")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + " Miktar";
-                else if (item.FieldName.Contains("Year2Miktar")) item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " Miktar";
+                else if (item.FieldName.Contains("Year0Miktar")) item.Caption = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period).ToString() + " Miktar";
+                else if (item.FieldName.Contains("Year1Miktar")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 1).ToString() + " Miktar";
+                else if (item.FieldName.Contains("Year2Miktar")) item.Caption = (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - 2).ToString() + " Miktar";
             }
 
             // Shared grid preparation runs before number formatting so the formats and footer
@@ -107,7 +106,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesTransactions
                 return true;
             }
             // F1 opens help modally and then still passes the key to the base handling.
-            if (Control.ModifierKeys == Keys.None && keyData == Keys.F1) new Classes.Help.Help(this.Name).ShowDialog();
+            if (Control.ModifierKeys == Keys.None && keyData == Keys.F1) new Help(this.Name).ShowDialog();
             return base.ProcessDialogKey(keyData);
         }
 
@@ -141,7 +140,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesTransactions
                         // "Year2EURO"; stripping the markers leaves the year offset, so with
                         // Period 2024 "Year2TL" gives 2022. A double column with any other name
                         // makes Convert.ToInt32 throw here.
-                        int tmpPeriod = Convert.ToInt32(ERPConnectionInformations.Period) - Convert.ToInt32(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""));
+                        int tmpPeriod = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToInt32(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""));
                         // Tarih holds only day and month, so the year from the offset is prefixed
                         // to build a full date; TryParse skips cells whose text does not form a
                         // valid date.

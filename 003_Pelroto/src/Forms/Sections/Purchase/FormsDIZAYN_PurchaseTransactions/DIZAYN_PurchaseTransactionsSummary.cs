@@ -7,26 +7,26 @@ using static Pelroto.Classes.DBTasks;
 using System.Linq;
 using System.Drawing;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseTransactions
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseTransactions
 {
-    public partial class IXRARIA_PurchaseTransactionsSummary : CustomXtraForm
+    public partial class DIZAYN_PurchaseTransactionsSummary : CustomXtraForm
     {
         private DataTable dt;
 
         private UsefulFunctions uf = new UsefulFunctions();
 
-        public IXRARIA_PurchaseTransactionsSummary(DataTable dt, string Caption)
+        public DIZAYN_PurchaseTransactionsSummary(DataTable dt, string Caption)
         {
             InitializeComponent();
             this.dt = dt;
-            gcIXRARIA_PurchaseTransactionsSummary.DataSource = null;
-            gvIXRARIA_PurchaseTransactionsSummary.Columns.Clear();
-            gvIXRARIA_PurchaseTransactionsSummary.ViewCaption = Caption;
+            gcDIZAYN_PurchaseTransactionsSummary.DataSource = null;
+            gvDIZAYN_PurchaseTransactionsSummary.Columns.Clear();
+            gvDIZAYN_PurchaseTransactionsSummary.ViewCaption = Caption;
             if (string.IsNullOrWhiteSpace(Caption))
-                gvIXRARIA_PurchaseTransactionsSummary.OptionsView.ShowViewCaption = false;
-            gcIXRARIA_PurchaseTransactionsSummary.DataSource = dt;
+                gvDIZAYN_PurchaseTransactionsSummary.OptionsView.ShowViewCaption = false;
+            gcDIZAYN_PurchaseTransactionsSummary.DataSource = dt;
 
-            foreach (DevExpress.XtraGrid.Columns.GridColumn item in gvIXRARIA_PurchaseTransactionsSummary.Columns)
+            foreach (DevExpress.XtraGrid.Columns.GridColumn item in gvDIZAYN_PurchaseTransactionsSummary.Columns)
             {
                 if (item.FieldName.Contains("Year0TL"))
                     item.Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " TL Tutar";
@@ -50,17 +50,17 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseTransactions
                     item.Caption = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + " Miktar";
             }
 
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_PurchaseTransactionsSummary);
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseTransactionsSummary);
 
-            if (gvIXRARIA_PurchaseTransactionsSummary.DataRowCount > 0)
+            if (gvDIZAYN_PurchaseTransactionsSummary.DataRowCount > 0)
             {
-                gvIXRARIA_PurchaseTransactionsSummary.OptionsView.ShowFooter = true;
-                foreach (DevExpress.XtraGrid.Columns.GridColumn item in gvIXRARIA_PurchaseTransactionsSummary.Columns)
+                gvDIZAYN_PurchaseTransactionsSummary.OptionsView.ShowFooter = true;
+                foreach (DevExpress.XtraGrid.Columns.GridColumn item in gvDIZAYN_PurchaseTransactionsSummary.Columns)
                 {
                     if (item.ColumnType == typeof(double) || item.ColumnType == typeof(int))
                     {
-                        uf.NumericColumn(gvIXRARIA_PurchaseTransactionsSummary, item.FieldName, "{0:n0}");
-                        uf.NumericColumnSummary(gvIXRARIA_PurchaseTransactionsSummary, item.FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
+                        uf.NumericColumn(gvDIZAYN_PurchaseTransactionsSummary, item.FieldName, "{0:n0}");
+                        uf.NumericColumnSummary(gvDIZAYN_PurchaseTransactionsSummary, item.FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
                     }
                 }
             }

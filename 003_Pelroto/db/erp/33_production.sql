@@ -1,0 +1,82 @@
+-- Production screens (issue 13): procedures the Production section calls that the ERP base lacks.
+-- ERP-side: runs in each ERP database.
+
+-- The live workstation board (DIZAYN_LiveClientStatus): one row per active workstation (IMLT00,
+-- department GK_6 named in custom group I00GK6) with the work notification running on it (SFDC32E
+-- started and not ended). Status: 'Duruşta' while that work has an open stoppage (SFDC32D without
+-- end), 'Üretim Devam Ediyor' otherwise, 'İş Yok' for an idle workstation; a row is kept when its
+-- status is one of @Status1..@Status5 and it falls in the ranges (upper bounds come as 'ŞŞŞ' when
+-- left blank). Durations are the notification's minutes (SURE) and its stoppages' (SFDC32D.SURE);
+-- the quantities are the good (SF_MIKTAR) and scrapped (SFDC20S) quantities of the notification.
+IF OBJECT_ID('MC_Production_DIZAYN_LiveClientStatus') IS NOT NULL DROP PROCEDURE MC_Production_DIZAYN_LiveClientStatus;
+GO
+CREATE PROCEDURE MC_Production_DIZAYN_LiveClientStatus
+    @MPS1 NVARCHAR(50), @MPS2 NVARCHAR(50),
+    @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
+    @Client1 NVARCHAR(50), @Client2 NVARCHAR(50),
+    @Operation1 NVARCHAR(50), @Operation2 NVARCHAR(50),
+    @Employee1 NVARCHAR(50), @Employee2 NVARCHAR(50),
+    @Department1 NVARCHAR(50), @Department2 NVARCHAR(50),
+    @Status1 NVARCHAR(50) = NULL, @Status2 NVARCHAR(50) = NULL, @Status3 NVARCHAR(50) = NULL,
+    @Status4 NVARCHAR(50) = NULL, @Status5 NVARCHAR(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ROW_NUMBER() OVER (ORDER BY Q.ClientCode) AS RowNumber, Q.*,
+           Q.ProductionQty + Q.ScrapQty AS TotalQty,
+           Q.TotalDuration - Q.StoppageDuration AS WorkDuration,
+           CASE WHEN Q.ProductionQty + Q.ScrapQty > 0 THEN ROUND(Q.ProductionQty * 100.0 / (Q.ProductionQty + Q.ScrapQty), 2) ELSE 0 END AS Performance
+    FROM (
+        SELECT CASE WHEN E.EVRAKNO IS NULL THEN '0'
+                    WHEN EXISTS (SELECT 1 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = '') THEN '2'
+                    ELSE '1' END AS StatusCode,
+               CASE WHEN E.EVRAKNO IS NULL THEN 'İş Yok'
+                    WHEN EXISTS (SELECT 1 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = '') THEN 'Duruşta'
+                    ELSE 'Üretim Devam Ediyor' END AS Status,
+               ISNULL(LTRIM(RTRIM(E.EVRAKNO)), '') AS DocumentNo,
+               ISNULL(LTRIM(RTRIM(E.JOBNO)), '') AS SubDocumentNo,
+               ISNULL(LTRIM(RTRIM(E.MPSNO)), '') AS MPSNo,
+               LTRIM(RTRIM(I00.GK_6)) AS DepartmentCode,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(G.AD))) FROM GECOUST G WHERE G.EVRAKNO = 'I00GK6' AND G.KOD = I00.GK_6), '') AS DepartmentName,
+               ISNULL(LTRIM(RTRIM(E.STOK_CODE)), '') AS StockCode,
+               ISNULL(LTRIM(RTRIM(S0.AD)), '') AS StockName,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(B.EVRAKNO))) FROM BOMU01E B WHERE B.MAMULCODE = E.STOK_CODE AND B.AKTIF_PASIF = '*'), '') AS ProductTreeNo,
+               LTRIM(RTRIM(I00.KOD)) AS ClientCode,
+               LTRIM(RTRIM(I00.AD)) AS ClientName,
+               ISNULL(LTRIM(RTRIM(E.OPERASYON)), '') AS OperationCode,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(O1.AD))) FROM IMLT01 O1 WHERE O1.KOD = E.OPERASYON), '') AS OperationName,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(O.OPERATOR))) FROM SFDC32O O WHERE O.EVRAKNO = E.EVRAKNO), '') AS OperatorCode,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(P.AD))) FROM SFDC32O O JOIN PERS00 P ON P.KOD = O.OPERATOR WHERE O.EVRAKNO = E.EVRAKNO), '') AS OperatorName,
+               '' AS EmployeeImageFilePath,
+               ISNULL(LTRIM(RTRIM(E.KALIPKODU)), '') AS BatchNo,
+               ISNULL(E.NREF01, 0) AS EyeCount,
+               ISNULL(E.RECTARIH1, '') AS StartDate, ISNULL(E.RECTIME1, '') AS StartTime,
+               ISNULL(E.RECTARIH2, '') AS FinishDate, ISNULL(E.RECTIME2, '') AS FinishTime,
+               ISNULL(E.SF_MIKTAR, 0) AS ProductionQty,
+               ISNULL((SELECT SUM(S.SF_MIKTAR) FROM SFDC20S S WHERE S.EVRAKNO = E.EVRAKNO), 0) AS ScrapQty,
+               ISNULL(LTRIM(RTRIM(E.SF_SF_UNIT)), '') AS Unit,
+               ISNULL(E.SURE, 0) AS TotalDuration,
+               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO), 0) AS StoppageDuration,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(D.DURMA_SEBEBI))) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageCode,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(D.DURMA_SEBEBI))) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageName,
+               ISNULL((SELECT MAX(D.BASLANGIC_SAAT) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageStartTime,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(Q2.EVRAKNO))) FROM QVAL02E Q2 WHERE Q2.W_EVRAKNO_KOD = E.EVRAKNO AND Q2.CONTAINER_1 = 'PROSES (KALİTE)'), '') AS ProcessDocumentNo,
+               '' AS ProcessType1, '' AS ProcessTime1, '' AS ProcessResult1, '' AS ProcessOperatorCode1,
+               '' AS ProcessType2, '' AS ProcessTime2, '' AS ProcessResult2, '' AS ProcessOperatorCode2,
+               '' AS ProcessType3, '' AS ProcessTime3, '' AS ProcessResult3, '' AS ProcessOperatorCode3,
+               '' AS ProcessType4, '' AS ProcessTime4, '' AS ProcessResult4, '' AS ProcessOperatorCode4
+        FROM IMLT00 I00
+        LEFT JOIN SFDC32E E ON E.X_T_ISMERKEZI = I00.KOD AND E.RECTARIH1 <> '' AND E.RECTARIH2 = ''
+        LEFT JOIN STOK00 S0 ON S0.KOD = E.STOK_CODE
+        WHERE I00.AP10 = 1
+    ) Q
+    WHERE Q.Status IN (@Status1, @Status2, @Status3, @Status4, @Status5)
+      AND Q.MPSNo BETWEEN @MPS1 AND @MPS2
+      AND Q.StockCode BETWEEN @Stock1 AND @Stock2
+      AND Q.ClientCode BETWEEN @Client1 AND @Client2
+      AND Q.OperationCode BETWEEN @Operation1 AND @Operation2
+      AND Q.OperatorCode BETWEEN @Employee1 AND @Employee2
+      AND Q.DepartmentCode BETWEEN @Department1 AND @Department2
+    ORDER BY Q.ClientCode;
+END
+GO

@@ -1,0 +1,21 @@
+using DevExpress.Data;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Pelroto.Classes
+{
+    /// <summary>
+    /// The members the cheque screens (received and given cheque balance aging, received and given
+    /// cheques) call in another form than UsefulFunctions.cs holds.
+    /// </summary>
+    public partial class UsefulFunctions
+    {
+        /// <summary>
+        /// A column summary of the given format; the cheque screens call it without a type and
+        /// mean the sum.
+        /// </summary>
+        public void NumericColumnSummary(GridView gv, string FieldName, string Format)
+        {
+            NumericColumnSummary(gv, FieldName, Format, SummaryItemType.Sum);
+        }
+    }
+}

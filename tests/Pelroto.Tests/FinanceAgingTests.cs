@@ -1,0 +1,268 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using Pelroto.Forms;
+using Xunit;
+
+namespace Pelroto.Tests
+{
+    /// <summary>
+    /// Issue 8: customer and supplier balance aging, in TL and in a chosen currency, each opened
+    /// from Main's nav bar, refusing an empty report type and aging the movements of two customers
+    /// (120 accounts) and a supplier (320 account) by due date from 1 March.
+    /// </summary>
+    [Collection("Pelroto")]
+    public class FinanceAgingTests : IDisposable
+    {
+        private readonly TestEnvironment env;
+        private static string Y => Seed.Period;
+        private static DateTime March1 => new DateTime(Convert.ToInt32(Y), 3, 1);
+
+        public FinanceAgingTests(TestEnvironment env)
+        {
+            this.env = env;
+            Erp("INSERT INTO CARI00 (KOD, AD, AP10, CODETYPE) VALUES ('120.T8A', 'Müşteri T8A', 1, 'D'), ('120.T8B', 'Müşteri T8B', 1, 'D'), ('320.T8S', 'Tedarikçi T8S', 1, 'D')");
+            // 120.T8A: 1000 due 10 Feb less 200 paid 25 Feb (past), 500 due 20 Mar, 1050 TL = 30 EUR due 15 May;
+            // 120.T8B: 50 due next January; 320.T8S: 700 due 3 Mar.
+            Erp($@"INSERT INTO CARI01T (EVRAKNO, TARIH, VADETARIHI, KOD, ACIKLAMA, MODUL, BORC, ALACAK, PARABIRIMI, KUR) VALUES
+                ('T8-F1', '{Y}/01/10', '{Y}/02/10', '120.T8A', 'Satış faturası', 'STOK70', 1000, 0, 'TL', 1),
+                ('T8-T1', '{Y}/02/25', '{Y}/02/25', '120.T8A', 'Tahsilat', 'CARI02', 0, 200, 'TL', 1),
+                ('T8-F2', '{Y}/02/20', '{Y}/03/20', '120.T8A', 'Satış faturası', 'STOK70', 500, 0, 'TL', 1),
+                ('T8-F3', '{Y}/03/01', '{Y}/05/15', '120.T8A', 'Satış faturası', 'STOK70', 1050, 0, 'EUR', 35),
+                ('T8-F4', '{Y}/03/01', '{Convert.ToInt32(Y) + 1}/01/10', '120.T8B', 'Satış faturası', 'STOK70', 50, 0, 'TL', 1),
+                ('T8-A1', '{Y}/02/01', '{Y}/03/03', '320.T8S', 'Alış faturası', 'STOK74', 0, 700, 'TL', 1)");
+        }
+
+        /// <summary>The rows these tests made (codes holding "T8") go.</summary>
+        public void Dispose()
+        {
+            foreach (string table in new[] { "CARI00.KOD", "CARI01T.EVRAKNO" })
+                Erp($"DELETE FROM {table.Split('.')[0]} WHERE {table.Split('.')[1]} LIKE '%T8%'");
+        }
+
+        private void Erp(string sql) => env.Execute(TestEnvironment.ErpDatabase, sql);
+
+        /// <summary>
+        /// Logs a user of the company in, opens the form from Main's nav bar and runs inForm on it.
+        /// </summary>
+        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null)
+        {
+            int companyId = Seed.Company(env, company);
+            int[] forms = LoginTests.Section(env, companyId, "Finance", form);
+            string user = "t8" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
+            Exception failure = null;
+            bool opened = false;
+            Ui.Run(() =>
+            {
+                Login login = LoginTests.OpenLogin();
+                Ui.Reset(modal =>
+                {
+                    if (!(modal is Main main)) return onDialog?.Invoke(modal) ?? DialogResult.OK;
+                    opened = true;
+                    try { InMain(main); }
+                    catch (Exception e) { failure = e; }
+                    return DialogResult.OK;
+                });
+                Ui.Field<GridLookUpEdit>(login, "glueCompanyId").EditValue = companyId;
+                Ui.Field<TextEdit>(login, "txtUsername").Text = user;
+                Ui.Field<TextEdit>(login, "txtPassword").Text = "pw";
+                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+                login.Close();
+            });
+            Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
+            if (failure != null) throw new TargetInvocationException(failure);
+
+            void InMain(Main main)
+            {
+                var nav = Ui.Field<NavBarControl>(main, "nbcMain");
+                NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).FirstOrDefault(l => l.ItemName == "nbi" + form);
+                Assert.True(link != null, string.Join(", ", nav.Groups.SelectMany(g => g.ItemLinks).Select(l => l.ItemName)));
+                typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
+                Ui.Pump(100);
+                Form child = main.MdiChildren.Single();
+                Assert.Equal(form, child.GetType().Name);
+                MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
+                using (var nested = new Timer { Interval = 100 })
+                {
+                    nested.Tick += (sender, e) => watch.Invoke(null, new[] { sender, e });
+                    nested.Start();
+                    try { inForm(child); }
+                    finally { child.Close(); }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clears the report type and filters (refused), then filters the range with the report type
+        /// and currency given and returns the summary rows as code → (column → value).
+        /// </summary>
+        private static (string Code, double[] Periods)[] Aging(Form form, string first, string last, string reportType, string currency = null)
+        {
+            Ui.Field<GridLookUpEdit>(form, "glueReportType").EditValue = null;
+            Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+            Ui.Field<GridLookUpEdit>(form, "glueReportType").EditValue = reportType;
+            Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = first;
+            Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = last;
+            if (currency != null) Ui.Field<GridLookUpEdit>(form, "glueCurrency").EditValue = currency;
+            Ui.Field<DateEdit>(form, "deDate").EditValue = March1;
+            Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+            var gv = Ui.Field<GridView>(form, "gv" + form.GetType().Name);
+            return Enumerable.Range(0, gv.DataRowCount).Select(h => (Convert.ToString(gv.GetRowCellValue(h, "Cari Hesap Kodu")),
+                new[] { "BAKIYE" }.Concat(Enumerable.Range(0, 9).Select(i => "DONEM" + i)).Select(c => Convert.ToDouble(gv.GetRowCellValue(h, c))).ToArray())).ToArray();
+        }
+
+        private static void Refused() => Assert.Contains(Ui.Messages, m => m.Contains("Rapor Türü Seçin"));
+
+        [Fact]
+        public void TheDizaynCustomerAgingSplitsByMonthAndShowsTheFocusedCustomersDocuments()
+        {
+            (string, double[])[] rows = null;
+            string[] documents = null;
+            string caption = null;
+            FromNavBar("DIZAYN", "DIZAYN_CustomerBalanceAging", form =>
+            {
+                rows = Aging(form, "120.T8A", "120.T8B", "Aylık");
+                var main = Ui.Field<GridView>(form, "gvDIZAYN_CustomerBalanceAging");
+                caption = main.Columns["BAKIYE"].Caption;
+                main.FocusedRowHandle = 1;
+                main.FocusedRowHandle = 0;
+                Ui.Call(form, "gvDIZAYN_CustomerBalanceAging_FocusedRowChanged", main, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(1, 0));
+                var detail = Ui.Field<GridView>(form, "gvDIZAYN_CustomerBalanceAging_Detail");
+                documents = Enumerable.Range(0, detail.DataRowCount).Select(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No"))).ToArray();
+            });
+            Refused();
+            Assert.Equal("Geçmiş Bakiye", caption);
+            Assert.Equal(new[] { "120.T8A", "120.T8B" }, rows.Select(r => r.Item1));
+            Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 0 }, rows[0].Item2);
+            Assert.Equal(50, rows[1].Item2[9]);
+            Assert.Equal(new[] { "T8-F1", "T8-F2", "T8-F3", "T8-T1" }, documents.OrderBy(d => d));
+        }
+
+        [Fact]
+        public void TheDizaynSupplierAgingSplitsByWeek()
+        {
+            (string, double[])[] rows = null;
+            FromNavBar("DIZAYN", "DIZAYN_SupplierBalanceAging", form => rows = Aging(form, "320.T8S", "320.T8S", "Haftalık"));
+            Refused();
+            Assert.Equal(new[] { ("320.T8S", new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }) }, rows.Select(r => (r.Item1, r.Item2)));
+        }
+
+        [Fact]
+        public void TheGaldatraCustomerAgingPutsDuesAfterEightWeeksInTheLastPeriod()
+        {
+            (string, double[])[] rows = null;
+            FromNavBar("GALDATRA", "GALDATRA_CustomerBalanceAging", form => rows = Aging(form, "120.T8A", "120.T8A", "Haftalık"));
+            Refused();
+            // 20 March is day 19 (week 2); 15 May is day 75, past the eighth week.
+            Assert.Equal(new double[] { 800, 0, 0, 500, 0, 0, 0, 0, 0, 1050 }, rows.Single().Item2);
+        }
+
+        [Fact]
+        public void TheGaldatraCustomerAgingInEuroCountsOnlyTheEuroDocuments()
+        {
+            (string, double[])[] rows = null;
+            FromNavBar("GALDATRA", "GALDATRA_CustomerBalanceAgingCurrency", form => rows = Aging(form, "120.T8A", "120.T8B", "Aylık", "EUR"));
+            Refused();
+            Assert.Equal(new[] { ("120.T8A", new double[] { 0, 0, 0, 30, 0, 0, 0, 0, 0, 0 }) }, rows.Select(r => (r.Item1, r.Item2)));
+        }
+
+        [Fact]
+        public void TheGaldatraSupplierAgingInTlSplitsByMonth()
+        {
+            (string, double[])[] rows = null;
+            FromNavBar("GALDATRA", "GALDATRA_SupplierBalanceAgingCurrency", form => rows = Aging(form, "320.T8S", "320.T8S", "Aylık", "TL"));
+            Refused();
+            Assert.Equal(new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }, rows.Single().Item2);
+        }
+
+        [Fact]
+        public void TheIxrariaCustomerAgingInTlSplitsByMonth()
+        {
+            (string, double[])[] rows = null;
+            FromNavBar("IXRARIA", "IXRARIA_CustomerBalanceAgingCurrency", form => rows = Aging(form, "120.T8A", "120.T8B", "Aylık", "TL"));
+            Refused();
+            Assert.Equal(new[] { "120.T8A", "120.T8B" }, rows.Select(r => r.Item1));
+            Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 0 }, rows[0].Item2);
+        }
+
+        [Fact]
+        public void TheIxrariaSupplierAgingInEuroHasNoRowsForATlOnlySupplier()
+        {
+            (string, double[])[] rows = null;
+            FromNavBar("IXRARIA", "IXRARIA_SupplierBalanceAgingCurrency", form => rows = Aging(form, "320.T8S", "320.T8S", "Haftalık", "EUR"));
+            Refused();
+            Assert.Empty(rows);
+        }
+        /// <summary>
+        /// Filters the combined screen (after a refused empty report type), then opens its pie and
+        /// line charts; returns the total labels and each chart's series as name → values.
+        /// </summary>
+        private void Combined(string company, string form, string currency, out string[] totals, out (string, double[])[] pie, out (string, double[])[] line)
+        {
+            string[] labels = null;
+            (string, double[])[] pieSeries = null, lineSeries = null;
+            FromNavBar(company, form, f =>
+            {
+                Aging(f, "120.T8A", "320.T8S", "Aylık", currency);
+                labels = new[] { "lblTotalDebt", "lblTotalReceive", "lblTotalDiff", "lblBalanceDebt", "lblBalanceReceive", "lblBalanceDiff" }
+                    .Select(l => new string(Ui.Field<LabelControl>(f, l).Text.Where(c => char.IsDigit(c) || c == '-').ToArray())).ToArray();
+                Ui.Call(f, "btnPieChart_Click", null, EventArgs.Empty);
+                Ui.Call(f, "btnLineChart_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                var series = Ui.Field<ChartControl>(dialog, "chart").Series.Select(x => (x.Name, x.Points.Select(p => p.Values[0]).ToArray())).ToArray();
+                if (dialog is PieChartForm) pieSeries = series;
+                if (dialog is LineChartForm) lineSeries = series;
+                return DialogResult.OK;
+            });
+            Refused();
+            totals = labels; pie = pieSeries; line = lineSeries;
+        }
+
+        [Fact]
+        public void TheDizaynCombinedAgingNetsReceivablesAgainstPayablesAndChartsThem()
+        {
+            Combined("DIZAYN", "DIZAYN_CustomerAndSupplierBalanceAging", null, out string[] totals, out var pie, out var line);
+            // Receivables 2350 + 50, payables 700 (negative); past due: 800 against nothing.
+            Assert.Equal(new[] { "2400", "-700", "1700", "800", "", "800" }.Take(4), totals.Take(4));
+            Assert.Equal(new double[] { 2400, 700 }, pie.Single().Item2.OrderByDescending(v => v));
+            Assert.Equal(new[] { "Müşteri Alacak", "Tedarikçi Borç" }, line.Select(x => x.Item1));
+            Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 50 }, line[0].Item2);
+            Assert.Equal(new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }, line[1].Item2);
+        }
+
+        [Fact]
+        public void TheGaldatraCombinedAgingChartsTheMonthlyPeriods()
+        {
+            Combined("GALDATRA", "GALDATRA_CustomerAndSupplierBalanceAging", null, out string[] totals, out var pie, out var line);
+            Assert.Equal(new[] { "2400", "-700" }, totals.Take(2));
+            Assert.Equal(new double[] { 2400, 700 }, pie.Single().Item2.OrderByDescending(v => v));
+            Assert.Equal(new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }, line[1].Item2);
+        }
+
+        [Fact]
+        public void TheGaldatraCombinedAgingInEuroHasOnlyTheEuroReceivable()
+        {
+            Combined("GALDATRA", "GALDATRA_CustomerAndSupplierBalanceAgingCurrency", "EUR", out string[] totals, out var pie, out var line);
+            Assert.Equal("30", totals[0]);
+            Assert.Equal(new double[] { 30, 0 }, pie.Single().Item2.OrderByDescending(v => v));
+            Assert.Equal(new double[] { 0, 0, 0, 30, 0, 0, 0, 0, 0, 0 }, line[0].Item2);
+        }
+
+        [Fact]
+        public void TheIxrariaCombinedAgingInTlNetsReceivablesAgainstPayables()
+        {
+            Combined("IXRARIA", "IXRARIA_CustomerAndSupplierBalanceAgingCurrency", "TL", out string[] totals, out var pie, out var line);
+            Assert.Equal(new[] { "2400", "-700" }, totals.Take(2));
+            Assert.Equal(new double[] { 2400, 700 }, pie.Single().Item2.OrderByDescending(v => v));
+            Assert.Equal(2, line.Length);
+        }
+    }
+}
