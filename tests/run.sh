@@ -9,7 +9,7 @@ dotnet build Pelroto.sln -nologo -v q 2>&1 | grep -E 'error|warning MSB|Build su
 pkgs=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 runner="$pkgs/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mkdir -p tests/out
-xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/Pelroto.Tests/bin/Debug/net48/Pelroto.Tests.dll \
+timeout 3000 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/Pelroto.Tests/bin/Debug/net48/Pelroto.Tests.dll \
     -parallel none -noshadow -verbose 2>&1 | tee tests/out/xunit.log
 summary=$(grep -E 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' tests/out/xunit.log | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary"); errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")

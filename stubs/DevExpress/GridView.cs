@@ -230,6 +230,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal readonly List<GridColumn> visibleColumns = new List<GridColumn>();
         bool dataDirty = true, layoutPending;
         int lastFocused = GridControl.InvalidRowHandle, sortLock;
+        // DevExpress keeps the check-box selector column in this private field; screens reach it by reflection to set its width.
+        GridColumn checkboxSelectorColumn = null;
         string lastGrouping = "";
         DataGridView boundGrid;
 

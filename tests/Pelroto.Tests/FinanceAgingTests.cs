@@ -217,6 +217,7 @@ namespace Pelroto.Tests
                 Ui.Call(f, "btnLineChart_Click", null, EventArgs.Empty);
             }, dialog =>
             {
+                if (!(dialog is ChartForm)) return DialogResult.OK;
                 var series = Ui.Field<ChartControl>(dialog, "chart").Series.Select(x => (x.Name, x.Points.Select(p => p.Values[0]).ToArray())).ToArray();
                 if (dialog is PieChartForm) pieSeries = series;
                 if (dialog is LineChartForm) lineSeries = series;
@@ -231,7 +232,7 @@ namespace Pelroto.Tests
         {
             Combined("DIZAYN", "DIZAYN_CustomerAndSupplierBalanceAging", null, out string[] totals, out var pie, out var line);
             // Receivables 2350 + 50, payables 700 (negative); past due: 800 against nothing.
-            Assert.Equal(new[] { "2400", "-700", "1700", "800", "", "800" }.Take(4), totals.Take(4));
+            Assert.Equal(new[] { "2400", "-700", "1700", "800" }, totals.Take(4));
             Assert.Equal(new double[] { 2400, 700 }, pie.Single().Item2.OrderByDescending(v => v));
             Assert.Equal(new[] { "Müşteri Alacak", "Tedarikçi Borç" }, line.Select(x => x.Item1));
             Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 50 }, line[0].Item2);

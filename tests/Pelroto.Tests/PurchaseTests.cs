@@ -42,6 +42,7 @@ namespace Pelroto.Tests
                 Ui.Call(form, "btnMonthlySummary_Click", null, EventArgs.Empty);
             }, dialog =>
             {
+                if (!(dialog is Forms.Sections.Purchase.FormsDIZAYN_PurchaseTransactions.DIZAYN_PurchaseTransactionsSummary)) return DialogResult.OK;
                 GridView summary = Ui.Field<GridView>(dialog, "gvDIZAYN_PurchaseTransactionsSummary");
                 months = NavBar.Column(summary, "Ay");
                 thisYear = NavBar.Column(summary, "Year0TL");
@@ -87,6 +88,7 @@ namespace Pelroto.Tests
                 Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
             }, dialog =>
             {
+                if (!(dialog is Forms.Sections.Purchase.FormsGALDATRA_PurchaseTransactions.GALDATRA_PurchaseTransactionsSummary)) return DialogResult.OK;
                 dialogs++;
                 GridView summary = Ui.Field<GridView>(dialog, "gvGALDATRA_PurchaseTransactionsSummary");
                 stocks = NavBar.Column(summary, "Stok Kodu");
@@ -99,7 +101,7 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { 10.0 }, year0);
             Assert.Equal(new object[] { 4.0 }, year1);
             Assert.Empty(none);
-            Assert.Equal(1, dialogs);
+            Assert.True(1 == dialogs, string.Join("|", Ui.Messages));
         }
     }
 }

@@ -27,7 +27,15 @@ namespace Pelroto.Tests
             if (thread == null) Start();
             T result = default(T);
             Exception error = null;
-            host.Invoke((Action)(() => { try { result = func(); } catch (Exception e) { error = e; } }));
+            var done = new ManualResetEvent(false);
+            host.BeginInvoke((Action)(() => { try { result = func(); } catch (Exception e) { error = e; } finally { done.Set(); } }));
+            if (!done.WaitOne(TimeSpan.FromSeconds(120)))
+            {
+                // A window that never closed: close every window so that the next test finds the thread free.
+                host.BeginInvoke((Action)(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList()) f.Close(); }));
+                done.WaitOne(TimeSpan.FromSeconds(30));
+                throw new TimeoutException("the UI code did not finish: " + string.Join(" | ", Messages));
+            }
             if (error != null) throw new TargetInvocationException(error);
             return result;
         }

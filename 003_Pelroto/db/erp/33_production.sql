@@ -80,3 +80,82 @@ BEGIN
     ORDER BY Q.ClientCode;
 END
 GO
+
+-- The production analysis (DIZAYN_ProductionAnalysis): the work notifications (SFDC32E) of the
+-- date range (TARIH 'yyyy/MM/dd') and code ranges (upper bounds 'ŞŞŞ' when left blank; employee
+-- range on the notification's operator SFDC32O, department on the workstation's GK_6, shift on
+-- VARDIYA); @ProcessControl keeps the notifications with a process-control record (QVAL02E
+-- 'PROSES (KALİTE)'); a @VoucherNo keeps that notification only. Figures: good (SF_MIKTAR) and
+-- scrapped (SFDC20S) quantities; stoppages (SFDC32D) split by REFNUM01 = 1 (planned: affects
+-- capacity) or not (affects efficiency); the planned quantity is the capacity time over the
+-- planned unit time (NREF04, seconds); efficiency = produced / planned, capacity = time less
+-- planned stoppages / total time, unquality = scrap / produced. "Alt Çalışma Bildirimi No" is
+-- the follow-up notification (JOBNO) the screen chains through.
+IF OBJECT_ID('MC_Production_DIZAYN_ProductionAnalysis') IS NOT NULL DROP PROCEDURE MC_Production_DIZAYN_ProductionAnalysis;
+GO
+CREATE PROCEDURE MC_Production_DIZAYN_ProductionAnalysis
+    @Date1 NVARCHAR(20), @Date2 NVARCHAR(20),
+    @MPS1 NVARCHAR(50), @MPS2 NVARCHAR(50),
+    @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
+    @Client1 NVARCHAR(50), @Client2 NVARCHAR(50),
+    @Operation1 NVARCHAR(50), @Operation2 NVARCHAR(50),
+    @Employee1 NVARCHAR(50), @Employee2 NVARCHAR(50),
+    @Department1 NVARCHAR(50), @Department2 NVARCHAR(50),
+    @Shift1 NVARCHAR(50), @Shift2 NVARCHAR(50),
+    @ProcessControl BIT = 0, @VoucherNo NVARCHAR(50) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Q.*,
+           Q.[Toplam Süre (Dakika)] - Q.[Toplam Duruş Süresi (Dakika)] AS 'Üretim Süresi (Dakika)',
+           CASE WHEN Q.[Planlanan Birim Süre (Saniye)] > 0 THEN ROUND((Q.[Toplam Süre (Dakika)] - Q.[Kapasiteyi Etkileyen Duruş Süresi (Dakika)]) * 60 / Q.[Planlanan Birim Süre (Saniye)], 2) ELSE 0 END AS 'Planlanan Miktar',
+           CASE WHEN Q.[Toplam Üretilen Miktar] > 0 THEN ROUND((Q.[Toplam Süre (Dakika)] - Q.[Toplam Duruş Süresi (Dakika)]) * 60 / Q.[Toplam Üretilen Miktar], 2) ELSE 0 END AS 'Gerçekleşen Birim Süre (Saniye)',
+           CASE WHEN Q.[Planlanan Birim Süre (Saniye)] > 0 AND Q.[Toplam Süre (Dakika)] - Q.[Kapasiteyi Etkileyen Duruş Süresi (Dakika)] > 0
+                THEN ROUND(Q.[Toplam Üretilen Miktar] * Q.[Planlanan Birim Süre (Saniye)] * 100 / ((Q.[Toplam Süre (Dakika)] - Q.[Kapasiteyi Etkileyen Duruş Süresi (Dakika)]) * 60), 2) ELSE 0 END AS 'Verimlilik (%)',
+           CASE WHEN Q.[Planlanan Birim Süre (Saniye)] > 0 AND Q.[Toplam Süre (Dakika)] - Q.[Kapasiteyi Etkileyen Duruş Süresi (Dakika)] > 0
+                THEN ROUND(Q.[Toplam Üretilen Miktar] * Q.[Planlanan Birim Süre (Saniye)] * 100 / ((Q.[Toplam Süre (Dakika)] - Q.[Kapasiteyi Etkileyen Duruş Süresi (Dakika)]) * 60), 2) ELSE 0 END AS 'Hedef (%)',
+           CASE WHEN Q.[Toplam Süre (Dakika)] > 0 THEN ROUND((Q.[Toplam Süre (Dakika)] - Q.[Kapasiteyi Etkileyen Duruş Süresi (Dakika)]) * 100 / Q.[Toplam Süre (Dakika)], 2) ELSE 0 END AS 'Kapasite (%)',
+           CASE WHEN Q.[Toplam Üretilen Miktar] > 0 THEN ROUND(Q.[Fire Miktarı] * 100 / Q.[Toplam Üretilen Miktar], 2) ELSE 0 END AS 'Kalitesizlik (%)'
+    FROM (
+        SELECT LTRIM(RTRIM(E.EVRAKNO)) AS 'Çalışma Bildirimi No',
+               NULLIF(LTRIM(RTRIM(E.JOBNO)), '') AS 'Alt Çalışma Bildirimi No',
+               CASE WHEN ISDATE(E.TARIH) = 1 THEN CONVERT(DATE, E.TARIH) END AS 'Tarih',
+               LTRIM(RTRIM(E.MPSNO)) AS 'MPS No',
+               ISNULL((SELECT MAX(LTRIM(RTRIM(B.EVRAKNO))) FROM BOMU01E B WHERE B.MAMULCODE = E.STOK_CODE AND B.AKTIF_PASIF = '*'), '') AS 'Ürün Ağacı No',
+               LTRIM(RTRIM(E.STOK_CODE)) AS 'Stok Kodu', ISNULL(LTRIM(RTRIM(S0.AD)), '') AS 'Stok Adı',
+               LTRIM(RTRIM(E.X_T_ISMERKEZI)) AS 'Tezgah Kodu', ISNULL(LTRIM(RTRIM(I00.AD)), '') AS 'Tezgah Adı',
+               LTRIM(RTRIM(E.OPERASYON)) AS 'Operasyon Kodu',
+               ISNULL((SELECT MAX(LTRIM(RTRIM(O.OPERATOR))) FROM SFDC32O O WHERE O.EVRAKNO = E.EVRAKNO), '') AS 'Operatör Kodu',
+               ISNULL((SELECT MAX(LTRIM(RTRIM(P.AD))) FROM SFDC32O O JOIN PERS00 P ON P.KOD = O.OPERATOR WHERE O.EVRAKNO = E.EVRAKNO), '') AS 'Operatör Adı',
+               LTRIM(RTRIM(E.VARDIYA)) AS 'Vardiya',
+               E.RECTARIH1 AS 'Başlangıç Tarihi', E.RECTIME1 AS 'Başlangıç Saati', E.RECTARIH2 AS 'Bitiş Tarihi', E.RECTIME2 AS 'Bitiş Saati',
+               E.NREF01 AS 'Göz Sayısı', E.NREF02 AS 'Baskı Adedi',
+               E.SF_MIKTAR + ISNULL((SELECT SUM(S.SF_MIKTAR) FROM SFDC20S S WHERE S.EVRAKNO = E.EVRAKNO), 0) AS 'Toplam Üretilen Miktar',
+               E.SF_MIKTAR AS 'Net Üretilen Miktar',
+               ISNULL((SELECT SUM(S.SF_MIKTAR) FROM SFDC20S S WHERE S.EVRAKNO = E.EVRAKNO), 0) AS 'Fire Miktarı',
+               LTRIM(RTRIM(E.SF_SF_UNIT)) AS 'Birim',
+               E.NREF03 AS 'Kutu İçi Miktar',
+               CASE WHEN E.NREF03 > 0 THEN CEILING(E.SF_MIKTAR / E.NREF03) ELSE 0 END AS 'Kutu Adedi',
+               E.NREF04 AS 'Planlanan Birim Süre (Saniye)',
+               E.SURE AS 'Toplam Süre (Dakika)',
+               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO), 0) AS 'Toplam Duruş Süresi (Dakika)',
+               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.REFNUM01 <> 1), 0) AS 'Verimliliği Etkileyen Duruş Süresi (Dakika)',
+               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.REFNUM01 = 1), 0) AS 'Kapasiteyi Etkileyen Duruş Süresi (Dakika)',
+               ISNULL(LTRIM(RTRIM(I00.GK_6)), '') AS 'Departman'
+        FROM SFDC32E E
+        LEFT JOIN STOK00 S0 ON S0.KOD = E.STOK_CODE
+        LEFT JOIN IMLT00 I00 ON I00.KOD = E.X_T_ISMERKEZI
+        WHERE E.TARIH BETWEEN @Date1 AND @Date2
+          AND E.MPSNO BETWEEN @MPS1 AND @MPS2
+          AND E.STOK_CODE BETWEEN @Stock1 AND @Stock2
+          AND E.X_T_ISMERKEZI BETWEEN @Client1 AND @Client2
+          AND E.OPERASYON BETWEEN @Operation1 AND @Operation2
+          AND E.VARDIYA BETWEEN @Shift1 AND @Shift2
+          AND (ISNULL(@VoucherNo, '') = '' OR E.EVRAKNO = @VoucherNo)
+          AND (@ProcessControl = 0 OR EXISTS (SELECT 1 FROM QVAL02E Q2 WHERE Q2.W_EVRAKNO_KOD = E.EVRAKNO AND Q2.CONTAINER_1 = 'PROSES (KALİTE)'))
+    ) Q
+    WHERE Q.[Operatör Kodu] BETWEEN @Employee1 AND @Employee2
+      AND Q.[Departman] BETWEEN @Department1 AND @Department2
+    ORDER BY Q.[Tarih], Q.[Çalışma Bildirimi No];
+END
+GO

@@ -48,7 +48,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                                     if (!string.IsNullOrEmpty(competence))
                                         if (!string.IsNullOrWhiteSpace(competence))
                                             uf.RunERPModule(sender: sender, e: e, view: view, toColumn: "Yetkinlik Kodu", HelpNo: "PERSM02",
-                                                fileAddress: @"\\" + UsefulFunctions.Host("192.168.1.254") + @"\dinamo\WX\D7APRUN.exe", acModule: "DIZAYN", period: ERPConnectionInformations.Period);
+                                                fileAddress: @"\\192.168.1.254\dinamo\WX\D7APRUN.exe", acModule: "DIZAYN", period: ERPConnectionInformations.Period);
                                 }
                             }
                         };

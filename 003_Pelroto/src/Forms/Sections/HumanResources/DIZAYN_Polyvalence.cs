@@ -334,7 +334,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         /// </summary>
         private void btnOpenEmployeeCard_Click(object sender, EventArgs e)
         {
-            uf.RunERPModuleLabel(sender, e, lcEmployeeCode.Text, "PERSM0", "\\\\" + UsefulFunctions.Host("192.168.1.254") + "\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
+            uf.RunERPModuleLabel(sender, e, lcEmployeeCode.Text, "PERSM0", "\\\\192.168.1.254\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
         }
 
         private void gvEmployees_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
@@ -353,7 +353,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                         // The handler runs when the item is clicked, so it uses the view's focused
                         // row at that moment. The code comes from that row's "Personel Kodu"
                         // column.
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Personel Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Personel Kodu", "PERSM0", "\\\\" + UsefulFunctions.Host("192.168.1.254") + "\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Personel Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Personel Kodu", "PERSM0", "\\\\192.168.1.254\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period)));
                     }
                 }
             }
@@ -385,7 +385,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                                     {
                                         // The handler passes the sender and event arguments of the
                                         // menu-showing event, not those of the click.
-                                        uf.RunERPModule(sender, e, view, "Eğitim Kodu", "PERSM10", "\\\\" + UsefulFunctions.Host("192.168.1.254") + "\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
+                                        uf.RunERPModule(sender, e, view, "Eğitim Kodu", "PERSM10", "\\\\192.168.1.254\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
                                     }
                                 }
                         };
@@ -421,7 +421,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                                     string value = view.GetRowCellValue(view.FocusedRowHandle, "Eğitim Kodu").ToString();
                                     if (!string.IsNullOrWhiteSpace(value))
                                     {
-                                        uf.RunERPModule(sender, e, view, "Eğitim Kodu", "PERSM10", "\\\\" + UsefulFunctions.Host("192.168.1.254") + "\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
+                                        uf.RunERPModule(sender, e, view, "Eğitim Kodu", "PERSM10", "\\\\192.168.1.254\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
                                     }
                                 }
                         };
@@ -456,7 +456,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                                     string value = view.GetRowCellValue(view.FocusedRowHandle, "Görev Kodu").ToString();
                                     if (!string.IsNullOrWhiteSpace(value))
                                     {
-                                        uf.RunERPModule(sender, e, view, "Görev Kodu", "PERSM05", "\\\\" + UsefulFunctions.Host("192.168.1.254") + "\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
+                                        uf.RunERPModule(sender, e, view, "Görev Kodu", "PERSM05", "\\\\192.168.1.254\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
                                     }
                                 }
                         };
@@ -492,7 +492,7 @@ namespace Pelroto.Forms.Sections.HumanResources
                                     string value = view.GetRowCellValue(view.FocusedRowHandle, "Personel Kodu").ToString();
                                     if (!string.IsNullOrWhiteSpace(value))
                                     {
-                                        uf.RunERPModule(sender, e, view, "Personel Kodu", "PERSM0", "\\\\" + UsefulFunctions.Host("192.168.1.254") + "\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
+                                        uf.RunERPModule(sender, e, view, "Personel Kodu", "PERSM0", "\\\\192.168.1.254\\dinamo\\WX\\D7APRUN.exe", "DIZAYN", DBTasks.ERPConnectionInformations.Period);
                                     }
                                 }
                         };

@@ -293,7 +293,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         {
             if (gvIXRARIA_Polyvalence_InternalAuditor.RowCount == 0)
                 return;
-            string templatePath = @"\\" + UsefulFunctions.Host("203.0.113.254") + @"\shared\Images\FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx";
+            string templatePath = @"\\203.0.113.254\shared\Images\FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx";
 
             if (!System.IO.File.Exists(templatePath))
             {
