@@ -978,8 +978,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (boundGrid.RowCount != rows)
             {
                 if (boundGrid.IsCurrentCellInEditMode) boundGrid.EndEdit();
-                boundGrid.RowCount = 0;
-                boundGrid.RowCount = rows;
+                // Rows.Clear, not RowCount = 0: Mono's RowCount setter fails once the columns are gone.
+                boundGrid.Rows.Clear();
+                if (rows > 0) boundGrid.RowCount = rows;
             }
             boundGrid.Invalidate();
             if (focused == GridControl.InvalidRowHandle && display.Count > 0) focused = focusedWithoutGrid != GridControl.InvalidRowHandle ? focusedWithoutGrid : display[0];

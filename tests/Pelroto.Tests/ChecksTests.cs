@@ -64,6 +64,7 @@ namespace Pelroto.Tests
             LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
             Exception failure = null;
             bool opened = false;
+            System.IO.File.AppendAllText("/tmp/s9/trace", "start\n");
             Ui.Run(() =>
             {
                 Login login = LoginTests.OpenLogin();
@@ -90,6 +91,7 @@ namespace Pelroto.Tests
                 NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).First(l => l.ItemName == "nbi" + form);
                 typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
                 Ui.Pump(100);
+                System.IO.File.AppendAllText("/tmp/s9/trace", "opened\n");
                 Form child = main.MdiChildren.Single();
                 Assert.Equal(form, child.GetType().Name);
                 MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
@@ -115,25 +117,45 @@ namespace Pelroto.Tests
             FromNavBar("GALDATRA", "GALDATRA_ReceivedCheckBalanceAging", form =>
             {
                 var type = Ui.Field<GridLookUpEdit>(form, "glueReportType");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "1\n");
                 type.EditValue = null;
+                System.IO.File.AppendAllText("/tmp/s9/trace", "2\n");
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                System.IO.File.AppendAllText("/tmp/s9/trace", "3\n");
                 type.EditValue = "Haftalık";
+                System.IO.File.AppendAllText("/tmp/s9/trace", "4\n");
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C1";
+                System.IO.File.AppendAllText("/tmp/s9/trace", "5\n");
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-C2";
+                System.IO.File.AppendAllText("/tmp/s9/trace", "6\n");
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                System.IO.File.AppendAllText("/tmp/s9/trace", "7\n");
                 var gv = Ui.Field<GridView>(form, "gvGALDATRA_ReceivedCheckBalanceAging");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "8\n");
                 accounts = Column(gv, "Cari Hesap Kodu");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "9\n");
                 shares = Column(gv, "(%)").Select(v => (object)Math.Round(Convert.ToDouble(v), 2)).ToArray();
+                System.IO.File.AppendAllText("/tmp/s9/trace", "10\n");
                 risks = Column(gv, "Toplam Risk");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "11\n");
                 month0 = Column(gv, "DONEM0");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "12\n");
                 gv.FocusedRowHandle = 1;
+                System.IO.File.AppendAllText("/tmp/s9/trace", "13\n");
                 gv.FocusedRowHandle = 0;
+                System.IO.File.AppendAllText("/tmp/s9/trace", "14\n");
                 Ui.Pump(50);
+                System.IO.File.AppendAllText("/tmp/s9/trace", "15\n");
                 riskLabel = Ui.Field<LabelControl>(form, "lblTotalRisk").Text;
+                System.IO.File.AppendAllText("/tmp/s9/trace", "16\n");
                 var details = Ui.Field<GridView>(form, "gvGALDATRA_ReceivedCheckBalanceAgingDetails");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "17\n");
                 cards = Column(details, "Çek Kart No");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "18\n");
                 portfolios = Column(details, "Portföy");
+                System.IO.File.AppendAllText("/tmp/s9/trace", "19\n");
                 Ui.Call(form, "btnAllDetailsCurrent_Click", null, EventArgs.Empty);
+                System.IO.File.AppendAllText("/tmp/s9/trace", "20\n");
             }, dialog =>
             {
                 var all = Ui.Field<GridView>(dialog, "gvGALDATRA_ReceivedCheckBalanceAging_AllDetails");

@@ -84,46 +84,52 @@ namespace Pelroto.Tests
         /// The production analysis, opened from the nav bar, lists the work notifications of the
         /// date and workstation ranges with their figures (produced with scrap, production time
         /// less stoppages, efficiency against the planned unit time, unquality); the employee
-        /// analysis sums them per operator; a date range with no notification lists nothing.
+        /// analysis sums them per operator; the scraps-and-stoppages drill-down lists a
+        /// notification's stoppages; a date range with no notification lists nothing.
         /// </summary>
         [Fact]
         public void ProductionAnalysisListsNotificationsWithTheirFiguresAndSumsThemPerOperator()
         {
             string p = "PA";
-            string today = DateTime.Today.ToString("yyyy/MM/dd");
+            string today = DateTime.Today.ToString("yyyy-MM-dd").Replace("-", "/");
             Erp("INSERT INTO IMLT00 (KOD, AD, AP10, GK_6) VALUES (@c1, 'Pres 1', 1, ''), (@c2, 'Pres 2', 1, '')", "@c1", p + "-C1", "@c2", p + "-C2");
             Erp(@"INSERT INTO SFDC32E (EVRAKNO, TARIH, MPSNO, STOK_CODE, X_T_ISMERKEZI, OPERASYON, RECTARIH1, RECTARIH2, SF_MIKTAR, SURE, NREF04) VALUES
-                  (@e1, @t, 'W', 'S', @c1, 'OP10', @t, @t, 40, 120, 60), (@e2, @t, 'W', 'S', @c2, 'OP10', @t, @t, 90, 60, 30)",
+                  (@e1, @t, 'PA-W', 'PA-S', @c1, 'OP10', @t, @t, 40, 120, 60), (@e2, @t, 'PA-W', 'PA-S', @c2, 'OP10', @t, @t, 90, 60, 30)",
                 "@e1", p + "-E1", "@e2", p + "-E2", "@t", today, "@c1", p + "-C1", "@c2", p + "-C2");
             Erp("INSERT INTO SFDC32D (EVRAKNO, SRNUM, DURMA_SEBEBI, BITIS_TARIH, SURE, REFNUM01) VALUES (@e1, 1, 'ARIZA', @t, 15, 0), (@e1, 2, 'MOLA', @t, 30, 1)", "@e1", p + "-E1", "@t", today);
             Erp("INSERT INTO SFDC32O (EVRAKNO, SRNUM, OPERATOR) VALUES (@e1, 1, 'PA-OP'), (@e2, 1, 'PA-OP')", "@e1", p + "-E1", "@e2", p + "-E2");
-            Erp("INSERT INTO SFDC20S (EVRAKNO, SUBSRNUM, KOD, SEBEP, SF_MIKTAR) VALUES (@e2, 1, 'S', 'CAPAK', 10)", "@e2", p + "-E2");
-            string[] rows = null, perOperator = null;
+            Erp("INSERT INTO SFDC20S (EVRAKNO, SUBSRNUM, KOD, SEBEP, SF_MIKTAR) VALUES (@e2, 1, 'PA-S', 'CAPAK', 10)", "@e2", p + "-E2");
+            string[] rows = null, perOperator = null, stoppageRows = null;
             int emptyCount = -1;
             Exception failure = null;
             NavBar.InForm<DIZAYN_ProductionAnalysis>(env, "Production", "DIZAYN_ProductionAnalysis", "pa_user", (main, form) =>
             {
                 try
                 {
-                GridView view = Ui.Field<GridView>(form, "gvDIZAYN_ProductionAnalysis");
-                Ui.Field<DateEdit>(form, "deDate1").EditValue = DateTime.Today;
-                Ui.Field<DateEdit>(form, "deDate2").EditValue = DateTime.Today;
-                Ui.Field<GridLookUpEdit>(form, "glueClient1").EditValue = p + "-C1";
-                Ui.Field<GridLookUpEdit>(form, "glueClient2").EditValue = p + "-C2";
-                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
-                rows = Enumerable.Range(0, view.DataRowCount).Select(i => string.Join("|", new[] { "Çalışma Bildirimi No", "Toplam Üretilen Miktar", "Fire Miktarı", "Üretim Süresi (Dakika)", "Planlanan Miktar", "Verimlilik (%)", "Kapasite (%)", "Kalitesizlik (%)" }
-                    .Select(c => Convert.ToString(view.GetRowCellValue(i, c), System.Globalization.CultureInfo.InvariantCulture)))).ToArray();
-                Ui.Call(form, "btnEmployeeAnalysis_Click", null, EventArgs.Empty);
-                Form analysis = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "DIZAYN_ProductionAnalysisEmployeeAnalysis");
-                var direct = new Pelroto.Classes.DBTasks().Production_DIZAYN_ProductionAnalysis(today, today, "", "ŞŞŞ", "", "ŞŞŞ", p + "-C1", p + "-C2", "", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", false, "");
-                Assert.True(analysis != null, string.Join(";", rows) + " / " + (direct == null ? "null" : direct.Rows.Count.ToString()) + " / " + string.Join(";", Ui.Messages));
-                GridView gv = Ui.Field<GridView>(analysis, "gv");
-                perOperator = Enumerable.Range(0, gv.DataRowCount).Select(i => gv.GetRowCellValue(i, "Operatör Kodu") + "|" + gv.GetRowCellValue(i, "Çalışma Bildirimi Sayısı") + "|" + gv.GetRowCellValue(i, "Net Üretilen Miktar") + "|" + gv.GetRowCellValue(i, "Fire Miktarı")).ToArray();
-                analysis.Close();
-                Ui.Field<DateEdit>(form, "deDate1").EditValue = DateTime.Today.AddYears(-3);
-                Ui.Field<DateEdit>(form, "deDate2").EditValue = DateTime.Today.AddYears(-3);
-                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
-                emptyCount = view.DataRowCount;
+                    GridView view = Ui.Field<GridView>(form, "gvDIZAYN_ProductionAnalysis");
+                    Ui.Field<DateEdit>(form, "deDate1").EditValue = DateTime.Today.AddYears(-3);
+                    Ui.Field<DateEdit>(form, "deDate2").EditValue = DateTime.Today.AddYears(-3);
+                    Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                    emptyCount = view.DataRowCount;
+                    Ui.Field<DateEdit>(form, "deDate1").EditValue = DateTime.Today;
+                    Ui.Field<DateEdit>(form, "deDate2").EditValue = DateTime.Today;
+                    Ui.Field<GridLookUpEdit>(form, "glueClient1").EditValue = p + "-C1";
+                    Ui.Field<GridLookUpEdit>(form, "glueClient2").EditValue = p + "-C2";
+                    Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                    rows = Enumerable.Range(0, view.DataRowCount).Select(i => string.Join("|", new[] { "Çalışma Bildirimi No", "Toplam Üretilen Miktar", "Fire Miktarı", "Üretim Süresi (Dakika)", "Planlanan Miktar", "Verimlilik (%)", "Kapasite (%)", "Kalitesizlik (%)" }
+                        .Select(c => Convert.ToString(view.GetRowCellValue(i, c), System.Globalization.CultureInfo.InvariantCulture)))).ToArray();
+                    Ui.Call(form, "btnEmployeeAnalysis_Click", null, EventArgs.Empty);
+                    Form analysis = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "DIZAYN_ProductionAnalysisEmployeeAnalysis");
+                    Assert.True(analysis != null, string.Join(";", rows));
+                    GridView gv = Ui.Field<GridView>(analysis, "gv");
+                    perOperator = Enumerable.Range(0, gv.DataRowCount).Select(i => gv.GetRowCellValue(i, "Operatör Kodu") + "|" + gv.GetRowCellValue(i, "Çalışma Bildirimi Sayısı") + "|" + gv.GetRowCellValue(i, "Net Üretilen Miktar") + "|" + gv.GetRowCellValue(i, "Fire Miktarı")).ToArray();
+                    analysis.Close();
+                    view.FocusedRowHandle = 0;
+                    Ui.Call(form, "btnScrapStoppageDetails_Click", null, EventArgs.Empty);
+                    Form details = Application.OpenForms.OfType<Form>().First(f => f.GetType().Name == "DIZAYN_ProductionAnalysisScrapsAndStoppages");
+                    GridView stoppages = Ui.Field<GridView>(details, "gvDIZAYN_ProductionAnalysisScrapsAndStoppagesStoppages");
+                    stoppageRows = Enumerable.Range(0, stoppages.DataRowCount).Select(i => stoppages.GetRowCellValue(i, "Duruş Kodu") + "|" + stoppages.GetRowCellValue(i, "Etkilediği") + "|" + stoppages.GetRowCellValue(i, "Duruş Süresi (Dakika)")).ToArray();
+                    details.Close();
                 }
                 catch (Exception ex) { failure = ex; }
                 finally { form.Close(); }
@@ -135,6 +141,7 @@ namespace Pelroto.Tests
                 p + "-E2|100|10|60|120|83.33|100|10",
             }, rows);
             Assert.Equal(new[] { "PA-OP|2|130|10" }, perOperator);
+            Assert.Equal(new[] { "ARIZA|Verimlilik|15", "MOLA|Kapasite|30" }, stoppageRows);
             Assert.Equal(0, emptyCount);
         }
     }

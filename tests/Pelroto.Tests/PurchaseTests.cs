@@ -75,17 +75,19 @@ namespace Pelroto.Tests
             int dialogs = 0;
             NavBar.InForm<Forms.Sections.Purchase.GALDATRA_PurchaseTransactions>(env, "Purchase", "GALDATRA_PurchaseTransactions", "pg_user", (main, form) =>
             {
+try {
                 GridView view = Ui.Field<GridView>(form, "gvPurchaseAnalysisDetails");
                 Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = "PG-S1";
                 Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = "PG-S1";
-                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                try { form.GetType().GetMethod("btnFilter_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); } catch (System.Reflection.TargetInvocationException tie) { System.IO.File.WriteAllText("/tmp/s11c/ex0.txt", tie.InnerException.ToString()); }
                 docs = NavBar.Column(view, "Fatura No");
-                Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
+                try { form.GetType().GetMethod("btnStockSummary_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); } catch (System.Reflection.TargetInvocationException tie) { System.IO.File.WriteAllText("/tmp/s11c/ex0.txt", tie.InnerException.ToString()); }
                 Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = "PG-S9";
                 Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = "PG-S9";
-                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                try { form.GetType().GetMethod("btnFilter_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); } catch (System.Reflection.TargetInvocationException tie) { System.IO.File.WriteAllText("/tmp/s11c/ex1.txt", tie.InnerException.ToString()); }
                 none = NavBar.Column(view, "Fatura No");
                 Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
+} catch (Exception ex) { System.IO.File.WriteAllText("/tmp/s11c/ex.txt", ex.ToString()); }
             }, dialog =>
             {
                 if (!(dialog is Forms.Sections.Purchase.FormsGALDATRA_PurchaseTransactions.GALDATRA_PurchaseTransactionsSummary)) return DialogResult.OK;

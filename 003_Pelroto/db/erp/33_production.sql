@@ -125,6 +125,7 @@ BEGIN
                LTRIM(RTRIM(E.STOK_CODE)) AS 'Stok Kodu', ISNULL(LTRIM(RTRIM(S0.AD)), '') AS 'Stok Adı',
                LTRIM(RTRIM(E.X_T_ISMERKEZI)) AS 'Tezgah Kodu', ISNULL(LTRIM(RTRIM(I00.AD)), '') AS 'Tezgah Adı',
                LTRIM(RTRIM(E.OPERASYON)) AS 'Operasyon Kodu',
+               ISNULL((SELECT MAX(LTRIM(RTRIM(O1.AD))) FROM IMLT01 O1 WHERE O1.KOD = E.OPERASYON), '') AS 'Operasyon Adı',
                ISNULL((SELECT MAX(LTRIM(RTRIM(O.OPERATOR))) FROM SFDC32O O WHERE O.EVRAKNO = E.EVRAKNO), '') AS 'Operatör Kodu',
                ISNULL((SELECT MAX(LTRIM(RTRIM(P.AD))) FROM SFDC32O O JOIN PERS00 P ON P.KOD = O.OPERATOR WHERE O.EVRAKNO = E.EVRAKNO), '') AS 'Operatör Adı',
                LTRIM(RTRIM(E.VARDIYA)) AS 'Vardiya',
@@ -157,5 +158,41 @@ BEGIN
     WHERE Q.[Operatör Kodu] BETWEEN @Employee1 AND @Employee2
       AND Q.[Departman] BETWEEN @Department1 AND @Department2
     ORDER BY Q.[Tarih], Q.[Çalışma Bildirimi No];
+END
+GO
+
+-- One notification's stoppages (SFDC32D), as the scraps-and-stoppages drill-down lists them.
+IF OBJECT_ID('MC_Production_DIZAYN_ProductionAnalysis_ScrapsAndStoppages_Stoppages') IS NOT NULL DROP PROCEDURE MC_Production_DIZAYN_ProductionAnalysis_ScrapsAndStoppages_Stoppages;
+GO
+CREATE PROCEDURE MC_Production_DIZAYN_ProductionAnalysis_ScrapsAndStoppages_Stoppages
+    @DocumentNo NVARCHAR(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT LTRIM(RTRIM(D.DURMA_SEBEBI)) AS 'Duruş Kodu',
+           D.BASLANGIC_TARIH AS 'Başlangıç Tarihi', D.BASLANGIC_SAAT AS 'Başlangıç Saati',
+           D.BITIS_TARIH AS 'Bitiş Tarihi', D.BITIS_SAAT AS 'Bitiş Saati',
+           CASE WHEN D.REFNUM01 = 1 THEN 'Kapasite' ELSE 'Verimlilik' END AS 'Etkilediği',
+           D.SURE AS 'Duruş Süresi (Dakika)'
+    FROM SFDC32D D
+    WHERE D.EVRAKNO = @DocumentNo
+    ORDER BY D.SRNUM;
+END
+GO
+
+-- One notification's scraps (SFDC20S), as the scraps-and-stoppages drill-down lists them.
+IF OBJECT_ID('MC_Production_DIZAYN_ProductionAnalysis_ScrapsAndStoppages_Scraps') IS NOT NULL DROP PROCEDURE MC_Production_DIZAYN_ProductionAnalysis_ScrapsAndStoppages_Scraps;
+GO
+CREATE PROCEDURE MC_Production_DIZAYN_ProductionAnalysis_ScrapsAndStoppages_Scraps
+    @DocumentNo NVARCHAR(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT LTRIM(RTRIM(S.SEBEP)) AS 'Fire Sebebi', LTRIM(RTRIM(S.KOD)) AS 'Stok Kodu', ISNULL(LTRIM(RTRIM(S0.AD)), '') AS 'Stok Adı',
+           S.SF_MIKTAR AS 'Fire Miktarı', LTRIM(RTRIM(S.SF_SF_UNIT)) AS 'Birim'
+    FROM SFDC20S S
+    LEFT JOIN STOK00 S0 ON S0.KOD = S.KOD
+    WHERE S.EVRAKNO = @DocumentNo
+    ORDER BY S.SUBSRNUM;
 END
 GO

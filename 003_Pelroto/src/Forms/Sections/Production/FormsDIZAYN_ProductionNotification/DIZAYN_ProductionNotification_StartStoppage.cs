@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Forms.Help;
-using Pelroto.SystemDescriptions;
 using System;
 using System.Data;
 using System.IO;

@@ -7,9 +7,9 @@ using System.Net.Http;
 using System.Windows.Forms;
 using System.Xml;
 
-namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionNotification
+namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
 {
-    public partial class IXRARIA_ProductionNotification_NotificateScrap : Pelroto.Classes.CustomXtraForm
+    public partial class DIZAYN_ProductionNotification_NotificateScrap : Pelroto.Classes.CustomXtraForm
     {
         /// <summary>
         /// Material buttons are numbered from 1 and map to dtMaterial rows by position, so

@@ -3,19 +3,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Pelroto.ModelClass;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Pelroto.WebAPIProcess;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionNotification
+namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
 {
-	public partial class IXRARIA_ProductionNotification_StartStoppage : Classes.CustomXtraForm
+	public partial class DIZAYN_ProductionNotification_StartStoppage : Classes.CustomXtraForm
 	{
 
 		#region Windows Form Designer generated code
@@ -1667,7 +1665,7 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionNotification
 			btnLevel3Close.Text = "İPTAL";
 			btnLevel3Close.Click += new System.EventHandler(btnClose_Click);
 			// 
-			// IXRARIA_ProductionNotification_StartStoppage
+			// DIZAYN_ProductionNotification_StartStoppage
 			// 
 			AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1676,10 +1674,10 @@ namespace Pelroto.Forms.Sections.Production.FormsIXRARIA_ProductionNotification
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			Name = "IXRARIA_ProductionNotification_StartStoppage";
+			Name = "DIZAYN_ProductionNotification_StartStoppage";
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "Duruş Başlat";
-			Load += new System.EventHandler(IXRARIA_ProductionNotification_StartStoppage_Load);
+			Load += new System.EventHandler(DIZAYN_ProductionNotification_StartStoppage_Load);
 			((System.ComponentModel.ISupportInitialize)(xtcStoppage)).EndInit();
 			xtcStoppage.ResumeLayout(false);
 			xtpLevel1.ResumeLayout(false);
