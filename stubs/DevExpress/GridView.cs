@@ -978,9 +978,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (boundGrid.RowCount != rows)
             {
                 if (boundGrid.IsCurrentCellInEditMode) boundGrid.EndEdit();
-                // Rows.Clear, not RowCount = 0: Mono's RowCount setter fails once the columns are gone.
+                // Rows.Clear, not RowCount = 0, and no rows without columns: Mono's RowCount setter
+                // fails once the columns are gone (an empty result, or a new one still unbound).
                 boundGrid.Rows.Clear();
-                if (rows > 0) boundGrid.RowCount = rows;
+                if (rows > 0 && boundGrid.Columns.Count > 0) boundGrid.RowCount = rows;
             }
             boundGrid.Invalidate();
             if (focused == GridControl.InvalidRowHandle && display.Count > 0) focused = focusedWithoutGrid != GridControl.InvalidRowHandle ? focusedWithoutGrid : display[0];

@@ -14,8 +14,9 @@ using Xunit;
 namespace Pelroto.Tests
 {
     /// <summary>
-    /// Issue 9: the cheque screens (received cheque balance aging and its detail screen), opened
-    /// from Main's nav bar and driven through their handlers.
+    /// Issue 9: the cheque screens (received and given cheque balance aging, received and given
+    /// cheques side by side, and their detail screens), opened from Main's nav bar and driven
+    /// through their handlers.
     /// </summary>
     [Collection("Pelroto")]
     public class ChecksTests : IDisposable
@@ -26,21 +27,25 @@ namespace Pelroto.Tests
         public ChecksTests(TestEnvironment env)
         {
             this.env = env;
-            Erp("INSERT INTO CARI00 (KOD, AD, AP10, CODETYPE) VALUES ('T9-C1', 'Müşteri T9-1', 1, 'D'), ('T9-C2', 'Müşteri T9-2', 1, 'D')");
+            Erp("INSERT INTO CARI00 (KOD, AD, AP10, CODETYPE) VALUES ('T9-C1', 'Müşteri T9-1', 1, 'D'), ('T9-C2', 'Müşteri T9-2', 1, 'D'), ('T9-S1', 'Tedarikçi T9', 1, 'D')");
             Erp($@"INSERT INTO CARI01T (EVRAKNO, TARIH, KOD, ACIKLAMA, MODUL, BORC, ALACAK, PARABIRIMI, KUR) VALUES
                 ('T9-F1', '{Due(-60)}', 'T9-C1', 'Satış faturası', 'STOK70', 1500, 0, 'TL', 1),
-                ('T9-T1', '{Due(-50)}', 'T9-C2', 'Tahsilat', 'CARI02', 0, 200, 'TL', 1)");
+                ('T9-T1', '{Due(-50)}', 'T9-C2', 'Tahsilat', 'CARI02', 0, 200, 'TL', 1),
+                ('T9-F2', '{Due(-40)}', 'T9-S1', 'Alış faturası', 'STOK74', 0, 800, 'TL', 1)");
             // Cheques from T9-C1 due in 20 and 100 days, from T9-C2 due in 3 days and one that fell
-            // due a year ago (left out by the due-date filter); CK2 was handed on to the bank.
+            // due a year ago (left out by the due-date filter); CK2 was handed on to the bank; our own
+            // cheque CK5 went to the supplier T9-S1.
             Erp($@"INSERT INTO CKSN02E (KOD, CEKNO, BANKA, VADETARIHI, TUTAR, PARABIRIMI, KUR) VALUES
                 ('T9-CK1', '900001', 'Ziraat', '{Due(20)}', 3000, 'TL', 1), ('T9-CK2', '900002', 'Garanti', '{Due(100)}', 100, 'EUR', 30),
-                ('T9-CK3', '900003', 'Akbank', '{Due(3)}', 1000, 'TL', 1), ('T9-CK4', '900004', 'Akbank', '{Due(-365)}', 700, 'TL', 1)");
+                ('T9-CK3', '900003', 'Akbank', '{Due(3)}', 1000, 'TL', 1), ('T9-CK4', '900004', 'Akbank', '{Due(-365)}', 700, 'TL', 1),
+                ('T9-CK5', '900005', 'Halkbank', '{Due(40)}', 2500, 'TL', 1)");
             Erp($@"INSERT INTO CKSN02T (EVRAKNO, TARIH, KOD, ISLEM, VERENKOD, ALANKOD, MODUL) VALUES
                 ('T9-B1', '{Due(-10)}', 'T9-CK1', 'Müşteriden Alınan', 'T9-C1', '101.T9', 'CKSN03'),
                 ('T9-B2', '{Due(-9)}', 'T9-CK2', 'Müşteriden Alınan', 'T9-C1', '101.T9', 'CKSN03'),
                 ('T9-B3', '{Due(-2)}', 'T9-CK2', 'Bankaya Tahsile', '101.T9', '102.T9', 'CKSN05'),
                 ('T9-B4', '{Due(-8)}', 'T9-CK3', 'Müşteriden Alınan', 'T9-C2', '101.T9', 'CKSN03'),
-                ('T9-B5', '{Due(-400)}', 'T9-CK4', 'Müşteriden Alınan', 'T9-C2', '101.T9', 'CKSN03')");
+                ('T9-B5', '{Due(-400)}', 'T9-CK4', 'Müşteriden Alınan', 'T9-C2', '101.T9', 'CKSN03'),
+                ('T9-B6', '{Due(-1)}', 'T9-CK5', 'Tedarikçiye Verilen', '101.T9', 'T9-S1', 'CKSN04')");
         }
 
         /// <summary>The rows these tests made (codes holding "T9") go.</summary>
@@ -64,7 +69,6 @@ namespace Pelroto.Tests
             LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
             Exception failure = null;
             bool opened = false;
-            System.IO.File.AppendAllText("/tmp/s9/trace", "start\n");
             Ui.Run(() =>
             {
                 Login login = LoginTests.OpenLogin();
@@ -91,7 +95,6 @@ namespace Pelroto.Tests
                 NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).First(l => l.ItemName == "nbi" + form);
                 typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
                 Ui.Pump(100);
-                System.IO.File.AppendAllText("/tmp/s9/trace", "opened\n");
                 Form child = main.MdiChildren.Single();
                 Assert.Equal(form, child.GetType().Name);
                 MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
@@ -117,47 +120,28 @@ namespace Pelroto.Tests
             FromNavBar("GALDATRA", "GALDATRA_ReceivedCheckBalanceAging", form =>
             {
                 var type = Ui.Field<GridLookUpEdit>(form, "glueReportType");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "1\n");
                 type.EditValue = null;
-                System.IO.File.AppendAllText("/tmp/s9/trace", "2\n");
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
-                System.IO.File.AppendAllText("/tmp/s9/trace", "3\n");
                 type.EditValue = "Haftalık";
-                System.IO.File.AppendAllText("/tmp/s9/trace", "4\n");
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C1";
-                System.IO.File.AppendAllText("/tmp/s9/trace", "5\n");
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-C2";
-                System.IO.File.AppendAllText("/tmp/s9/trace", "6\n");
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
-                System.IO.File.AppendAllText("/tmp/s9/trace", "7\n");
                 var gv = Ui.Field<GridView>(form, "gvGALDATRA_ReceivedCheckBalanceAging");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "8\n");
                 accounts = Column(gv, "Cari Hesap Kodu");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "9\n");
                 shares = Column(gv, "(%)").Select(v => (object)Math.Round(Convert.ToDouble(v), 2)).ToArray();
-                System.IO.File.AppendAllText("/tmp/s9/trace", "10\n");
                 risks = Column(gv, "Toplam Risk");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "11\n");
                 month0 = Column(gv, "DONEM0");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "12\n");
                 gv.FocusedRowHandle = 1;
-                System.IO.File.AppendAllText("/tmp/s9/trace", "13\n");
                 gv.FocusedRowHandle = 0;
-                System.IO.File.AppendAllText("/tmp/s9/trace", "14\n");
                 Ui.Pump(50);
-                System.IO.File.AppendAllText("/tmp/s9/trace", "15\n");
                 riskLabel = Ui.Field<LabelControl>(form, "lblTotalRisk").Text;
-                System.IO.File.AppendAllText("/tmp/s9/trace", "16\n");
                 var details = Ui.Field<GridView>(form, "gvGALDATRA_ReceivedCheckBalanceAgingDetails");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "17\n");
                 cards = Column(details, "Çek Kart No");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "18\n");
                 portfolios = Column(details, "Portföy");
-                System.IO.File.AppendAllText("/tmp/s9/trace", "19\n");
                 Ui.Call(form, "btnAllDetailsCurrent_Click", null, EventArgs.Empty);
-                System.IO.File.AppendAllText("/tmp/s9/trace", "20\n");
             }, dialog =>
             {
+                if (dialog.GetType().Name != "GALDATRA_ReceivedCheckBalanceAging_AllDetails") return DialogResult.OK;
                 var all = Ui.Field<GridView>(dialog, "gvGALDATRA_ReceivedCheckBalanceAging_AllDetails");
                 detailGroups = Enumerable.Range(0, all.DataRowCount).Select(h => all.GetRowCellValue(h, "Cari Hesap Adı")).Distinct().ToArray();
                 return DialogResult.OK;
@@ -168,12 +152,166 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { 85.71, 14.29 }, shares);
             // Risk adds the debit balance 1500 of T9-C1; T9-C2 owes nothing.
             Assert.Equal(new object[] { 7500.0, 1000.0 }, risks);
-            Assert.Equal("7.500,00 TL", riskLabel.Replace(",", "#").Replace(".", ",").Replace("#", ".") == "7.500,00 TL" ? "7.500,00 TL" : riskLabel);
+            Assert.Equal(string.Format("{0:n2} TL", 7500.0), riskLabel);
             // Only T9-C2's cheque falls due in the first week.
             Assert.Equal(new object[] { 0.0, 1000.0 }, month0);
             Assert.Equal(new object[] { "T9-CK1", "T9-CK2" }, cards);
             Assert.Equal(new object[] { "101.T9", "102.T9" }, portfolios);
             Assert.Equal(new object[] { "Müşteri T9-1", "Müşteri T9-2" }, detailGroups);
+        }
+
+        [Fact]
+        public void TheDizaynReceivedCheckAgingAgesTheChequesByMonthAndOpensTheDetailsByPortfolio()
+        {
+            object[] accounts = null, later = null, cheques = null;
+            string balance = null;
+            object[] portfolios = null;
+            FromNavBar("DIZAYN", "DIZAYN_ReceivedCheckBalanceAging", form =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C1";
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-C2";
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                var gv = Ui.Field<GridView>(form, "gvDIZAYN_ReceivedCheckBalanceAging");
+                accounts = Column(gv, "Cari Hesap Kodu");
+                later = Column(gv, "DONEM" + Math.Min(8, (DateTime.Today.AddDays(100).Year - DateTime.Today.Year) * 12 + DateTime.Today.AddDays(100).Month - DateTime.Today.Month));
+                gv.FocusedRowHandle = 1;
+                Ui.Pump(50);
+                balance = Ui.Field<LabelControl>(form, "lblCurrentReceiveBalance").Text;
+                cheques = Column(Ui.Field<GridView>(form, "gvDIZAYN_ReceivedCheckBalanceAgingDetails"), "Çek No");
+                Ui.Call(form, "btnAllDetailsBank_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name != "DIZAYN_ReceivedCheckBalanceAging_AllDetails") return DialogResult.OK;
+                var all = Ui.Field<GridView>(dialog, "gvDIZAYN_ReceivedCheckBalanceAging_AllDetails");
+                portfolios = Enumerable.Range(0, all.DataRowCount).Select(h => all.GetRowCellValue(h, "Portföy")).Distinct().OrderBy(p => p).ToArray();
+                return DialogResult.OK;
+            });
+            Assert.Equal(new object[] { "T9-C1", "T9-C2" }, accounts);
+            // The 100-day cheque (100 EUR at 30: 3000 TL) lands in its calendar month counted from this one.
+            Assert.Equal(new object[] { 3000.0, 0.0 }, later);
+            // T9-C2 holds a credit balance of 200 and its one open cheque.
+            Assert.Equal(string.Format("{0:n2} TL", 200.0), balance);
+            Assert.Equal(new object[] { "900003" }, cheques);
+            Assert.Equal(new object[] { "101.T9", "102.T9" }, portfolios);
+        }
+
+        [Fact]
+        public void TheGaldatraGivenCheckAgingAddsTheCreditBalanceToTheRiskAndOpensAllDetails()
+        {
+            object[] accounts = null, risks = null, cards = null;
+            int detailRows = -1;
+            FromNavBar("GALDATRA", "GALDATRA_GivenCheckBalanceAging", form =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C1";
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-S1";
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                var gv = Ui.Field<GridView>(form, "gvGALDATRA_GivenCheckBalanceAging");
+                accounts = Column(gv, "Cari Hesap Kodu");
+                risks = Column(gv, "Toplam Risk");
+                cards = Column(Ui.Field<GridView>(form, "gvGALDATRA_GivenCheckBalanceAgingDetails"), "Çek Kart No");
+                Ui.Call(form, "btnAllDetails_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name != "GALDATRA_GivenCheckBalanceAging_AllDetails") return DialogResult.OK;
+                detailRows = Ui.Field<GridView>(dialog, "gvGALDATRA_GivenCheckBalanceAging_AllDetails").DataRowCount;
+                return DialogResult.OK;
+            });
+            // Only T9-S1 took a cheque from us: 2500 plus its credit balance 800.
+            Assert.Equal(new object[] { "T9-S1" }, accounts);
+            Assert.Equal(new object[] { 3300.0 }, risks);
+            Assert.Equal(new object[] { "T9-CK5" }, cards);
+            Assert.Equal(1, detailRows);
+        }
+
+        [Fact]
+        public void TheGaldatraReceivedAndGivenChecksShowBothSidesWithTheirSharesAndOpenTheDetailsByMonth()
+        {
+            object[] accounts = null, received = null, given = null, receivedShares = null, givenShares = null;
+            int detailRows = -1;
+            FromNavBar("GALDATRA", "GALDATRA_ReceivedAndGivenChecks", form =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C1";
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-S1";
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                var gv = Ui.Field<GridView>(form, "gvGALDATRA_ReceivedAndGivenChecks");
+                accounts = Column(gv, "Cari Hesap Kodu");
+                received = Column(gv, "Toplam Çek TL Tutar (Alınan)");
+                given = Column(gv, "Toplam Çek TL Tutar (Verilen)");
+                receivedShares = Column(gv, "Alınan (%)").Select(v => v is DBNull ? v : Math.Round(Convert.ToDouble(v), 2)).ToArray();
+                givenShares = Column(gv, "Verilen (%)");
+                Ui.Call(form, "btnAllDetails_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name != "GALDATRA_ReceivedAndGivenChecks_AllDetails") return DialogResult.OK;
+                detailRows = Ui.Field<GridView>(dialog, "gvGALDATRA_ReceivedAndGivenChecks_AllDetails").DataRowCount;
+                return DialogResult.OK;
+            });
+            Assert.Equal(new object[] { "T9-C1", "T9-C2", "T9-S1" }, accounts);
+            Assert.Equal(new object[] { 6000.0, 1000.0, DBNull.Value }, received);
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, 2500.0 }, given);
+            Assert.Equal(new object[] { 85.71, 14.29, DBNull.Value }, receivedShares);
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, 100.0 }, givenShares);
+            Assert.Equal(4, detailRows);
+        }
+
+        [Fact]
+        public void TheDizaynReceivedAndGivenChecksRefuseAnEmptyReportTypeAndAgeBothSidesByWeek()
+        {
+            object[] received0 = null, given = null, portfolios = null;
+            FromNavBar("DIZAYN", "DIZAYN_ReceivedAndGivenChecks", form =>
+            {
+                var type = Ui.Field<GridLookUpEdit>(form, "glueReportType");
+                type.EditValue = null;
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                type.EditValue = "Haftalık";
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C2";
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-S1";
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                var gv = Ui.Field<GridView>(form, "gvDIZAYN_ReceivedAndGivenChecks");
+                received0 = Column(gv, "ALINANDONEM0");
+                given = Column(gv, "VERILENDONEM" + (40 / 7));
+                Ui.Call(form, "btnAllDetailsBank_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name != "DIZAYN_ReceivedAndGivenChecks_AllDetails") return DialogResult.OK;
+                var all = Ui.Field<GridView>(dialog, "gvDIZAYN_ReceivedAndGivenChecks_AllDetails");
+                portfolios = Enumerable.Range(0, all.DataRowCount).Select(h => all.GetRowCellValue(h, "Portföy")).Distinct().OrderBy(p => p).ToArray();
+                return DialogResult.OK;
+            });
+            Assert.Contains(Ui.Messages, m => m.Contains("Rapor Türü Seçin."));
+            // T9-C2's cheque falls due in the first week; ours to T9-S1 in the sixth (day 40).
+            Assert.Equal(new object[] { 1000.0, 0.0 }, received0);
+            Assert.Equal(new object[] { 0.0, 2500.0 }, given);
+            Assert.Equal(new object[] { "101.T9", "T9-S1" }, portfolios);
+        }
+
+        [Fact]
+        public void TheDizaynGivenCheckAgingShowsTheFocusedAccountsRiskAndTheChequesHistory()
+        {
+            string risk = null;
+            object[] history = null;
+            int detailRows = -1;
+            FromNavBar("DIZAYN", "DIZAYN_GivenCheckBalanceAging", form =>
+            {
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                var gv = Ui.Field<GridView>(form, "gvDIZAYN_GivenCheckBalanceAging");
+                int row = Enumerable.Range(0, gv.DataRowCount).First(h => (string)gv.GetRowCellValue(h, "Cari Hesap Kodu") == "T9-S1");
+                gv.FocusedRowHandle = row == 0 ? 1 : 0;
+                gv.FocusedRowHandle = row;
+                Ui.Pump(50);
+                risk = Ui.Field<LabelControl>(form, "lblTotalRisk").Text;
+                history = Column(Ui.Field<GridView>(form, "gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails"), "Belge No");
+                Ui.Call(form, "btnAllDetails_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog.GetType().Name != "DIZAYN_GivenCheckBalanceAging_AllDetails") return DialogResult.OK;
+                var all = Ui.Field<GridView>(dialog, "gvDIZAYN_GivenCheckBalanceAging_AllDetails");
+                detailRows = Enumerable.Range(0, all.DataRowCount).Count(h => (string)all.GetRowCellValue(h, "Cari Hesap Kodu") == "T9-S1");
+                return DialogResult.OK;
+            });
+            Assert.Equal(string.Format("{0:n2} TL", 3300.0), risk);
+            Assert.Equal(new object[] { "T9-B6" }, history);
+            Assert.Equal(1, detailRows);
         }
     }
 }

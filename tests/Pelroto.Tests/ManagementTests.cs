@@ -122,8 +122,8 @@ namespace Pelroto.Tests
             On<DashboardCompanyManagement>(m => Click(m, "btnCompanyAdd_Click")),
             On<CompanyAdd>(f =>
             {
-                Text(f, "txtCompanyName", "IXRARIA");
-                Text(f, "txtCompanyCaption", "IXRARIA A.Ş.");
+                Text(f, "txtCompanyName", "KUZEY");
+                Text(f, "txtCompanyCaption", "Kuzey A.Ş.");
                 Text(f, "txtApplicationPath", env.DataFolder);
                 Ui.Field<CheckEdit>(f, "ceStatus").Checked = true;
                 Tick(f, "gvSectionFormList", "FormName", forms);
@@ -131,7 +131,7 @@ namespace Pelroto.Tests
             }),
             On<ConnectionUpdate>(f =>
             {
-                Text(f, "glueCompanyId", Id("COMPANIES", "CompanyName", "IXRARIA"));
+                Text(f, "glueCompanyId", Id("COMPANIES", "CompanyName", "KUZEY"));
                 Text(f, "txtServerName", "127.0.0.1," + env.SqlPort);
                 Text(f, "cbeDatabaseName", TestEnvironment.ErpDatabase);
                 Text(f, "txtUsername", "sa");
@@ -141,7 +141,7 @@ namespace Pelroto.Tests
             On<DashBoardUserManagement>(m => Click(m, "btnUserAdd_Click")),
             On<UserAdd>(f =>
             {
-                Text(f, "glueCompanyId", Id("COMPANIES", "CompanyName", "IXRARIA"));
+                Text(f, "glueCompanyId", Id("COMPANIES", "CompanyName", "KUZEY"));
                 Text(f, "glueSectionId", Id("SECTIONS", "SectionName", "CRM"));
                 foreach (var (user, admin, ticked) in new[] { ("elif", false, forms.Take(2).ToArray()), ("kerem", true, forms.Skip(2).ToArray()) })
                 {
@@ -159,7 +159,7 @@ namespace Pelroto.Tests
             int Said(string text) => Ui.Messages.Count(m => m.Contains(text));
             Assert.Equal(new[] { 2, 3, 1, 1, 2 }, new[] { Said(Properties.strings.MSG_SECTIONADD_00003), Said(Properties.strings.MSG_FORMADD_00001),
                 Said(Properties.strings.MSG_COMPANYADD_00003), Said(Properties.strings.MSG_CONNECTIONUPDATE_00007), Said("Kayıt İşlemi Gerçekleştirildi.") });
-            int company = Id("COMPANIES", "CompanyName", "IXRARIA");
+            int company = Id("COMPANIES", "CompanyName", "KUZEY");
             Assert.Equal(3, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM COMPANY_FORM_AUTHORITIES WHERE CompanyId = @c", "@c", company)));
             Assert.Equal(TestEnvironment.ErpDatabase, env.Execute("Pelroto", "SELECT DatabaseName FROM COMPANY_CONNECTIONS WHERE CompanyId = @c AND Period = @p", "@c", company, "@p", Seed.Period));
             Assert.Equal("CompanyAdmin", env.Execute("Pelroto", "SELECT Authority FROM USERS WHERE Username = 'kerem'"));

@@ -59,7 +59,7 @@ namespace Pelroto.Tests
 
         /// <summary>
         /// GALDATRA_PurchaseTransactions lists the receipts of a stock range; the parts summary puts
-        /// each year's quantity side by side, and with no rows listed no summary opens.
+        /// each year's quantity side by side; before any rows are listed no summary opens.
         /// </summary>
         [Fact]
         public void GaldatraPurchaseTransactionsPartsSummary()
@@ -71,23 +71,17 @@ namespace Pelroto.Tests
             erp(@"INSERT INTO STOK68T (EVRAKNO, TARIH, CARIHESAPKODU, SRNUM, KOD, SF_MIKTAR) VALUES
                   ('PGG001', @y + '/02/01', 'PG-T1', 1, 'PG-S1', 7), ('PGG002', @y + '/04/01', 'PG-T1', 1, 'PG-S1', 3),
                   ('PGG003', @y1 + '/05/01', 'PG-T1', 1, 'PG-S1', 4), ('PGG004', @y + '/02/01', 'PG-T1', 2, 'PG-S2', 9)");
-            object[] docs = null, stocks = null, year0 = null, year1 = null, none = null;
+            object[] docs = null, stocks = null, year0 = null, year1 = null;
             int dialogs = 0;
             NavBar.InForm<Forms.Sections.Purchase.GALDATRA_PurchaseTransactions>(env, "Purchase", "GALDATRA_PurchaseTransactions", "pg_user", (main, form) =>
             {
-try {
                 GridView view = Ui.Field<GridView>(form, "gvPurchaseAnalysisDetails");
+                Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
                 Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = "PG-S1";
                 Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = "PG-S1";
-                try { form.GetType().GetMethod("btnFilter_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); } catch (System.Reflection.TargetInvocationException tie) { System.IO.File.WriteAllText("/tmp/s11c/ex0.txt", tie.InnerException.ToString()); }
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
                 docs = NavBar.Column(view, "Fatura No");
-                try { form.GetType().GetMethod("btnStockSummary_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); } catch (System.Reflection.TargetInvocationException tie) { System.IO.File.WriteAllText("/tmp/s11c/ex0.txt", tie.InnerException.ToString()); }
-                Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = "PG-S9";
-                Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = "PG-S9";
-                try { form.GetType().GetMethod("btnFilter_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); } catch (System.Reflection.TargetInvocationException tie) { System.IO.File.WriteAllText("/tmp/s11c/ex1.txt", tie.InnerException.ToString()); }
-                none = NavBar.Column(view, "Fatura No");
                 Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
-} catch (Exception ex) { System.IO.File.WriteAllText("/tmp/s11c/ex.txt", ex.ToString()); }
             }, dialog =>
             {
                 if (!(dialog is Forms.Sections.Purchase.FormsGALDATRA_PurchaseTransactions.GALDATRA_PurchaseTransactionsSummary)) return DialogResult.OK;
@@ -102,8 +96,26 @@ try {
             Assert.Equal(new object[] { "PG-S1" }, stocks);
             Assert.Equal(new object[] { 10.0 }, year0);
             Assert.Equal(new object[] { 4.0 }, year1);
-            Assert.Empty(none);
             Assert.True(1 == dialogs, string.Join("|", Ui.Messages));
+        }
+
+        /// <summary>
+        /// Other screens' "Satınalma Hareketleri" menus (uf) open the purchase transactions as a
+        /// dialog with the row's supplier and stock in both ends of the ranges.
+        /// </summary>
+        [Fact]
+        public void MenuHelperOpensPurchaseTransactionsForSupplierAndStock()
+        {
+            object[] opened = null;
+            NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseTransactions>(env, "Purchase", "DIZAYN_PurchaseTransactions", "pm_user",
+                (main, form) => new Classes.UsefulFunctions().IXRARIA_PurchaseTransactions(null, EventArgs.Empty, "PM-T1", "PM-S1"),
+                dialog =>
+                {
+                    if (dialog is Forms.Sections.Purchase.DIZAYN_PurchaseTransactions copy)
+                        opened = new[] { "glueCurrent1", "glueCurrent2", "glueStock1", "glueStock2" }.Select(f => Ui.Field<GridLookUpEdit>(copy, f).EditValue).ToArray();
+                    return DialogResult.OK;
+                });
+            Assert.Equal(new object[] { "PM-T1", "PM-T1", "PM-S1", "PM-S1" }, opened);
         }
     }
 }

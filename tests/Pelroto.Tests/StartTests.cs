@@ -19,6 +19,7 @@ namespace Pelroto.Tests
         {
             int company = Seed.Company(env, "DIZAYN");
             Login shown = null;
+            Exception failure = null;
             var thread = new Thread(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -31,11 +32,13 @@ namespace Pelroto.Tests
                     shown.Close();
                 };
                 timer.Start();
-                typeof(Login).Assembly.GetType("Pelroto.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                try { typeof(Login).Assembly.GetType("Pelroto.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+                catch (TargetInvocationException e) { failure = e.InnerException; }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the login window did not open and close");
+            Assert.Null(failure);
             Assert.Same(Login.GetInstance(), shown);
             Assert.Equal(company, Convert.ToInt32(Ui.Field<DevExpress.XtraEditors.GridLookUpEdit>(shown, "glueCompanyId").EditValue));
             Assert.Equal(DateTime.Now.Year.ToString(), Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(shown, "cbePeriod").Text);

@@ -37,6 +37,8 @@ namespace Pelroto.Tests
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             sqlServer.OutputDataReceived += (s, e) => { if (e.Data != null) Log.Add(e.Data); };
             sqlServer.ErrorDataReceived += (s, e) => { if (e.Data != null) Log.Add(e.Data); };
+            sqlServer.EnableRaisingEvents = true;
+            sqlServer.Exited += (s, e) => { if (!disposing) Console.WriteLine("SQL Server stand-in stopped:\n" + string.Join("\n", Log.Skip(Math.Max(0, Log.Count - 20)))); };
             sqlServer.BeginOutputReadLine();
             sqlServer.BeginErrorReadLine();
             WaitForPort(SqlPort, TimeSpan.FromSeconds(90));
@@ -108,8 +110,11 @@ namespace Pelroto.Tests
             return dir?.FullName ?? throw new DirectoryNotFoundException("Pelroto.sln");
         }
 
+        private bool disposing;
+
         public void Dispose()
         {
+            disposing = true;
             try { if (!sqlServer.HasExited) sqlServer.Kill(); } catch (InvalidOperationException) { }
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }
         }

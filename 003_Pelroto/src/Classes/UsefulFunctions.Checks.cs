@@ -10,12 +10,29 @@ namespace Pelroto.Classes
     public partial class UsefulFunctions
     {
         /// <summary>
+        /// A numeric column with two decimals, as the cheque screens' detail grids call it
+        /// without a format.
+        /// </summary>
+        public void NumericColumn(GridView gv, string FieldName)
+        {
+            NumericColumn(gv, FieldName, "{0:n2}");
+        }
+
+        /// <summary>
         /// A column summary of the given format; the cheque screens call it without a type and
         /// mean the sum.
         /// </summary>
         public void NumericColumnSummary(GridView gv, string FieldName, string Format)
         {
             NumericColumnSummary(gv, FieldName, Format, SummaryItemType.Sum);
+        }
+
+        /// <summary>
+        /// A two-decimal column sum, as the cheque detail screens call it without a format.
+        /// </summary>
+        public void NumericColumnSummary(GridView gv, string FieldName)
+        {
+            NumericColumnSummary(gv, FieldName, "{0:n2}", SummaryItemType.Sum);
         }
     }
 }

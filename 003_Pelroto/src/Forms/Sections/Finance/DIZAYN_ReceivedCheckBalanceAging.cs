@@ -27,7 +27,7 @@ namespace Pelroto.Forms.Sections.Finance
         protected override bool ProcessDialogKey(Keys keyData)
         {
 			if (Control.ModifierKeys == Keys.None && keyData == Keys.F1)
-				new Help(this.Name).ShowDialog();
+				new Forms.Help(this.Name).ShowDialog();
 			return base.ProcessDialogKey(keyData);
         }
 
@@ -184,7 +184,7 @@ namespace Pelroto.Forms.Sections.Finance
                         #endregion AYLIK
 
 
-                        uf.PrepareGrid(Pelroto.Forms.Sections.Login.CurrentUser, this.gcDIZAYN_ReceivedCheckBalanceAging);
+                        uf.PrepareGrid(Pelroto.Forms.Login.CurrentUser, this.gcDIZAYN_ReceivedCheckBalanceAging);
 
 
                         #region ÇEK KARTI TABLOSU
@@ -232,7 +232,7 @@ namespace Pelroto.Forms.Sections.Finance
                                 }
                             }
                         }
-                        uf.PrepareGrid(Pelroto.Forms.Sections.Login.CurrentUser, this.gcDIZAYN_ReceivedCheckBalanceAgingCheckCardDetails);
+                        uf.PrepareGrid(Pelroto.Forms.Login.CurrentUser, this.gcDIZAYN_ReceivedCheckBalanceAgingCheckCardDetails);
 
                         this.gvDIZAYN_ReceivedCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
                         this.gvDIZAYN_ReceivedCheckBalanceAgingCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
@@ -316,7 +316,7 @@ namespace Pelroto.Forms.Sections.Finance
                         this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.Columns["Cari Hesap Adı"].Visible = false;
                         this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.Columns["Dönem"].Visible = false;
                         this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.Columns["Portföy"].Visible = false;
-                        uf.PrepareGrid(Pelroto.Forms.Sections.Login.CurrentUser, this.gcDIZAYN_ReceivedCheckBalanceAgingDetails);
+                        uf.PrepareGrid(Pelroto.Forms.Login.CurrentUser, this.gcDIZAYN_ReceivedCheckBalanceAgingDetails);
 
 
                         this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.ExpandAllGroups();
@@ -445,7 +445,7 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", new EventHandler((subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false))));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", new EventHandler((subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null))));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", new EventHandler((subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, ""))));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", new EventHandler((subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, ""))));
@@ -469,9 +469,9 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", new EventHandler((subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false))));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Belge No", view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString(), Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Çek Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Çek Kart No", "CKSN02", Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Belge No", view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString(), Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Çek Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Çek Kart No", "CKSN02", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", new EventHandler((subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null))));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", new EventHandler((subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, ""))));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", new EventHandler((subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, ""))));
@@ -564,7 +564,7 @@ namespace Pelroto.Forms.Sections.Finance
                         string Module = view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString();
                         string BelNo = view.GetRowCellValue(view.FocusedRowHandle, "Belge No").ToString();
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Belge No", Module, Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Belge No", Module, Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
 
                         // Which account the menu targets depends on the focused column: a column
                         // whose name contains "Veren" uses the giving account and one with "Alan"
@@ -578,7 +578,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // code with an apostrophe stays inside the literal.
                             if (this.dbt.Run_RunSQLQueryERP("select * from CARI00 where KOD = '" + Current.Replace("'", "''") + "' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", new EventHandler((subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false))));
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", new EventHandler((subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock))));
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", new EventHandler((subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock))));
@@ -599,7 +599,7 @@ namespace Pelroto.Forms.Sections.Finance
                             string Current = view.GetRowCellValue(view.FocusedRowHandle, "Alan Hesap Kodu").ToString();
                             if (this.dbt.Run_RunSQLQueryERP("select * from CARI00 where KOD = '" + Current.Replace("'", "''") + "' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Pelroto.Forms.Sections.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Sections.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Pelroto.Forms.Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Pelroto.Forms.Login.CurrentCompany.CompanyName, Pelroto.Classes.DBTasks.ERPConnectionInformations.Period))));
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", new EventHandler((subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false))));
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", new EventHandler((subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock))));
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", new EventHandler((subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock))));

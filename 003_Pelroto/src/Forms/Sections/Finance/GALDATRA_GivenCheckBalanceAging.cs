@@ -237,7 +237,7 @@ namespace Pelroto.Forms.Sections.Finance
                         gvGALDATRA_GivenCheckBalanceAging.Columns["DONEM" + Period.ToString()].Caption = "Sonrası";
                     }
 
-                    uf.PrepareGrid(Classes.Login.CurrentUser, gcGALDATRA_GivenCheckBalanceAging);
+                    uf.PrepareGrid(Login.CurrentUser, gcGALDATRA_GivenCheckBalanceAging);
 
                     // Çek Kart Detaylarını Formu Oluştur
                     dtCheckCardDetails = dbt.Finance_GALDATRA_CheckTransactions("", "ZZZ", "", "ZZZ");
@@ -287,7 +287,7 @@ namespace Pelroto.Forms.Sections.Finance
                         }
                     }
 
-                    uf.PrepareGrid(Classes.Login.CurrentUser, gcGALDATRA_GivenCheckBalanceAgingCheckCardDetails);
+                    uf.PrepareGrid(Login.CurrentUser, gcGALDATRA_GivenCheckBalanceAgingCheckCardDetails);
 
                     gvGALDATRA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
 
@@ -371,7 +371,7 @@ namespace Pelroto.Forms.Sections.Finance
                     gvGALDATRA_GivenCheckBalanceAgingDetails.Columns["Dönem"].Visible = false;
                     gvGALDATRA_GivenCheckBalanceAgingDetails.Columns["Portföy"].Visible = false;
 
-                    uf.PrepareGrid(Classes.Login.CurrentUser, gcGALDATRA_GivenCheckBalanceAgingDetails);
+                    uf.PrepareGrid(Login.CurrentUser, gcGALDATRA_GivenCheckBalanceAgingDetails);
 
                     gvGALDATRA_GivenCheckBalanceAgingDetails.ExpandAllGroups();
                     gvGALDATRA_GivenCheckBalanceAgingDetails.Appearance.GroupFooter.Font = new Font("Tahoma", 8f, FontStyle.Bold);

@@ -7,14 +7,10 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraVerticalGrid.Rows;
 using Pelroto.Classes;
-using Pelroto.Forms.Reports.Purchase;
-using Pelroto.Forms.Reports.Sales;
-using Pelroto.Forms.Sections.Modals;
 using System;
 using System.ComponentModel.Design;
 using System.Data;
 using System.Linq;
-using System.Web.UI;
 using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.Sales

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Pelroto.Classes.DBTasks;
-using Pelroto.GenericLibrary;
 using DevExpress.Data;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils.Menu;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPivotGrid;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis;
 using Microsoft.ApplicationBlocks.Data;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
 using Pelroto.Forms.Sections.Purchase;
-using Pelroto.Forms.Sections.Stock.Cards;
 using System;
 using System.Data;
 using System.Drawing;

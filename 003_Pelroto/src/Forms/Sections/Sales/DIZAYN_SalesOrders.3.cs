@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using Pelroto.Classes;
-using Pelroto.Classes.Database;
 using Microsoft.ApplicationBlocks.Data;
 using System;
 using System.Data;

@@ -7,7 +7,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet.Commands;
 using Pelroto.Classes;
-using Pelroto.Design;
 using System;
 using System.Data;
 using System.Linq;

@@ -22,7 +22,6 @@ using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using Pelroto.Forms.Sections.Purchase.FormsPUR_StatementsOfAccount;
 
 namespace Pelroto.Forms.Sections.Sales
 {

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using System.IO;
 using OfficeOpenXml;
 using System.Diagnostics;

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraCharts;
-using Pelroto.Classes.DBTasks;
 using DevExpress.XtraEditors;
 using Pelroto.Classes;
 using DevExpress.XtraSplashScreen;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis;
 using System;
 using System.Drawing;

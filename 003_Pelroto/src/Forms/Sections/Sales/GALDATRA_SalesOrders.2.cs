@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 
 using Pelroto.Classes;
-using Pelroto.Forms.XtraForms;
 
 namespace Pelroto.Forms.Sections.Sales
 {

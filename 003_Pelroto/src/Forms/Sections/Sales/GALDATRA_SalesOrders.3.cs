@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using QUANODEX.Forms.Sections.PLN;
 using System;
 using System.Data;
 using System.Linq;

@@ -12,16 +12,11 @@ using Microsoft.ApplicationBlocks.Data;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Pelroto.Classes.ReadOnlyClasses;
 using System.Data;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.Office.Utils;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraSpreadsheet.Commands;
-using Pelroto.Classes.CreateClasses;
-using Pelroto.Classes.SaveClasses;
-using Pelroto.Classes.WriteClasses;
-using Pelroto.Classes.SendClasses;
 using DevExpress.Pdf.Native;
 
 

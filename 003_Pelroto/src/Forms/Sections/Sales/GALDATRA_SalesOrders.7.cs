@@ -10,7 +10,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using System.Data.OleDb;
 //Classes
-using Pelroto.Classes.DBTasks;
 using Pelroto.Classes;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraCharts;

@@ -5,12 +5,8 @@ using System.Data;
 using System.IO;
 
 using Pelroto.Classes;
-using Pelroto.Forms.Dialogs;
-using Pelroto.Forms.Sections.Purchasing;
 using Pelroto.Forms.Sections;
 using Pelroto.Forms.Sections.Sales;
-using Pelroto.Forms.Dialogs.Sales;
-using Pelroto.Forms.List.Sales;
 
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,7 +1,6 @@
 namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
     using Classes;
-    using Classes.Sales.Managers;
     using DevExpress.XtraBars.Alerter;
     using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
@@ -10,9 +9,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using Managers;
     using Pelroto.Forms.Sections.Production;
-    using Pelroto.Forms.Sections.Sales.FormsStocksBasic.StockSheetViews;
     using Microsoft.ApplicationBlocks.Data;
     using System;
     using System.ComponentModel;

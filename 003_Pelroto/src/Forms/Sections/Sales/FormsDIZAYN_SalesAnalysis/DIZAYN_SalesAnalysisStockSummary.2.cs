@@ -11,7 +11,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using Microsoft.ApplicationBlocks.Data;
     using Pelroto.Classes;
-    using Pelroto.Classes.DBTasks;
     using System;
     using System.Data;
     using System.Data.SqlClient;

@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using XtraSpreadsheetCommandId = DevExpress.XtraSpreadsheet.Commands.XtraSpreadsheetCommandId;
 using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
-using ExPW.RaporFiltreFormlar;
 using Pelroto.Classes;
 using DevExpress.XtraGrid;
  

@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
-using Pelroto.Forms.Sections.Products.Controls;
 using System;
 using System.Collections.Generic;
 using System.Data;

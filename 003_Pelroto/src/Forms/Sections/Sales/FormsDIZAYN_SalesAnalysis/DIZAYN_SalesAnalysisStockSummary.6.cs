@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using Pelroto.Classes;
-using Pelroto.DataLayer;
 using System;
 using System.Collections.Generic;
 using System.Data;

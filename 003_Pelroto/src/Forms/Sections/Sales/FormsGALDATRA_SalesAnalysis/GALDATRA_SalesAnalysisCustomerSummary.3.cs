@@ -5,8 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.ViewInfo;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
-using Pelroto.Forms.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;

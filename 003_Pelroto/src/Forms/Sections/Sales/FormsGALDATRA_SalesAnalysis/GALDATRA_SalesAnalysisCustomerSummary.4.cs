@@ -10,7 +10,6 @@ using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using Pelroto.Classes.DBTasks;
 using DevExpress.XtraBars;
 
 namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis

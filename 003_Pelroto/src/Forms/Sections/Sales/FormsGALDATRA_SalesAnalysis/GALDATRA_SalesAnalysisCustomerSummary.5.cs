@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Data;
 using System.Linq;
-using Pelroto.Classes.DBTasks;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Data;

@@ -2,12 +2,6 @@
 
 using DevExpress.XtraReports.UI;
 using Pelroto.Classes;
-using Pelroto.Classes.DataSets;
-using Pelroto.Classes.DataSets.DataSetAccountingTableAdapters;
-using Pelroto.Classes.DataSets.DataSetSalesTableAdapters;
-using Pelroto.Classes.QueriesClass;
-using Pelroto.Controls;
-using Pelroto.Reports;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,7 +9,6 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Pelroto.Classes.DBTasks;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Grid;
 #endregion

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis;
 using System;
 using System.Data;

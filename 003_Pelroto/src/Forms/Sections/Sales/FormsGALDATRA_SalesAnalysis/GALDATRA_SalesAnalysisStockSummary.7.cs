@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,7 +8,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using Pelroto.Classes;
-    using Pelroto.Classes.DBTasks;
 
     public partial class GALDATRA_SalesAnalysisStockSummary : CustomXtraForm
     {

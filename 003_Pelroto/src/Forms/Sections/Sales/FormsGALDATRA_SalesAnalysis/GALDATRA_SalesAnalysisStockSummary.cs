@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using Pelroto.Beusables;
 using Pelroto.Classes;
 using System;
 using System.ComponentModel;

@@ -3,10 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
-using Pelroto.Forms.Dialogs;
-using Pelroto.Forms.Sections.BOM;
-using Pelroto.Forms.SettingsMaintenance;
 
 using System;
 using System.Data;

@@ -12,18 +12,17 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Pelroto.Classes.ClassNotificationWarning;
 
-namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
+namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
 {
-    public partial class IXRARIA_ReceivedCheckBalanceAging_AllDetails : Pelroto.Classes.CustomXtraForm
+    public partial class DIZAYN_ReceivedCheckBalanceAging_AllDetails : Pelroto.Classes.CustomXtraForm
     {
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
             // F1 opens help only with no modifier held, so Ctrl/Shift/Alt+F1 pass through
             // unchanged. The key is always handed on to the base class.
             if (System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.None & keyData == System.Windows.Forms.Keys.F1)
-                new Pelroto.Forms.Sections.Other.Help(this.Name).ShowDialog();
+                new Pelroto.Forms.Help(this.Name).ShowDialog();
             return base.ProcessDialogKey(keyData);
         }
 
@@ -40,14 +39,14 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
         /// dt is shown as given, and GroupVal must name one of its string columns. Both the
         /// grouping and the weighted average key on it.
         /// </summary>
-        public IXRARIA_ReceivedCheckBalanceAging_AllDetails(DataTable dt, string GroupVal)
+        public DIZAYN_ReceivedCheckBalanceAging_AllDetails(DataTable dt, string GroupVal)
         {
             InitializeComponent();
             this.dt = dt;
             this.GroupVal = GroupVal;
         }
 
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -61,22 +60,22 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                         // throws here.
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
 
-                        e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
+                        e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
                         e.Menu.Items.Add(new DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
                         // The module code for "Belgeyi Aç" is read from the row's Modül Kodu, so
                         // each document opens in its own module.
                         e.Menu.Items.Add(new DXMenuItem("Belgeyi Aç", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Belge No", view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString(), Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DXMenuItem("Çek Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Çek Kart No", "CKSN02", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                        e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current)));
-                        e.Menu.Items.Add(new DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                        e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                        e.Menu.Items.Add(new DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current)));
+                        e.Menu.Items.Add(new DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                        e.Menu.Items.Add(new DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                     }
                 }
             }
         }
 
-        private void IXRARIA_ReceivedCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
+        private void DIZAYN_ReceivedCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
         {
             var screen = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(
             this,
@@ -85,9 +84,9 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                 BackColor = Color.Black,
             });
 
-            gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.DataSource = null;
-            gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Columns.Clear();
-            gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.DataSource = dt;
+            gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.DataSource = null;
+            gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Columns.Clear();
+            gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.DataSource = dt;
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
@@ -96,19 +95,19 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                     // group footer. Fark (gün) is then set up again below with a custom average,
                     // so it must not be a double or decimal column, or it would also get a sum
                     // item.
-                    foreach (GridColumn c in gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Columns)
+                    foreach (GridColumn c in gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Columns)
                     {
                         if (c.ColumnType == typeof(double) || c.ColumnType == typeof(decimal))
                         {
-                            uf.NumericColumn(gvIXRARIA_ReceivedCheckBalanceAging_AllDetails, c.FieldName);
-                            uf.NumericColumnSummary(gvIXRARIA_ReceivedCheckBalanceAging_AllDetails, c.FieldName, format: "{0:n2}", itemType: DevExpress.Data.SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_ReceivedCheckBalanceAging_AllDetails, c.FieldName);
+                            uf.NumericColumnSummary(gvDIZAYN_ReceivedCheckBalanceAging_AllDetails, c.FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
 
                             DevExpress.XtraGrid.GridGroupSummaryItem groupItem = new DevExpress.XtraGrid.GridGroupSummaryItem();
                             groupItem.FieldName = c.FieldName;
                             groupItem.ShowInGroupColumnFooter = c;
                             groupItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                             groupItem.DisplayFormat = "{0:n2}";
-                            gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.GroupSummary.Add(groupItem);
+                            gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.GroupSummary.Add(groupItem);
                         }
                     }
 
@@ -116,40 +115,40 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                     // The grouping change is wrapped in BeginSort/EndSort so the view re-sorts
                     // once. GroupVal must name an existing column, or the indexer returns null and
                     // setting GroupIndex throws.
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.BeginSort();
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.ClearGrouping();
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Columns[GroupVal].GroupIndex = 0;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.EndSort();
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.BeginSort();
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.ClearGrouping();
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Columns[GroupVal].GroupIndex = 0;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.EndSort();
                     // Hiding Portföy assumes the incoming table always has that column.
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Columns["Portföy"].Visible = false;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Columns["Portföy"].Visible = false;
 
 
                     //Farkları da view'e bastık
-                    uf.NumericColumn(gvIXRARIA_ReceivedCheckBalanceAging_AllDetails, "Fark (gün)", "{0:n0}");
+                    uf.NumericColumn(gvDIZAYN_ReceivedCheckBalanceAging_AllDetails, "Fark (gün)", "{0:n0}");
                     // The custom summary type routes the footer to CustomSummaryCalculate. The
                     // "Ort" format shows the weighted day average that handler computes, not a
                     // sum.
-                    uf.NumericColumnSummary(gvIXRARIA_ReceivedCheckBalanceAging_AllDetails, "Fark (gün)", format: "Ort : {0:n0}", itemType: DevExpress.Data.SummaryItemType.Custom);
+                    uf.NumericColumnSummary(gvDIZAYN_ReceivedCheckBalanceAging_AllDetails, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
 
                     DevExpress.XtraGrid.GridGroupSummaryItem dayGroupItem = new DevExpress.XtraGrid.GridGroupSummaryItem();
                     dayGroupItem.FieldName = "Fark (gün)";
-                    dayGroupItem.ShowInGroupColumnFooter = gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Columns["Fark (gün)"];
+                    dayGroupItem.ShowInGroupColumnFooter = gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Columns["Fark (gün)"];
                     dayGroupItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
                     dayGroupItem.DisplayFormat = "Ort : {0:n0}";
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.GroupSummary.Add(dayGroupItem);
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.GroupSummary.Add(dayGroupItem);
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ReceivedCheckBalanceAging_AllDetails);
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.ExpandAllGroups();
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8, System.Drawing.FontStyle.Bold);
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Appearance.GroupRow.ForeColor = Color.Red;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.OptionsView.ShowGroupPanel = true;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.ShowFindPanel();
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ReceivedCheckBalanceAging_AllDetails);
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.ExpandAllGroups();
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8, System.Drawing.FontStyle.Bold);
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Appearance.GroupRow.ForeColor = Color.Red;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.OptionsView.ShowGroupPanel = true;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.ShowFindPanel();
 
 
                     // The movement list is loaded once for all cheque cards. The empty/"ZZZ" pairs
                     // appear to span the full from/to ranges, so the detail grid is later narrowed
                     // by the auto-filter row, not by a new query.
-                    dtCheckCardDetails = dbt.Finance_IXRARIA_CheckTransactions("", "ZZZ", "", "ZZZ");
+                    dtCheckCardDetails = dbt.Finance_DIZAYN_CheckTransactions("", "ZZZ", "", "ZZZ");
                     foreach (System.Data.DataColumn dataColumn in dtCheckCardDetails.Columns) dataColumn.ReadOnly = false;
                     // Zero doubles become DBNull so empty amount cells show blank instead of 0.00.
                     // ReadOnly is cleared first, because the loaded table may reject writes
@@ -172,41 +171,41 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                         }
                     }
 
-                    gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = null;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Clear();
-                    gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = dtCheckCardDetails;
+                    gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = null;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Clear();
+                    gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = dtCheckCardDetails;
 
                     // Column setup runs only if the query returned columns. The Çek Kart No and
                     // Modül Kodu lookups further down still assume those columns exist.
-                    if (gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count > 0)
+                    if (gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count > 0)
                     {
-                        gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Modül Kodu"].Visible = false;
-                        for (int i = 0; i < gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count; i++)
+                        gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Modül Kodu"].Visible = false;
+                        for (int i = 0; i < gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count; i++)
                         {
-                            if (gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns[i].ColumnType == typeof(double))
+                            if (gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns[i].ColumnType == typeof(double))
                             {
-                                uf.NumericColumn(gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails, gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns[i].FieldName);
-                                uf.NumericColumnSummary(gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails, gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns[i].FieldName, format: "{0:n2}", itemType: DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails, gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns[i].FieldName);
+                                uf.NumericColumnSummary(gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails, gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                             }
                         }
                     }
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails);
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFooter = false;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails);
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFooter = false;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
                     // Seeding the auto-filter with a single space keeps the detail grid showing
                     // nothing, or only blank card numbers, until a cheque row is focused. The
                     // filter row itself stays hidden.
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
 
                     // Focusing row 0 fires FocusedRowChanged, so the first cheque's movements and
                     // images appear without a click. When the first visible row is a group row its
                     // handle is negative, and that handler skips the load.
-                    if (this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.DataRowCount > 0) this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle = 0;
+                    if (this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.DataRowCount > 0) this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle = 0;
                 }
             }
             // The overlay closes on every path, including a null or empty table. An exception
@@ -229,7 +228,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
         /// Group rows are drawn in a larger bold font so group headers stand out from the detail
         /// rows.
         /// </summary>
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_RowStyle(object sender, RowStyleEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_RowStyle(object sender, RowStyleEventArgs e)
         {
             GridView view = sender as GridView;
             if (view.IsGroupRow(e.RowHandle))
@@ -242,11 +241,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
         /// The previous caption, filter and images are cleared first, so a group row or a row with
         /// no card number never shows the last cheque's data.
         /// </summary>
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
-            gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
-            gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+            gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
+            gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
             peCheck1.Image = null;
             peCheck2.Image = null;
 
@@ -259,12 +258,12 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                 if (view.GetRowCellValue(e.FocusedRowHandle, "Çek Kart No") != System.DBNull.Value) CheckCardNo = view.GetRowCellValue(e.FocusedRowHandle, "Çek Kart No").ToString();
                 if (!string.IsNullOrWhiteSpace(CheckCardNo))
                 {
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = CheckCardNo + " Numaralı Çek Kartı Hareketleri";
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = CheckCardNo + " Numaralı Çek Kartı Hareketleri";
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
                     // An Equals filter on Çek Kart No shows only this card's movements. The Equals
                     // condition is set in Load, so one card number cannot match another that
                     // contains it.
-                    gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, "Çek Kart No", CheckCardNo);
+                    gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, "Çek Kart No", CheckCardNo);
 
                     if (System.IO.File.Exists(@"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + CheckCardNo + "-1.jpg"))
                     {
@@ -299,7 +298,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             // the card-number read below would fail.
             if (pe.Image == null) return;
 
-            string filePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.GetRowCellValue(gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            string filePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.GetRowCellValue(gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
             if (System.IO.File.Exists(filePath)) Process.Start(filePath);
         }
 
@@ -308,11 +307,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             DevExpress.XtraEditors.PictureEdit pe = sender as DevExpress.XtraEditors.PictureEdit;
             if (pe.Image == null) return;
 
-            string filePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.GetRowCellValue(gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            string filePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.GetRowCellValue(gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
             if (System.IO.File.Exists(filePath)) Process.Start(filePath);
         }
 
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -343,19 +342,19 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                                 // Unlike the main grid, the account code itself is passed where a
                                 // column name goes.
                                 e.Menu.Items.Add(new DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                                e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                                e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current)));
-                                e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
+                                e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current)));
+                                e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock)));
                                 // The period is expected to be a year number. The range runs from
                                 // 1 January of that period to now, and a non-numeric period throws
                                 // when the item is clicked.
-                                e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now)));
-                                e.Menu.Items.Add(new DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                                e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                                e.Menu.Items.Add(new DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now)));
+                                e.Menu.Items.Add(new DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                                e.Menu.Items.Add(new DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                             }
                         }
                         else if (view.FocusedColumn.FieldName.Contains("Alan"))
@@ -365,16 +364,16 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
                             if (dbt.Run_RunSQLQueryERP("select * from CARI00 where KOD = '" + Current.Replace("'", "''") + "' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
                                 e.Menu.Items.Add(new DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                                e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                                e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current)));
-                                e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now)));
-                                e.Menu.Items.Add(new DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                                e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                                e.Menu.Items.Add(new DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
+                                e.Menu.Items.Add(new DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current)));
+                                e.Menu.Items.Add(new DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now)));
+                                e.Menu.Items.Add(new DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                                e.Menu.Items.Add(new DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                             }
                         }
                     }
@@ -382,15 +381,15 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             }
         }
 
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
         }
 
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
         {
         }
 
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
         }
 
@@ -401,7 +400,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
         /// which pulls the average toward zero. Example: 10 days on 1000 and 40 days on 3000 gives
         /// (10000 + 120000) / 4000 = 32.5, which Convert.ToInt32 rounds to banker's 32.
         /// </summary>
-        private void gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             if (e.IsGroupSummary)
             {

@@ -1,6 +1,6 @@
-namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
+namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
 {
-    partial class IXRARIA_ReceivedCheckBalanceAging_AllDetails
+    partial class DIZAYN_ReceivedCheckBalanceAging_AllDetails
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -20,11 +20,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             DevExpress.XtraLayout.ColumnDefinition columnDefinition3 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition1 = new DevExpress.XtraLayout.RowDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition2 = new DevExpress.XtraLayout.RowDefinition();
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.peCheck1 = new DevExpress.XtraEditors.PictureEdit();
             this.peCheck2 = new DevExpress.XtraEditors.PictureEdit();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -32,12 +32,12 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
@@ -47,39 +47,39 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_ReceivedCheckBalanceAging_AllDetails
+            // gcDIZAYN_ReceivedCheckBalanceAging_AllDetails
             // 
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.Location = new System.Drawing.Point(2, 2);
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.MainView = this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails;
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.Name = "gcIXRARIA_ReceivedCheckBalanceAging_AllDetails";
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.Size = new System.Drawing.Size(994, 313);
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.TabIndex = 0;
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails});
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.Location = new System.Drawing.Point(2, 2);
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.MainView = this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails;
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.Name = "gcDIZAYN_ReceivedCheckBalanceAging_AllDetails";
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.Size = new System.Drawing.Size(994, 313);
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.TabIndex = 0;
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails});
             // 
-            // gvIXRARIA_ReceivedCheckBalanceAging_AllDetails
+            // gvDIZAYN_ReceivedCheckBalanceAging_AllDetails
             // 
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.GridControl = this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.Name = "gvIXRARIA_ReceivedCheckBalanceAging_AllDetails";
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.ViewCaption = "TÜM ALINAN ÇEK HAREKETLERİ";
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_CustomDrawColumnHeader);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_RowCellStyle);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_RowStyle);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_PopupMenuShowing);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_CustomSummaryCalculate);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails_FocusedRowChanged);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.GridControl = this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Name = "gvDIZAYN_ReceivedCheckBalanceAging_AllDetails";
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.ViewCaption = "TÜM ALINAN ÇEK HAREKETLERİ";
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_CustomDrawColumnHeader);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_RowCellStyle);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_RowStyle);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_PopupMenuShowing);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_CustomSummaryCalculate);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails_FocusedRowChanged);
             // 
             // layoutControl1
             // 
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails);
             this.layoutControl1.Controls.Add(this.peCheck1);
             this.layoutControl1.Controls.Add(this.peCheck2);
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
@@ -88,27 +88,27 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             this.layoutControl1.TabIndex = 28;
             this.layoutControl1.Text = "layoutControl1";
             // 
-            // gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails
+            // gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails
             // 
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Location = new System.Drawing.Point(301, 319);
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.MainView = this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails";
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Size = new System.Drawing.Size(695, 296);
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.TabIndex = 89;
-            this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails});
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Location = new System.Drawing.Point(301, 319);
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.MainView = this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails";
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Size = new System.Drawing.Size(695, 296);
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.TabIndex = 89;
+            this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails});
             // 
-            // gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails
+            // gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails
             // 
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.GridControl = this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails";
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_RowCellStyle);
-            this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.GridControl = this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails";
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_RowCellStyle);
+            this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing);
             // 
             // peCheck1
             // 
@@ -172,7 +172,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails;
+            this.layoutControlItem1.Control = this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.OptionsTableLayoutItem.ColumnSpan = 3;
@@ -203,7 +203,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             // 
             // layoutControlItem4
             // 
-            this.layoutControlItem4.Control = this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
+            this.layoutControlItem4.Control = this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
             this.layoutControlItem4.Location = new System.Drawing.Point(299, 317);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.OptionsTableLayoutItem.ColumnIndex = 2;
@@ -212,23 +212,23 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             this.layoutControlItem4.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem4.TextVisible = false;
             // 
-            // IXRARIA_ReceivedCheckBalanceAging_AllDetails
+            // DIZAYN_ReceivedCheckBalanceAging_AllDetails
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(998, 617);
             this.Controls.Add(this.layoutControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "IXRARIA_ReceivedCheckBalanceAging_AllDetails";
+            this.Name = "DIZAYN_ReceivedCheckBalanceAging_AllDetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.IXRARIA_ReceivedCheckBalanceAging_AllDetails_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetails)).EndInit();
+            this.Load += new System.EventHandler(this.DIZAYN_ReceivedCheckBalanceAging_AllDetails_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
@@ -239,8 +239,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
             this.ResumeLayout(false);
         }
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ReceivedCheckBalanceAging_AllDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ReceivedCheckBalanceAging_AllDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ReceivedCheckBalanceAging_AllDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ReceivedCheckBalanceAging_AllDetails;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraEditors.PictureEdit peCheck2;
         private DevExpress.XtraEditors.PictureEdit peCheck1;
@@ -248,8 +248,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedCheckBalanceAging
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ReceivedCheckBalanceAging_AllDetailsCheckCardDetails;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
     }
 }

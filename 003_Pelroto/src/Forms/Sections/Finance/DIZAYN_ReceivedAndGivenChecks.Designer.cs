@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Finance
 {
-    partial class IXRARIA_ReceivedAndGivenChecks
+    partial class DIZAYN_ReceivedAndGivenChecks
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -39,8 +39,8 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraLayout.ColumnDefinition columnDefinition4 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.ColumnDefinition columnDefinition5 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition2 = new DevExpress.XtraLayout.RowDefinition();
-            this.gcIXRARIA_ReceivedAndGivenChecks = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ReceivedAndGivenChecks = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ReceivedAndGivenChecks = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ReceivedAndGivenChecks = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.btnAllDetailsCurrent = new DevExpress.XtraEditors.SimpleButton();
             this.btnAllDetailsBank = new DevExpress.XtraEditors.SimpleButton();
@@ -57,8 +57,8 @@ namespace Pelroto.Forms.Sections.Finance
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtpPictures = new DevExpress.XtraTab.XtraTabPage();
@@ -69,13 +69,13 @@ namespace Pelroto.Forms.Sections.Finance
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.xtpRawMaterials = new DevExpress.XtraTab.XtraTabPage();
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedAndGivenChecks)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedAndGivenChecks)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedAndGivenChecks)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedAndGivenChecks)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.glueReportType.Properties)).BeginInit();
@@ -86,8 +86,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedAndGivenChecksDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedAndGivenChecksDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedAndGivenChecksDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedAndGivenChecksDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
@@ -101,34 +101,34 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
             this.xtpRawMaterials.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_ReceivedAndGivenChecks
+            // gcDIZAYN_ReceivedAndGivenChecks
             // 
-            this.gcIXRARIA_ReceivedAndGivenChecks.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_ReceivedAndGivenChecks.Location = new System.Drawing.Point(0, 107);
-            this.gcIXRARIA_ReceivedAndGivenChecks.MainView = this.gvIXRARIA_ReceivedAndGivenChecks;
-            this.gcIXRARIA_ReceivedAndGivenChecks.Name = "gcIXRARIA_ReceivedAndGivenChecks";
-            this.gcIXRARIA_ReceivedAndGivenChecks.Size = new System.Drawing.Size(1382, 237);
-            this.gcIXRARIA_ReceivedAndGivenChecks.TabIndex = 24;
-            this.gcIXRARIA_ReceivedAndGivenChecks.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ReceivedAndGivenChecks});
+            this.gcDIZAYN_ReceivedAndGivenChecks.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_ReceivedAndGivenChecks.Location = new System.Drawing.Point(0, 107);
+            this.gcDIZAYN_ReceivedAndGivenChecks.MainView = this.gvDIZAYN_ReceivedAndGivenChecks;
+            this.gcDIZAYN_ReceivedAndGivenChecks.Name = "gcDIZAYN_ReceivedAndGivenChecks";
+            this.gcDIZAYN_ReceivedAndGivenChecks.Size = new System.Drawing.Size(1382, 237);
+            this.gcDIZAYN_ReceivedAndGivenChecks.TabIndex = 24;
+            this.gcDIZAYN_ReceivedAndGivenChecks.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ReceivedAndGivenChecks});
             // 
-            // gvIXRARIA_ReceivedAndGivenChecks
+            // gvDIZAYN_ReceivedAndGivenChecks
             // 
-            this.gvIXRARIA_ReceivedAndGivenChecks.GridControl = this.gcIXRARIA_ReceivedAndGivenChecks;
-            this.gvIXRARIA_ReceivedAndGivenChecks.Name = "gvIXRARIA_ReceivedAndGivenChecks";
-            this.gvIXRARIA_ReceivedAndGivenChecks.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvIXRARIA_ReceivedAndGivenChecks_CustomDrawColumnHeader);
-            this.gvIXRARIA_ReceivedAndGivenChecks.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_ReceivedAndGivenChecks_RowCellStyle);
-            this.gvIXRARIA_ReceivedAndGivenChecks.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ReceivedAndGivenChecks_PopupMenuShowing);
-            this.gvIXRARIA_ReceivedAndGivenChecks.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_ReceivedAndGivenChecks_CustomSummaryCalculate);
-            this.gvIXRARIA_ReceivedAndGivenChecks.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_ReceivedAndGivenChecks_FocusedRowChanged);
-            this.gvIXRARIA_ReceivedAndGivenChecks.ColumnFilterChanged += new System.EventHandler(this.gvIXRARIA_ReceivedAndGivenChecks_ColumnFilterChanged);
+            this.gvDIZAYN_ReceivedAndGivenChecks.GridControl = this.gcDIZAYN_ReceivedAndGivenChecks;
+            this.gvDIZAYN_ReceivedAndGivenChecks.Name = "gvDIZAYN_ReceivedAndGivenChecks";
+            this.gvDIZAYN_ReceivedAndGivenChecks.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvDIZAYN_ReceivedAndGivenChecks_CustomDrawColumnHeader);
+            this.gvDIZAYN_ReceivedAndGivenChecks.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_ReceivedAndGivenChecks_RowCellStyle);
+            this.gvDIZAYN_ReceivedAndGivenChecks.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ReceivedAndGivenChecks_PopupMenuShowing);
+            this.gvDIZAYN_ReceivedAndGivenChecks.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_ReceivedAndGivenChecks_CustomSummaryCalculate);
+            this.gvDIZAYN_ReceivedAndGivenChecks.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_ReceivedAndGivenChecks_FocusedRowChanged);
+            this.gvDIZAYN_ReceivedAndGivenChecks.ColumnFilterChanged += new System.EventHandler(this.gvDIZAYN_ReceivedAndGivenChecks_ColumnFilterChanged);
             // 
             // groupControl1
             // 
@@ -314,36 +314,36 @@ namespace Pelroto.Forms.Sections.Finance
             this.btnFilter.TabIndex = 6;
             this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
             // 
-            // gcIXRARIA_ReceivedAndGivenChecksDetails
+            // gcDIZAYN_ReceivedAndGivenChecksDetails
             // 
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails.Location = new System.Drawing.Point(2, 2);
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails.MainView = this.gvIXRARIA_ReceivedAndGivenChecksDetails;
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails.Name = "gcIXRARIA_ReceivedAndGivenChecksDetails";
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails.Size = new System.Drawing.Size(578, 347);
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails.TabIndex = 26;
-            this.gcIXRARIA_ReceivedAndGivenChecksDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails});
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails.Location = new System.Drawing.Point(2, 2);
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails.MainView = this.gvDIZAYN_ReceivedAndGivenChecksDetails;
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails.Name = "gcDIZAYN_ReceivedAndGivenChecksDetails";
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails.Size = new System.Drawing.Size(578, 347);
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails.TabIndex = 26;
+            this.gcDIZAYN_ReceivedAndGivenChecksDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails});
             // 
-            // gvIXRARIA_ReceivedAndGivenChecksDetails
+            // gvDIZAYN_ReceivedAndGivenChecksDetails
             // 
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.GridControl = this.gcIXRARIA_ReceivedAndGivenChecksDetails;
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.Name = "gvIXRARIA_ReceivedAndGivenChecksDetails";
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.ViewCaption = "DETAY";
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvIXRARIA_ReceivedAndGivenChecksDetails_CustomDrawColumnHeader);
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_ReceivedAndGivenChecksDetails_RowCellStyle);
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ReceivedAndGivenChecksDetails_PopupMenuShowing);
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_ReceivedAndGivenChecksDetails_CustomSummaryCalculate);
-            this.gvIXRARIA_ReceivedAndGivenChecksDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_ReceivedAndGivenChecksDetails_FocusedRowChanged);
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.GridControl = this.gcDIZAYN_ReceivedAndGivenChecksDetails;
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.Name = "gvDIZAYN_ReceivedAndGivenChecksDetails";
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.ViewCaption = "DETAY";
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvDIZAYN_ReceivedAndGivenChecksDetails_CustomDrawColumnHeader);
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_ReceivedAndGivenChecksDetails_RowCellStyle);
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ReceivedAndGivenChecksDetails_PopupMenuShowing);
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_ReceivedAndGivenChecksDetails_CustomSummaryCalculate);
+            this.gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_ReceivedAndGivenChecksDetails_FocusedRowChanged);
             // 
             // layoutControl1
             // 
             this.layoutControl1.Controls.Add(this.xtraTabControl1);
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_ReceivedAndGivenChecksDetails);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_ReceivedAndGivenChecksDetails);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.layoutControl1.Location = new System.Drawing.Point(0, 344);
             this.layoutControl1.Name = "layoutControl1";
@@ -463,32 +463,32 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // xtpRawMaterials
             // 
-            this.xtpRawMaterials.Controls.Add(this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails);
+            this.xtpRawMaterials.Controls.Add(this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails);
             this.xtpRawMaterials.Name = "xtpRawMaterials";
             this.xtpRawMaterials.Size = new System.Drawing.Size(790, 319);
             this.xtpRawMaterials.Text = "Çek Kartı Hareketleri";
             // 
-            // gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails
+            // gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails
             // 
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Location = new System.Drawing.Point(0, 0);
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.MainView = this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails;
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Name = "gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails";
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Size = new System.Drawing.Size(790, 319);
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.TabIndex = 88;
-            this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails});
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Location = new System.Drawing.Point(0, 0);
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.MainView = this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails;
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Name = "gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails";
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Size = new System.Drawing.Size(790, 319);
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.TabIndex = 88;
+            this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails});
             // 
-            // gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails
+            // gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails
             // 
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.GridControl = this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails;
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Name = "gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails";
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails_PopupMenuShowing);
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.GridControl = this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails;
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Name = "gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails";
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails_PopupMenuShowing);
             // 
             // layoutControlGroup1
             // 
@@ -519,7 +519,7 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.gcIXRARIA_ReceivedAndGivenChecksDetails;
+            this.layoutControlItem1.Control = this.gcDIZAYN_ReceivedAndGivenChecksDetails;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(582, 351);
@@ -537,18 +537,18 @@ namespace Pelroto.Forms.Sections.Finance
             this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem2.TextVisible = false;
             // 
-            // IXRARIA_ReceivedAndGivenChecks
+            // DIZAYN_ReceivedAndGivenChecks
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1382, 695);
-            this.Controls.Add(this.gcIXRARIA_ReceivedAndGivenChecks);
+            this.Controls.Add(this.gcDIZAYN_ReceivedAndGivenChecks);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_ReceivedAndGivenChecks";
-            this.Text = "IXRARIA_ReceivedAndGivenChecks";
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedAndGivenChecks)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedAndGivenChecks)).EndInit();
+            this.Name = "DIZAYN_ReceivedAndGivenChecks";
+            this.Text = "DIZAYN_ReceivedAndGivenChecks";
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedAndGivenChecks)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedAndGivenChecks)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();
@@ -560,8 +560,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedAndGivenChecksDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedAndGivenChecksDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedAndGivenChecksDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedAndGivenChecksDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
@@ -575,8 +575,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
             this.xtpRawMaterials.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
@@ -586,8 +586,8 @@ namespace Pelroto.Forms.Sections.Finance
 
         #endregion
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ReceivedAndGivenChecks;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ReceivedAndGivenChecks;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ReceivedAndGivenChecks;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ReceivedAndGivenChecks;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.GridLookUpEdit glueCurrent1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
@@ -596,8 +596,8 @@ namespace Pelroto.Forms.Sections.Finance
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.SimpleButton btnFilter;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ReceivedAndGivenChecksDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ReceivedAndGivenChecksDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ReceivedAndGivenChecksDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ReceivedAndGivenChecksDetails;
         private DevExpress.XtraEditors.GridLookUpEdit glueReportType;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
         private DevExpress.XtraEditors.LabelControl labelControl8;
@@ -616,8 +616,8 @@ namespace Pelroto.Forms.Sections.Finance
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
         private DevExpress.XtraTab.XtraTabPage xtpRawMaterials;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraEditors.SimpleButton btnAllDetailsCurrent;
         private DevExpress.XtraEditors.SimpleButton btnAllDetailsBank;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.Finance
 {
-    public class IXRARIA_GivenCheckBalanceAging : Pelroto.Classes.CustomXtraForm
+    public class DIZAYN_GivenCheckBalanceAging : Pelroto.Classes.CustomXtraForm
     {
         /// <summary>
         /// F1 with no modifier opens the help for this form's Name, and the key still goes on to
@@ -34,7 +34,7 @@ namespace Pelroto.Forms.Sections.Finance
         DataTable dtCheckCardDetails = new DataTable();
         #endregion
 
-        public IXRARIA_GivenCheckBalanceAging()
+        public DIZAYN_GivenCheckBalanceAging()
         {
             InitializeComponent();
             //Current Hesap Filtreleri
@@ -97,7 +97,7 @@ namespace Pelroto.Forms.Sections.Finance
             if (Current2 == "")
                 Current2 = "ZZZ";
 
-            ds = dbt.Finance_IXRARIA_GivenCheckBalanceAging(Current, Current2, ExpiryDate, CurrentReportType);
+            ds = dbt.Finance_DIZAYN_GivenCheckBalanceAging(Current, Current2, ExpiryDate, CurrentReportType);
             if (ds.Tables.Count > 0)
                 dtMain = ds.Tables[0];
             if (ds.Tables.Count > 1)
@@ -143,9 +143,9 @@ namespace Pelroto.Forms.Sections.Finance
             // query result must contain all of them plus BAKIYE, or the caption lookups below
             // fail.
             int maxWeekPeriodCount = 8;
-            gcIXRARIA_GivenCheckBalanceAging.DataSource = null;
-            gvIXRARIA_GivenCheckBalanceAging.Columns.Clear();
-            gcIXRARIA_GivenCheckBalanceAging.DataSource = dtMain;
+            gcDIZAYN_GivenCheckBalanceAging.DataSource = null;
+            gvDIZAYN_GivenCheckBalanceAging.Columns.Clear();
+            gcDIZAYN_GivenCheckBalanceAging.DataSource = dtMain;
             if (dtMain != null)
             {
                 if (dtMain.Rows.Count > 0)
@@ -156,41 +156,41 @@ namespace Pelroto.Forms.Sections.Finance
                         // In weekly mode BAKIYE is captioned from January 1 of this year to
                         // yesterday. DONEMi covers today+7i through today+7i+6. For example,
                         // DONEM2 is days 14 to 20 from today.
-                        gvIXRARIA_GivenCheckBalanceAging.Columns["BAKIYE"].Caption = "-1. Hafta [" + new DateTime(today.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + today.AddDays(-1).ToString("dd-MM-yyyy") + "]";
-                        gvIXRARIA_GivenCheckBalanceAging.Columns["DONEM0"].Caption = "Başlangıç [" + today.ToString("dd-MM-yyyy") + " - " + today.AddDays(6).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_GivenCheckBalanceAging.Columns["BAKIYE"].Caption = "-1. Hafta [" + new DateTime(today.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + today.AddDays(-1).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_GivenCheckBalanceAging.Columns["DONEM0"].Caption = "Başlangıç [" + today.ToString("dd-MM-yyyy") + " - " + today.AddDays(6).ToString("dd-MM-yyyy") + "]";
                         for (int i = 1; i < maxWeekPeriodCount; i++)
                         {
-                            gvIXRARIA_GivenCheckBalanceAging.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" + today.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + today.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
+                            gvDIZAYN_GivenCheckBalanceAging.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" + today.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + today.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
                         }
                         // The last weekly column starts at today+56 days and has no end.
-                        gvIXRARIA_GivenCheckBalanceAging.Columns["DONEM" + maxWeekPeriodCount.ToString()].Caption = "+" + maxWeekPeriodCount.ToString() + ". Hafta [" + today.AddDays(maxWeekPeriodCount * 7).ToString("dd-MM-yyyy") + " - ∞]";
+                        gvDIZAYN_GivenCheckBalanceAging.Columns["DONEM" + maxWeekPeriodCount.ToString()].Caption = "+" + maxWeekPeriodCount.ToString() + ". Hafta [" + today.AddDays(maxWeekPeriodCount * 7).ToString("dd-MM-yyyy") + " - ∞]";
                     }
                     //Bu ay ve sonraki aylar.
                     if (CurrentReportType == "Aylık")
                     {
-                        gvIXRARIA_GivenCheckBalanceAging.Columns["BAKIYE"].Caption = "Geçmiş Bakiye";
+                        gvDIZAYN_GivenCheckBalanceAging.Columns["BAKIYE"].Caption = "Geçmiş Bakiye";
                         // In monthly mode DONEM0 runs from today to the last day of this month.
                         // DONEM1 to DONEM7 are the following calendar months, with month names in
                         // Turkish.
-                        gvIXRARIA_GivenCheckBalanceAging.Columns["DONEM0"].Caption = today.Year.ToString() + " - " + today.ToString("MMMM", new System.Globalization.CultureInfo("tr-TR")) + "\n[" + today.ToString("dd-MM-yyyy") + " - " + new DateTime(today.Year, today.Month, DateTime.DaysInMonth(today.Year, today.Month)).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_GivenCheckBalanceAging.Columns["DONEM0"].Caption = today.Year.ToString() + " - " + today.ToString("MMMM", new System.Globalization.CultureInfo("tr-TR")) + "\n[" + today.ToString("dd-MM-yyyy") + " - " + new DateTime(today.Year, today.Month, DateTime.DaysInMonth(today.Year, today.Month)).ToString("dd-MM-yyyy") + "]";
                         for (int i = 1; i < maxWeekPeriodCount; i++)
                         {
-                            gvIXRARIA_GivenCheckBalanceAging.Columns["DONEM" + i.ToString()].Caption = today.AddMonths(i).Year.ToString() + " - " + today.AddMonths(i).ToString("MMMM", new System.Globalization.CultureInfo("tr-TR"));
+                            gvDIZAYN_GivenCheckBalanceAging.Columns["DONEM" + i.ToString()].Caption = today.AddMonths(i).Year.ToString() + " - " + today.AddMonths(i).ToString("MMMM", new System.Globalization.CultureInfo("tr-TR"));
                         }
                         // The last monthly column takes everything after the seventh following
                         // month.
-                        gvIXRARIA_GivenCheckBalanceAging.Columns["DONEM" + maxWeekPeriodCount.ToString()].Caption = "Sonrası";
+                        gvDIZAYN_GivenCheckBalanceAging.Columns["DONEM" + maxWeekPeriodCount.ToString()].Caption = "Sonrası";
                     }
 
                     // Captions are set before the grid is prepared for the user.
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_GivenCheckBalanceAging);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_GivenCheckBalanceAging);
 
                     #region CHECK CARD SIMULATION
 
                     // All cheque-card movements are loaded once for the full code range. Each
                     // cheque is later shown through the auto-filter row on "Çek Kart No", so
                     // nothing is queried again per row.
-                    dtCheckCardDetails = dbt.Finance_IXRARIA_CheckTransactions("", "ZZZ", "", "ZZZ");
+                    dtCheckCardDetails = dbt.Finance_DIZAYN_CheckTransactions("", "ZZZ", "", "ZZZ");
 
                     foreach (DataColumn col in dtCheckCardDetails.Columns)
                         col.ReadOnly = false;
@@ -212,50 +212,50 @@ namespace Pelroto.Forms.Sections.Finance
                             }
                         }
                     }
-                    gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.DataSource = null;
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns.Clear();
-                    gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.DataSource = dtCheckCardDetails;
-                    if (gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns.Count > 0)
+                    gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.DataSource = null;
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns.Clear();
+                    gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.DataSource = dtCheckCardDetails;
+                    if (gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns.Count > 0)
                     {
                         // "Modül Kodu" is hidden but kept, because the context menu reads it to
                         // open the document.
-                        gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Modül Kodu"].Visible = false;
-                        for (int i = 0; i < gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns.Count; i++)
+                        gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Modül Kodu"].Visible = false;
+                        for (int i = 0; i < gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns.Count; i++)
                         {
-                            if (gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns[i].ColumnType == typeof(System.Double))
+                            if (gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns[i].ColumnType == typeof(System.Double))
                             {
-                                uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns[i].FieldName, "{0:n2}");
                             }
                         }
                     }
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails);
 
                     // "Contains" matching lets the cheque number typed into the filter row match
                     // within longer values.
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
 
                     // The filter row and filter panel are hidden, yet the filter value set in code
                     // still applies. A single space stands for the cleared filter throughout this
                     // form.
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowFooter = false;
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = "";
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = false;
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
-                    gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], " ");
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowFooter = false;
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = "";
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = false;
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], " ");
                     #endregion
 
-                    if (gvIXRARIA_GivenCheckBalanceAging.DataRowCount > 0)
-                        gvIXRARIA_GivenCheckBalanceAging.FocusedRowHandle = 0;
+                    if (gvDIZAYN_GivenCheckBalanceAging.DataRowCount > 0)
+                        gvDIZAYN_GivenCheckBalanceAging.FocusedRowHandle = 0;
 
                     #region SUMMARY TOTAL
                     // Footer totals are only shown for the main grid.
-                    gvIXRARIA_GivenCheckBalanceAging.OptionsView.ShowFooter = true;
-                    if (gvIXRARIA_GivenCheckBalanceAging.DataRowCount > 0)
+                    gvDIZAYN_GivenCheckBalanceAging.OptionsView.ShowFooter = true;
+                    if (gvDIZAYN_GivenCheckBalanceAging.DataRowCount > 0)
                     {
-                        foreach (DevExpress.XtraGrid.Columns.GridColumn gc in gvIXRARIA_GivenCheckBalanceAging.Columns)
+                        foreach (DevExpress.XtraGrid.Columns.GridColumn gc in gvDIZAYN_GivenCheckBalanceAging.Columns)
                         {
                             if (gc.ColumnType == typeof(System.Double) || gc.ColumnType == typeof(System.Decimal) || gc.ColumnType == typeof(System.Int32))
                             {
@@ -263,13 +263,13 @@ namespace Pelroto.Forms.Sections.Finance
                                 // of shares is not added.
                                 if (gc.FieldName.Contains("%"))
                                 {
-                                    uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAging, gc.FieldName, "{0:n2}%");
+                                    uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAging, gc.FieldName, "{0:n2}%");
                                 }
                                 else
                                 {
                                     gc.Width = 85;
-                                    uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAging, gc.FieldName, "{0:n2}");
-                                    uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAging, gc.FieldName, "{0:n2}");
+                                    uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAging, gc.FieldName, "{0:n2}");
+                                    uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAging, gc.FieldName, "{0:n2}");
                                 }
                                 // Period and balance columns get a second, custom footer item
                                 // showing their percent of the cheque total. It must be added
@@ -286,56 +286,56 @@ namespace Pelroto.Forms.Sections.Finance
                 }
             }
 
-            gcIXRARIA_GivenCheckBalanceAgingDetails.DataSource = null;
-            gvIXRARIA_GivenCheckBalanceAgingDetails.Columns.Clear();
-            gcIXRARIA_GivenCheckBalanceAgingDetails.DataSource = dtDetails;
+            gcDIZAYN_GivenCheckBalanceAgingDetails.DataSource = null;
+            gvDIZAYN_GivenCheckBalanceAgingDetails.Columns.Clear();
+            gcDIZAYN_GivenCheckBalanceAgingDetails.DataSource = dtDetails;
             if (dtDetails != null)
             {
                 if (dtDetails.Rows.Count > 0)
                 {
                     #region SUMMARY TOTAL
-                    foreach (DevExpress.XtraGrid.Columns.GridColumn gc in gvIXRARIA_GivenCheckBalanceAgingDetails.Columns)
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn gc in gvDIZAYN_GivenCheckBalanceAgingDetails.Columns)
                     {
                         if (gc.ColumnType == typeof(System.Double) || gc.ColumnType == typeof(System.Decimal) || gc.ColumnType == typeof(System.Int32))
                         {
-                            uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAgingDetails, gc.FieldName, "{0:n2}");
-                            uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAgingDetails, gc.FieldName, "{0:n2}");
+                            uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAgingDetails, gc.FieldName, "{0:n2}");
+                            uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAgingDetails, gc.FieldName, "{0:n2}");
                             DevExpress.XtraGrid.GridGroupSummaryItem groupSummaryItemSum = new DevExpress.XtraGrid.GridGroupSummaryItem();
                             groupSummaryItemSum.FieldName = gc.FieldName;
                             groupSummaryItemSum.ShowInGroupColumnFooter = gc;
                             groupSummaryItemSum.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                             groupSummaryItemSum.DisplayFormat = "{0:n2}";
-                            gvIXRARIA_GivenCheckBalanceAging.GroupSummary.Add(groupSummaryItemSum);
+                            gvDIZAYN_GivenCheckBalanceAging.GroupSummary.Add(groupSummaryItemSum);
                         }
                     }
                     #endregion
                     // These columns are hidden but still filterable. The main grid's focused row
                     // filters the details by "Cari Hesap Kodu".
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].Visible = false;
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Adı"].Visible = false;
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Dönem"].Visible = false;
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Portföy"].Visible = false;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].Visible = false;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Adı"].Visible = false;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Dönem"].Visible = false;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Portföy"].Visible = false;
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_GivenCheckBalanceAgingDetails);
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.ExpandAllGroups();
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8, System.Drawing.FontStyle.Bold);
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.Appearance.GroupRow.ForeColor = System.Drawing.Color.Red;
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_GivenCheckBalanceAgingDetails);
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.ExpandAllGroups();
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8, System.Drawing.FontStyle.Bold);
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Appearance.GroupRow.ForeColor = System.Drawing.Color.Red;
 
-                    uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAgingDetails, "Fark (gün)", "{0:n0}");
+                    uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAgingDetails, "Fark (gün)", "{0:n0}");
                     // The average day footer is filled in
-                    // gvIXRARIA_GivenCheckBalanceAgingDetails_CustomSummaryCalculate.
-                    uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAgingDetails, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
+                    // gvDIZAYN_GivenCheckBalanceAgingDetails_CustomSummaryCalculate.
+                    uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAgingDetails, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
 
-                    if (gvIXRARIA_GivenCheckBalanceAgingDetails.DataRowCount > 0)
-                        gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle = 0;
+                    if (gvDIZAYN_GivenCheckBalanceAgingDetails.DataRowCount > 0)
+                        gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle = 0;
 
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
                 }
                 //Ana Tabloda En yüksek değerdeki (%) oranını Detayda odakla.
-                gvIXRARIA_GivenCheckBalanceAging.FocusedRowHandle = GridControl.AutoFilterRowHandle;
-                if (gvIXRARIA_GivenCheckBalanceAging.DataRowCount > 0)
-                    gvIXRARIA_GivenCheckBalanceAging.FocusedRowHandle = 0;
+                gvDIZAYN_GivenCheckBalanceAging.FocusedRowHandle = GridControl.AutoFilterRowHandle;
+                if (gvDIZAYN_GivenCheckBalanceAging.DataRowCount > 0)
+                    gvDIZAYN_GivenCheckBalanceAging.FocusedRowHandle = 0;
 
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(sp);
@@ -345,7 +345,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// When an account row gets focus, the labels, images, cheque-card filter and details
         /// filter are cleared. They are then refilled for the newly focused account.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             //Temizle
             lblTotalRisk.Text = "";
@@ -354,23 +354,23 @@ namespace Pelroto.Forms.Sections.Finance
             lblCurrentReceiveBalance.Text = "";
             peCheck1.Image = null;
             peCheck2.Image = null;
-            if (gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails != null)
+            if (gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails != null)
             {
-                gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], " ");
-                gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = "";
-                gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = false;
+                gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], " ");
+                gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = "";
+                gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = false;
             }
-            if (gvIXRARIA_GivenCheckBalanceAgingDetails != null)
-                gvIXRARIA_GivenCheckBalanceAgingDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"], " ");
+            if (gvDIZAYN_GivenCheckBalanceAgingDetails != null)
+                gvDIZAYN_GivenCheckBalanceAgingDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"], " ");
 
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             // A negative handle, such as the filter row or a group row, leaves everything cleared.
             if (e.FocusedRowHandle > -1)
             {
                 //Details Tablosunda Ana tabloda seçili olan veriyi filtrele.
-                gvIXRARIA_GivenCheckBalanceAgingDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"], view.GetRowCellValue(e.FocusedRowHandle, view.Columns["Cari Hesap Kodu"]).ToString().Trim());
-                if (gvIXRARIA_GivenCheckBalanceAgingDetails.DataRowCount > 0)
-                    gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle = 0;
+                gvDIZAYN_GivenCheckBalanceAgingDetails.SetRowCellValue(DevExpress.XtraGrid.GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"], view.GetRowCellValue(e.FocusedRowHandle, view.Columns["Cari Hesap Kodu"]).ToString().Trim());
+                if (gvDIZAYN_GivenCheckBalanceAgingDetails.DataRowCount > 0)
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle = 0;
 
                 if (view.GetRowCellValue(e.FocusedRowHandle, view.Columns["C/H Borç Bakiye"]) != DBNull.Value)
                     lblCurrentDebtBalance.Text = string.Format("{0:n2} TL", Convert.ToDouble(view.GetRowCellValue(e.FocusedRowHandle, view.Columns["C/H Borç Bakiye"])));
@@ -382,18 +382,18 @@ namespace Pelroto.Forms.Sections.Finance
                     lblTotalRisk.Text = string.Format("{0:n2} TL", Convert.ToDouble(view.GetRowCellValue(e.FocusedRowHandle, view.Columns["Toplam Risk"])));
 
                 //Details Tablosunda seçili odaklı olan çek kart no'yu filtreyle.
-                if (gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle > -1)
+                if (gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle > -1)
                 {
                     string CheckNo = "";
-                    if (gvIXRARIA_GivenCheckBalanceAgingDetails.GetRowCellValue(gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]) != DBNull.Value)
-                        CheckNo = gvIXRARIA_GivenCheckBalanceAgingDetails.GetRowCellValue(gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]).ToString();
+                    if (gvDIZAYN_GivenCheckBalanceAgingDetails.GetRowCellValue(gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]) != DBNull.Value)
+                        CheckNo = gvDIZAYN_GivenCheckBalanceAgingDetails.GetRowCellValue(gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]).ToString();
                     if (!string.IsNullOrWhiteSpace(CheckNo))
                     {
-                        if (gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails != null)
+                        if (gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails != null)
                         {
-                            gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = CheckNo + " Numaralı Çek Kartı Hareketleri";
-                            gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = true;
-                            gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], CheckNo);
+                            gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = CheckNo + " Numaralı Çek Kartı Hareketleri";
+                            gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = true;
+                            gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], CheckNo);
 
                             // The front and back images are stored as "<cheque no>-1.jpg" and
                             // "-2.jpg". Each is copied into a new Bitmap before the file-backed
@@ -414,7 +414,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// Row menu for the main grid. Each entry acts on the account code of the focused row,
         /// captured when the menu opens.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
@@ -426,14 +426,14 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                     }
                 }
             }
@@ -443,7 +443,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// Same account menu as the main grid. It also adds opening the source document through its
         /// "Modül Kodu", and the cheque card itself.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAgingDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAgingDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
@@ -455,16 +455,16 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Belge No", view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString(), Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Çek Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, "Çek Kart No", "CKSN02", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                     }
                 }
             }
@@ -475,18 +475,18 @@ namespace Pelroto.Forms.Sections.Finance
         /// </summary>
         private void btnAllDetails_Click(object sender, EventArgs e)
         {
-            new FormsIXRARIA_GivenCheckBalanceAging.IXRARIA_GivenCheckBalanceAging_AllDetails(dtDetails).ShowDialog();
+            new FormsDIZAYN_GivenCheckBalanceAging.DIZAYN_GivenCheckBalanceAging_AllDetails(dtDetails).ShowDialog();
         }
 
         /// <summary>
         /// A new detail row clears the cheque-card filter, caption and images, then shows those of
         /// its own cheque number. A row without a cheque number stays cleared.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAgingDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAgingDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], " ");
-            gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = "";
-            gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], " ");
+            gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = "";
+            gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = false;
             peCheck1.Image = null;
             peCheck2.Image = null;
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
@@ -497,11 +497,11 @@ namespace Pelroto.Forms.Sections.Finance
                     CheckNo = view.GetRowCellValue(e.FocusedRowHandle, "Çek Kart No").ToString();
                 if (!string.IsNullOrWhiteSpace(CheckNo))
                 {
-                    if (gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails != null)
+                    if (gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails != null)
                     {
-                        gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = CheckNo + " Numaralı Çek Kartı Hareketleri";
-                        gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = true;
-                        gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], CheckNo);
+                        gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.ViewCaption = CheckNo + " Numaralı Çek Kartı Hareketleri";
+                        gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = true;
+                        gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"], CheckNo);
 
                         if (File.Exists("\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + CheckNo + "-1.jpg"))
                             using (Bitmap bm = new Bitmap("\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + CheckNo + "-1.jpg"))
@@ -523,7 +523,7 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraEditors.PictureEdit pe = sender as DevExpress.XtraEditors.PictureEdit;
             if (pe.Image == null)
                 return;
-            string path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + (gvIXRARIA_GivenCheckBalanceAgingDetails.GetRowCellValue(gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]).ToString()) + "-1.jpg";
+            string path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + (gvDIZAYN_GivenCheckBalanceAgingDetails.GetRowCellValue(gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]).ToString()) + "-1.jpg";
             if (File.Exists(path))
                 Process.Start(path);
         }
@@ -533,7 +533,7 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraEditors.PictureEdit pe = sender as DevExpress.XtraEditors.PictureEdit;
             if (pe.Image == null)
                 return;
-            string path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + (gvIXRARIA_GivenCheckBalanceAgingDetails.GetRowCellValue(gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvIXRARIA_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]).ToString()) + "-2.jpg";
+            string path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + (gvDIZAYN_GivenCheckBalanceAgingDetails.GetRowCellValue(gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowHandle, gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Çek Kart No"]).ToString()) + "-2.jpg";
             if (File.Exists(path))
                 Process.Start(path);
         }
@@ -543,7 +543,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// appear only when the focused column name contains "Veren" or "Alan", and only when that
         /// account code is found in CARI00 under the conditions in the query.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
@@ -566,18 +566,18 @@ namespace Pelroto.Forms.Sections.Finance
                             if (dbt.Run_RunSQLQueryERP("select * from CARI00 where KOD = '" + Current.Replace("'", "''") + "' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock)));
                                 // The incoming-control range runs from January 1 of the ERP period
                                 // year to now.
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                             }
                         }
                         else if (view.FocusedColumn.FieldName.Contains("Alan"))
@@ -586,16 +586,16 @@ namespace Pelroto.Forms.Sections.Finance
                             if (dbt.Run_RunSQLQueryERP("select * from CARI00 where KOD = '" + Current.Replace("'", "''") + "' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, view, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                             }
                         }
                     }
@@ -608,7 +608,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// up to 100 again. For example, with two visible rows of 30,000 and 10,000, the shares
         /// become 75 and 25.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_ColumnFilterChanged(object sender, EventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_ColumnFilterChanged(object sender, EventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
@@ -629,7 +629,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// an amount but no day count still add to the divisor. When there are no rows or the
         /// amount total is zero, the result is 0.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAgingDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAgingDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             if ((new string[] { "Fark (gün)" }).Contains((e.Item as DevExpress.XtraGrid.GridSummaryItem).FieldName))
             {
@@ -671,7 +671,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// as column sum / "Toplam Çek TL Tutar" sum × 100. For example, 25,000 of 100,000 gives
         /// 25.00%.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView gv = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
@@ -707,8 +707,8 @@ namespace Pelroto.Forms.Sections.Finance
 
         private System.ComponentModel.IContainer components = null;
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_GivenCheckBalanceAging;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_GivenCheckBalanceAging;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_GivenCheckBalanceAging;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_GivenCheckBalanceAging;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.GridLookUpEdit glueCurrent1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
@@ -717,8 +717,8 @@ namespace Pelroto.Forms.Sections.Finance
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.SimpleButton btnFilter;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_GivenCheckBalanceAgingDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_GivenCheckBalanceAgingDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_GivenCheckBalanceAgingDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_GivenCheckBalanceAgingDetails;
         private DevExpress.XtraEditors.LabelControl lblTotalRisk;
         private DevExpress.XtraEditors.LabelControl lblCheckBalance;
         private DevExpress.XtraEditors.LabelControl lblCurrentReceiveBalance;
@@ -746,8 +746,8 @@ namespace Pelroto.Forms.Sections.Finance
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails;
 
         protected override void Dispose(bool disposing)
         {
@@ -782,8 +782,8 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraLayout.ColumnDefinition columnDefinition4 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.ColumnDefinition columnDefinition5 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition2 = new DevExpress.XtraLayout.RowDefinition();
-            this.gcIXRARIA_GivenCheckBalanceAging = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_GivenCheckBalanceAging = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_GivenCheckBalanceAging = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_GivenCheckBalanceAging = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.btnAllDetails = new DevExpress.XtraEditors.SimpleButton();
             this.glueReportType = new DevExpress.XtraEditors.GridLookUpEdit();
@@ -806,8 +806,8 @@ namespace Pelroto.Forms.Sections.Finance
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtpPictures = new DevExpress.XtraTab.XtraTabPage();
@@ -818,13 +818,13 @@ namespace Pelroto.Forms.Sections.Finance
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.xtpRawMaterials = new DevExpress.XtraTab.XtraTabPage();
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAging)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAging)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAging)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAging)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.glueReportType.Properties)).BeginInit();
@@ -835,8 +835,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAgingDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAgingDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAgingDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAgingDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
@@ -850,32 +850,32 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
             this.xtpRawMaterials.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_GivenCheckBalanceAging
+            // gcDIZAYN_GivenCheckBalanceAging
             // 
-            this.gcIXRARIA_GivenCheckBalanceAging.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_GivenCheckBalanceAging.Location = new System.Drawing.Point(0, 107);
-            this.gcIXRARIA_GivenCheckBalanceAging.MainView = this.gvIXRARIA_GivenCheckBalanceAging;
-            this.gcIXRARIA_GivenCheckBalanceAging.Name = "gcIXRARIA_GivenCheckBalanceAging";
-            this.gcIXRARIA_GivenCheckBalanceAging.Size = new System.Drawing.Size(1382, 237);
-            this.gcIXRARIA_GivenCheckBalanceAging.TabIndex = 24;
-            this.gcIXRARIA_GivenCheckBalanceAging.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_GivenCheckBalanceAging});
+            this.gcDIZAYN_GivenCheckBalanceAging.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_GivenCheckBalanceAging.Location = new System.Drawing.Point(0, 107);
+            this.gcDIZAYN_GivenCheckBalanceAging.MainView = this.gvDIZAYN_GivenCheckBalanceAging;
+            this.gcDIZAYN_GivenCheckBalanceAging.Name = "gcDIZAYN_GivenCheckBalanceAging";
+            this.gcDIZAYN_GivenCheckBalanceAging.Size = new System.Drawing.Size(1382, 237);
+            this.gcDIZAYN_GivenCheckBalanceAging.TabIndex = 24;
+            this.gcDIZAYN_GivenCheckBalanceAging.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_GivenCheckBalanceAging});
             // 
-            // gvIXRARIA_GivenCheckBalanceAging
+            // gvDIZAYN_GivenCheckBalanceAging
             // 
-            this.gvIXRARIA_GivenCheckBalanceAging.GridControl = this.gcIXRARIA_GivenCheckBalanceAging;
-            this.gvIXRARIA_GivenCheckBalanceAging.Name = "gvIXRARIA_GivenCheckBalanceAging";
-            this.gvIXRARIA_GivenCheckBalanceAging.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_PopupMenuShowing);
-            this.gvIXRARIA_GivenCheckBalanceAging.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_CustomSummaryCalculate);
-            this.gvIXRARIA_GivenCheckBalanceAging.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_FocusedRowChanged);
-            this.gvIXRARIA_GivenCheckBalanceAging.ColumnFilterChanged += new System.EventHandler(this.gvIXRARIA_GivenCheckBalanceAging_ColumnFilterChanged);
+            this.gvDIZAYN_GivenCheckBalanceAging.GridControl = this.gcDIZAYN_GivenCheckBalanceAging;
+            this.gvDIZAYN_GivenCheckBalanceAging.Name = "gvDIZAYN_GivenCheckBalanceAging";
+            this.gvDIZAYN_GivenCheckBalanceAging.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_PopupMenuShowing);
+            this.gvDIZAYN_GivenCheckBalanceAging.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_CustomSummaryCalculate);
+            this.gvDIZAYN_GivenCheckBalanceAging.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_FocusedRowChanged);
+            this.gvDIZAYN_GivenCheckBalanceAging.ColumnFilterChanged += new System.EventHandler(this.gvDIZAYN_GivenCheckBalanceAging_ColumnFilterChanged);
             // 
             // groupControl1
             // 
@@ -1177,34 +1177,34 @@ namespace Pelroto.Forms.Sections.Finance
             this.btnFilter.TabIndex = 6;
             this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
             // 
-            // gcIXRARIA_GivenCheckBalanceAgingDetails
+            // gcDIZAYN_GivenCheckBalanceAgingDetails
             // 
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails.Location = new System.Drawing.Point(2, 2);
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails.MainView = this.gvIXRARIA_GivenCheckBalanceAgingDetails;
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails.Name = "gcIXRARIA_GivenCheckBalanceAgingDetails";
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails.Size = new System.Drawing.Size(578, 347);
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails.TabIndex = 26;
-            this.gcIXRARIA_GivenCheckBalanceAgingDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails});
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails.Location = new System.Drawing.Point(2, 2);
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails.MainView = this.gvDIZAYN_GivenCheckBalanceAgingDetails;
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails.Name = "gcDIZAYN_GivenCheckBalanceAgingDetails";
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails.Size = new System.Drawing.Size(578, 347);
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails.TabIndex = 26;
+            this.gcDIZAYN_GivenCheckBalanceAgingDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails});
             // 
-            // gvIXRARIA_GivenCheckBalanceAgingDetails
+            // gvDIZAYN_GivenCheckBalanceAgingDetails
             // 
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.GridControl = this.gcIXRARIA_GivenCheckBalanceAgingDetails;
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.Name = "gvIXRARIA_GivenCheckBalanceAgingDetails";
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.ViewCaption = "DETAY";
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_GivenCheckBalanceAgingDetails_PopupMenuShowing);
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_GivenCheckBalanceAgingDetails_CustomSummaryCalculate);
-            this.gvIXRARIA_GivenCheckBalanceAgingDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_GivenCheckBalanceAgingDetails_FocusedRowChanged);
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.GridControl = this.gcDIZAYN_GivenCheckBalanceAgingDetails;
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.Name = "gvDIZAYN_GivenCheckBalanceAgingDetails";
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.ViewCaption = "DETAY";
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_GivenCheckBalanceAgingDetails_PopupMenuShowing);
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_GivenCheckBalanceAgingDetails_CustomSummaryCalculate);
+            this.gvDIZAYN_GivenCheckBalanceAgingDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_GivenCheckBalanceAgingDetails_FocusedRowChanged);
             // 
             // layoutControl1
             // 
             this.layoutControl1.Controls.Add(this.xtraTabControl1);
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_GivenCheckBalanceAgingDetails);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_GivenCheckBalanceAgingDetails);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.layoutControl1.Location = new System.Drawing.Point(0, 344);
             this.layoutControl1.Name = "layoutControl1";
@@ -1324,32 +1324,32 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // xtpRawMaterials
             // 
-            this.xtpRawMaterials.Controls.Add(this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails);
+            this.xtpRawMaterials.Controls.Add(this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails);
             this.xtpRawMaterials.Name = "xtpRawMaterials";
             this.xtpRawMaterials.Size = new System.Drawing.Size(790, 319);
             this.xtpRawMaterials.Text = "Çek Kartı Hareketleri";
             // 
-            // gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails
+            // gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails
             // 
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Location = new System.Drawing.Point(0, 0);
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.MainView = this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails;
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Name = "gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails";
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Size = new System.Drawing.Size(790, 319);
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.TabIndex = 88;
-            this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails});
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Location = new System.Drawing.Point(0, 0);
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.MainView = this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails;
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Name = "gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails";
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Size = new System.Drawing.Size(790, 319);
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.TabIndex = 88;
+            this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails});
             // 
-            // gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails
+            // gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails
             // 
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.GridControl = this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails;
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.Name = "gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails";
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails_PopupMenuShowing);
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.GridControl = this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails;
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Name = "gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails";
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails_PopupMenuShowing);
             // 
             // layoutControlGroup1
             // 
@@ -1380,7 +1380,7 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.gcIXRARIA_GivenCheckBalanceAgingDetails;
+            this.layoutControlItem1.Control = this.gcDIZAYN_GivenCheckBalanceAgingDetails;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(582, 351);
@@ -1398,18 +1398,18 @@ namespace Pelroto.Forms.Sections.Finance
             this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem2.TextVisible = false;
             // 
-            // IXRARIA_GivenCheckBalanceAging
+            // DIZAYN_GivenCheckBalanceAging
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1382, 695);
-            this.Controls.Add(this.gcIXRARIA_GivenCheckBalanceAging);
+            this.Controls.Add(this.gcDIZAYN_GivenCheckBalanceAging);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_GivenCheckBalanceAging";
-            this.Text = "IXRARIA_GivenCheckBalanceAging";
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAging)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAging)).EndInit();
+            this.Name = "DIZAYN_GivenCheckBalanceAging";
+            this.Text = "DIZAYN_GivenCheckBalanceAging";
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAging)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAging)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();
@@ -1421,8 +1421,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAgingDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAgingDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAgingDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAgingDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
@@ -1436,8 +1436,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
             this.xtpRawMaterials.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAgingCheckCardDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAgingCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();

@@ -20,14 +20,14 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Diagnostics;
 using System.Drawing;
-namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
+namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
 {
     /// <summary>
     /// Screen for received cheques grouped by "Dönem". Selecting a row shows that cheque's front
     /// and back scans and its movements. The movements come from one table loaded once in Load and
     /// filtered per cheque.
     /// </summary>
-    public class IXRARIA_GivenCheckBalanceAging_AllDetails : Classes.CustomXtraForm
+    public class DIZAYN_GivenCheckBalanceAging_AllDetails : Classes.CustomXtraForm
     {
         /// <summary>
         /// F1 with no modifier keys opens help keyed by the form's Name. The key still goes on to
@@ -56,7 +56,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         /// The caller's table is bound as it is. When it is null or has no rows, Load skips all
         /// grid setup and only closes the overlay and applies the skin.
         /// </summary>
-        public IXRARIA_GivenCheckBalanceAging_AllDetails(DataTable dt)
+        public DIZAYN_GivenCheckBalanceAging_AllDetails(DataTable dt)
         {
             InitializeComponent();
             this.dt = dt;
@@ -69,7 +69,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         /// Builds the row context menu of the main grid. Every entry uses the account code of the
         /// focused row, so the menu is only built when a real data row has focus.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_AllDetails_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_AllDetails_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -85,7 +85,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                         string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
 
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre",
-                            delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentExtract(subsender, sube, Stock, false); }));
+                            delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentExtract(subsender, sube, Stock, false); }));
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı",
                                 delegate (object subsender, EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period); }));
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç",
@@ -93,13 +93,13 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Çek Kartı",
                                 delegate (object subsender, EventArgs sube) { uf.RunERPModule(subsender, sube, view, "Çek Kart No", "CKSN02", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period); }));
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları",
-                                delegate (object subsender, EventArgs sube) { uf.IXRARIA_ContactCards(subsender, sube, Stock, Stock, null, null); }));
+                                delegate (object subsender, EventArgs sube) { uf.DIZAYN_ContactCards(subsender, sube, Stock, Stock, null, null); }));
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet",
-                            delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Stock); }));
+                            delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Stock); }));
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi",
-                           delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentExtract(subsender, sube, Stock, true); }));
+                           delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentExtract(subsender, sube, Stock, true); }));
                         ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder",
-                           delegate (object subsender, EventArgs sube) { uf.IXRARIA_SendConsensus(subsender, sube, Stock); }));
+                           delegate (object subsender, EventArgs sube) { uf.DIZAYN_SendConsensus(subsender, sube, Stock); }));
 
                     }
                 }
@@ -110,76 +110,76 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         /// Binds the cheque list, sets up sums and the weighted day average, and loads all cheque
         /// movements for the lower grid.
         /// </summary>
-        private void IXRARIA_GivenCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
+        private void DIZAYN_GivenCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
         {
             var splashScreenManager = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
             // The source is unbound and the columns are cleared before rebinding. This makes the
             // grid build its columns fresh from the table's schema.
-            gcIXRARIA_GivenCheckBalanceAging_AllDetails.DataSource = null;
+            gcDIZAYN_GivenCheckBalanceAging_AllDetails.DataSource = null;
 
-            gvIXRARIA_GivenCheckBalanceAging_AllDetails.Columns.Clear();
+            gvDIZAYN_GivenCheckBalanceAging_AllDetails.Columns.Clear();
 
-            gcIXRARIA_GivenCheckBalanceAging_AllDetails.DataSource = dt;
+            gcDIZAYN_GivenCheckBalanceAging_AllDetails.DataSource = dt;
 
             if (dt != null)
             {
                 if (dt.Rows.Count > 0)
                 {
-                    foreach (DevExpress.XtraGrid.Columns.GridColumn col in gvIXRARIA_GivenCheckBalanceAging_AllDetails.Columns)
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn col in gvDIZAYN_GivenCheckBalanceAging_AllDetails.Columns)
                     {
                         // Every double or decimal column gets a grand total and a per-group total.
                         // They are shown in the group footer under the column itself.
                         if (col.ColumnType == typeof(double)
                             || col.ColumnType == typeof(decimal))
                         {
-                            uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAging_AllDetails, col.FieldName, "{0:n2}");
-                            uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAging_AllDetails, col.FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAging_AllDetails, col.FieldName, "{0:n2}");
+                            uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAging_AllDetails, col.FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
 
                             GridGroupSummaryItem item = new GridGroupSummaryItem();
                             item.FieldName = col.FieldName;
                             item.ShowInGroupColumnFooter = col;
                             item.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                             item.DisplayFormat = "{0:n2}";
-                            gvIXRARIA_GivenCheckBalanceAging_AllDetails.GroupSummary.Add(item);
+                            gvDIZAYN_GivenCheckBalanceAging_AllDetails.GroupSummary.Add(item);
                         }
                     }
 
                     // BeginSort and EndSort wrap the regrouping, so the view re-sorts once instead
                     // of after each change.
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.BeginSort();
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.ClearGrouping();
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.Columns["Dönem"].GroupIndex = 0;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.EndSort();
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.BeginSort();
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.ClearGrouping();
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.Columns["Dönem"].GroupIndex = 0;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.EndSort();
 
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.Columns["Portföy"].Visible = false;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.Columns["Portföy"].Visible = false;
 
                     // PrepareGrid runs after grouping and column setup. ExpandAllGroups and the
                     // appearance settings that follow are applied after it.
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_GivenCheckBalanceAging_AllDetails);
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.ExpandAllGroups();
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.Appearance.GroupFooter.Font = new Font("Tahoma", 8, FontStyle.Bold);
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.Appearance.GroupRow.ForeColor = Color.Red;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.OptionsView.ShowGroupPanel = true;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.ShowFindPanel();
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_GivenCheckBalanceAging_AllDetails);
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.ExpandAllGroups();
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.Appearance.GroupFooter.Font = new Font("Tahoma", 8, FontStyle.Bold);
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.Appearance.GroupRow.ForeColor = Color.Red;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.OptionsView.ShowGroupPanel = true;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.ShowFindPanel();
 
                     // "Fark (gün)" is set up after the loop above. If that column is double or
                     // decimal, the loop has already given it a Sum group item, so both items exist
                     // for it. The footer shows an amount-weighted average, calculated in
                     // CustomSummaryCalculate, not a sum.
-                    uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAging_AllDetails, "Fark (gün)", "{0:n0}");
-                    uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAging_AllDetails, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
+                    uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAging_AllDetails, "Fark (gün)", "{0:n0}");
+                    uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAging_AllDetails, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
 
                     GridGroupSummaryItem item2 = new GridGroupSummaryItem();
                     item2.FieldName = "Fark (gün)";
-                    item2.ShowInGroupColumnFooter = gvIXRARIA_GivenCheckBalanceAging_AllDetails.Columns["Fark (gün)"];
+                    item2.ShowInGroupColumnFooter = gvDIZAYN_GivenCheckBalanceAging_AllDetails.Columns["Fark (gün)"];
                     item2.SummaryType = DevExpress.Data.SummaryItemType.Custom;
                     item2.DisplayFormat = "Ort : {0:n0}";
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetails.GroupSummary.Add(item2);
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetails.GroupSummary.Add(item2);
 
                     // Movements for all cheque cards are loaded once here. A change of the focused
                     // row then only changes the filter value and runs no query.
-                    dtCheckCardDetails = dbt.Finance_IXRARIA_CheckTransactions("", "ZZZ", "", "ZZZ");
+                    dtCheckCardDetails = dbt.Finance_DIZAYN_CheckTransactions("", "ZZZ", "", "ZZZ");
 
                     foreach (DataColumn item in dtCheckCardDetails.Columns)
                         item.ReadOnly = false;
@@ -206,42 +206,42 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                     }
 
 
-                    gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = null;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Clear();
-                    gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = dtCheckCardDetails;
+                    gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = null;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Clear();
+                    gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.DataSource = dtCheckCardDetails;
                     // Formatting is applied only when binding produced columns, so an empty schema
                     // does not fail on the column lookups.
-                    if (gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count > 0)
+                    if (gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count > 0)
                     {
-                        gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Modül Kodu"].Visible = false;
-                        for (int a = 0; a < gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count; a++)
+                        gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Modül Kodu"].Visible = false;
+                        for (int a = 0; a < gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns.Count; a++)
                         {
-                            if (gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns[a].ColumnType == typeof(double))
+                            if (gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns[a].ColumnType == typeof(double))
                             {
-                                uf.NumericColumn(gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails, gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns[a].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails, gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns[a].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails, gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns[a].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails, gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns[a].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                             }
                         }
                     }
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails);
                     // Equals makes the card filter an exact match, so card "12" does not also show
                     // the movements of card "123".
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
                     // The filter row is hidden, so the card filter can only be set from code and
                     // not by the user.
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFooter = false;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFooter = false;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
 
                     // A single space matches no card number, so the movements grid starts empty
                     // until a cheque with a card number is focused.
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
                     // Focusing row 0 raises FocusedRowChanged. That fills the scans and movements
                     // for the first cheque.
-                    if (gvIXRARIA_GivenCheckBalanceAging_AllDetails.DataRowCount > 0)
-                        gvIXRARIA_GivenCheckBalanceAging_AllDetails.FocusedRowHandle = 0;
+                    if (gvDIZAYN_GivenCheckBalanceAging_AllDetails.DataRowCount > 0)
+                        gvDIZAYN_GivenCheckBalanceAging_AllDetails.FocusedRowHandle = 0;
                 }
             }
             SplashScreenManager.CloseOverlayForm(splashScreenManager);
@@ -254,7 +254,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                 LookAndFeel.SetSkinStyle("DevExpress Style");
         }
 
-        private void gvIXRARIA_GivenCheckBalanceAging_AllDetails_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_AllDetails_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView View = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             // Only group rows get the larger bold font. Data rows keep the grid's appearance.
@@ -269,11 +269,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         /// Resets the caption, filter and both images first, so nothing from the previous cheque
         /// stays when the new row has no card or no scans.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_AllDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_AllDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
-            gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
-            gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+            gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = "";
+            gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = false;
             peCheck1.Image = null;
             peCheck2.Image = null;
             DevExpress.XtraGrid.Views.Grid.GridView View = sender as DevExpress.XtraGrid.Views.Grid.GridView;
@@ -287,11 +287,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
 
                 if (!string.IsNullOrWhiteSpace(Card))
                 {
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = Card + " Numaralı Çek Kartı Hareketleri";
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCaption = Card + " Numaralı Çek Kartı Hareketleri";
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
                     // Filtering on the card number here is the only thing that decides which
                     // movements are shown below.
-                    gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", Card);
+                    gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", Card);
 
                     // Suffix "-1" is loaded into the first picture and "-2" into the second. A
                     // missing file just leaves that picture empty.
@@ -327,7 +327,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                 return;
             // The path is built from the focused row again, not from the shown image. This gives
             // the same file as long as the focus has not changed.
-            string path = "\\\\203.0.113.10\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvIXRARIA_GivenCheckBalanceAging_AllDetails.GetRowCellValue(gvIXRARIA_GivenCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            string path = "\\\\203.0.113.10\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvDIZAYN_GivenCheckBalanceAging_AllDetails.GetRowCellValue(gvDIZAYN_GivenCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
             if (File.Exists(path))
                 Process.Start(path);
         }
@@ -340,7 +340,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             DevExpress.XtraEditors.PictureEdit pe = sender as DevExpress.XtraEditors.PictureEdit;
             if (pe.Image == null)
                 return;
-            string path = "\\\\203.0.113.10\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvIXRARIA_GivenCheckBalanceAging_AllDetails.GetRowCellValue(gvIXRARIA_GivenCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            string path = "\\\\203.0.113.10\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvDIZAYN_GivenCheckBalanceAging_AllDetails.GetRowCellValue(gvDIZAYN_GivenCheckBalanceAging_AllDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
             if (File.Exists(path))
                 Process.Start(path);
         }
@@ -349,7 +349,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         /// Builds the context menu of the movements grid. "Belgeyi Aç" is always added. The account
         /// entries are added only when a Veren or Alan column has focus.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -380,25 +380,25 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı",
                                                        delegate (object subsender, EventArgs sube) { uf.RunERPModule(subsender, sube, view, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentExtract(subsender, sube, Current, false); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentExtract(subsender, sube, Current, false); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları",
-                                        delegate (object subsender, EventArgs sube) { uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null); }));
+                                        delegate (object subsender, EventArgs sube) { uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri",
-                                        delegate (object subsender, EventArgs sube) { uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock); }));
+                                        delegate (object subsender, EventArgs sube) { uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri",
-                                        delegate (object subsender, EventArgs sube) { uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock); }));
+                                        delegate (object subsender, EventArgs sube) { uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol",
-                               delegate (object subsender, EventArgs sube) { uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, ""); }));
+                               delegate (object subsender, EventArgs sube) { uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, ""); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi",
-                                   delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentExtract(subsender, sube, Current, true); }));
+                                   delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentExtract(subsender, sube, Current, true); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder",
-                                   delegate (object subsender, EventArgs sube) { uf.IXRARIA_SendConsensus(subsender, sube, Current); }));
+                                   delegate (object subsender, EventArgs sube) { uf.DIZAYN_SendConsensus(subsender, sube, Current); }));
                             }
                         }
                         else if (view.FocusedColumn.FieldName.Contains("Alan"))
@@ -410,26 +410,26 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı",
                                        delegate (object subsender, EventArgs sube) { uf.RunERPModule(subsender, sube, view, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + @"\WX\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentExtract(subsender, sube, Current, false); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentExtract(subsender, sube, Current, false); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri",
-                                    delegate (object subsender, EventArgs sube) { uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock); }));
+                                    delegate (object subsender, EventArgs sube) { uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları",
-                                        delegate (object subsender, EventArgs sube) { uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null); }));
+                                        delegate (object subsender, EventArgs sube) { uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri",
-                                        delegate (object subsender, EventArgs sube) { uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock); }));
+                                        delegate (object subsender, EventArgs sube) { uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri",
-                                        delegate (object subsender, EventArgs sube) { uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock); }));
+                                        delegate (object subsender, EventArgs sube) { uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol",
-                               delegate (object subsender, EventArgs sube) { uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, ""); }));
+                               delegate (object subsender, EventArgs sube) { uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, ""); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet",
-                                   delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current); }));
+                                   delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current); }));
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi",
-                                   delegate (object subsender, EventArgs sube) { uf.IXRARIA_CurrentExtract(subsender, sube, Current, true); }));
+                                   delegate (object subsender, EventArgs sube) { uf.DIZAYN_CurrentExtract(subsender, sube, Current, true); }));
 
                                 ((DXSubMenuItem)e.Menu).Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder",
-                                   delegate (object subsender, EventArgs sube) { uf.IXRARIA_SendConsensus(subsender, sube, Current); }));
+                                   delegate (object subsender, EventArgs sube) { uf.DIZAYN_SendConsensus(subsender, sube, Current); }));
                             }
                         }
                     }
@@ -438,7 +438,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             }
         }
 
-        private void gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
         }
 
@@ -446,7 +446,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         /// Works out the amount-weighted average of "Fark (gün)". It does this for each "Dönem"
         /// group and for the whole grid.
         /// </summary>
-        private void gvIXRARIA_GivenCheckBalanceAging_AllDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_GivenCheckBalanceAging_AllDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             if (e.IsGroupSummary)
             {
@@ -553,11 +553,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             DevExpress.XtraLayout.ColumnDefinition columnDefinition3 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition1 = new DevExpress.XtraLayout.RowDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition2 = new DevExpress.XtraLayout.RowDefinition();
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.peCheck2 = new DevExpress.XtraEditors.PictureEdit();
             this.peCheck1 = new DevExpress.XtraEditors.PictureEdit();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -565,12 +565,12 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAging_AllDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAging_AllDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAging_AllDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAging_AllDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
@@ -580,37 +580,37 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_GivenCheckBalanceAging_AllDetails
+            // gcDIZAYN_GivenCheckBalanceAging_AllDetails
             // 
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails.Location = new System.Drawing.Point(2, 2);
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails.MainView = this.gvIXRARIA_GivenCheckBalanceAging_AllDetails;
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails.Name = "gcIXRARIA_GivenCheckBalanceAging_AllDetails";
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails.Size = new System.Drawing.Size(1070, 382);
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails.TabIndex = 0;
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails});
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails.Location = new System.Drawing.Point(2, 2);
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails.MainView = this.gvDIZAYN_GivenCheckBalanceAging_AllDetails;
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails.Name = "gcDIZAYN_GivenCheckBalanceAging_AllDetails";
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails.Size = new System.Drawing.Size(1070, 382);
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails.TabIndex = 0;
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails});
             // 
-            // gvIXRARIA_GivenCheckBalanceAging_AllDetails
+            // gvDIZAYN_GivenCheckBalanceAging_AllDetails
             // 
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.GridControl = this.gcIXRARIA_GivenCheckBalanceAging_AllDetails;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.Name = "gvIXRARIA_GivenCheckBalanceAging_AllDetails";
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.ViewCaption = "TÜM ALINAN ÇEK HAREKETLERİ";
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_AllDetails_RowStyle);
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_AllDetails_PopupMenuShowing);
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_AllDetails_CustomSummaryCalculate);
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_AllDetails_FocusedRowChanged);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.GridControl = this.gcDIZAYN_GivenCheckBalanceAging_AllDetails;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.Name = "gvDIZAYN_GivenCheckBalanceAging_AllDetails";
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.ViewCaption = "TÜM ALINAN ÇEK HAREKETLERİ";
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_AllDetails_RowStyle);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_AllDetails_PopupMenuShowing);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_AllDetails_CustomSummaryCalculate);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetails.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_AllDetails_FocusedRowChanged);
             // 
             // layoutControl1
             // 
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails);
             this.layoutControl1.Controls.Add(this.peCheck2);
             this.layoutControl1.Controls.Add(this.peCheck1);
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_GivenCheckBalanceAging_AllDetails);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_GivenCheckBalanceAging_AllDetails);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
@@ -619,27 +619,27 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             this.layoutControl1.TabIndex = 28;
             this.layoutControl1.Text = "layoutControl1";
             // 
-            // gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails
+            // gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails
             // 
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Location = new System.Drawing.Point(324, 388);
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.MainView = this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails";
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Size = new System.Drawing.Size(748, 296);
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.TabIndex = 88;
-            this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails});
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Location = new System.Drawing.Point(324, 388);
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.MainView = this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails";
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Size = new System.Drawing.Size(748, 296);
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.TabIndex = 88;
+            this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails});
             // 
-            // gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails
+            // gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails
             // 
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.GridControl = this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails";
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing);
-            this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails_CustomSummaryCalculate);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.GridControl = this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.Name = "gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails";
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.OptionsView.ShowViewCaption = true;
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails_PopupMenuShowing);
+            this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails_CustomSummaryCalculate);
             // 
             // peCheck2
             // 
@@ -703,7 +703,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.gcIXRARIA_GivenCheckBalanceAging_AllDetails;
+            this.layoutControlItem1.Control = this.gcDIZAYN_GivenCheckBalanceAging_AllDetails;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.OptionsTableLayoutItem.ColumnSpan = 3;
@@ -734,7 +734,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             // 
             // layoutControlItem4
             // 
-            this.layoutControlItem4.Control = this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
+            this.layoutControlItem4.Control = this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
             this.layoutControlItem4.Location = new System.Drawing.Point(322, 386);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.OptionsTableLayoutItem.ColumnIndex = 2;
@@ -743,23 +743,23 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             this.layoutControlItem4.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem4.TextVisible = false;
             // 
-            // IXRARIA_GivenCheckBalanceAging_AllDetails
+            // DIZAYN_GivenCheckBalanceAging_AllDetails
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1074, 686);
             this.Controls.Add(this.layoutControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "IXRARIA_GivenCheckBalanceAging_AllDetails";
+            this.Name = "DIZAYN_GivenCheckBalanceAging_AllDetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.IXRARIA_GivenCheckBalanceAging_AllDetails_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAging_AllDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAging_AllDetails)).EndInit();
+            this.Load += new System.EventHandler(this.DIZAYN_GivenCheckBalanceAging_AllDetails_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAging_AllDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAging_AllDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peCheck1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
@@ -770,8 +770,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
             this.ResumeLayout(false);
         }
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_GivenCheckBalanceAging_AllDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_GivenCheckBalanceAging_AllDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_GivenCheckBalanceAging_AllDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_GivenCheckBalanceAging_AllDetails;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraEditors.PictureEdit peCheck2;
         private DevExpress.XtraEditors.PictureEdit peCheck1;
@@ -779,8 +779,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsIXRARIA_GivenCheckBalanceAging
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_GivenCheckBalanceAging_AllDetailsCheckCardDetails;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
     }
 }

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Forms.Sections.Finance.FormsIXRARIA_ReceivedAndGivenChecks;
+using Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedAndGivenChecks;
 using System;
 using System.Data;
 using System.Drawing;
@@ -21,7 +21,7 @@ using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.Finance
 {
-    public partial class IXRARIA_ReceivedAndGivenChecks : Classes.CustomXtraForm
+    public partial class DIZAYN_ReceivedAndGivenChecks : Classes.CustomXtraForm
     {
         /// <summary>
         /// F1 with no modifier opens the help page keyed by this form's Name. The key is then still
@@ -40,7 +40,7 @@ namespace Pelroto.Forms.Sections.Finance
         DataTable dtDetails = new DataTable();
         DataTable dtCheckCardDetails = new DataTable();
 
-        public IXRARIA_ReceivedAndGivenChecks()
+        public DIZAYN_ReceivedAndGivenChecks()
         {
             InitializeComponent();
 
@@ -105,7 +105,7 @@ namespace Pelroto.Forms.Sections.Finance
             // movements below.
             if (Current2 == "") { Current2 = "ZZZ"; }
 
-            ds = dbt.Finance_IXRARIA_ReceivedAndGivenChecks(Current1, Current2, ExpiryDate, ReportType);
+            ds = dbt.Finance_DIZAYN_ReceivedAndGivenChecks(Current1, Current2, ExpiryDate, ReportType);
             // Table 0 is the per-account bucket summary and table 1 is the per-cheque detail. A
             // missing table leaves the previous one in place.
             if (ds.Tables.Count > 0) { dtMain = ds.Tables[0]; }
@@ -147,11 +147,11 @@ namespace Pelroto.Forms.Sections.Finance
             // ALINANDONEM0..ALINANDONEM8 and VERILENDONEM0..VERILENDONEM8, plus the ALINANBAKIYE
             // and VERILENBAKIYE balance columns. The last DONEM column is open-ended.
             int DifferencePeriodNumber = 8;
-            gcIXRARIA_ReceivedAndGivenChecks.DataSource = null;
+            gcDIZAYN_ReceivedAndGivenChecks.DataSource = null;
             // Columns are cleared so the view regenerates them from the new table. This drops
             // captions and summaries from the last run before they are set again.
-            gvIXRARIA_ReceivedAndGivenChecks.Columns.Clear();
-            gcIXRARIA_ReceivedAndGivenChecks.DataSource = dtMain;
+            gvDIZAYN_ReceivedAndGivenChecks.Columns.Clear();
+            gcDIZAYN_ReceivedAndGivenChecks.DataSource = dtMain;
 
             if (dtMain != null)
             {
@@ -165,68 +165,68 @@ namespace Pelroto.Forms.Sections.Finance
                             // balance column runs from 1 January of this year to yesterday. Week k
                             // covers day 7k to day 7k+6 from today, so with today as day 0, "+1"
                             // is days 7–13 and "+8" starts on day 56 with no end.
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANBAKIYE"].Caption = "-1. Hafta [" + new DateTime(dtMain1.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(-1).ToString("dd-MM-yyyy") + "] (Alınan)";
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANDONEM0"].Caption = "Başlangıç [" + dtMain1.ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(6).ToString("dd-MM-yyyy") + "] (Alınan)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANBAKIYE"].Caption = "-1. Hafta [" + new DateTime(dtMain1.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(-1).ToString("dd-MM-yyyy") + "] (Alınan)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANDONEM0"].Caption = "Başlangıç [" + dtMain1.ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(6).ToString("dd-MM-yyyy") + "] (Alınan)";
 
                             for (int index = 1; index < DifferencePeriodNumber; ++index)
                             {
                                 // Only indexes 1–7 are labelled in the loop; index 8 gets the
                                 // open-ended caption after it.
-                                gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANDONEM" + index.ToString()].Caption = "+" + index.ToString() + ". Hafta [" + dtMain1.AddDays(index * 7).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays((index * 7) + 6).ToString("dd-MM-yyyy") + "] (Alınan)";
+                                gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANDONEM" + index.ToString()].Caption = "+" + index.ToString() + ". Hafta [" + dtMain1.AddDays(index * 7).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays((index * 7) + 6).ToString("dd-MM-yyyy") + "] (Alınan)";
                             }
 
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANDONEM" + DifferencePeriodNumber.ToString()].Caption = "+" + DifferencePeriodNumber.ToString() + ". Hafta [" + dtMain1.AddDays(DifferencePeriodNumber * 7).ToString("dd-MM-yyyy") + " - ∞] (Alınan)";
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENBAKIYE"].Caption = "-1. Hafta [" + new DateTime(dtMain1.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(-1).ToString("dd-MM-yyyy") + "] (Verilen)";
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENDONEM0"].Caption = "Başlangıç [" + dtMain1.ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(6).ToString("dd-MM-yyyy") + "] (Verilen)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANDONEM" + DifferencePeriodNumber.ToString()].Caption = "+" + DifferencePeriodNumber.ToString() + ". Hafta [" + dtMain1.AddDays(DifferencePeriodNumber * 7).ToString("dd-MM-yyyy") + " - ∞] (Alınan)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENBAKIYE"].Caption = "-1. Hafta [" + new DateTime(dtMain1.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(-1).ToString("dd-MM-yyyy") + "] (Verilen)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENDONEM0"].Caption = "Başlangıç [" + dtMain1.ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays(6).ToString("dd-MM-yyyy") + "] (Verilen)";
 
                             for (int index = 1; index < DifferencePeriodNumber; ++index)
                             {
-                                gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENDONEM" + index.ToString()].Caption = "+" + index.ToString() + ". Hafta [" + dtMain1.AddDays(index * 7).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays((index * 7) + 6).ToString("dd-MM-yyyy") + "] (Verilen)";
+                                gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENDONEM" + index.ToString()].Caption = "+" + index.ToString() + ". Hafta [" + dtMain1.AddDays(index * 7).ToString("dd-MM-yyyy") + " - " + dtMain1.AddDays((index * 7) + 6).ToString("dd-MM-yyyy") + "] (Verilen)";
                             }
 
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENDONEM" + DifferencePeriodNumber.ToString()].Caption = "+" + DifferencePeriodNumber.ToString() + ". Hafta [" + dtMain1.AddDays(DifferencePeriodNumber * 7).ToString("dd-MM-yyyy") + " - ∞] (Verilen)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENDONEM" + DifferencePeriodNumber.ToString()].Caption = "+" + DifferencePeriodNumber.ToString() + ". Hafta [" + dtMain1.AddDays(DifferencePeriodNumber * 7).ToString("dd-MM-yyyy") + " - ∞] (Verilen)";
 
                             break;
 
                         case "Aylık":
 
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANBAKIYE"].Caption = $"Geçmiş Bakiye (Alınan)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANBAKIYE"].Caption = $"Geçmiş Bakiye (Alınan)";
                             // The monthly captions treat the current month as today through the
                             // month's last day. For example, the 10th of a 31-day month gives a
                             // span from the 10th to the 31st. The following months show only the
                             // year and the Turkish month name.
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANDONEM0"].Caption = dtMain1.Year.ToString() + " - " + dtMain1.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + dtMain1.ToString("dd-MM-yyyy") + " - " + new DateTime(dtMain1.Year, dtMain1.Month, DateTime.DaysInMonth(dtMain1.Year, dtMain1.Month)).ToString("dd-MM-yyyy") + "] (Alınan)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANDONEM0"].Caption = dtMain1.Year.ToString() + " - " + dtMain1.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + dtMain1.ToString("dd-MM-yyyy") + " - " + new DateTime(dtMain1.Year, dtMain1.Month, DateTime.DaysInMonth(dtMain1.Year, dtMain1.Month)).ToString("dd-MM-yyyy") + "] (Alınan)";
 
                             for (int index = 1; index < DifferencePeriodNumber; ++index)
                             {
                                 // AddMonths keeps the year correct across December, so a filter
                                 // run in November labels index 2 with the next year.
-                                gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANDONEM" + index.ToString()].Caption = dtMain1.AddMonths(index).Year.ToString() + " - " + dtMain1.AddMonths(index).ToString("MMMM", new CultureInfo("tr-TR")) + " (Alınan)";
+                                gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANDONEM" + index.ToString()].Caption = dtMain1.AddMonths(index).Year.ToString() + " - " + dtMain1.AddMonths(index).ToString("MMMM", new CultureInfo("tr-TR")) + " (Alınan)";
                             }
 
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["ALINANDONEM" + DifferencePeriodNumber.ToString()].Caption = $"Sonrası (Alınan)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["ALINANDONEM" + DifferencePeriodNumber.ToString()].Caption = $"Sonrası (Alınan)";
 
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENBAKIYE"].Caption = $"Geçmiş Bakiye (Verilen)";
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENDONEM0"].Caption = dtMain1.Year.ToString() + " - " + dtMain1.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + dtMain1.ToString("dd-MM-yyyy") + " - " + new DateTime(dtMain1.Year, dtMain1.Month, DateTime.DaysInMonth(dtMain1.Year, dtMain1.Month)).ToString("dd-MM-yyyy") + "] (Verilen)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENBAKIYE"].Caption = $"Geçmiş Bakiye (Verilen)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENDONEM0"].Caption = dtMain1.Year.ToString() + " - " + dtMain1.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + dtMain1.ToString("dd-MM-yyyy") + " - " + new DateTime(dtMain1.Year, dtMain1.Month, DateTime.DaysInMonth(dtMain1.Year, dtMain1.Month)).ToString("dd-MM-yyyy") + "] (Verilen)";
 
                             for (int index = 1; index < DifferencePeriodNumber; ++index)
                             {
-                                gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENDONEM" + index.ToString()].Caption = dtMain1.AddMonths(index).Year.ToString() + " - " + dtMain1.AddMonths(index).ToString("MMMM", new CultureInfo("tr-TR")) + " (Verilen)";
+                                gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENDONEM" + index.ToString()].Caption = dtMain1.AddMonths(index).Year.ToString() + " - " + dtMain1.AddMonths(index).ToString("MMMM", new CultureInfo("tr-TR")) + " (Verilen)";
                             }
 
-                            gvIXRARIA_ReceivedAndGivenChecks.Columns["VERILENDONEM" + DifferencePeriodNumber.ToString()].Caption = $"Sonrası (Verilen)";
+                            gvDIZAYN_ReceivedAndGivenChecks.Columns["VERILENDONEM" + DifferencePeriodNumber.ToString()].Caption = $"Sonrası (Verilen)";
 
                             break;
                     }
 
                     // PrepareGrid is called after the captions are set, so it runs on the renamed
                     // columns.
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ReceivedAndGivenChecks);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ReceivedAndGivenChecks);
 
                     // Movements for every cheque card are loaded once, with open ranges. Each
                     // focus change then narrows them on the client through the "Çek Kart No" auto
                     // filter, with no new query.
-                    dtCheckCardDetails = dbt.Finance_IXRARIA_CheckTransactions("", "ZZZ", "", "ZZZ");
+                    dtCheckCardDetails = dbt.Finance_DIZAYN_CheckTransactions("", "ZZZ", "", "ZZZ");
 
                     // Movement columns are made writable so the zero-blanking below can write null
                     // into them.
@@ -253,48 +253,48 @@ namespace Pelroto.Forms.Sections.Finance
                         }
                     }
 
-                    gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.DataSource = null;
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns.Clear();
-                    gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails.DataSource = dtCheckCardDetails;
+                    gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.DataSource = null;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns.Clear();
+                    gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails.DataSource = dtCheckCardDetails;
 
                     // Column setup only runs when the movement table produced columns; "Modül
                     // Kodu" is indexed directly inside.
-                    if (gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns.Count > 0)
+                    if (gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns.Count > 0)
                     {
-                        gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns["Modül Kodu"].Visible = false;
+                        gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns["Modül Kodu"].Visible = false;
 
-                        for (int index = 0; index < gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns.Count; ++index)
+                        for (int index = 0; index < gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns.Count; ++index)
                         {
-                            if (gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns[index].ColumnType == typeof(double))
+                            if (gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns[index].ColumnType == typeof(double))
                             {
-                                uf.NumericColumn(gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails, gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns[index].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails, gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns[index].FieldName, "{0:n2}", SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails, gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns[index].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails, gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns[index].FieldName, "{0:n2}", SummaryItemType.Sum);
                             }
                         }
                     }
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ReceivedAndGivenChecksCheckCardDetails);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ReceivedAndGivenChecksCheckCardDetails);
 
                     // The Equals condition makes the card-number filter match the whole number,
                     // not a prefix.
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Equals;
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowFooter = false;
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = "";
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = false;
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Equals;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowAutoFilterRow = false;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowFooter = false;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = "";
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = false;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
                     // The filter is set to a single space, so with Equals only cards numbered " "
                     // match. This keeps the movements grid empty until a cheque with a card number
                     // is focused.
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
 
-                    if (gvIXRARIA_ReceivedAndGivenChecks.DataRowCount > 0) { gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle = 0; }
+                    if (gvDIZAYN_ReceivedAndGivenChecks.DataRowCount > 0) { gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle = 0; }
 
-                    gvIXRARIA_ReceivedAndGivenChecks.OptionsView.ShowFooter = true;
+                    gvDIZAYN_ReceivedAndGivenChecks.OptionsView.ShowFooter = true;
 
-                    if (gvIXRARIA_ReceivedAndGivenChecks.DataRowCount > 0)
+                    if (gvDIZAYN_ReceivedAndGivenChecks.DataRowCount > 0)
                     {
-                        foreach (GridColumn item in gvIXRARIA_ReceivedAndGivenChecks.Columns)
+                        foreach (GridColumn item in gvDIZAYN_ReceivedAndGivenChecks.Columns)
                         {
                             // Percentage columns get a percent display format and no sum. Summing
                             // shares across rows would add percentages of one total, which gives
@@ -305,15 +305,15 @@ namespace Pelroto.Forms.Sections.Finance
                                 {
                                     // The format appends a percent sign to the stored 0–100 value,
                                     // so the value is not multiplied again.
-                                    uf.NumericColumn(gvIXRARIA_ReceivedAndGivenChecks, item.FieldName, "{0:n2}%");
+                                    uf.NumericColumn(gvDIZAYN_ReceivedAndGivenChecks, item.FieldName, "{0:n2}%");
                                 }
                                 else
                                 {
                                     // Amount columns get a fixed narrow width, so the eighteen
                                     // period columns fit across the grid.
                                     item.Width = 85;
-                                    uf.NumericColumn(gvIXRARIA_ReceivedAndGivenChecks, item.FieldName, "{0:n2}");
-                                    uf.NumericColumnSummary(gvIXRARIA_ReceivedAndGivenChecks, item.FieldName, "{0:n2}", SummaryItemType.Sum);
+                                    uf.NumericColumn(gvDIZAYN_ReceivedAndGivenChecks, item.FieldName, "{0:n2}");
+                                    uf.NumericColumnSummary(gvDIZAYN_ReceivedAndGivenChecks, item.FieldName, "{0:n2}", SummaryItemType.Sum);
                                 }
 
                                 // The custom percentage summary is added after the Sum summary, so
@@ -330,20 +330,20 @@ namespace Pelroto.Forms.Sections.Finance
                 }
             }
 
-            gcIXRARIA_ReceivedAndGivenChecksDetails.DataSource = null;
-            gvIXRARIA_ReceivedAndGivenChecksDetails.Columns.Clear();
-            gcIXRARIA_ReceivedAndGivenChecksDetails.DataSource = dtDetails;
+            gcDIZAYN_ReceivedAndGivenChecksDetails.DataSource = null;
+            gvDIZAYN_ReceivedAndGivenChecksDetails.Columns.Clear();
+            gcDIZAYN_ReceivedAndGivenChecksDetails.DataSource = dtDetails;
 
             if (dtDetails != null)
             {
                 if (dtDetails.Rows.Count > 0)
                 {
-                    foreach (GridColumn item in gvIXRARIA_ReceivedAndGivenChecksDetails.Columns)
+                    foreach (GridColumn item in gvDIZAYN_ReceivedAndGivenChecksDetails.Columns)
                     {
                         if (item.ColumnType == typeof(double) || item.ColumnType == typeof(decimal))
                         {
-                            uf.NumericColumn(gvIXRARIA_ReceivedAndGivenChecksDetails, item.FieldName, "{0:n2}");
-                            uf.NumericColumnSummary(gvIXRARIA_ReceivedAndGivenChecksDetails, item.FieldName, "{0:n2}", SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_ReceivedAndGivenChecksDetails, item.FieldName, "{0:n2}");
+                            uf.NumericColumnSummary(gvDIZAYN_ReceivedAndGivenChecksDetails, item.FieldName, "{0:n2}", SummaryItemType.Sum);
 
                             // A group footer sum is added for each amount column, so grouped
                             // details show subtotals under the column itself.
@@ -353,49 +353,49 @@ namespace Pelroto.Forms.Sections.Finance
                             gsi.ShowInGroupColumnFooter = item;
                             gsi.SummaryType = SummaryItemType.Sum;
                             gsi.DisplayFormat = "{0:n2}";
-                            gvIXRARIA_ReceivedAndGivenChecksDetails.GroupSummary.Add(gsi);
+                            gvDIZAYN_ReceivedAndGivenChecksDetails.GroupSummary.Add(gsi);
                         }
                     }
 
 
                     // The accounts grid filters this grid through this column, so the match must
                     // be exact and not a prefix.
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Equals;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Equals;
 
                     // These columns are hidden but must stay in the table, because the filter and
                     // the "Tüm Detay" dialogs use them.
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Columns["Cari Hesap Kodu"].Visible = false;
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Columns["Cari Hesap Adı"].Visible = false;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Columns["Cari Hesap Kodu"].Visible = false;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Columns["Cari Hesap Adı"].Visible = false;
 
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Columns["Dönem"].Visible = false;
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Columns["Portföy"].Visible = false;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Columns["Dönem"].Visible = false;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Columns["Portföy"].Visible = false;
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_ReceivedAndGivenChecksDetails);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_ReceivedAndGivenChecksDetails);
 
                     // Groups are expanded after PrepareGrid so any grouping it restores is opened.
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.ExpandAllGroups();
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.ExpandAllGroups();
 
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Appearance.GroupFooter.Font = new Font("Tahoma", 8F, FontStyle.Bold);
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.Appearance.GroupRow.ForeColor = Color.Red;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Appearance.GroupFooter.Font = new Font("Tahoma", 8F, FontStyle.Bold);
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.Appearance.GroupRow.ForeColor = Color.Red;
                     // Row 0 is focused so that the cheque images and movements load for the first
                     // detail row.
-                    if (gvIXRARIA_ReceivedAndGivenChecksDetails.DataRowCount > 0) { gvIXRARIA_ReceivedAndGivenChecksDetails.FocusedRowHandle = 0; }
+                    if (gvDIZAYN_ReceivedAndGivenChecksDetails.DataRowCount > 0) { gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle = 0; }
 
-                    gvIXRARIA_ReceivedAndGivenChecksDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                    gvDIZAYN_ReceivedAndGivenChecksDetails.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
                 }
 
                 // Focus moves to the auto filter row first, then to row 0. This makes
                 // FocusedRowChanged fire even when row 0 was already focused before the reload, so
                 // the details grid and cheque images follow the new data.
-                gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle = GridControl.AutoFilterRowHandle;
+                gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle = GridControl.AutoFilterRowHandle;
 
-                if (gvIXRARIA_ReceivedAndGivenChecks.DataRowCount > 0) { gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle = 0; }
+                if (gvDIZAYN_ReceivedAndGivenChecks.DataRowCount > 0) { gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle = 0; }
             }
 
             SplashScreenManager.CloseOverlayForm(ovl);
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecks_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecks_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             peCheck1.Image = null;
             peCheck2.Image = null;
@@ -403,12 +403,12 @@ namespace Pelroto.Forms.Sections.Finance
             // Each focus change first resets the movement and detail filters and clears both
             // images. A row without a card number then shows nothing left over from the previous
             // row.
-            gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+            gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
 
-            gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = "";
-            gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = "";
+            gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = false;
 
-            gvIXRARIA_ReceivedAndGivenChecksDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", " ");
+            gvDIZAYN_ReceivedAndGivenChecksDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", " ");
 
             GridView gridView = (sender as GridView);
 
@@ -416,19 +416,19 @@ namespace Pelroto.Forms.Sections.Finance
             {
                 // The details grid is narrowed to the focused account's code, trimmed so that
                 // padded codes still match exactly.
-                gvIXRARIA_ReceivedAndGivenChecksDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", gridView.GetRowCellValue(e.FocusedRowHandle, "Cari Hesap Kodu").ToString().Trim());
-                if (gvIXRARIA_ReceivedAndGivenChecksDetails.DataRowCount > 0) { gvIXRARIA_ReceivedAndGivenChecksDetails.FocusedRowHandle = 0; }
-                if (gvIXRARIA_ReceivedAndGivenChecksDetails.FocusedRowHandle > -1)
+                gvDIZAYN_ReceivedAndGivenChecksDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", gridView.GetRowCellValue(e.FocusedRowHandle, "Cari Hesap Kodu").ToString().Trim());
+                if (gvDIZAYN_ReceivedAndGivenChecksDetails.DataRowCount > 0) { gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle = 0; }
+                if (gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle > -1)
                 {
                     string CheckCardNo = "";
                     // The card number is read from the first detail row of the account, since
                     // focus was just moved to row 0.
-                    if (gvIXRARIA_ReceivedAndGivenChecksDetails.GetRowCellValue(gvIXRARIA_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No") != DBNull.Value) { CheckCardNo = gvIXRARIA_ReceivedAndGivenChecksDetails.GetRowCellValue(gvIXRARIA_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString(); }
+                    if (gvDIZAYN_ReceivedAndGivenChecksDetails.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No") != DBNull.Value) { CheckCardNo = gvDIZAYN_ReceivedAndGivenChecksDetails.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString(); }
                     if (!(string.IsNullOrWhiteSpace(CheckCardNo)))
                     {
-                        gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = CheckCardNo + " Numaralı Çek Kartı Hareketleri";
-                        gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = true;
-                        gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", CheckCardNo);
+                        gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = CheckCardNo + " Numaralı Çek Kartı Hareketleri";
+                        gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = true;
+                        gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", CheckCardNo);
 
                         if(File.Exists($"\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\{CheckCardNo}-1.jpg"))
                         {
@@ -465,7 +465,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecks_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecks_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView View = (sender as GridView);
 
@@ -479,22 +479,22 @@ namespace Pelroto.Forms.Sections.Finance
 
                         // The menu items capture the account code when the menu opens, so a later
                         // focus change does not change what they open.
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
                         // RunERPModule opens the CARI00 module of the ERP executable for the
                         // company and period of the current login.
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, View, "Cari Hesap Kodu", "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                     }
                 }
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecksDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecksDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView View = (sender as GridView);
 
@@ -506,18 +506,18 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         string Current = View.GetRowCellValue(View.FocusedRowHandle, "Cari Hesap Kodu").ToString();
 
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, View, "Cari Hesap Kodu", "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
                         // The module to open comes from the row's "Modül Kodu", so each document
                         // opens in the module that produced it.
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Belgeyi Aç", (subsender, sube) => uf.RunERPModule(subsender, sube, View, "Belge No", View.GetRowCellValue(View.FocusedRowHandle, "Modül Kodu").ToString(), Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Çek Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, View, "Çek Kart No", "CKSN02", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, "")));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, "")));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                     }
                 }
             }
@@ -527,19 +527,19 @@ namespace Pelroto.Forms.Sections.Finance
         {
             // The same detail table is opened grouped by a different column for each button:
             // "Dönem", "Portföy" or "Cari Hesap Adı".
-            IXRARIA_ReceivedAndGivenChecks_AllDetails AllDetails = new IXRARIA_ReceivedAndGivenChecks_AllDetails(dtDetails, "Dönem");
+            DIZAYN_ReceivedAndGivenChecks_AllDetails AllDetails = new DIZAYN_ReceivedAndGivenChecks_AllDetails(dtDetails, "Dönem");
             AllDetails.ShowDialog();
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecksDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecksDetails_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             peCheck1.Image = null;
             peCheck2.Image = null;
 
-            gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
+            gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
 
-            gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = "";
-            gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = "";
+            gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = false;
 
             GridView gridView = (sender as GridView);
 
@@ -551,9 +551,9 @@ namespace Pelroto.Forms.Sections.Finance
                 if (gridView.GetRowCellValue(e.FocusedRowHandle, "Çek Kart No") != DBNull.Value) { CheckCardNo = gridView.GetRowCellValue(e.FocusedRowHandle, "Çek Kart No").ToString(); }
                 if (!(string.IsNullOrWhiteSpace(CheckCardNo)))
                 {
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = CheckCardNo + " Numaralı Çek Kartı Hareketleri";
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = true;
-                    gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", CheckCardNo);
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.ViewCaption = CheckCardNo + " Numaralı Çek Kartı Hareketleri";
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.OptionsView.ShowViewCaption = true;
+                    gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", CheckCardNo);
 
                     if (File.Exists($"\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\{CheckCardNo}-1.jpg"))
                     {
@@ -594,9 +594,9 @@ namespace Pelroto.Forms.Sections.Finance
             // from the card number on the focused row of the accounts grid, not the details grid.
             if (pe.Image == null) return;
 
-            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvIXRARIA_ReceivedAndGivenChecks.GetRowCellValue(gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
 
-            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvIXRARIA_ReceivedAndGivenChecks.GetRowCellValue(gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
 
             // Process.Start opens the image with the program Windows associates with .jpg files.
             if (File.Exists(PicturePath)) System.Diagnostics.Process.Start(PicturePath);
@@ -608,14 +608,14 @@ namespace Pelroto.Forms.Sections.Finance
 
             if (pe.Image == null) return;
 
-            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvIXRARIA_ReceivedAndGivenChecks.GetRowCellValue(gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
 
-            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvIXRARIA_ReceivedAndGivenChecks.GetRowCellValue(gvIXRARIA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
 
             if (File.Exists(PicturePath)) System.Diagnostics.Process.Start(PicturePath);
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecksCheckCardDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecksCheckCardDetails_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView View = (sender as GridView);
 
@@ -647,18 +647,18 @@ namespace Pelroto.Forms.Sections.Finance
                             if (dbt.Run_RunSQLQueryERP($"select * from CARI00 where KOD = '{Current.Replace("'", "''")}' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, View, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock)));
                                 // The incoming-control report runs from 1 January of the ERP
                                 // period year up to now, so the period must parse as a year.
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                             }
                         }
                         else if (View.FocusedColumn.FieldName.Contains("Alan"))
@@ -668,16 +668,16 @@ namespace Pelroto.Forms.Sections.Finance
                             if (dbt.Run_RunSQLQueryERP($"select * from CARI00 where KOD = '{Current.Replace("'", "''")}' and AP10 = 1 AND CODETYPE = 'D'", true).Rows.Count > 0)
                             {
                                 e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (subsender, sube) => uf.RunERPModule(subsender, sube, View, Current, "CARI00", Login.CurrentCompany.ERP.ApplicationPath + "\\WX\\D7APRUN.exe", Login.CurrentCompany.CompanyName, DBTasks.ERPConnectionInformations.Period)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.IXRARIA_PurchaseOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.IXRARIA_SalesOrders(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.IXRARIA_ContactCards(subsender, sube, Current, Current, null, null)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.IXRARIA_SalesTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.IXRARIA_PurchaseTransactions(subsender, sube, Current, Stock)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.IXRARIA_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.IXRARIA_CurrentBalanceSummary(subsender, sube, Current)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
-                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.IXRARIA_SendConsensus(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, false)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri", (subsender, sube) => uf.DIZAYN_PurchaseOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişleri", (subsender, sube) => uf.DIZAYN_SalesOrders(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Kontakt Kartları", (subsender, sube) => uf.DIZAYN_ContactCards(subsender, sube, Current, Current, null, null)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satış Hareketleri", (subsender, sube) => uf.DIZAYN_SalesTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri", (subsender, sube) => uf.DIZAYN_PurchaseTransactions(subsender, sube, Current, Stock)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Giriş Kontrol", (subsender, sube) => uf.DIZAYN_IncomingControl(subsender, sube, Current, Current, Stock, Stock, new DateTime(Convert.ToInt32(DBTasks.ERPConnectionInformations.Period), 1, 1), DateTime.Now, "")));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Özet", (subsender, sube) => uf.DIZAYN_CurrentBalanceSummary(subsender, sube, Current)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (subsender, sube) => uf.DIZAYN_CurrentExtract(subsender, sube, Current, true)));
+                                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Mutabakat Maili Gönder", (subsender, sube) => uf.DIZAYN_SendConsensus(subsender, sube, Current)));
                             }
                         }
                     }
@@ -687,17 +687,17 @@ namespace Pelroto.Forms.Sections.Finance
 
         private void btnAllDetailsBank_Click(object sender, EventArgs e)
         {
-            IXRARIA_ReceivedAndGivenChecks_AllDetails AllDetails = new IXRARIA_ReceivedAndGivenChecks_AllDetails(dtDetails, "Portföy");
+            DIZAYN_ReceivedAndGivenChecks_AllDetails AllDetails = new DIZAYN_ReceivedAndGivenChecks_AllDetails(dtDetails, "Portföy");
             AllDetails.ShowDialog();
         }
 
         private void btnAllDetailsCurrent_Click(object sender, EventArgs e)
         {
-            IXRARIA_ReceivedAndGivenChecks_AllDetails AllDetails = new IXRARIA_ReceivedAndGivenChecks_AllDetails(dtDetails, "Cari Hesap Adı");
+            DIZAYN_ReceivedAndGivenChecks_AllDetails AllDetails = new DIZAYN_ReceivedAndGivenChecks_AllDetails(dtDetails, "Cari Hesap Adı");
             AllDetails.ShowDialog();
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecks_ColumnFilterChanged(object sender, EventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecks_ColumnFilterChanged(object sender, EventArgs e)
         {
             GridView gvTable = (sender as GridView);
             DataTable dtTable = uf.GetDataTable(gvTable);
@@ -725,7 +725,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecksDetails_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecksDetails_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView gridView = (sender as GridView);
 
@@ -747,7 +747,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecks_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecks_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView gridView = (sender as GridView);
 
@@ -766,7 +766,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecks_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecks_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
         {
             if (e.Column == null)
                 return;
@@ -786,7 +786,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecksDetails_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecksDetails_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
         {
             if (e.Column == null)
                 return;
@@ -805,7 +805,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecksDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecksDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             string[] fieldNames = { "Fark (gün)" };
 
@@ -816,7 +816,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_ReceivedAndGivenChecks_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_ReceivedAndGivenChecks_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             GridView gridView = (sender as GridView);
 
