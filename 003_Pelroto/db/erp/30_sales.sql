@@ -54,32 +54,7 @@ CREATE PROCEDURE MC_Sales_GALDATRA_SalesTransactions
 AS
 BEGIN
     SET NOCOUNT ON;
-    IF @Stock2 = '' SET @Stock2 = 'ZZZ';
-    IF @Current2 = '' SET @Current2 = 'ZZZ';
-    SELECT CONVERT(DATE, R.Tarih) AS 'Tarih', R.[Fatura No], R.[E-Fatura No], R.[Müşteri Cari Hesap Kodu], R.[Müşteri Cari Hesap Adı],
-           R.[Ürün Ağacı No], R.[Stok Kodu], R.[Stok Adı], R.[Müşteri Stok Kodu], R.Birim, R.Miktar, R.Fiyat, R.[Döviz], R.Kur,
-           R.Miktar * R.Fiyat * R.Kur AS 'TL Toplam Tutar',
-           R.Miktar * R.Fiyat * R.Kur / R.[Euro Kuru] AS 'EURO Toplam Tutar',
-           CAST(0 AS BIT) AS 'Fatura Dosyası Var mı?'
-    FROM (
-        SELECT T.TARIH AS 'Tarih', LTRIM(RTRIM(T.EVRAKNO)) AS 'Fatura No', LTRIM(RTRIM(T.EIRSALIYENO)) AS 'E-Fatura No',
-               LTRIM(RTRIM(T.CARIHESAPKODU)) AS 'Müşteri Cari Hesap Kodu', ISNULL(LTRIM(RTRIM(C.AD)), '') AS 'Müşteri Cari Hesap Adı',
-               (SELECT MAX(LTRIM(RTRIM(B.EVRAKNO))) FROM BOMU01E B WHERE B.MAMULCODE = T.KOD AND B.AKTIF_PASIF = '*') AS 'Ürün Ağacı No',
-               LTRIM(RTRIM(T.KOD)) AS 'Stok Kodu', ISNULL(LTRIM(RTRIM(S0.AD)), '') AS 'Stok Adı', ISNULL(LTRIM(RTRIM(S0.REFTEXT01)), '') AS 'Müşteri Stok Kodu',
-               ISNULL(LTRIM(RTRIM(S0.IUNIT)), '') AS 'Birim', T.SF_MIKTAR AS 'Miktar', ISNULL(P.PRICE, 0) AS 'Fiyat',
-               ISNULL(LTRIM(RTRIM(P.PRICEUNIT)), '') AS 'Döviz',
-               ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM = P.PRICEUNIT AND X.EVRAKNOTARIH <= T.TARIH
-                       AND X.EVRAKNOTARIH = (SELECT MAX(X2.EVRAKNOTARIH) FROM EXCRATT X2 WHERE X2.CODEFROM = P.PRICEUNIT AND X2.EVRAKNOTARIH <= T.TARIH)), 1) AS 'Kur',
-               ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM IN ('EUR', 'EURO') AND X.EVRAKNOTARIH <= T.TARIH
-                       AND X.EVRAKNOTARIH = (SELECT MAX(X2.EVRAKNOTARIH) FROM EXCRATT X2 WHERE X2.CODEFROM IN ('EUR', 'EURO') AND X2.EVRAKNOTARIH <= T.TARIH)), 1) AS 'Euro Kuru'
-        FROM STOK63T T
-        LEFT JOIN CARI00 C ON C.KOD = T.CARIHESAPKODU
-        LEFT JOIN STOK00 S0 ON S0.KOD = T.KOD
-        LEFT JOIN STOK48T P ON P.KOD = T.KOD AND T.TARIH BETWEEN P.KRI_TARIH_1 AND P.KRI_TARIH_2
-        WHERE T.KOD BETWEEN @Stock1 AND @Stock2
-          AND T.CARIHESAPKODU BETWEEN @Current1 AND @Current2
-          AND T.TARIH BETWEEN @Date1 AND @Date2
-    ) R
-    ORDER BY R.Tarih DESC, R.[Fatura No];
+    -- The same report as MC_Sales_DIZAYN_SalesTransactions, on this company's own ERP database.
+    EXEC MC_Sales_DIZAYN_SalesTransactions @Stock1 = @Stock1, @Stock2 = @Stock2, @Current1 = @Current1, @Current2 = @Current2, @Date1 = @Date1, @Date2 = @Date2;
 END
 GO

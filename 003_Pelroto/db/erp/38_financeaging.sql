@@ -127,52 +127,8 @@ CREATE PROCEDURE MC_Finance_GALDATRA_CustomersBalanceAging
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- Summary: one row per account in [@Current1, @Current2] with movements; BAKIYE holds what
-    -- fell due before @Date ('yyyy/MM/dd'), DONEMn what falls due in the n-th week (days 7n to
-    -- 7n+6 from @Date) or month (calendar months from @Date's) and DONEM8 everything later.
-    WITH A AS (
-        SELECT LTRIM(RTRIM(M.KOD)) AS KOD, LTRIM(RTRIM(C.AD)) AS AD, LTRIM(RTRIM(M.PARABIRIMI)) AS PB, M.KUR AS KUR,
-               M.BORC - M.ALACAK AS A,
-               CASE WHEN CONVERT(DATE, M.VADETARIHI) < CONVERT(DATE, @Date) THEN -1 WHEN @ReportType = N'Haftalık' AND DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 >= 8 THEN 8 WHEN @ReportType = N'Haftalık' THEN DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 WHEN DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) >= 8 THEN 8 ELSE DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) END AS P
-        FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-        WHERE M.KOD LIKE '120%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2
-    )
-    SELECT A.KOD AS 'Cari Hesap Kodu',
-           A.AD AS 'Cari Hesap Adı',
-           CAST(NULL AS INT) AS 'Ödeme Günü',
-           CAST('' AS NVARCHAR(50)) AS 'Banka',
-           CAST('' AS NVARCHAR(50)) AS 'IBAN',
-           ISNULL(SUM(A.A), 0) AS 'Borç Bakiyesi (TL)',
-           ISNULL(SUM(CASE WHEN A.PB IN ('EUR', 'EURO') AND A.KUR <> 0 THEN A.A / A.KUR ELSE 0 END), 0) AS 'Borç Bakiyesi (EURO)',
-           ISNULL(SUM(CASE WHEN A.P = -1 THEN A.A ELSE 0 END), 0) AS 'BAKIYE',
-           ISNULL(SUM(CASE WHEN A.P = 0 THEN A.A ELSE 0 END), 0) AS 'DONEM0',
-           ISNULL(SUM(CASE WHEN A.P = 1 THEN A.A ELSE 0 END), 0) AS 'DONEM1',
-           ISNULL(SUM(CASE WHEN A.P = 2 THEN A.A ELSE 0 END), 0) AS 'DONEM2',
-           ISNULL(SUM(CASE WHEN A.P = 3 THEN A.A ELSE 0 END), 0) AS 'DONEM3',
-           ISNULL(SUM(CASE WHEN A.P = 4 THEN A.A ELSE 0 END), 0) AS 'DONEM4',
-           ISNULL(SUM(CASE WHEN A.P = 5 THEN A.A ELSE 0 END), 0) AS 'DONEM5',
-           ISNULL(SUM(CASE WHEN A.P = 6 THEN A.A ELSE 0 END), 0) AS 'DONEM6',
-           ISNULL(SUM(CASE WHEN A.P = 7 THEN A.A ELSE 0 END), 0) AS 'DONEM7',
-           ISNULL(SUM(CASE WHEN A.P = 8 THEN A.A ELSE 0 END), 0) AS 'DONEM8'
-    FROM A
-    GROUP BY A.KOD, A.AD
-    ORDER BY A.KOD;
-
-    -- Detail: the documents behind the summary, with the days from document to due date.
-    SELECT LTRIM(RTRIM(M.MODUL)) AS 'Modül Kodu',
-           LTRIM(RTRIM(M.KOD)) AS 'Cari Hesap Kodu',
-           LTRIM(RTRIM(C.AD)) AS 'Cari Hesap Adı',
-           LTRIM(RTRIM(M.EVRAKNO)) AS 'Belge No',
-           CONVERT(DATE, M.TARIH) AS 'İşlem Tarihi',
-           CONVERT(DATE, M.VADETARIHI) AS 'Vade Tarihi',
-           DATEDIFF(DAY, CONVERT(DATE, M.TARIH), CONVERT(DATE, M.VADETARIHI)) AS 'Fark (gün)',
-           LTRIM(RTRIM(M.ACIKLAMA)) AS 'Açıklama',
-           LTRIM(RTRIM(M.PARABIRIMI)) AS 'Para Birimi',
-           M.BORC - M.ALACAK AS 'Tutar (TL)',
-           CAST(NULL AS NVARCHAR(50)) AS 'E-Fatura No'
-    FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-    WHERE M.KOD LIKE '120%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2
-    ORDER BY M.KOD, M.VADETARIHI, M.EVRAKNO;
+    -- The same report as MC_Finance_DIZAYN_CustomersBalanceAging, on this company's own ERP database.
+    EXEC MC_Finance_DIZAYN_CustomersBalanceAging @Current1 = @Current1, @Current2 = @Current2, @Date = @Date, @ReportType = @ReportType;
 END
 GO
 
@@ -183,52 +139,8 @@ CREATE PROCEDURE MC_Finance_GALDATRA_SuppliersBalanceAging
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- Summary: one row per account in [@Current1, @Current2] with movements; BAKIYE holds what
-    -- fell due before @Date ('yyyy/MM/dd'), DONEMn what falls due in the n-th week (days 7n to
-    -- 7n+6 from @Date) or month (calendar months from @Date's) and DONEM8 everything later.
-    WITH A AS (
-        SELECT LTRIM(RTRIM(M.KOD)) AS KOD, LTRIM(RTRIM(C.AD)) AS AD, LTRIM(RTRIM(M.PARABIRIMI)) AS PB, M.KUR AS KUR,
-               M.ALACAK - M.BORC AS A,
-               CASE WHEN CONVERT(DATE, M.VADETARIHI) < CONVERT(DATE, @Date) THEN -1 WHEN @ReportType = N'Haftalık' AND DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 >= 8 THEN 8 WHEN @ReportType = N'Haftalık' THEN DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 WHEN DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) >= 8 THEN 8 ELSE DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) END AS P
-        FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-        WHERE M.KOD LIKE '320%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2
-    )
-    SELECT A.KOD AS 'Cari Hesap Kodu',
-           A.AD AS 'Cari Hesap Adı',
-           CAST(NULL AS INT) AS 'Ödeme Günü',
-           CAST('' AS NVARCHAR(50)) AS 'Banka',
-           CAST('' AS NVARCHAR(50)) AS 'IBAN',
-           ISNULL(SUM(A.A), 0) AS 'Alacak Bakiyesi (TL)',
-           ISNULL(SUM(CASE WHEN A.PB IN ('EUR', 'EURO') AND A.KUR <> 0 THEN A.A / A.KUR ELSE 0 END), 0) AS 'Alacak Bakiyesi (EURO)',
-           ISNULL(SUM(CASE WHEN A.P = -1 THEN A.A ELSE 0 END), 0) AS 'BAKIYE',
-           ISNULL(SUM(CASE WHEN A.P = 0 THEN A.A ELSE 0 END), 0) AS 'DONEM0',
-           ISNULL(SUM(CASE WHEN A.P = 1 THEN A.A ELSE 0 END), 0) AS 'DONEM1',
-           ISNULL(SUM(CASE WHEN A.P = 2 THEN A.A ELSE 0 END), 0) AS 'DONEM2',
-           ISNULL(SUM(CASE WHEN A.P = 3 THEN A.A ELSE 0 END), 0) AS 'DONEM3',
-           ISNULL(SUM(CASE WHEN A.P = 4 THEN A.A ELSE 0 END), 0) AS 'DONEM4',
-           ISNULL(SUM(CASE WHEN A.P = 5 THEN A.A ELSE 0 END), 0) AS 'DONEM5',
-           ISNULL(SUM(CASE WHEN A.P = 6 THEN A.A ELSE 0 END), 0) AS 'DONEM6',
-           ISNULL(SUM(CASE WHEN A.P = 7 THEN A.A ELSE 0 END), 0) AS 'DONEM7',
-           ISNULL(SUM(CASE WHEN A.P = 8 THEN A.A ELSE 0 END), 0) AS 'DONEM8'
-    FROM A
-    GROUP BY A.KOD, A.AD
-    ORDER BY A.KOD;
-
-    -- Detail: the documents behind the summary, with the days from document to due date.
-    SELECT LTRIM(RTRIM(M.MODUL)) AS 'Modül Kodu',
-           LTRIM(RTRIM(M.KOD)) AS 'Cari Hesap Kodu',
-           LTRIM(RTRIM(C.AD)) AS 'Cari Hesap Adı',
-           LTRIM(RTRIM(M.EVRAKNO)) AS 'Belge No',
-           CONVERT(DATE, M.TARIH) AS 'İşlem Tarihi',
-           CONVERT(DATE, M.VADETARIHI) AS 'Vade Tarihi',
-           DATEDIFF(DAY, CONVERT(DATE, M.TARIH), CONVERT(DATE, M.VADETARIHI)) AS 'Fark (gün)',
-           LTRIM(RTRIM(M.ACIKLAMA)) AS 'Açıklama',
-           LTRIM(RTRIM(M.PARABIRIMI)) AS 'Para Birimi',
-           M.ALACAK - M.BORC AS 'Tutar (TL)',
-           CAST(NULL AS NVARCHAR(50)) AS 'E-Fatura No'
-    FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-    WHERE M.KOD LIKE '320%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2
-    ORDER BY M.KOD, M.VADETARIHI, M.EVRAKNO;
+    -- The same report as MC_Finance_DIZAYN_SuppliersBalanceAging, on this company's own ERP database.
+    EXEC MC_Finance_DIZAYN_SuppliersBalanceAging @Current1 = @Current1, @Current2 = @Current2, @Date = @Date, @ReportType = @ReportType;
 END
 GO
 
@@ -349,51 +261,8 @@ CREATE PROCEDURE MC_Finance_IXRARIA_CustomersBalanceAgingCurrency
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- Summary: one row per account in [@Current1, @Current2] with movements; BAKIYE holds what
-    -- fell due before @Date ('yyyy/MM/dd'), DONEMn what falls due in the n-th week (days 7n to
-    -- 7n+6 from @Date) or month (calendar months from @Date's) and DONEM8 everything later.
-    WITH A AS (
-        SELECT LTRIM(RTRIM(M.KOD)) AS KOD, LTRIM(RTRIM(C.AD)) AS AD, LTRIM(RTRIM(M.PARABIRIMI)) AS PB, M.KUR AS KUR,
-               CASE WHEN @Currency = 'TL' THEN M.BORC - M.ALACAK WHEN M.KUR <> 0 THEN (M.BORC - M.ALACAK) / M.KUR ELSE 0 END AS A,
-               CASE WHEN CONVERT(DATE, M.VADETARIHI) < CONVERT(DATE, @Date) THEN -1 WHEN @ReportType = N'Haftalık' AND DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 >= 8 THEN 8 WHEN @ReportType = N'Haftalık' THEN DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 WHEN DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) >= 8 THEN 8 ELSE DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) END AS P
-        FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-        WHERE M.KOD LIKE '120%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2 AND (@Currency = 'TL' OR LTRIM(RTRIM(M.PARABIRIMI)) = @Currency)
-    )
-    SELECT A.KOD AS 'Cari Hesap Kodu',
-           A.AD AS 'Cari Hesap Adı',
-           CAST(NULL AS INT) AS 'Ödeme Günü',
-           CAST('' AS NVARCHAR(50)) AS 'Banka',
-           CAST('' AS NVARCHAR(50)) AS 'IBAN',
-           ISNULL(SUM(A.A), 0) AS 'Borç Bakiyesi',
-           ISNULL(SUM(CASE WHEN A.P = -1 THEN A.A ELSE 0 END), 0) AS 'BAKIYE',
-           ISNULL(SUM(CASE WHEN A.P = 0 THEN A.A ELSE 0 END), 0) AS 'DONEM0',
-           ISNULL(SUM(CASE WHEN A.P = 1 THEN A.A ELSE 0 END), 0) AS 'DONEM1',
-           ISNULL(SUM(CASE WHEN A.P = 2 THEN A.A ELSE 0 END), 0) AS 'DONEM2',
-           ISNULL(SUM(CASE WHEN A.P = 3 THEN A.A ELSE 0 END), 0) AS 'DONEM3',
-           ISNULL(SUM(CASE WHEN A.P = 4 THEN A.A ELSE 0 END), 0) AS 'DONEM4',
-           ISNULL(SUM(CASE WHEN A.P = 5 THEN A.A ELSE 0 END), 0) AS 'DONEM5',
-           ISNULL(SUM(CASE WHEN A.P = 6 THEN A.A ELSE 0 END), 0) AS 'DONEM6',
-           ISNULL(SUM(CASE WHEN A.P = 7 THEN A.A ELSE 0 END), 0) AS 'DONEM7',
-           ISNULL(SUM(CASE WHEN A.P = 8 THEN A.A ELSE 0 END), 0) AS 'DONEM8'
-    FROM A
-    GROUP BY A.KOD, A.AD
-    ORDER BY A.KOD;
-
-    -- Detail: the documents behind the summary, with the days from document to due date.
-    SELECT LTRIM(RTRIM(M.MODUL)) AS 'Modül Kodu',
-           LTRIM(RTRIM(M.KOD)) AS 'Cari Hesap Kodu',
-           LTRIM(RTRIM(C.AD)) AS 'Cari Hesap Adı',
-           LTRIM(RTRIM(M.EVRAKNO)) AS 'Belge No',
-           CONVERT(DATE, M.TARIH) AS 'İşlem Tarihi',
-           CONVERT(DATE, M.VADETARIHI) AS 'Vade Tarihi',
-           DATEDIFF(DAY, CONVERT(DATE, M.TARIH), CONVERT(DATE, M.VADETARIHI)) AS 'Fark (gün)',
-           LTRIM(RTRIM(M.ACIKLAMA)) AS 'Açıklama',
-           LTRIM(RTRIM(M.PARABIRIMI)) AS 'Para Birimi',
-           CASE WHEN @Currency = 'TL' THEN M.BORC - M.ALACAK WHEN M.KUR <> 0 THEN (M.BORC - M.ALACAK) / M.KUR ELSE 0 END AS 'Tutar',
-           CAST(NULL AS NVARCHAR(50)) AS 'E-Fatura No'
-    FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-    WHERE M.KOD LIKE '120%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2 AND (@Currency = 'TL' OR LTRIM(RTRIM(M.PARABIRIMI)) = @Currency)
-    ORDER BY M.KOD, M.VADETARIHI, M.EVRAKNO;
+    -- The same report as MC_Finance_GALDATRA_CustomersBalanceAgingCurrency, on this company's own ERP database.
+    EXEC MC_Finance_GALDATRA_CustomersBalanceAgingCurrency @Current1 = @Current1, @Current2 = @Current2, @Currency = @Currency, @Date = @Date, @ReportType = @ReportType, @CurrentCardPriceUnit = @CurrentCardPriceUnit;
 END
 GO
 
@@ -404,50 +273,7 @@ CREATE PROCEDURE MC_Finance_IXRARIA_SuppliersBalanceAgingCurrency
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- Summary: one row per account in [@Current1, @Current2] with movements; BAKIYE holds what
-    -- fell due before @Date ('yyyy/MM/dd'), DONEMn what falls due in the n-th week (days 7n to
-    -- 7n+6 from @Date) or month (calendar months from @Date's) and DONEM8 everything later.
-    WITH A AS (
-        SELECT LTRIM(RTRIM(M.KOD)) AS KOD, LTRIM(RTRIM(C.AD)) AS AD, LTRIM(RTRIM(M.PARABIRIMI)) AS PB, M.KUR AS KUR,
-               CASE WHEN @Currency = 'TL' THEN M.ALACAK - M.BORC WHEN M.KUR <> 0 THEN (M.ALACAK - M.BORC) / M.KUR ELSE 0 END AS A,
-               CASE WHEN CONVERT(DATE, M.VADETARIHI) < CONVERT(DATE, @Date) THEN -1 WHEN @ReportType = N'Haftalık' AND DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 >= 8 THEN 8 WHEN @ReportType = N'Haftalık' THEN DATEDIFF(DAY, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) / 7 WHEN DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) >= 8 THEN 8 ELSE DATEDIFF(MONTH, CONVERT(DATE, @Date), CONVERT(DATE, M.VADETARIHI)) END AS P
-        FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-        WHERE M.KOD LIKE '320%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2 AND (@Currency = 'TL' OR LTRIM(RTRIM(M.PARABIRIMI)) = @Currency)
-    )
-    SELECT A.KOD AS 'Cari Hesap Kodu',
-           A.AD AS 'Cari Hesap Adı',
-           CAST(NULL AS INT) AS 'Ödeme Günü',
-           CAST('' AS NVARCHAR(50)) AS 'Banka',
-           CAST('' AS NVARCHAR(50)) AS 'IBAN',
-           ISNULL(SUM(A.A), 0) AS 'Alacak Bakiyesi',
-           ISNULL(SUM(CASE WHEN A.P = -1 THEN A.A ELSE 0 END), 0) AS 'BAKIYE',
-           ISNULL(SUM(CASE WHEN A.P = 0 THEN A.A ELSE 0 END), 0) AS 'DONEM0',
-           ISNULL(SUM(CASE WHEN A.P = 1 THEN A.A ELSE 0 END), 0) AS 'DONEM1',
-           ISNULL(SUM(CASE WHEN A.P = 2 THEN A.A ELSE 0 END), 0) AS 'DONEM2',
-           ISNULL(SUM(CASE WHEN A.P = 3 THEN A.A ELSE 0 END), 0) AS 'DONEM3',
-           ISNULL(SUM(CASE WHEN A.P = 4 THEN A.A ELSE 0 END), 0) AS 'DONEM4',
-           ISNULL(SUM(CASE WHEN A.P = 5 THEN A.A ELSE 0 END), 0) AS 'DONEM5',
-           ISNULL(SUM(CASE WHEN A.P = 6 THEN A.A ELSE 0 END), 0) AS 'DONEM6',
-           ISNULL(SUM(CASE WHEN A.P = 7 THEN A.A ELSE 0 END), 0) AS 'DONEM7',
-           ISNULL(SUM(CASE WHEN A.P = 8 THEN A.A ELSE 0 END), 0) AS 'DONEM8'
-    FROM A
-    GROUP BY A.KOD, A.AD
-    ORDER BY A.KOD;
-
-    -- Detail: the documents behind the summary, with the days from document to due date.
-    SELECT LTRIM(RTRIM(M.MODUL)) AS 'Modül Kodu',
-           LTRIM(RTRIM(M.KOD)) AS 'Cari Hesap Kodu',
-           LTRIM(RTRIM(C.AD)) AS 'Cari Hesap Adı',
-           LTRIM(RTRIM(M.EVRAKNO)) AS 'Belge No',
-           CONVERT(DATE, M.TARIH) AS 'İşlem Tarihi',
-           CONVERT(DATE, M.VADETARIHI) AS 'Vade Tarihi',
-           DATEDIFF(DAY, CONVERT(DATE, M.TARIH), CONVERT(DATE, M.VADETARIHI)) AS 'Fark (gün)',
-           LTRIM(RTRIM(M.ACIKLAMA)) AS 'Açıklama',
-           LTRIM(RTRIM(M.PARABIRIMI)) AS 'Para Birimi',
-           CASE WHEN @Currency = 'TL' THEN M.ALACAK - M.BORC WHEN M.KUR <> 0 THEN (M.ALACAK - M.BORC) / M.KUR ELSE 0 END AS 'Tutar',
-           CAST(NULL AS NVARCHAR(50)) AS 'E-Fatura No'
-    FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
-    WHERE M.KOD LIKE '320%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2 AND (@Currency = 'TL' OR LTRIM(RTRIM(M.PARABIRIMI)) = @Currency)
-    ORDER BY M.KOD, M.VADETARIHI, M.EVRAKNO;
+    -- The same report as MC_Finance_GALDATRA_SuppliersBalanceAgingCurrency, on this company's own ERP database.
+    EXEC MC_Finance_GALDATRA_SuppliersBalanceAgingCurrency @Current1 = @Current1, @Current2 = @Current2, @Currency = @Currency, @Date = @Date, @ReportType = @ReportType, @CurrentCardPriceUnit = @CurrentCardPriceUnit;
 END
 GO
