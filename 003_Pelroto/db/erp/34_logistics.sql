@@ -3,9 +3,9 @@
 -- Subcontracting waybills in a date/current-account/stock range: table 0 the waybills out to the
 -- subcontractor (STOK63), table 1 the waybills back in (STOK68), one row per line, grouped on
 -- "Cari Hesap" by the screen. The two e-waybill file columns are filled by the screen.
-IF OBJECT_ID('MC_Logistics_DIZAYN_SubcontractingOutputInput') IS NOT NULL DROP PROCEDURE MC_Logistics_DIZAYN_SubcontractingOutputInput;
+IF OBJECT_ID('MC_Logistics_IXRARIA_SubcontractingOutputInput') IS NOT NULL DROP PROCEDURE MC_Logistics_IXRARIA_SubcontractingOutputInput;
 GO
-CREATE PROCEDURE MC_Logistics_DIZAYN_SubcontractingOutputInput
+CREATE PROCEDURE MC_Logistics_IXRARIA_SubcontractingOutputInput
     @Date1 NVARCHAR(10),
     @Date2 NVARCHAR(10),
     @Current1 NVARCHAR(25),

@@ -120,7 +120,7 @@ namespace Pelroto.Forms.Sections.Logistics
             if (StockEnd == "")
                 StockEnd = "ZZZ";
 
-            DataSet dsCombined = dbt.Logistics_DIZAYN_SubcontractingOutputInput(DateBegin, DateEnd,
+            DataSet dsCombined = dbt.Logistics_IXRARIA_SubcontractingOutputInput(DateBegin, DateEnd,
                                                                                 CurrentBegin, CurrentEnd,
                                                                                 StockBegin, StockEnd);
 
