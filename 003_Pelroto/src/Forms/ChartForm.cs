@@ -6,6 +6,8 @@ using DevExpress.XtraPrinting;
 using Pelroto.Classes;
 using Pelroto.Properties;
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -40,6 +42,19 @@ namespace Pelroto.Forms
                     diagram.AxisX.ConstantLines[line2.Name].Title.ShowBelowLine = false;
                 }
             }
+        }
+
+        /// <summary>
+        /// A bar chart of a table's rows: one series per value column, one point per row at the
+        /// argument column; the first title is the window caption. Called by the sales and purchase
+        /// analysis summaries, with the same arguments as LineChartForm.
+        /// </summary>
+        public ChartForm(DataTable dt, string[] titles, string argumentField, string[] valueFields, string[] hiddenFields, int argumentLabelWidth,
+            List<KeyValuePair<string, double>> constantLines, bool showLabels, string labelPattern)
+            : this(LineChartForm.Build(dt, argumentField, valueFields, constantLines, ViewType.Bar))
+        {
+            if (titles != null && titles.Length > 0)
+                Text = titles[0];
         }
 
         protected override bool ProcessDialogKey(Keys keyData)

@@ -29,7 +29,7 @@ namespace Pelroto.Forms
         /// <param name="labelPattern">The point label pattern.</param>
         public LineChartForm(DataTable dt, string[] titles, string argumentField, string[] valueFields, string[] hiddenFields, int argumentLabelWidth,
             List<KeyValuePair<string, double>> constantLines, bool showLabels, string labelPattern)
-            : base(Build(dt, argumentField, valueFields, constantLines))
+            : base(Build(dt, argumentField, valueFields, constantLines, ViewType.Line))
         {
             LabelPattern = labelPattern;
             ShowLabels = showLabels;
@@ -38,12 +38,12 @@ namespace Pelroto.Forms
                 Text = titles[0];
         }
 
-        private static ChartControl Build(DataTable dt, string argumentField, string[] valueFields, List<KeyValuePair<string, double>> constantLines)
+        internal static ChartControl Build(DataTable dt, string argumentField, string[] valueFields, List<KeyValuePair<string, double>> constantLines, ViewType viewType)
         {
             var chart = new ChartControl();
             foreach (string field in valueFields)
             {
-                var series = new Series(field, ViewType.Line);
+                var series = new Series(field, viewType);
                 foreach (DataRow row in dt.Rows)
                     series.Points.Add(new SeriesPoint(row[argumentField], row[field] == DBNull.Value ? 0 : Convert.ToDouble(row[field])));
                 chart.Series.Add(series);
