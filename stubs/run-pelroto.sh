@@ -25,11 +25,14 @@ first_erp=$(echo ${PELROTO_ERP_DBS:-DIZAYN$(date +%Y)} | cut -d' ' -f1)
 mono stubs/ErpServices/bin/Debug/net48/ErpServices.exe --ports 8181-8198 \
     --sql "Data Source=127.0.0.1,1433;Initial Catalog=$first_erp;User ID=sa;Password=x" > data/erpservices.log 2>&1 &
 pids+=($!)
-dotnet stubs/Smtp/bin/Debug/net10.0/Smtp.dll --port 465 --dir "$root/data/mail" > data/smtp.log 2>&1 &
+OPENSSL_CONF="$root/stubs/Smtp/openssl.cnf" dotnet stubs/Smtp/bin/Debug/net10.0/Smtp.dll --port 465 --dir "$root/data/mail" > data/smtp.log 2>&1 &
 pids+=($!)
+for i in $(seq 1 150); do (exec 3<>/dev/tcp/127.0.0.1/465) 2>/dev/null && break; sleep 0.2; done
+# The program asks the mail server for TLS: mono trusts the stand-in's certificate, issued to localhost.
+cert-sync --user stubs/Smtp/bin/Debug/net10.0/stand-in.pem > data/cert-sync.log 2>&1
 # Every fixed host of App.config points at this machine.
 config=003_Pelroto/bin/Debug/net48/Pelroto.exe.config
-sed -i -E 's|(key="Host\.[^"]*" value=")[^"]*"|\1127.0.0.1"|' "$config"
+sed -i -E 's|(key="Host\.[^"]*" value=")[^"]*"|\1127.0.0.1"|; s|(key="Host\.smtp\.mail\.example" value=")[^"]*"|\1localhost"|' "$config"
 (cd 003_Pelroto/bin/Debug/net48 && exec mono Pelroto.exe) &
 pids+=($!)
 wait $!

@@ -273,8 +273,9 @@ namespace Pelroto.Tests
         }
 
         [Fact]
-        public void TheCurrentAccountMenuOfAChequeShowsContactsBalanceInspectionsAndAsksBeforeTheConsensusMail()
+        public void TheCurrentAccountMenuOfAChequeShowsContactsBalanceInspectionsAndSendsTheConsensusMail()
         {
+            string mailFolder = env.StartMail();
             DataTable contacts = null, balance = null, inspections = null;
             string[] items = null;
             FromNavBar("GALDATRA", "GALDATRA_CheckTransactions", form =>
@@ -298,7 +299,7 @@ namespace Pelroto.Tests
                     else if (table.Columns.Contains("Giriş Kontrol No")) inspections = table;
                     else balance = table;
                 }
-                return DialogResult.No;
+                return DialogResult.Yes;
             });
             Assert.Equal(new[] { "Belgeyi Aç", "Cari Hesap Kartı", "Cari Ekstre", "Satınalma Siparişleri", "Satış Siparişleri", "Kontakt Kartları", "Satış Hareketleri",
                 "Satınalma Hareketleri", "Giriş Kontrol", "Cari Özet", "Önceki Yıl Cari Hesap Ekstresi", "Mutabakat Maili Gönder" }, items);
@@ -307,7 +308,9 @@ namespace Pelroto.Tests
             Assert.Equal(1000.0, Convert.ToDouble(balance.Rows[0]["Vadesi Geçmiş TL Bakiye"]));
             Assert.Equal("T7-IRS1", inspections.Rows.Cast<DataRow>().Single()["İrsaliye No"]);
             Assert.Contains(Ui.Messages, m => m.Contains("Müşteri T7 için muhasebe@musteri.example adresine mutabakat maili gönderilsin mi?"));
-            Assert.DoesNotContain(Ui.Messages, m => m.Contains("Mutabakat maili gönderildi."));
+            Assert.Contains(Ui.Messages, m => m.Contains("Mutabakat maili gönderildi."));
+            string mail = Directory.GetFiles(mailFolder, "*.eml").Select(File.ReadAllText).Single(m => m.Contains("X-Envelope-To: muhasebe@musteri.example"));
+            Assert.Contains("X-Envelope-From: erp@mail.example", mail);
         }
     }
 }

@@ -208,34 +208,22 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// The only caller sends through smtp.mail.example:465 with SSL; the mail stand-in speaks
-        /// plain SMTP, so the test calls SendMail with the stand-in's port and SSL off.
+        /// The callers send through smtp.mail.example:465 with SSL; the host setting names the mail
+        /// stand-in's port, and STARTTLS runs before the login.
         /// </summary>
         [Fact]
         public void SendMailDeliversTheMessageToTheMailServerOfTheHostSetting()
         {
-            int port = TestEnvironment.FreePort();
-            string dir = Path.Combine(env.DataFolder, "mail");
-            string dll = Path.Combine(TestEnvironment.Root, "stubs", "Smtp", "bin", "Debug", "net10.0", "Smtp.dll");
-            Process smtp = StartAndWait("dotnet", $"\"{dll}\" --port {port} --dir \"{dir}\"", port);
-            try
-            {
-                TestEnvironment.SetHost("smtp.mail.example", "127.0.0.1");
-                string attachment = Path.Combine(env.DataFolder, "Degerlendirme.xlsx");
-                File.WriteAllText(attachment, "T6");
-                Ui.Reset();
-                bool sent = Ui.Run(() => new UsefulFunctions().SendMail("smtp.mail.example", port, false, "erp@mail.example", "x", "erp@mail.example",
-                    new[] { "tedarikci@firma.example", " " }, new[] { "satinalma@mail.example" }, "Mart Ayı Tedarikçi Değerlendirmesi (T6)", "Değerlendirme ektedir.",
-                    new[] { attachment }, false, null));
-                Assert.True(sent, string.Join("\n", Ui.Messages));
-                string mail = File.ReadAllText(Directory.GetFiles(dir, "*.eml").Single());
-                Assert.Contains("X-Envelope-To: tedarikci@firma.example, satinalma@mail.example", mail);
-                Assert.Contains("Degerlendirme.xlsx", mail);
-            }
-            finally
-            {
-                smtp.Kill();
-            }
+            string dir = env.StartMail();
+            string attachment = Path.Combine(env.DataFolder, "Degerlendirme.xlsx");
+            File.WriteAllText(attachment, "T6");
+            Ui.Reset();
+            bool sent = Ui.Run(() => new UsefulFunctions().SendMail("smtp.mail.example", 465, true, "erp@mail.example", "x", "erp@mail.example",
+                new[] { "tedarikci@firma.example", " " }, new[] { "satinalma@mail.example" }, "Mart Ayı Tedarikçi Değerlendirmesi (T6)", "Değerlendirme ektedir.",
+                new[] { attachment }, false, null));
+            Assert.True(sent, string.Join("\n", Ui.Messages));
+            string mail = Directory.GetFiles(dir, "*.eml").Select(File.ReadAllText).Single(m => m.Contains("Degerlendirme.xlsx"));
+            Assert.Contains("X-Envelope-To: tedarikci@firma.example, satinalma@mail.example", mail);
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace Pelroto.Tests
             sqlServer.Exited += (s, e) => { if (!disposing) Console.WriteLine("SQL Server stand-in stopped:\n" + string.Join("\n", Log.Skip(Math.Max(0, Log.Count - 20)))); };
             sqlServer.BeginOutputReadLine();
             sqlServer.BeginErrorReadLine();
-            WaitForPort(SqlPort, TimeSpan.FromSeconds(90));
+            WaitForPort(sqlServer, SqlPort, TimeSpan.FromSeconds(90));
             SetHost("192.168.1.254", "127.0.0.1," + SqlPort);
             // DIZAYN is the first company, whichever test runs first: the login window preselects it.
             Seed.Company(this, "DIZAYN");
@@ -90,17 +90,46 @@ namespace Pelroto.Tests
             return port;
         }
 
-        private void WaitForPort(int port, TimeSpan timeout)
+        private void WaitForPort(Process process, int port, TimeSpan timeout)
         {
             var watch = Stopwatch.StartNew();
             while (watch.Elapsed < timeout)
             {
-                if (sqlServer.HasExited)
-                    throw new InvalidOperationException("SQL Server stand-in stopped: " + string.Join("\n", Log));
+                if (process.HasExited)
+                    throw new InvalidOperationException("Stand-in stopped: " + string.Join("\n", Log));
                 try { using (var client = new TcpClient("127.0.0.1", port)) return; }
                 catch (SocketException) { Thread.Sleep(200); }
             }
-            throw new TimeoutException("SQL Server stand-in did not listen: " + string.Join("\n", Log));
+            throw new TimeoutException("Stand-in did not listen: " + string.Join("\n", Log));
+        }
+
+        private Process mail;
+
+        /// <summary>
+        /// Starts the mail stand-in once, with STARTTLS as the program asks for, makes mono trust its
+        /// certificate and points Host.smtp.mail.example at it; gives the folder its .eml files land in.
+        /// </summary>
+        public string StartMail()
+        {
+            string folder = Path.Combine(DataFolder, "mail");
+            if (mail != null) return folder;
+            int port = FreePort();
+            string smtp = Path.Combine(Root, "stubs", "Smtp");
+            var info = new ProcessStartInfo("dotnet", $"\"{Path.Combine(smtp, "bin", "Debug", "net10.0", "Smtp.dll")}\" --port {port} --dir \"{folder}\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            info.EnvironmentVariables["OPENSSL_CONF"] = Path.Combine(smtp, "openssl.cnf");
+            mail = Process.Start(info);
+            mail.OutputDataReceived += (s, e) => { if (e.Data != null) Log.Add(e.Data); };
+            mail.ErrorDataReceived += (s, e) => { if (e.Data != null) Log.Add(e.Data); };
+            mail.BeginOutputReadLine();
+            mail.BeginErrorReadLine();
+            WaitForPort(mail, port, TimeSpan.FromSeconds(30));
+            var trust = Process.Start(new ProcessStartInfo("cert-sync", $"--user \"{Path.Combine(smtp, "bin", "Debug", "net10.0", "stand-in.pem")}\"")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            trust.StandardOutput.ReadToEnd();
+            trust.WaitForExit();
+            SetHost("smtp.mail.example", "localhost," + port);
+            return folder;
         }
 
         private static string FindRoot()
@@ -116,6 +145,7 @@ namespace Pelroto.Tests
         {
             disposing = true;
             try { if (!sqlServer.HasExited) sqlServer.Kill(); } catch (InvalidOperationException) { }
+            try { if (mail != null && !mail.HasExited) mail.Kill(); } catch (InvalidOperationException) { }
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }
         }
     }

@@ -366,8 +366,9 @@ namespace Pelroto.Classes
         #region Mail
 
         /// <summary>
-        /// Sends one mail through the SMTP server at Host(host). Blank addresses are skipped; with no
-        /// recipient left nothing is sent. Failures are shown to the user and give false.
+        /// Sends one mail through the SMTP server at Host(host), which may name its own port as
+        /// "host,port". Blank addresses are skipped; with no recipient left nothing is sent. Failures
+        /// are shown to the user and give false.
         /// </summary>
         public bool SendMail(string host, int port, bool enableSsl, string username, string password, string from, string[] to, string[] cc, string subject, string body, string[] attachments, bool isBodyHtml, string[] bcc)
         {
@@ -391,7 +392,8 @@ namespace Pelroto.Classes
                     foreach (string file in (attachments ?? new string[0]).Where(x => !string.IsNullOrWhiteSpace(x)))
                         message.Attachments.Add(new Attachment(file));
 
-                    using (SmtpClient client = new SmtpClient(Host(host), port))
+                    string[] server = Host(host).Split(',');
+                    using (SmtpClient client = new SmtpClient(server[0], server.Length > 1 ? Convert.ToInt32(server[1]) : port))
                     {
                         client.EnableSsl = enableSsl;
                         client.DeliveryMethod = SmtpDeliveryMethod.Network;
