@@ -154,7 +154,24 @@ namespace Pelroto.Tests
                 card = Ui.Field<LabelControl>(form, "lcEmployeeName").Text + "|" + Ui.Field<LabelControl>(form, "lcDepartment").Text + "|" + Ui.Field<LabelControl>(form, "lcStartOfJobDate").Text;
                 seniority = Ui.Field<LabelControl>(form, "lcSeniority").Text;
                 competenceStatus = Ui.Field<LabelControl>(form, "lcCompetenceStatus").Text;
+                // The Excel form carries the company's logo; the workbook is saved, then handed to
+                // the program that opens .xlsx files, which this machine may lack.
+                using (var png = new System.IO.MemoryStream())
+                {
+                    new System.Drawing.Bitmap(20, 10).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    Login.CurrentUser.Company.Logo = (System.Drawing.Bitmap)new System.Drawing.ImageConverter().ConvertFrom(png.ToArray());
+                }
+                try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
             });
+            var workbook = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+            using (var package = new OfficeOpenXml.ExcelPackage(workbook))
+            {
+                var sheet = package.Workbook.Worksheets["HPT Polivalans"];
+                Assert.Equal("POLİVALANS ( OPERASYONEL BECERİ SEVİYE  ) TABLOSU", sheet.Cells["F2"].Text);
+                Assert.Single(sheet.Drawings);
+                Assert.Contains(sheet.Cells.Select(c => c.Text), t => t == "Ali Veli");
+            }
             Assert.Equal(new object[] { "HP1", "HP2" }, employees);
             Assert.Equal(new object[] { "HPE0", "HPE1" }, received);
             Assert.Equal(new object[] { "Başarılı", "Başarılı" }, status);

@@ -167,6 +167,9 @@ namespace Pelroto.Forms.Sections.HumanResources
                     uf.ExcelCellBorderAllAround(description1, ExcelBorderStyle.Thin);
 
                     Bitmap logo = new Bitmap(Login.CurrentUser.Company.Logo);
+                    // GDI+ gives a new bitmap the screen's 96 dpi; mono's libgdiplus leaves 0, on
+                    // which EPPlus can't size the picture.
+                    if (logo.HorizontalResolution == 0) logo.SetResolution(96, 96);
                     ExcelPicture Logo = null;
                     if (logo != null)
                     {
