@@ -85,7 +85,8 @@ namespace Pelroto.Tests
         /// date and workstation ranges with their figures (produced with scrap, production time
         /// less stoppages, efficiency against the planned unit time, unquality); the employee
         /// analysis sums them per operator; the scraps-and-stoppages drill-down lists a
-        /// notification's stoppages; a date range with no notification lists nothing.
+        /// notification's stoppages, the scrap and stoppage reports the list's by cause; a date
+        /// range with no notification lists nothing.
         /// </summary>
         [Fact]
         public void ProductionAnalysisListsNotificationsWithTheirFiguresAndSumsThemPerOperator()
@@ -99,7 +100,8 @@ namespace Pelroto.Tests
             Erp("INSERT INTO SFDC32D (EVRAKNO, SRNUM, DURMA_SEBEBI, BITIS_TARIH, SURE, REFNUM01) VALUES (@e1, 1, 'ARIZA', @t, 15, 0), (@e1, 2, 'MOLA', @t, 30, 1)", "@e1", p + "-E1", "@t", today);
             Erp("INSERT INTO SFDC32O (EVRAKNO, SRNUM, OPERATOR) VALUES (@e1, 1, 'PA-OP'), (@e2, 1, 'PA-OP')", "@e1", p + "-E1", "@e2", p + "-E2");
             Erp("INSERT INTO SFDC20S (EVRAKNO, SUBSRNUM, KOD, SEBEP, SF_MIKTAR) VALUES (@e2, 1, 'PA-S', 'CAPAK', 10)", "@e2", p + "-E2");
-            string[] rows = null, perOperator = null, stoppageRows = null;
+            Erp("INSERT INTO STOK48T (KOD, KRI_TARIH_1, KRI_TARIH_2, PRICE, PRICEUNIT) VALUES ('PA-S', '2000/01/01', '2999/12/31', 2.5, 'TL')");
+            string[] rows = null, perOperator = null, stoppageRows = null, scrapReport = null, stoppageReport = null;
             int emptyCount = -1;
             Exception failure = null;
             NavBar.InForm<DIZAYN_ProductionAnalysis>(env, "Production", "DIZAYN_ProductionAnalysis", "pa_user", (main, form) =>
@@ -130,6 +132,16 @@ namespace Pelroto.Tests
                     GridView stoppages = Ui.Field<GridView>(details, "gvDIZAYN_ProductionAnalysisScrapsAndStoppagesStoppages");
                     stoppageRows = Enumerable.Range(0, stoppages.DataRowCount).Select(i => stoppages.GetRowCellValue(i, "Duruş Kodu") + "|" + stoppages.GetRowCellValue(i, "Etkilediği") + "|" + stoppages.GetRowCellValue(i, "Duruş Süresi (Dakika)")).ToArray();
                     details.Close();
+                    Ui.Call(form, "btnScrapReport_Click", null, EventArgs.Empty);
+                    Form scraps = Application.OpenForms.OfType<Form>().First(f => f.GetType().Name == "DIZAYN_ProductionAnalysisScraps");
+                    GridView gvScraps = Ui.Field<GridView>(scraps, "gvDIZAYN_ProductionAnalysisScraps");
+                    scrapReport = Enumerable.Range(0, gvScraps.DataRowCount).Select(i => gvScraps.GetRowCellValue(i, "Fire Kodu") + "|" + gvScraps.GetRowCellValue(i, "Fire Miktarı") + "|" + gvScraps.GetRowCellValue(i, "Hata Yüzdesi (%)") + "|" + gvScraps.GetRowCellValue(i, "Fire Tutarı (TL)")).ToArray();
+                    scraps.Close();
+                    Ui.Call(form, "btnStoppageReport_Click", null, EventArgs.Empty);
+                    Form stoppageForm = Application.OpenForms.OfType<Form>().First(f => f.GetType().Name == "DIZAYN_ProductionAnalysisStoppages");
+                    GridView gvStoppages = Ui.Field<GridView>(stoppageForm, "gvDIZAYN_ProductionAnalysisStoppages");
+                    stoppageReport = Enumerable.Range(0, gvStoppages.DataRowCount).Select(i => gvStoppages.GetRowCellValue(i, "Duruş Kodu") + "|" + gvStoppages.GetRowCellValue(i, "Duruş Süresi (Dakika)") + "|" + Convert.ToDouble(gvStoppages.GetRowCellValue(i, "Duruş Yüzdesi (%)")).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                    stoppageForm.Close();
                 }
                 catch (Exception ex) { failure = ex; }
                 finally { form.Close(); }
@@ -142,6 +154,9 @@ namespace Pelroto.Tests
             }, rows);
             Assert.Equal(new[] { "PA-OP|2|130|10" }, perOperator);
             Assert.Equal(new[] { "ARIZA|Verimlilik|15", "MOLA|Kapasite|30" }, stoppageRows);
+            // The list's scrap (10) and stoppages (45 minutes) by cause, with their shares.
+            Assert.Equal(new[] { "CAPAK|10|100|25" }, scrapReport);
+            Assert.Equal(new[] { "MOLA|30|66.67", "ARIZA|15|33.33" }, stoppageReport);
             Assert.Equal(0, emptyCount);
         }
     }

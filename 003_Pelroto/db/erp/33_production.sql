@@ -196,3 +196,66 @@ BEGIN
     ORDER BY S.SUBSRNUM;
 END
 GO
+
+-- The scrap and stoppage analyses of the notifications listed on DIZAYN_ProductionAnalysis: the
+-- screen passes their numbers as a table (column name as the forms build it) with the total scrap
+-- quantity or stoppage minutes of the list, which the shares are taken of.
+IF OBJECT_ID('MC_Production_DIZAYN_ProductionAnalysis_Scraps') IS NOT NULL DROP PROCEDURE MC_Production_DIZAYN_ProductionAnalysis_Scraps;
+GO
+IF OBJECT_ID('MC_Production_IXRARIA_ProductionAnalysis_Stoppages') IS NOT NULL DROP PROCEDURE MC_Production_IXRARIA_ProductionAnalysis_Stoppages;
+GO
+IF TYPE_ID('MC_Production_NotificationList') IS NOT NULL DROP TYPE MC_Production_NotificationList;
+GO
+CREATE TYPE MC_Production_NotificationList AS TABLE ([Çalışma Bildirimi No] NVARCHAR(50));
+GO
+
+-- Scraps (SFDC20S) of the listed notifications by cause (GECOUST SFDC20SEBP): quantity, its share
+-- of @ScrapQuantity, and its value in TL at the stock's price-list price (STOK48T) of the
+-- notification's date, at that date's rate (EXCRATT) for a price in currency.
+CREATE PROCEDURE MC_Production_DIZAYN_ProductionAnalysis_Scraps
+    @dt MC_Production_NotificationList READONLY,
+    @ScrapQuantity FLOAT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT R.[Fire Kodu], ISNULL(LTRIM(RTRIM(G.AD)), '') AS 'Fire Adı', R.[Fire Miktarı],
+           CASE WHEN @ScrapQuantity > 0 THEN R.[Fire Miktarı] / @ScrapQuantity * 100 ELSE 0 END AS 'Hata Yüzdesi (%)',
+           R.[Fire Tutarı (TL)]
+    FROM (
+        SELECT LTRIM(RTRIM(S.SEBEP)) AS 'Fire Kodu', SUM(S.SF_MIKTAR) AS 'Fire Miktarı',
+               SUM(S.SF_MIKTAR * ISNULL(P.PRICE, 0) *
+                   CASE WHEN ISNULL(LTRIM(RTRIM(P.PRICEUNIT)), '') IN ('', 'TL', 'TRY') THEN 1
+                        ELSE ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM = P.PRICEUNIT
+                                     AND X.EVRAKNOTARIH = (SELECT MAX(X2.EVRAKNOTARIH) FROM EXCRATT X2 WHERE X2.CODEFROM = P.PRICEUNIT AND X2.EVRAKNOTARIH <= E.TARIH)), 1) END) AS 'Fire Tutarı (TL)'
+        FROM SFDC20S S
+        JOIN SFDC32E E ON E.EVRAKNO = S.EVRAKNO
+        LEFT JOIN STOK48T P ON P.KOD = S.KOD AND E.TARIH BETWEEN P.KRI_TARIH_1 AND P.KRI_TARIH_2
+        WHERE LTRIM(RTRIM(S.EVRAKNO)) IN (SELECT [Çalışma Bildirimi No] FROM @dt)
+        GROUP BY LTRIM(RTRIM(S.SEBEP))
+    ) R
+    LEFT JOIN GECOUST G ON G.EVRAKNO = 'SFDC20SEBP' AND LTRIM(RTRIM(G.KOD)) = R.[Fire Kodu]
+    ORDER BY R.[Fire Miktarı] DESC;
+END
+GO
+
+-- Stoppages (SFDC32D) of the listed notifications by cause (GECOUST DURMAS): minutes, what they
+-- affect (REFNUM01 = 1: capacity, else efficiency) and their share of @StoppageDuration.
+CREATE PROCEDURE MC_Production_IXRARIA_ProductionAnalysis_Stoppages
+    @dt MC_Production_NotificationList READONLY,
+    @StoppageDuration FLOAT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT R.[Duruş Kodu], ISNULL(LTRIM(RTRIM(G.AD)), '') AS 'Duruş Adı', R.[Etkilediği], R.[Duruş Süresi (Dakika)],
+           CASE WHEN @StoppageDuration > 0 THEN R.[Duruş Süresi (Dakika)] / @StoppageDuration * 100 ELSE 0 END AS 'Duruş Yüzdesi (%)'
+    FROM (
+        SELECT LTRIM(RTRIM(D.DURMA_SEBEBI)) AS 'Duruş Kodu', CASE WHEN D.REFNUM01 = 1 THEN 'Kapasite' ELSE 'Verimlilik' END AS 'Etkilediği',
+               SUM(D.SURE) AS 'Duruş Süresi (Dakika)'
+        FROM SFDC32D D
+        WHERE LTRIM(RTRIM(D.EVRAKNO)) IN (SELECT [Çalışma Bildirimi No] FROM @dt)
+        GROUP BY LTRIM(RTRIM(D.DURMA_SEBEBI)), CASE WHEN D.REFNUM01 = 1 THEN 'Kapasite' ELSE 'Verimlilik' END
+    ) R
+    LEFT JOIN GECOUST G ON G.EVRAKNO = 'DURMAS' AND LTRIM(RTRIM(G.KOD)) = R.[Duruş Kodu]
+    ORDER BY R.[Duruş Süresi (Dakika)] DESC;
+END
+GO
