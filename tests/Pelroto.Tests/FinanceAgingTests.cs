@@ -37,12 +37,13 @@ namespace Pelroto.Tests
                 ('T8-F3', '{Y}/03/01', '{Y}/05/15', '120.T8A', 'Satış faturası', 'STOK70', 1050, 0, 'EUR', 35),
                 ('T8-F4', '{Y}/03/01', '{Convert.ToInt32(Y) + 1}/01/10', '120.T8B', 'Satış faturası', 'STOK70', 50, 0, 'TL', 1),
                 ('T8-A1', '{Y}/02/01', '{Y}/03/03', '320.T8S', 'Alış faturası', 'STOK74', 0, 700, 'TL', 1)");
+            Erp($"INSERT INTO STOK63T (EVRAKNO, TARIH, CARIHESAPKODU, EIRSALIYENO, SRNUM, KOD, SF_MIKTAR) VALUES ('T8-F2', '{Y}/02/20', '120.T8A', 'T8EF2', 1, 'T8-S', 5)");
         }
 
         /// <summary>The rows these tests made (codes holding "T8") go.</summary>
         public void Dispose()
         {
-            foreach (string table in new[] { "CARI00.KOD", "CARI01T.EVRAKNO" })
+            foreach (string table in new[] { "CARI00.KOD", "CARI01T.EVRAKNO", "STOK63T.EVRAKNO" })
                 Erp($"DELETE FROM {table.Split('.')[0]} WHERE {table.Split('.')[1]} LIKE '%T8%'");
         }
 
@@ -121,11 +122,15 @@ namespace Pelroto.Tests
         private static void Refused() => Assert.Contains(Ui.Messages, m => m.Contains("Rapor Türü Seçin"));
 
         [Fact]
-        public void TheDizaynCustomerAgingSplitsByMonthAndShowsTheFocusedCustomersDocuments()
+        public void TheDizaynCustomerAgingSplitsByMonthAndShowsTheFocusedCustomersDocumentsAndTheirEInvoice()
         {
             (string, double[])[] rows = null;
             string[] documents = null;
-            string caption = null;
+            string caption = null, shown = null;
+            // The sales invoice T8-F2's e-invoice T8EF2, where the ERP keeps its PDF.
+            string folder = System.IO.Path.Combine(System.IO.Path.Combine(TestEnvironment.Root, "stubs", "ErpModule", "bin"), "_DIZAYN_" + Y, "EFatura", "SatisGorsel");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "T8EF2.pdf"), "%PDF-1.4\n1 0 obj << /Type /Page >> endobj\n%%EOF");
             FromNavBar("DIZAYN", "DIZAYN_CustomerBalanceAging", form =>
             {
                 rows = Aging(form, "120.T8A", "120.T8B", "Aylık");
@@ -136,7 +141,11 @@ namespace Pelroto.Tests
                 Ui.Call(form, "gvDIZAYN_CustomerBalanceAging_FocusedRowChanged", main, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(1, 0));
                 var detail = Ui.Field<GridView>(form, "gvDIZAYN_CustomerBalanceAging_Detail");
                 documents = Enumerable.Range(0, detail.DataRowCount).Select(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No"))).ToArray();
+                int f2 = documents.ToList().IndexOf("T8-F2");
+                Ui.Call(form, "gvDIZAYN_CustomerBalanceAging_Detail_FocusedRowChanged", detail, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, f2));
+                shown = Ui.Field<DevExpress.XtraPdfViewer.PdfViewer>(form, "pvDocument").DocumentFilePath;
             });
+            Assert.EndsWith("T8EF2.pdf", shown);
             Refused();
             Assert.Equal("Geçmiş Bakiye", caption);
             Assert.Equal(new[] { "120.T8A", "120.T8B" }, rows.Select(r => r.Item1));
