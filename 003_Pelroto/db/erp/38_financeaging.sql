@@ -255,9 +255,9 @@ BEGIN
 END
 GO
 
-IF OBJECT_ID('MC_Finance_IXRARIA_CustomersBalanceAgingCurrency') IS NOT NULL DROP PROCEDURE MC_Finance_IXRARIA_CustomersBalanceAgingCurrency;
+IF OBJECT_ID('MC_Finance_DIZAYN_CustomersBalanceAgingCurrency') IS NOT NULL DROP PROCEDURE MC_Finance_DIZAYN_CustomersBalanceAgingCurrency;
 GO
-CREATE PROCEDURE MC_Finance_IXRARIA_CustomersBalanceAgingCurrency
+CREATE PROCEDURE MC_Finance_DIZAYN_CustomersBalanceAgingCurrency
 (@Current1 NVARCHAR(50), @Current2 NVARCHAR(50), @Currency NVARCHAR(25), @Date NVARCHAR(10), @ReportType NVARCHAR(20), @CurrentCardPriceUnit BIT)
 AS
 BEGIN
@@ -267,9 +267,9 @@ BEGIN
 END
 GO
 
-IF OBJECT_ID('MC_Finance_IXRARIA_SuppliersBalanceAgingCurrency') IS NOT NULL DROP PROCEDURE MC_Finance_IXRARIA_SuppliersBalanceAgingCurrency;
+IF OBJECT_ID('MC_Finance_DIZAYN_SuppliersBalanceAgingCurrency') IS NOT NULL DROP PROCEDURE MC_Finance_DIZAYN_SuppliersBalanceAgingCurrency;
 GO
-CREATE PROCEDURE MC_Finance_IXRARIA_SuppliersBalanceAgingCurrency
+CREATE PROCEDURE MC_Finance_DIZAYN_SuppliersBalanceAgingCurrency
 (@Current1 NVARCHAR(50), @Current2 NVARCHAR(50), @Currency NVARCHAR(25), @Date NVARCHAR(10), @ReportType NVARCHAR(20), @CurrentCardPriceUnit BIT)
 AS
 BEGIN

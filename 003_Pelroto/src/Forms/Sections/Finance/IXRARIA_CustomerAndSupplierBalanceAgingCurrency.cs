@@ -111,8 +111,8 @@ namespace Pelroto.Forms.Sections.Finance
             if (glEx2 == "") glEx2 = "ZZZ";
 
 
-            DataSet dsd = dbt.Finance_IXRARIA_CustomersBalanceAgingCurrency(glEx1, glEx2, currency, date, tur, true);
-            DataSet dsk = dbt.Finance_IXRARIA_SuppliersBalanceAgingCurrency(glEx1, glEx2, currency, date, tur, true);
+            DataSet dsd = dbt.Finance_DIZAYN_CustomersBalanceAgingCurrency(glEx1, glEx2, currency, date, tur, true);
+            DataSet dsk = dbt.Finance_DIZAYN_SuppliersBalanceAgingCurrency(glEx1, glEx2, currency, date, tur, true);
 
             if (currency == "TL") sign = "₺";
             if (currency == "EUR") sign = "€";

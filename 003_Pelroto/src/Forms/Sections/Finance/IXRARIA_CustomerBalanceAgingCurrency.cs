@@ -137,7 +137,7 @@ namespace Pelroto.Forms.Sections.Finance
             if (CurrentCode02 == "")
                 CurrentCode02 = "ZZZ";
 
-            DataSet dtSet = dbt.Finance_IXRARIA_CustomersBalanceAgingCurrency(CurrentCode01, CurrentCode02, Currency, FirstDate, ReportType, false);
+            DataSet dtSet = dbt.Finance_DIZAYN_CustomersBalanceAgingCurrency(CurrentCode01, CurrentCode02, Currency, FirstDate, ReportType, false);
 
             // Fresh tables each run, so Merge never mixes rows from an earlier filter.
             dtMain = new DataTable();

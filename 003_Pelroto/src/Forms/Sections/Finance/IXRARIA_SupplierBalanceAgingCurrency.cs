@@ -108,7 +108,7 @@ namespace Pelroto.Forms.Sections.Finance
             // digit-led codes, so the range runs to the end.
             if (CurrentFinal == "") CurrentFinal = "ZZZ";
 
-            DataSet ds = dbt.Finance_IXRARIA_SuppliersBalanceAgingCurrency(CurrentFirst, CurrentFinal, Currency, Date, reportType, false);
+            DataSet ds = dbt.Finance_DIZAYN_SuppliersBalanceAgingCurrency(CurrentFirst, CurrentFinal, Currency, Date, reportType, false);
 
             dtMain = new DataTable();
             dtDetail = new DataTable();
