@@ -4,10 +4,10 @@
 -- priced at the stock's price-list price (STOK48T) valid on the invoice date, in TL and EURO at the
 -- rates (EXCRATT) of that date: the totals the daily, monthly and stock summaries add up.
 -- "Fatura Dosyası Var mı?" starts false; the screen sets it when the e-invoice PDF is on disk.
--- Called by DIZAYN_SalesTransactions (the IXRARIA half of the screen).
-IF OBJECT_ID('MC_Sales_DIZAYN_SalesTransactions') IS NOT NULL DROP PROCEDURE MC_Sales_DIZAYN_SalesTransactions;
+-- Called by DIZAYN_SalesTransactions and the work-order editor (DIZAYN_PlanningSaveWorkorder).
+IF OBJECT_ID('MC_Sales_IXRARIA_SalesTransactions') IS NOT NULL DROP PROCEDURE MC_Sales_IXRARIA_SalesTransactions;
 GO
-CREATE PROCEDURE MC_Sales_DIZAYN_SalesTransactions
+CREATE PROCEDURE MC_Sales_IXRARIA_SalesTransactions
     @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
     @Current1 NVARCHAR(50), @Current2 NVARCHAR(50),
     @Date1 NVARCHAR(20), @Date2 NVARCHAR(20)
@@ -54,7 +54,7 @@ CREATE PROCEDURE MC_Sales_GALDATRA_SalesTransactions
 AS
 BEGIN
     SET NOCOUNT ON;
-    -- The same report as MC_Sales_DIZAYN_SalesTransactions, on this company's own ERP database.
-    EXEC MC_Sales_DIZAYN_SalesTransactions @Stock1 = @Stock1, @Stock2 = @Stock2, @Current1 = @Current1, @Current2 = @Current2, @Date1 = @Date1, @Date2 = @Date2;
+    -- The same report as MC_Sales_IXRARIA_SalesTransactions, on this company's own ERP database.
+    EXEC MC_Sales_IXRARIA_SalesTransactions @Stock1 = @Stock1, @Stock2 = @Stock2, @Current1 = @Current1, @Current2 = @Current2, @Date1 = @Date1, @Date2 = @Date2;
 END
 GO

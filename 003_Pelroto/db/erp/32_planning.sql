@@ -469,48 +469,8 @@ BEGIN
 END
 GO
 
--- Live state of the workstations, as the product cockpit colours its button: each workstation
--- (IMLT00, department GK_6) with the work running on it (SFDC32E not ended), 'Duruşta' while
--- that work has an open stoppage (SFDC32D without end), 'Üretim Devam Ediyor' otherwise and ''
--- when idle; kept when its status is one of @Status1..@Status5 and it falls in the ranges.
-IF OBJECT_ID('MC_Production_IXRARIA_LiveClientStatus') IS NOT NULL DROP PROCEDURE MC_Production_IXRARIA_LiveClientStatus;
-GO
-CREATE PROCEDURE MC_Production_IXRARIA_LiveClientStatus
-    @MPS1 NVARCHAR(50), @MPS2 NVARCHAR(50),
-    @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
-    @Client1 NVARCHAR(50), @Client2 NVARCHAR(50),
-    @Operation1 NVARCHAR(50), @Operation2 NVARCHAR(50),
-    @Employee1 NVARCHAR(50), @Employee2 NVARCHAR(50),
-    @Department1 NVARCHAR(50), @Department2 NVARCHAR(50),
-    @Status1 NVARCHAR(50) = NULL, @Status2 NVARCHAR(50) = NULL, @Status3 NVARCHAR(50) = NULL,
-    @Status4 NVARCHAR(50) = NULL, @Status5 NVARCHAR(50) = NULL
-AS
-BEGIN
-    SET NOCOUNT ON;
-    SELECT * FROM (
-        SELECT LTRIM(RTRIM(I00.KOD)) AS 'Tezgah Kodu', LTRIM(RTRIM(I00.AD)) AS 'Tezgah Adı', LTRIM(RTRIM(I00.GK_6)) AS 'Departman',
-               CASE WHEN E.EVRAKNO IS NULL THEN ''
-                    WHEN EXISTS (SELECT 1 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = '') THEN 'Duruşta'
-                    ELSE 'Üretim Devam Ediyor' END AS 'Status',
-               LTRIM(RTRIM(E.EVRAKNO)) AS 'Çalışma Bildirimi No', LTRIM(RTRIM(E.MPSNO)) AS 'MPS No',
-               LTRIM(RTRIM(E.STOK_CODE)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı', LTRIM(RTRIM(E.OPERASYON)) AS 'Operasyon Kodu',
-               (SELECT MAX(LTRIM(RTRIM(O.OPERATOR))) FROM SFDC32O O WHERE O.EVRAKNO = E.EVRAKNO) AS 'Personel Kodu',
-               E.RECTARIH1 AS 'Başlangıç Tarihi', E.RECTIME1 AS 'Başlangıç Saati'
-        FROM IMLT00 I00
-        LEFT JOIN SFDC32E E ON E.X_T_ISMERKEZI = I00.KOD AND E.RECTARIH1 <> '' AND E.RECTARIH2 = ''
-        LEFT JOIN STOK00 S0 ON S0.KOD = E.STOK_CODE
-        WHERE I00.AP10 = 1
-    ) Q
-    WHERE Q.[Status] IN (@Status1, @Status2, @Status3, @Status4, @Status5)
-      AND ISNULL(Q.[MPS No], '') BETWEEN @MPS1 AND @MPS2
-      AND ISNULL(Q.[Stok Kodu], '') BETWEEN @Stock1 AND @Stock2
-      AND Q.[Tezgah Kodu] BETWEEN @Client1 AND @Client2
-      AND ISNULL(Q.[Operasyon Kodu], '') BETWEEN @Operation1 AND @Operation2
-      AND ISNULL(Q.[Personel Kodu], '') BETWEEN @Employee1 AND @Employee2
-      AND Q.[Departman] BETWEEN @Department1 AND @Department2
-    ORDER BY Q.[Tezgah Kodu];
-END
-GO
+-- The live state of the workstations that the product cockpit colours its button by is
+-- MC_Production_IXRARIA_LiveClientStatus (33_production.sql), the live board's procedure.
 
 -- Sales-order lines (STOK40T) of the ranges, as the work-order editor lists them for its product:
 -- 'Açık' / 'Kapalı' in @Status keeps open or closed lines, @NotCurrent1-3 leave accounts out;
@@ -555,32 +515,4 @@ BEGIN
 END
 GO
 
--- Sales dispatches (STOK63T) of the ranges with the product tree, priced as the orders are.
-IF OBJECT_ID('MC_Sales_IXRARIA_SalesTransactions') IS NOT NULL DROP PROCEDURE MC_Sales_IXRARIA_SalesTransactions;
-GO
-CREATE PROCEDURE MC_Sales_IXRARIA_SalesTransactions
-    @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
-    @Current1 NVARCHAR(50), @Current2 NVARCHAR(50),
-    @Date1 NVARCHAR(20), @Date2 NVARCHAR(20)
-AS
-BEGIN
-    SET NOCOUNT ON;
-    IF @Stock2 = '' SET @Stock2 = 'ZZZ';
-    IF @Current2 = '' SET @Current2 = 'ZZZ';
-    IF @Date2 = '' SET @Date2 = 'ZZZ';
-    SELECT T.TARIH AS 'Tarih', LTRIM(RTRIM(T.EVRAKNO)) AS 'Fatura No', LTRIM(RTRIM(T.EIRSALIYENO)) AS 'E-Fatura No',
-           LTRIM(RTRIM(T.CARIHESAPKODU)) AS 'Müşteri Cari Hesap Kodu', LTRIM(RTRIM(C.AD)) AS 'Müşteri Cari Hesap Adı',
-           (SELECT MAX(LTRIM(RTRIM(B.EVRAKNO))) FROM BOMU01E B WHERE B.MAMULCODE = T.KOD AND B.AKTIF_PASIF = '*') AS 'Ürün Ağacı No',
-           LTRIM(RTRIM(T.KOD)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı', T.SF_MIKTAR AS 'Miktar',
-           P.PRICE AS 'Fiyat', ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM = P.PRICEUNIT), 1) AS 'Kur',
-           T.SF_MIKTAR * P.PRICE AS 'Tutar'
-    FROM STOK63T T
-    LEFT JOIN CARI00 C ON C.KOD = T.CARIHESAPKODU
-    LEFT JOIN STOK00 S0 ON S0.KOD = T.KOD
-    LEFT JOIN STOK48T P ON P.KOD = T.KOD
-    WHERE T.KOD BETWEEN @Stock1 AND @Stock2
-      AND T.CARIHESAPKODU BETWEEN @Current1 AND @Current2
-      AND T.TARIH BETWEEN @Date1 AND @Date2
-    ORDER BY T.TARIH DESC, T.EVRAKNO;
-END
-GO
+-- The sales lines the work-order editor lists are MC_Sales_IXRARIA_SalesTransactions (30_sales.sql).

@@ -1,16 +1,17 @@
 -- Production screens (issue 13): procedures the Production section calls that the ERP base lacks.
 -- ERP-side: runs in each ERP database.
 
--- The live workstation board (DIZAYN_LiveClientStatus): one row per active workstation (IMLT00,
+-- The live workstation board (DIZAYN_LiveClientStatus; the product cockpit colours its live-status
+-- button by it too): one row per active workstation (IMLT00,
 -- department GK_6 named in custom group I00GK6) with the work notification running on it (SFDC32E
 -- started and not ended). Status: 'Duruşta' while that work has an open stoppage (SFDC32D without
 -- end), 'Üretim Devam Ediyor' otherwise, 'İş Yok' for an idle workstation; a row is kept when its
 -- status is one of @Status1..@Status5 and it falls in the ranges (upper bounds come as 'ŞŞŞ' when
 -- left blank). Durations are the notification's minutes (SURE) and its stoppages' (SFDC32D.SURE);
 -- the quantities are the good (SF_MIKTAR) and scrapped (SFDC20S) quantities of the notification.
-IF OBJECT_ID('MC_Production_DIZAYN_LiveClientStatus') IS NOT NULL DROP PROCEDURE MC_Production_DIZAYN_LiveClientStatus;
+IF OBJECT_ID('MC_Production_IXRARIA_LiveClientStatus') IS NOT NULL DROP PROCEDURE MC_Production_IXRARIA_LiveClientStatus;
 GO
-CREATE PROCEDURE MC_Production_DIZAYN_LiveClientStatus
+CREATE PROCEDURE MC_Production_IXRARIA_LiveClientStatus
     @MPS1 NVARCHAR(50), @MPS2 NVARCHAR(50),
     @Stock1 NVARCHAR(50), @Stock2 NVARCHAR(50),
     @Client1 NVARCHAR(50), @Client2 NVARCHAR(50),

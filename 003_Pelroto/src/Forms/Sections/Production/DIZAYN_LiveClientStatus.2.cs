@@ -96,7 +96,7 @@ namespace Pelroto.Forms.Sections.Production
 
             // The result replaces dt, and the client list is rebuilt from scratch on every filter
             // or refresh.
-            dt = dbt.Production_DIZAYN_LiveClientStatus(pWorkOrderNo1, pWorkOrderNo2, pStockCode1, pStockCode2, pClientCode1, pClientCode2, pOperationCode1, pOperationCode2, pOperatorCode, pOeratorCode_1, pDepartment1, pDepartment2, pStatus);
+            dt = dbt.Production_IXRARIA_LiveClientStatus(pWorkOrderNo1, pWorkOrderNo2, pStockCode1, pStockCode2, pClientCode1, pClientCode2, pOperationCode1, pOperationCode2, pOperatorCode, pOeratorCode_1, pDepartment1, pDepartment2, pStatus);
 
             Clients = new List<DIZAYN_LiveClientStatus_Client>();
             foreach (DataRow row in dt.Rows)

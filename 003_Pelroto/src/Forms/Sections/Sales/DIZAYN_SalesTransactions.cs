@@ -111,7 +111,7 @@ namespace Pelroto.Forms.Sections.Sales
 
             // Date bounds go in as "yyyy/MM/dd" text. An empty "to" code becomes "ZZZ", which
             // works as an open upper bound for codes that sort below it.
-            dt = dbt.Sales_DIZAYN_SalesTransactions(glueStock1Txt, glueStock2Txt, glueCurrent1Txt, glueCurrent2Txt, deDate1Txt, deDate2Txt);
+            dt = dbt.Sales_IXRARIA_SalesTransactions(glueStock1Txt, glueStock2Txt, glueCurrent1Txt, glueCurrent2Txt, deDate1Txt, deDate2Txt);
 
             // Columns from the query may be read-only, and the flag below is written into each
             // row, so read-only is lifted first.
