@@ -3,9 +3,9 @@
 -- PERSM10T (its participants with target and achieved score).
 
 -- Training lines whose training date is in the range, one row per participant.
-IF OBJECT_ID('MC_HumanResources_DIZAYN_Educations') IS NOT NULL DROP PROCEDURE MC_HumanResources_DIZAYN_Educations;
+IF OBJECT_ID('MC_HumanResources_IXRARIA_Educations') IS NOT NULL DROP PROCEDURE MC_HumanResources_IXRARIA_Educations;
 GO
-CREATE PROCEDURE MC_HumanResources_DIZAYN_Educations
+CREATE PROCEDURE MC_HumanResources_IXRARIA_Educations
     @Date1 NVARCHAR(10),
     @Date2 NVARCHAR(10)
 AS

@@ -37,7 +37,7 @@ namespace Pelroto.Forms.Sections.HumanResources
             // empty start date stays "" and sorts before every date.
             if (date2 == "")
                 date2 = "ZZZ";
-            DataTable dt = dbt.HumanResources_DIZAYN_Educations(date1,date2);
+            DataTable dt = dbt.HumanResources_IXRARIA_Educations(date1,date2);
             gcDIZAYN_Educations.DataSource = null;
             // Columns are cleared before rebinding so the new table's columns are generated afresh
             // and none are left over from an earlier result.
