@@ -187,7 +187,8 @@ namespace Pelroto.Tests
         /// <summary>
         /// The internal-auditor matrix shows the saved marks as one checkbox column per
         /// 'İÇ TETKİK' competence, and saving writes the edited marks back; the Excel form says
-        /// so when its template on the \\203.0.113.254 share can't be found.
+        /// so when its template on the \\203.0.113.254 share can't be found, and fills a copy of
+        /// the template when it is there (the share path as mono maps it on this machine).
         /// </summary>
         [Fact]
         public void InternalAuditorMatrixSavesTheMarksItShows()
@@ -198,6 +199,8 @@ namespace Pelroto.Tests
             env.Execute("Pelroto", "INSERT INTO HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL (RowNumber, EmployeeCode, CompetenceCode, Value) VALUES (1, 'HI1', 'HIA1', 1), (1, 'HI1', 'HIA2', 0), (2, 'HI2', 'HIA1', 0), (2, 'HI2', 'HIA2', 0)");
             string[] columns = null;
             object[] names = null;
+            string template = System.IO.Path.GetFullPath(@"\\203.0.113.254\shared\Images\FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx");
+            string share = System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(template)));
             NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Polyvalence_InternalAuditor>(env, "HumanResources", "DIZAYN_Polyvalence_InternalAuditor", "hr_audit", (main, form) =>
             {
                 GridView view = Ui.Field<GridView>(form, "gvIXRARIA_Polyvalence_InternalAuditor");
@@ -206,7 +209,24 @@ namespace Pelroto.Tests
                 view.SetRowCellValue(1, "HIA2|Ürün Tetkiki", true);
                 Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
                 Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty);
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(template));
+                using (var package = new OfficeOpenXml.ExcelPackage())
+                {
+                    package.Workbook.Worksheets.Add("REV05");
+                    package.SaveAs(new System.IO.FileInfo(template));
+                }
+                try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
+                finally { System.IO.Directory.Delete(share, true); }
             });
+            var filled = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+            using (var package = new OfficeOpenXml.ExcelPackage(filled))
+            {
+                var sheet = package.Workbook.Worksheets["REV05"];
+                Assert.Equal(new[] { "Proses Tetkiki", "Ürün Tetkiki" }, new[] { sheet.Cells[4, 3].Text, sheet.Cells[4, 4].Text });
+                Assert.Equal(new[] { "1", "Ali Veli", "X", "", "2", "Ayşe Kaya", "", "X" },
+                    new[] { 6, 7 }.SelectMany(r => Enumerable.Range(1, 4).Select(c => sheet.Cells[r, c].Text)).ToArray());
+            }
             Assert.Equal(new[] { "Satır No", "Personel Kodu", "Personel Adı", "HIA1|Proses Tetkiki", "HIA2|Ürün Tetkiki" }, columns);
             Assert.Equal(new object[] { "Ali Veli", "Ayşe Kaya" }, names);
             Assert.Contains(Ui.Messages, m => m.Contains("Kayıt İşlemi Gerçekleşti."));
