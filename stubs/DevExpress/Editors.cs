@@ -191,6 +191,8 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, true);
+            // Editors take Color.Transparent as their back colour (a check edit's unticked look).
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
         }
         protected virtual RepositoryItem PropertiesCore => null;

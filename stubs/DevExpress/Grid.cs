@@ -262,7 +262,11 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
+        /// <summary>The total over the view's rows, computed when read, also with the footer hidden.</summary>
+        public object SummaryValue { get { Column?.view?.RefreshTotals(); return summaryValue; } internal set => summaryValue = value; }
+        object summaryValue;
+        /// <summary>The column whose view computes this total (none for group summaries).</summary>
+        internal GridColumn Column;
         /// <summary>Position in its collection (a column's summaries or the group summaries).</summary>
         public int Index { get; internal set; } = -1;
         public string GetDisplayText(object value)
@@ -283,7 +287,7 @@ namespace DevExpress.XtraGrid
     {
         readonly GridColumn column;
         internal GridColumnSummaryItemCollection(GridColumn column) { this.column = column; }
-        public new GridColumnSummaryItem Add(GridColumnSummaryItem item) { item.Index = Count; base.Add(item); column.view?.LayoutChanged(); return item; }
+        public new GridColumnSummaryItem Add(GridColumnSummaryItem item) { item.Index = Count; item.Column = column; base.Add(item); column.view?.LayoutChanged(); return item; }
         public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat) => Add(new GridColumnSummaryItem(summaryType, fieldName, displayFormat));
         public GridColumnSummaryItem Add(SummaryItemType summaryType) => Add(summaryType, column.FieldName, null);
     }

@@ -345,6 +345,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // Model properties name their caption with [Display(Name, ResourceType)].
                 var display = p.Attributes.OfType<System.ComponentModel.DataAnnotations.DisplayAttribute>().FirstOrDefault();
                 if (display != null) c.Caption = display.GetName();
+                // A DataTable's columns are captioned by DataColumn.Caption.
+                else if (list is System.Data.DataView dv && dv.Table.Columns[p.Name] is System.Data.DataColumn dc && dc.Caption != dc.ColumnName) c.Caption = dc.Caption;
                 c.Visible = true;
             }
             DataChanged();
@@ -725,7 +727,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 EnsureData();
                 if (boundGrid?.CurrentCell != null) return HandleAt(boundGrid.CurrentCell.RowIndex);
                 if (focusedWithoutGrid == GridControl.InvalidRowHandle && dataOrder.Count > 0) return display.Count > 0 ? display[0] : 0;
-                return focusedWithoutGrid;
+                // A view whose data went empty has no focused data row.
+                return dataOrder.Count == 0 && focusedWithoutGrid >= 0 ? GridControl.InvalidRowHandle : focusedWithoutGrid;
             }
             set
             {
@@ -750,6 +753,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         void RaiseFocusedRowChanged()
         {
             int now = FocusedRowHandle;
+            // While the rows of a new, shorter data source are being laid out the grid's current
+            // cell can still stand on a row the data no longer has: no data row is focused then.
+            if (now >= 0 && !IsDataRow(now)) now = GridControl.InvalidRowHandle;
             if (now == lastFocused) return;
             int prev = lastFocused;
             lastFocused = now;
@@ -833,7 +839,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 for (int h = first; h <= last && !e.TotalValueReady; h++)
                 {
                     e.RowHandle = h;
-                    e.FieldValue = GetListValue(dataOrder[h], field);
+                    // An empty cell reaches the handler as null, as the forms' "FieldValue != null" checks take it.
+                    e.FieldValue = GetListValue(dataOrder[h], field) is var v && v == DBNull.Value ? null : v;
                     CustomSummaryCalculate?.Invoke(this, e);
                 }
                 e.SummaryProcess = CustomSummaryProcess.Finalize;
@@ -858,6 +865,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         static decimal ToDecimal(object v) { try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return 0m; } }
 
+        internal void RefreshTotals() { EnsureData(); UpdateTotals(); }
         void UpdateTotals()
         {
             if (!totalsDirty) return;
@@ -921,6 +929,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!same)
             {
                 if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                // No current cell and no scroll first: Mono keeps its current cell and its first
+                // painted column (first_col_index) across Columns.Clear and paints from them, which
+                // fails once fewer columns come back.
+                dgv.CurrentCell = null;
+                if (dgv.HorizontalScrollingOffset != 0) dgv.HorizontalScrollingOffset = 0;
+                typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dgv, 0);
                 dgv.RowCount = 0;
                 dgv.Columns.Clear();
                 foreach (var c in wanted)

@@ -170,19 +170,21 @@ namespace DevExpress.XtraSpreadsheet
         public void Clear(CellRange range) => owner.Table.Clear();
     }
 
-    /// <summary>Shows the first sheet of an .xlsx, or a CSV/text file, as a read-only grid.</summary>
+    /// <summary>Shows the first sheet of an .xlsx, or a CSV/text file, as a grid of text cells, editable unless ReadOnly
+    /// (a blank sheet has the columns A-J).</summary>
     public class SpreadsheetControl : Control
     {
         static readonly XNamespace S = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
-        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersWidth = 40 };
+        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, RowHeadersWidth = 40 };
         internal readonly DataTable Table = new DataTable();
         public SpreadsheetControl()
         {
             ActiveWorksheet = new Worksheet(this);
+            for (int c = 0; c < 10; c++) Table.Columns.Add(ColumnName(c));
             grid.DataSource = Table;
             Controls.Add(grid);
         }
-        public bool ReadOnly { get; set; }
+        public bool ReadOnly { get => grid.ReadOnly; set { grid.ReadOnly = value; grid.AllowUserToAddRows = !value; } }
         public SpreadsheetOptions Options { get; } = new SpreadsheetOptions();
         public Worksheet ActiveWorksheet { get; }
 
@@ -209,6 +211,7 @@ namespace DevExpress.XtraSpreadsheet
         public void SaveDocument(string path)
         {
             grid.EndEdit();
+            (grid.BindingContext?[Table] as CurrencyManager)?.EndCurrentEdit();
             var ext = Path.GetExtension(path).ToLowerInvariant();
             if (ext == ".csv" || ext == ".txt")
             {

@@ -285,7 +285,13 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoComplete { get; set; } = true;
         public GridLookUpSearchMode SearchMode { get; set; }
         public GridLookUpViewType ViewType { get; set; }
-        public DefaultBoolean AcceptEditorTextAsNewValue { get; set; } = DefaultBoolean.Default;
+        DefaultBoolean acceptEditorTextAsNewValue = DefaultBoolean.Default;
+        /// <summary>Typed text that matches no row becomes the value; the text is typed in the editor, so True opens it for typing.</summary>
+        public DefaultBoolean AcceptEditorTextAsNewValue
+        {
+            get => acceptEditorTextAsNewValue;
+            set { acceptEditorTextAsNewValue = value; if (value == DefaultBoolean.True) TextEditStyle = TextEditStyles.Standard; }
+        }
         object dataSource;
         string valueMember = "", displayMember = "";
         XtraGrid.Views.Grid.GridView popupView;

@@ -13,10 +13,219 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Pelroto.Properties;
 using Microsoft.ApplicationBlocks.Data;
 using System.Runtime.CompilerServices;
+using System.Drawing;
+using DevExpress.XtraSplashScreen;
+using Pelroto.Models;
+using Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning;
 namespace Pelroto.Forms.Sections.Planning
 {
 	public partial class DIZAYN_PreProductionPlanning : CustomXtraForm
 	{
+		DBTasks dbt = new DBTasks();
+		UsefulFunctions uf = new UsefulFunctions();
+
+		DataTable dtPlan, dtSalesOrdersPool, dtStocks, dtClients, dtOperations, dtCurrents;
+
+		/// <summary>The week listed: its plan is saved under RecordNo, from StartDate (Monday) to StartDate + 6.</summary>
+		string RecordNo;
+		DateTime StartDate;
+
+		/// <summary>The plan columns typed in the grid; the rest are filled from the ERP by the cell handler.</summary>
+		static readonly string[] EditableColumns = { "Stok Kodu", "Tezgah Kodu", "Operasyon Kodu", "Müşteri Cari Hesap Kodu", "Toplam Üretilecek Miktar", "Başlangıç Tarihi", "Bitiş Tarihi", "Açıklama" };
+
+		public DIZAYN_PreProductionPlanning()
+		{
+			InitializeComponent();
+
+			// The plan of this week is listed when the form opens.
+			deStartDate.EditValue = Monday(DateTime.Today);
+		}
+
+		/// <summary>The Monday of the date's week (plans run Monday to Sunday).</summary>
+		private static DateTime Monday(DateTime date)
+		{
+			return date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
+		}
+
+		private void DIZAYN_PreProductionPlanning_Load(object sender, EventArgs e)
+		{
+			LookAndFeel.UseDefaultLookAndFeel = false;
+			if (!string.IsNullOrWhiteSpace(Login.CurrentUser.LookAndFeelStyleSub)) LookAndFeel.SetSkinStyle(Login.CurrentUser.LookAndFeelStyleSub);
+			else LookAndFeel.SetSkinStyle("DevExpress Style");
+
+			btnFilter_Click(sender, e);
+		}
+
+		/// <summary>
+		/// Lists the plan of the week holding the chosen date, saved under its ISO year and week
+		/// (e.g. 2026-51), the open sales-order pool and the code lists the record dialog offers.
+		/// </summary>
+		private void btnFilter_Click(object sender, EventArgs e)
+		{
+			StartDate = Monday(deStartDate.EditValue == null ? DateTime.Today : deStartDate.DateTime);
+			deStartDate.EditValue = StartDate;
+			deEndDate.EditValue = StartDate.AddDays(6);
+			RecordNo = StartDate.AddDays(3).Year + "-" + uf.GetIso8601WeekOfYear(StartDate).ToString("00");
+			lcRecordNo.Text = RecordNo;
+
+			IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+			try
+			{
+				DataSet ds = dbt.Planning_DIZAYN_PreProductionPlanning(RecordNo);
+				if (ds == null) return;
+
+				teNotes.EditValue = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["Notes"] : null;
+				dtPlan = ds.Tables[1];
+
+				gcDIZAYN_PreProductionPlanning_Plan.DataSource = null;
+				gvDIZAYN_PreProductionPlanning_Plan.Columns.Clear();
+				gcDIZAYN_PreProductionPlanning_Plan.DataSource = dtPlan;
+				uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PreProductionPlanning_Plan);
+				gvDIZAYN_PreProductionPlanning_Plan.OptionsBehavior.Editable = true;
+				gvDIZAYN_PreProductionPlanning_Plan.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+				gvDIZAYN_PreProductionPlanning_Plan.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+				gvDIZAYN_PreProductionPlanning_Plan.OptionsView.ShowFooter = true;
+				foreach (GridColumn column in gvDIZAYN_PreProductionPlanning_Plan.Columns)
+					column.OptionsColumn.AllowEdit = EditableColumns.Contains(column.FieldName);
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_Plan, "Brüt Ağırlık", "{0:n2}");
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_Plan, "Çevrim Süresi", "{0:n2}");
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_Plan, "Vardiyada Üretilecek Miktar", "{0:n0}");
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_Plan, "Toplam Üretilecek Miktar", "{0:n0}");
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_Plan, "Toplam KG", "{0:n2}");
+				uf.NumericColumnSummary(gvDIZAYN_PreProductionPlanning_Plan, "Toplam Üretilecek Miktar", "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
+				uf.NumericColumnSummary(gvDIZAYN_PreProductionPlanning_Plan, "Toplam KG", "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+				uf.NumericColumnSummary(gvDIZAYN_PreProductionPlanning_Plan, "Çalışılacak Vardiya", "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
+
+				dtSalesOrdersPool = dbt.Planning_DIZAYN_PreProductionPlanning_SalesOrdersPool();
+				gcDIZAYN_PreProductionPlanning_SalesOrdersPool.DataSource = null;
+				gvDIZAYN_PreProductionPlanning_SalesOrdersPool.Columns.Clear();
+				gcDIZAYN_PreProductionPlanning_SalesOrdersPool.DataSource = dtSalesOrdersPool;
+				uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PreProductionPlanning_SalesOrdersPool);
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_SalesOrdersPool, "Sipariş Miktarı", "{0:n0}");
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_SalesOrdersPool, "Sevk Edilen Miktar", "{0:n0}");
+				uf.NumericColumn(gvDIZAYN_PreProductionPlanning_SalesOrdersPool, "Bakiye Miktar", "{0:n0}");
+
+				if (dtStocks == null) dtStocks = dbt.List_GetStockList();
+				if (dtClients == null) dtClients = dbt.List_GetClientList();
+				if (dtOperations == null) dtOperations = dbt.List_GetOperationList();
+				if (dtCurrents == null) dtCurrents = dbt.List_GetCurrentList();
+			}
+			finally
+			{
+				SplashScreenManager.CloseOverlayForm(handle);
+			}
+		}
+
+		/// <summary>The row number a new plan row gets: one past the highest in the plan.</summary>
+		private int NextRowNumber()
+		{
+			return dtPlan.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && x["Satır No"] != DBNull.Value).Select(x => x.Field<int>("Satır No")).DefaultIfEmpty(0).Max() + 1;
+		}
+
+		private void gvDIZAYN_PreProductionPlanning_Plan_InitNewRow(object sender, InitNewRowEventArgs e)
+		{
+			GridView grdview = sender as GridView;
+			grdview.GetDataRow(e.RowHandle)["Satır No"] = NextRowNumber();
+		}
+
+		/// <summary>
+		/// Opens the record dialog on the row with the past productions (Kaynak Kullanımı) of the
+		/// last three months; returns whether the dialog saved into the row.
+		/// </summary>
+		private bool OpenRecord(DataRow row)
+		{
+			DataTable dtProductions = dbt.Production_DIZAYN_ProductionAnalysis(StartDate.AddMonths(-3).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), DateTime.Today.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture),
+				"", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", "", "ŞŞŞ", false, "");
+			DIZAYN_PreProductionPlanningAddRecord frm = new DIZAYN_PreProductionPlanningAddRecord(dtCurrents, dtPlan, dtStocks, dtClients, dtOperations, dtProductions, row);
+			frm.ShowDialog();
+			return DIZAYN_PreProductionPlanningAddRecord.IsSaved;
+		}
+
+		private void btnAddRecord_Click(object sender, EventArgs e)
+		{
+			DataRow row = dtPlan.NewRow();
+			row["Satır No"] = NextRowNumber();
+			if (OpenRecord(row))
+				dtPlan.Rows.Add(row);
+		}
+
+		private void btnUpdateRecord_Click(object sender, EventArgs e)
+		{
+			gvDIZAYN_PreProductionPlanning_Plan.CloseEditor();
+			DataRow row = gvDIZAYN_PreProductionPlanning_Plan.GetFocusedDataRow();
+			if (row == null) return;
+			OpenRecord(row);
+			gvDIZAYN_PreProductionPlanning_Plan.RefreshData();
+		}
+
+		private void btnDeleteRecord_Click(object sender, EventArgs e)
+		{
+			int RowHandle = gvDIZAYN_PreProductionPlanning_Plan.FocusedRowHandle;
+			if (RowHandle < 0) return;
+			if (XtraMessageBox.Show("Seçili Kayıt Plandan Silinecek. Emin misiniz?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+				gvDIZAYN_PreProductionPlanning_Plan.DeleteRow(RowHandle);
+		}
+
+		/// <summary>Saves the listed week's plan with its notes, then lists it again as saved.</summary>
+		private void btnSave_Click(object sender, EventArgs e)
+		{
+			gvDIZAYN_PreProductionPlanning_Plan.CloseEditor();
+			gvDIZAYN_PreProductionPlanning_Plan.UpdateCurrentRow();
+
+			DataTable dtMain = new DataTable();
+			dtMain.Columns.Add("RecordNo");
+			dtMain.Columns.Add("Notes");
+			dtMain.Columns.Add("StartDate", typeof(DateTime));
+			dtMain.Columns.Add("EndDate", typeof(DateTime));
+			dtMain.Rows.Add(RecordNo, teNotes.EditValue == null ? (object)DBNull.Value : teNotes.EditValue.ToString(), StartDate, StartDate.AddDays(6));
+
+			ResultModel rm = dbt.Planning_DIZAYN_PreProductionPlanning_Save(dtMain, dtPlan);
+			if (rm.ResultBit)
+			{
+				XtraMessageBox.Show(rm.ResultStr, "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				btnFilter_Click(sender, e);
+			}
+		}
+
+		/// <summary>
+		/// The week's plan per workstation and weekday; going to a record there focuses its row
+		/// in the plan.
+		/// </summary>
+		private void btnSummary_Click(object sender, EventArgs e)
+		{
+			gvDIZAYN_PreProductionPlanning_Plan.CloseEditor();
+			gvDIZAYN_PreProductionPlanning_Plan.UpdateCurrentRow();
+
+			// Only rows with dates and quantities are spread over the days.
+			if (!dtPlan.AsEnumerable().Any(x => x.RowState != DataRowState.Deleted && x["Başlangıç Tarihi"] != DBNull.Value && x["Bitiş Tarihi"] != DBNull.Value && x["Toplam Üretilecek Miktar"] != DBNull.Value && x["Vardiyada Üretilecek Miktar"] != DBNull.Value))
+			{
+				XtraMessageBox.Show("Özet İçin Tarihleri ve Miktarları Girilmiş Kayıt Bulunamadı.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+
+			DIZAYN_PreProductionPlanningSummary frm = new DIZAYN_PreProductionPlanningSummary(StartDate, dtPlan, dtSalesOrdersPool);
+			frm.ShowDialog();
+
+			if (string.IsNullOrWhiteSpace(DIZAYN_PreProductionPlanningSummary.FocusedStock)) return;
+			for (int i = 0; i < gvDIZAYN_PreProductionPlanning_Plan.DataRowCount; i++)
+			{
+				if (Convert.ToString(gvDIZAYN_PreProductionPlanning_Plan.GetRowCellValue(i, "Stok Kodu")) == DIZAYN_PreProductionPlanningSummary.FocusedStock
+					&& Convert.ToString(gvDIZAYN_PreProductionPlanning_Plan.GetRowCellValue(i, "Tezgah Kodu")) == DIZAYN_PreProductionPlanningSummary.FocusedClient)
+				{
+					gvDIZAYN_PreProductionPlanning_Plan.FocusedRowHandle = i;
+					gvDIZAYN_PreProductionPlanning_Plan.MakeRowVisible(i);
+					break;
+				}
+			}
+		}
+
+		/// <summary>The planners' shared notes workbook, editable by one user at a time.</summary>
+		private void btnNotes_Click(object sender, EventArgs e)
+		{
+			DIZAYN_PreProductionPlanningNotesExcel frm = new DIZAYN_PreProductionPlanningNotesExcel(Name);
+			frm.ShowDialog();
+		}
+
 		/// <summary>
 		/// Fills ERP details and recalculates quantities and dates whenever a plan cell changes.
 		/// SetRowCellValue raises CellValueChanged again, so every cell set here re-enters this

@@ -145,7 +145,7 @@ namespace Pelroto.Forms.Sections.Production
                     var client = new HttpClient();
                     // The body is the XML produced above, sent as plain StringContent. A failed
                     // HTTP status is not checked here; the body is parsed regardless.
-                    var res = await client.PostAsync("http://203.0.113.10:8193/endwork", new StringContent(result));
+                    var res = await client.PostAsync("http://" + Pelroto.Classes.UsefulFunctions.Host("203.0.113.10") + ":8193/endwork", new StringContent(result));
                     var resultstr = (await res.Content.ReadAsStringAsync()).ToString();
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.LoadXml(resultstr.ToString());

@@ -13,6 +13,106 @@ namespace Pelroto.Forms.Sections.Production
 {
     public partial class DIZAYN_ProductionNotification : CustomXtraForm
     {
+        private DBTasks dbt = new DBTasks();
+        private UsefulFunctions uf = new UsefulFunctions();
+        private DataTable dtWork = new DataTable();
+        private DataTable dtJob = new DataTable();
+        private DataTable dtOtherOpenWorks = new DataTable();
+        /// <summary>
+        /// A work number handed in by the opener; the Load handler loads it.
+        /// </summary>
+        private string sentworkno = "";
+
+        public DIZAYN_ProductionNotification()
+        {
+            InitializeComponent();
+        }
+
+        public DIZAYN_ProductionNotification(string WorkNo) : this()
+        {
+            sentworkno = WorkNo;
+        }
+
+        /// <summary>
+        /// The work order figures of the job (MMPS10E through its MMPS10T line).
+        /// </summary>
+        private void LoadJob(string JobNo)
+        {
+            JobClear();
+            dtJob = dbt.Production_DIZAYN_ProductionNotification_Job(JobNo ?? "");
+            if (dtJob.Rows.Count == 0) return;
+
+            DataRow row = dtJob.Rows[0];
+            string unit = row["Birim"] != DBNull.Value ? row["Birim"].ToString() : "";
+            if (row["İş Emri No"] != DBNull.Value) lblWorkorderNo.Text = row["İş Emri No"].ToString();
+            if (row["Toplam Miktar"] != DBNull.Value) { lblWorkorderTotalQuantity.Text = String.Format("{0:n0}", Convert.ToDouble(row["Toplam Miktar"])); lblWorkorderTotalQuantityUnit.Text = unit; }
+            if (row["Üretilen Miktar"] != DBNull.Value) { lblWorkorderProducedQuantity.Text = String.Format("{0:n0}", Convert.ToDouble(row["Üretilen Miktar"])); lblWorkorderProducedQuantityUnit.Text = unit; }
+            if (row["Bakiye Miktar"] != DBNull.Value) { lblWorkorderBalanceQuantity.Text = String.Format("{0:n0}", Convert.ToDouble(row["Bakiye Miktar"])); lblWorkorderBalanceQuantityUnit.Text = unit; }
+            if (row["Kutu İçi Miktar"] != DBNull.Value) { lblQuantityInBox.Text = String.Format("{0:n0}", Convert.ToDouble(row["Kutu İçi Miktar"])); lblQuantityInBoxUnit.Text = unit; }
+        }
+
+        private void JobClear()
+        {
+            dtJob = new DataTable();
+            foreach (LabelControl lbl in new[] { lblWorkorderNo, lblWorkorderTotalQuantity, lblWorkorderTotalQuantityUnit, lblWorkorderProducedQuantity, lblWorkorderProducedQuantityUnit,
+                lblWorkorderBalanceQuantity, lblWorkorderBalanceQuantityUnit, lblQuantityInBox, lblQuantityInBoxUnit })
+                lbl.Text = "";
+        }
+
+        /// <summary>
+        /// The operator stays: the operator's other open works are read by lblOperatorCode after
+        /// a work is cleared.
+        /// </summary>
+        private void WorkClear()
+        {
+            foreach (LabelControl lbl in new[] { lblWorkDate, lblWorkStartDate, lblWorkEndDate, lblWorkStoppageDuration, lblWorkWorkDuration, lblWorkTotalDuration,
+                lblWorkScrapQuantity, lblWorkValidQuantity, lblWorkTotalQuantity, lblJobNo, lblControlLabelNo,
+                lblStockCode, lblStockName, lblClientCode, lblClientName, lblOperationCode, lblOperationName })
+                lbl.Text = "";
+        }
+
+        private void OtherWorksClear()
+        {
+            for (int i = 1; i <= 5; i++)
+                foreach (string name in new[] { "lblOtherWorkNo", "lblOtherWorkDate", "lblOtherWorkStockCode", "lblOtherWorkClientCode", "lblOtherWorkStockName" })
+                    ((LabelControl)uf.FindControlByName(this, name + i.ToString())).Text = "";
+        }
+
+        /// <summary>
+        /// The operator's first five open works into the five "other works" rows.
+        /// </summary>
+        private void FillOtherWorks()
+        {
+            OtherWorksClear();
+            for (int i = 0; i < dtOtherOpenWorks.Rows.Count && i < 5; i++)
+            {
+                DataRow row = dtOtherOpenWorks.Rows[i];
+                string index = (i + 1).ToString();
+                DateTime date;
+                ((LabelControl)uf.FindControlByName(this, "lblOtherWorkNo" + index)).Text = row["EVRAKNO"].ToString().Trim();
+                ((LabelControl)uf.FindControlByName(this, "lblOtherWorkDate" + index)).Text = DateTime.TryParse(row["TARIH"].ToString().Trim(), out date) ? date.ToString("dd.MM.yyyy") : row["TARIH"].ToString().Trim();
+                ((LabelControl)uf.FindControlByName(this, "lblOtherWorkClientCode" + index)).Text = row["X_T_ISMERKEZI"].ToString().Trim();
+                ((LabelControl)uf.FindControlByName(this, "lblOtherWorkStockCode" + index)).Text = row["STOK_CODE"].ToString().Trim();
+                ((LabelControl)uf.FindControlByName(this, "lblOtherWorkStockName" + index)).Text = row["AD"].ToString().Trim();
+            }
+        }
+
+        private void Clear()
+        {
+            JobClear();
+            WorkClear();
+            OtherWorksClear();
+            lblInstruction.BackColor = Color.FromArgb(224, 224, 224);
+            lblInstruction.ForeColor = Color.Maroon;
+            lblInstruction.Text = "İŞ BARKODU OKUTUN.";
+        }
+
+        private void lblJobNo_TextChanged(object sender, EventArgs e)
+        {
+            // A work without a job number has no work order figures to show.
+            if (string.IsNullOrWhiteSpace(lblJobNo.Text)) JobClear();
+        }
+
         private void lblOperatorCode_TextChanged(object sender, EventArgs e)
         {
             // The name is blanked first so an unknown code leaves it empty instead of showing the
@@ -325,7 +425,7 @@ ORDER BY S32E.EVRAKNO; ", true);
                     // The service replies with XML holding "Success" and "Message" elements; a
                     // reply without them, or a "Success" text that is not "true" or "false",
                     // throws here and lands in the catch below, which shows the exception text.
-                    var res = await client.PostAsync("http://192.168.1.254:8190/endstoppage", new StringContent(result));
+                    var res = await client.PostAsync("http://" + Pelroto.Classes.UsefulFunctions.Host("192.168.1.254") + ":8190/endstoppage", new StringContent(result));
                     string resultstr = (await res.Content.ReadAsStringAsync()).ToString();
 
                     XmlDocument xmlDoc = new XmlDocument();

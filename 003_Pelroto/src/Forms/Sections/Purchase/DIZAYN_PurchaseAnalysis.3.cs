@@ -18,7 +18,7 @@ using Microsoft.ApplicationBlocks.Data;
 using Pelroto.Classes;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.Serialization;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Purchase
 {

@@ -9,11 +9,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using Pelroto.Classes;
-using Pelroto.Classes.Globals;
-using Pelroto.Classes.Arguments;
-using Pelroto.Classes.XtraUserControlsClasses;
 using Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis;
 
 namespace Pelroto.Forms.Sections.Purchase

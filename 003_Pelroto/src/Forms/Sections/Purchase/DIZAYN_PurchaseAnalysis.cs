@@ -142,7 +142,7 @@ namespace Pelroto.Forms.Sections.Purchase
             // stock/supplier summaries, monthly TL, monthly EURO, the three monthly supplier-stock
             // tables, top suppliers and top products. If the query changes its result order, each
             // table ends up in the wrong field.
-            DataSet ds = dbt.Purchase_DIZAYN_PurchaseAnalysis(TStockCode1, TStockCode2, TCurrents1, TCurrents2, CPeriod0StartDate, CPeriod1StartDate, CPeriod2StartDate, CPeriod0FinishDate, CPeriod1FinishDate, CPeriod2FinishDate);
+            DataSet ds = dbt.Purchase_IXRARIA_PurchaseAnalysis(TStockCode1, TStockCode2, TCurrents1, TCurrents2, CPeriod0StartDate, CPeriod1StartDate, CPeriod2StartDate, CPeriod0FinishDate, CPeriod1FinishDate, CPeriod2FinishDate);
 
             // A missing table leaves its field at its previous value, which may be from an earlier
             // click. The monthly and top tables are dereferenced below without a null check, so a
@@ -235,7 +235,7 @@ namespace Pelroto.Forms.Sections.Purchase
             // columns and summary items left from the previous click would remain on the view.
             gcDIZAYN_PurchaseAnalysisTLGeneral.DataSource = null;
             gvDIZAYN_PurchaseAnalysisTLGeneral.Columns.Clear();
-            gcDIZAYN_PurchaseAnalysisTLGeneral.DataSource = dtSummaryMonthTL; uf.PrepareGrid(Classes.Login.CurrentUser, gcDIZAYN_PurchaseAnalysisTLGeneral);
+            gcDIZAYN_PurchaseAnalysisTLGeneral.DataSource = dtSummaryMonthTL; uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseAnalysisTLGeneral);
             gvDIZAYN_PurchaseAnalysisTLGeneral.OptionsView.ShowFooter = true; gvDIZAYN_PurchaseAnalysisTLGeneral.OptionsView.ShowIndicator = false;
             // The handler is detached before it is attached again, so repeated clicks keep exactly
             // one subscription and do not run the custom summary several times.
@@ -284,7 +284,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             gcDIZAYN_PurchaseAnalysisEUROGeneral.DataSource = null;
             gvDIZAYN_PurchaseAnalysisEUROGeneral.Columns.Clear();
-            gcDIZAYN_PurchaseAnalysisEUROGeneral.DataSource = dtSummaryMonthEURO; uf.PrepareGrid(Classes.Login.CurrentUser, gcDIZAYN_PurchaseAnalysisEUROGeneral);
+            gcDIZAYN_PurchaseAnalysisEUROGeneral.DataSource = dtSummaryMonthEURO; uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseAnalysisEUROGeneral);
             gvDIZAYN_PurchaseAnalysisEUROGeneral.OptionsView.ShowFooter = true; gvDIZAYN_PurchaseAnalysisEUROGeneral.OptionsView.ShowIndicator = false;
             gvDIZAYN_PurchaseAnalysisEUROGeneral.CustomSummaryCalculate -= new DevExpress.Data.CustomSummaryEventHandler(gvDIZAYN_PurchaseAnalysis_CustomSummaryCalculate);
             gvDIZAYN_PurchaseAnalysisEUROGeneral.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(gvDIZAYN_PurchaseAnalysis_CustomSummaryCalculate);
@@ -376,7 +376,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             gcDIZAYN_PurchaseAnalysisTopCurrents.DataSource = null;
             gvDIZAYN_PurchaseAnalysisTopCurrents.Columns.Clear();
-            gcDIZAYN_PurchaseAnalysisTopCurrents.DataSource = dtTopCurrents; uf.PrepareGrid(Classes.Login.CurrentUser, gcDIZAYN_PurchaseAnalysisTopCurrents);
+            gcDIZAYN_PurchaseAnalysisTopCurrents.DataSource = dtTopCurrents; uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseAnalysisTopCurrents);
             // The top-supplier grid shows only the uf Sum footer on amount columns. It is not
             // subscribed to the custom summary handler.
             gvDIZAYN_PurchaseAnalysisTopCurrents.OptionsView.ShowFooter = true;
@@ -460,7 +460,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             gcDIZAYN_PurchaseAnalysisTopStocks.DataSource = null;
             gvDIZAYN_PurchaseAnalysisTopStocks.Columns.Clear();
-            gcDIZAYN_PurchaseAnalysisTopStocks.DataSource = dtTopStocks; uf.PrepareGrid(Classes.Login.CurrentUser, gcDIZAYN_PurchaseAnalysisTopStocks);
+            gcDIZAYN_PurchaseAnalysisTopStocks.DataSource = dtTopStocks; uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseAnalysisTopStocks);
             gvDIZAYN_PurchaseAnalysisTopStocks.OptionsView.ShowFooter = true;
             if (gvDIZAYN_PurchaseAnalysisTopStocks.DataRowCount > 0)
             {

@@ -66,7 +66,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             // The sales limit and sales special code arguments are always sent empty from this
             // screen.
-            DataSet ds = dbt.Purchase_DIZAYN_PurchaseOrders(StokKodu1, StokKodu2, TedarikciKodu1, TedarikciKodu2, ODTarih1, ODTarih2, TSTarih1, TSTarih2, Durum, SatisAltLimiti, SatisUstLimiti, SatisOzelKodu);
+            DataSet ds = dbt.Purchase_IXRARIA_PurchaseOrders(StokKodu1, StokKodu2, TedarikciKodu1, TedarikciKodu2, ODTarih1, ODTarih2, TSTarih1, TSTarih2, Durum, SatisAltLimiti, SatisUstLimiti, SatisOzelKodu);
             // The tables are read by position: orders first, then shipments, then sales orders. If
             // a table is missing, the field keeps the table from the previous filter run.
             if (ds.Tables.Count > 0) { dt = ds.Tables[0]; }

@@ -43,7 +43,6 @@ namespace Pelroto.Forms.Sections.Purchase
             // point leaves it open.
             IOverlaySplashScreenHandle splash = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
             dttemp = uf.GetDataTable(gvDIZAYN_PurchaseOrders).AsEnumerable().CopyToDataTable();
 
             dttemp.Columns.Add("Dönem");
@@ -220,7 +219,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
 
             //EXCEL
-            ExcelPackage ExcelPkg = new ExcelPackage(ExcelFile);
+            ExcelPackage ExcelPkg = new ExcelPackage(new System.IO.FileInfo(ExcelFile));
             ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets["Sayfa1"];
 
             worksheet.Cells[2, 15].Value = DateTime.Now.ToString("dd.MM.yyyy");
@@ -266,11 +265,11 @@ namespace Pelroto.Forms.Sections.Purchase
             // Data starts at template row 5. The height of that row is copied to every written row
             // so that appended rows look the same.
             int index = 5;
-            double heightholder = worksheet.Rows[5].Height;
+            double heightholder = worksheet.Row(5).Height;
             foreach (DataRow r in dtExcel.Rows)
             {
 
-                worksheet.Rows[index].Height = heightholder;
+                worksheet.Row(index).Height = heightholder;
                 uf.ExcelCellBorderAllAround(worksheet.Cells[index, 2, index, 16], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
                 worksheet.Cells[index, 2, index, 16].Style.WrapText = true;
 
@@ -317,7 +316,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             // The package was opened from the template path, so SaveAs writes to the temp copy and
             // the template is not changed.
-            ExcelPkg.SaveAs(TempFile);
+            ExcelPkg.SaveAs(new System.IO.FileInfo(TempFile));
             ExcelPkg.Dispose();
 
             if (forMail)

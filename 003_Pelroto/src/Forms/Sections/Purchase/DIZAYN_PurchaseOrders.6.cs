@@ -45,14 +45,13 @@ namespace Pelroto.Forms.Sections.Purchase
             // workbook is built.
             IOverlaySplashScreenHandle overlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
-            OfficeOpenXml.ExcelPackage excel = new OfficeOpenXml.ExcelPackage(dIZAYN_SalesOrders_WithBalance);
+            OfficeOpenXml.ExcelPackage excel = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(dIZAYN_SalesOrders_WithBalance));
             OfficeOpenXml.ExcelWorksheet worksheet = excel.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
 
             // Data rows start at worksheet row 5. That row's template height is read once and
             // applied to every row written, so all rows match the template.
             int rowIndex = 5;
-            double RowHeight = worksheet.Rows[5].Height;
+            double RowHeight = worksheet.Row(5).Height;
             int rc = 0;
 
             // These header cells in column O must already hold text in the template, because row 4
@@ -70,7 +69,7 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 rc++;
 
-                worksheet.Rows[rowIndex].Height = RowHeight;
+                worksheet.Row(rowIndex).Height = RowHeight;
                 uf.ExcelCellBorderAllAround(worksheet.Cells[rowIndex, 2, rowIndex, 15], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
                 worksheet.Cells[rowIndex, 2, rowIndex, 15].Style.WrapText = true;
                 // Column B holds a running number starting at 1, merged across B:C.
@@ -115,7 +114,7 @@ namespace Pelroto.Forms.Sections.Purchase
             // A fresh GUID name in the temp folder means each export opens as a new file and never
             // overwrites an earlier one.
             string excelPath = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            excel.SaveAs(excelPath);
+            excel.SaveAs(new System.IO.FileInfo(excelPath));
             excel.Dispose();
 
             SplashScreenManager.CloseOverlayForm(overlayHandle);
@@ -139,7 +138,6 @@ namespace Pelroto.Forms.Sections.Purchase
 
             IOverlaySplashScreenHandle overlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
             //-------------Table------------         
             DataTable dtGroupMain = dttemp.AsEnumerable()
            .GroupBy(r => new
@@ -162,7 +160,7 @@ namespace Pelroto.Forms.Sections.Purchase
                return row;
            }).CopyToDataTable();
 
-            OfficeOpenXml.ExcelPackage excel = new OfficeOpenXml.ExcelPackage(dIZAYN_SalesOrders_WithBalance);
+            OfficeOpenXml.ExcelPackage excel = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(dIZAYN_SalesOrders_WithBalance));
             // The photo export keeps only the FOTOLU sheet. Selecting it makes it the active sheet
             // when the file opens.
             excel.Workbook.Worksheets.Delete(excel.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
@@ -170,7 +168,7 @@ namespace Pelroto.Forms.Sections.Purchase
             worksheet.Select();
             // Row 4 is the first row of the template tile, and its height is reused for every
             // copied tile row.
-            double RowHeight = worksheet.Rows[4].Height;
+            double RowHeight = worksheet.Row(4).Height;
 
             worksheet.Cells[2, 15].Value = DateTime.Now;
             worksheet.Cells[3, 15].Value = Login.CurrentUser.Name + " " + Login.CurrentUser.Surname;
@@ -203,7 +201,7 @@ namespace Pelroto.Forms.Sections.Purchase
                             // Worked example: the 3rd item gives co = 1, ro = 0, so the tile is
                             // copied to row 1*13+4 = 17, column 0*7+2 = 2 (B).
                             worksheet.Cells["B4:O16"].Copy(worksheet.Cells[co * 13 + 4, ro * 7 + 2]);
-                            worksheet.Rows[co * 13 + 4 + i].Height = RowHeight;
+                            worksheet.Row(co * 13 + 4 + i).Height = RowHeight;
                         }
                     }
                 }
@@ -251,9 +249,7 @@ namespace Pelroto.Forms.Sections.Purchase
                                 // and one row below its first row.
                                 add.From.Column = ro * 7 + 1;
                                 add.From.Row = co * 13 + 5;
-                                add.LockAspectRatio = true;
                                 add.SetSize(250, 300);
-                                add.LockAspectRatio = true;
                                 // 9525 EMU make one pixel at 96 DPI, so the picture is nudged 3
                                 // pixels right and down from its anchor cell.
                                 add.From.ColumnOff = Convert.ToInt32(9525 * 3);
@@ -297,7 +293,7 @@ namespace Pelroto.Forms.Sections.Purchase
             }
 
             string excelPath = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            excel.SaveAs(excelPath);
+            excel.SaveAs(new System.IO.FileInfo(excelPath));
             excel.Dispose();
 
             SplashScreenManager.CloseOverlayForm(overlayHandle);

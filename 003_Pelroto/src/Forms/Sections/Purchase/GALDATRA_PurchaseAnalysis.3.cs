@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Pelroto.Classes;
-using Pelroto.Forms.Productions;
 using Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis;
 using Microsoft.ApplicationBlocks.Data;
 using System;

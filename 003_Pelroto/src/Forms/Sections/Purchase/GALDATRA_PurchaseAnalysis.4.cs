@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -1,4 +1,3 @@
-using AxWMPLib;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -44,7 +43,6 @@ namespace Pelroto.Forms.Sections.Purchase
             // it showing.
             IOverlaySplashScreenHandle overlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-            ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
             DataTable dttemp = uf.GetDataTable(gvGALDATRA_PurchaseOrders).AsEnumerable().CopyToDataTable();
             dttemp.Columns.Add("Dönem");
@@ -224,7 +222,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             
 
-            ExcelPackage excelPackage = new ExcelPackage(path);
+            ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(path));
             ExcelWorksheet excelWrkSheet = excelPackage.Workbook.Worksheets["Sayfa1"];            
 
             excelWrkSheet.Cells[2, 15].Value = DateTime.Now.ToString("dd.MM.yyyy");
@@ -274,10 +272,10 @@ namespace Pelroto.Forms.Sections.Purchase
             // Data starts at template row 5, and that row's height is applied to every row
             // written.
             int i2 = 5;
-            double rowHeight = excelWrkSheet.Rows[5].Height;
+            double rowHeight = excelWrkSheet.Row(5).Height;
             foreach (DataRow row in dtExcel.Rows)
             {   
-                excelWrkSheet.Rows[i2].Height = rowHeight;
+                excelWrkSheet.Row(i2).Height = rowHeight;
                 uf.ExcelCellBorderAllAround(excelWrkSheet.Cells[i2, 2, i2, 16], ExcelBorderStyle.Thin);
                 excelWrkSheet.Cells[i2, 2, i2, 16].Style.WrapText = true;                
                             
@@ -348,7 +346,7 @@ namespace Pelroto.Forms.Sections.Purchase
             string tempPath = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString();
             path = tempPath + ".xlsx";
 
-            excelPackage.SaveAs(path);
+            excelPackage.SaveAs(new System.IO.FileInfo(path));
             excelPackage.Dispose();
 
 

@@ -48,14 +48,13 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 var f = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
-                ExcelPackage excel = new ExcelPackage(path);
+                ExcelPackage excel = new ExcelPackage(new System.IO.FileInfo(path));
 
                 ExcelWorksheet ws = excel.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
                 int rowStart = 5;
                 // Row 5 is the template's sample data row; its height is reused for every written
                 // row so wrapped text keeps a uniform look.
-                double rowHeight = ws.Rows[5].Height;
+                double rowHeight = ws.Row(5).Height;
                 int rowLong = 0;
 
                 ws.Cells[2, 15].Value = DateTime.Now;
@@ -71,7 +70,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 foreach (DataRow row in dttemp.Rows)
                 {
                     rowLong++;
-                    ws.Rows[rowStart].Height = rowHeight;
+                    ws.Row(rowStart).Height = rowHeight;
 
                     uf.ExcelCellBorderAllAround(ws.Cells[rowStart, 2, rowStart, 15], ExcelBorderStyle.Thin);
                     ws.Cells[rowStart, 2, rowStart, 15].Style.WrapText = true;
@@ -119,7 +118,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 // without overwriting each other.
                 string pathSave = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
 
-                excel.SaveAs(pathSave);
+                excel.SaveAs(new System.IO.FileInfo(pathSave));
                 excel.Dispose();
 
                 SplashScreenManager.CloseOverlayForm(f);
@@ -142,7 +141,6 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 var f = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
 
                 // One card per supplier and stock pair; Bakiye Miktar is summed over that pair's
                 // open orders. Example: balances 100 and 250 for the same supplier and stock give
@@ -172,7 +170,7 @@ namespace Pelroto.Forms.Sections.Purchase
                                         return row;
                                     }).CopyToDataTable();
 
-                ExcelPackage excel = new ExcelPackage(path);
+                ExcelPackage excel = new ExcelPackage(new System.IO.FileInfo(path));
 
                 // Each export removes the sheet it does not use from the shared template, so the
                 // saved file opens on the right sheet.
@@ -181,7 +179,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 ExcelWorksheet ws = excel.Workbook.Worksheets["FOTOLU"];
                 ws.Select();
 
-                double rowHeight = ws.Rows[4].Height;
+                double rowHeight = ws.Row(4).Height;
 
                 ws.Cells[2, 15].Value = DateTime.Now;
                 ws.Cells[3, 15].Value = Login.CurrentUser.Name + " " + Login.CurrentUser.Surname;
@@ -220,7 +218,7 @@ namespace Pelroto.Forms.Sections.Purchase
                                 // line uses i. Each pasted block lands 13 rows lower, and in
                                 // column 2 because collong was just reset to 0.
                                 ws.Cells[4, 2, 16, 15].Copy(ws.Cells[(rowlong * 13) + 4, (collong * 7) + 2]);
-                                ws.Rows[(rowlong * 13) + 4 + i].Height = rowHeight;
+                                ws.Row((rowlong * 13) + 4 + i).Height = rowHeight;
                             }
                         }
                     }
@@ -279,9 +277,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
                                     // Aspect lock is set on both sides of SetSize so the 250x300
                                     // resize keeps the image proportions.
-                                    picture.LockAspectRatio = true;
                                     picture.SetSize(250, 300);
-                                    picture.LockAspectRatio = true;
 
                                     // Small offset (in EMU) nudges the photo inside the card's
                                     // border instead of sitting on the cell edge.
@@ -328,7 +324,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
                 string pathSave = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
 
-                excel.SaveAs(pathSave);
+                excel.SaveAs(new System.IO.FileInfo(pathSave));
                 excel.Dispose();
 
                 SplashScreenManager.CloseOverlayForm(f);

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using Pelroto.Classes;
 using System.Data.SqlClient;
-using Pelroto.Extras;
 using VirtualPrintEngine.Printer;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;

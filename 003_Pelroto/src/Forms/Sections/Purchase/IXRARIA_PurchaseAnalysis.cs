@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.Purchase
 {
-    public partial class IXRARIA_PurchaseAnalysis : Pelroto.Classes.CustomXtraForm
+    public partial class DIZAYN_PurchaseAnalysis : Pelroto.Classes.CustomXtraForm
     {
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.CheckEdit cePeriod0;
@@ -49,14 +49,14 @@ namespace Pelroto.Forms.Sections.Purchase
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisTLGeneral;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisTLGeneral;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisTopStocks;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisTopStocks;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisTopCurrents;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisTopCurrents;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisEUROGeneral;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisEUROGeneral;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisTLGeneral;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisTLGeneral;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisTopStocks;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisTopStocks;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisTopCurrents;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisTopCurrents;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisEUROGeneral;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisEUROGeneral;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
@@ -105,7 +105,7 @@ namespace Pelroto.Forms.Sections.Purchase
         /// an integer year; a non-numeric value makes Convert.ToInt32 throw and the form never
         /// opens.
         /// </summary>
-        public IXRARIA_PurchaseAnalysis()
+        public DIZAYN_PurchaseAnalysis()
         {
             InitializeComponent();
             // donemler

@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Purchase
 {
-    partial class IXRARIA_SupplierEvaluation
+    partial class DIZAYN_SupplierEvaluation
     {
         /// <summary>
         /// Required designer variable.
@@ -282,7 +282,7 @@ namespace Pelroto.Forms.Sections.Purchase
             this.chartControl1.Visible = false;
             this.chartControl1.CustomDrawSeriesPoint += new DevExpress.XtraCharts.CustomDrawSeriesPointEventHandler(this.chartControl1_CustomDrawSeriesPoint);
             // 
-            // IXRARIA_SupplierEvaluation
+            // DIZAYN_SupplierEvaluation
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -290,8 +290,8 @@ namespace Pelroto.Forms.Sections.Purchase
             this.Controls.Add(this.chartControl1);
             this.Controls.Add(this.gcIXRARIA_SupplierEvaluation);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_SupplierEvaluation";
-            this.Text = "IXRARIA_SupplierEvaluation";
+            this.Name = "DIZAYN_SupplierEvaluation";
+            this.Text = "DIZAYN_SupplierEvaluation";
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();

@@ -20,7 +20,7 @@ using System.Drawing;
 
 namespace Pelroto.Forms.Sections.Purchase
 {
-    public partial class IXRARIA_SupplierEvaluation : CustomXtraForm
+    public partial class DIZAYN_SupplierEvaluation : CustomXtraForm
     {
         #region Property Definitions
 
@@ -43,11 +43,11 @@ namespace Pelroto.Forms.Sections.Purchase
             // F1 opens help only when no modifier key is held. The key is still passed on to the
             // base handler afterwards.
             if ((Control.ModifierKeys == Keys.None) && (keyData == Keys.F1))
-                new Pelroto.Forms.Help.Help(this.Name).ShowDialog();
+                new Pelroto.Forms.Help(this.Name).ShowDialog();
             return base.ProcessDialogKey(keyData);
         }
 
-        public IXRARIA_SupplierEvaluation()
+        public DIZAYN_SupplierEvaluation()
         {
             // Chart table with month number, month name and a ratio per month.
             dtChart.Columns.Add("Ay No", typeof(int));
@@ -1137,5 +1137,71 @@ namespace Pelroto.Forms.Sections.Purchase
         }
 
         #endregion Events
+
+        #region Methods
+
+        /// <summary>
+        /// Builds the performance card of the supplier on the grid row (the report of the logged-in
+        /// company, GALDATRA's own layout or DIZAYN's): the month points and classes with the
+        /// averages as totals, the month figures of the procedure's second table, and the month
+        /// total points with their average ("Ort.") as the chart. With show the card opens;
+        /// without, it is written to the mail folder that btnMail_Click attaches it from.
+        /// </summary>
+        private void CreatePdf(bool show, int rowHandle)
+        {
+            DataRow drRow = gvIXRARIA_SupplierEvaluation.GetDataRow(rowHandle);
+            string Current = drRow["Tedarikçi Cari Hesap Kodu"].ToString();
+            int Year = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period);
+            // The yearly view "00" gives the whole year.
+            int Month = Convert.ToInt32(glueMonth.EditValue);
+            if (Month == 0) Month = 12;
+
+            // Rows in the report's order, each with the average column as its total.
+            string[] Points = { "01-KALİTE", "02-HAT DURUŞU", "03-MİKTAR", "04-TERMİN", "05-BELGE", "06-DÖF", "07-NAVLUN", "08-TOPLAM PUAN", "09-TEDARİKÇİ PERFORMANS SINIFI" };
+            string[] Averages = { "12-ORTALAMA KALİTE", "13-ORTALAMA HAT DURUŞU", "14-ORTALAMA MİKTAR", "15-ORTALAMA TERMİN", "16-ORTALAMA BELGE", "17-ORTALAMA DÖF", "18-ORTALAMA NAVLUN", "10-ORTALAMA PUAN", "11-ORTALAMA SINIF" };
+            dtPerformance.Rows.Clear();
+            for (int r = 0; r < Points.Length; r++)
+            {
+                DataRow drPerformance = dtPerformance.NewRow();
+                for (int m = 1; m <= 12; m++)
+                    drPerformance[m.ToString()] = drRow[Points[r] + " (" + m.ToString("00") + ")"];
+                drPerformance["Toplam"] = drRow[Averages[r]];
+                dtPerformance.Rows.Add(drPerformance);
+            }
+
+            dtInfo = dtDetails.Clone();
+            foreach (DataRow drDetail in dtDetails.Select("[Tedarikçi Cari Hesap Kodu] = '" + Current.Replace("'", "''") + "'"))
+                dtInfo.ImportRow(drDetail);
+
+            double AverageScore = drRow["10-ORTALAMA PUAN"] == DBNull.Value ? 0 : Convert.ToDouble(drRow["10-ORTALAMA PUAN"]);
+            dtChart.Rows.Clear();
+            for (int m = 1; m <= Month; m++)
+            {
+                object Total = drRow["08-TOPLAM PUAN (" + m.ToString("00") + ")"];
+                dtChart.Rows.Add(m, new DateTime(Year, m, 1).ToString("MMMM", new System.Globalization.CultureInfo("tr-TR")), Total == DBNull.Value ? 0 : Convert.ToDouble(Total));
+            }
+            dtChart.Rows.Add(13, "Ort.", AverageScore);
+            chartControl1.Series.Clear();
+            Series series = new Series("TOPLAM PUAN", ViewType.Bar);
+            foreach (DataRow drChart in dtChart.Rows)
+                series.Points.Add(new SeriesPoint(drChart["Ay"], Convert.ToDouble(drChart["Oran"])));
+            chartControl1.Series.Add(series);
+
+            string StartDate = new DateTime(Year, 1, 1).ToString("dd.MM.yyyy");
+            string EndDate = new DateTime(Year, Month, DateTime.DaysInMonth(Year, Month)).ToString("dd.MM.yyyy");
+            DevExpress.XtraReports.UI.XtraReport report;
+            if (Login.CurrentCompany.CompanyName == "GALDATRA")
+                report = new FormsGALDATRA_SupplierEvaluation.xrpGALDATRA_SupplierEvaluation(dtPerformance, dtInfo, chartControl1, Current, StartDate, EndDate, AverageScore, drRow["11-ORTALAMA SINIF"].ToString(), Month);
+            else
+                report = new FormsDIZAYN_SupplierEvaluation.xrpDIZAYN_SupplierEvaluation(dtPerformance, dtInfo, chartControl1, Current, StartDate, EndDate, AverageScore, drRow["11-ORTALAMA SINIF"].ToString(), Month);
+
+            string file = show ? System.IO.Path.Combine(System.IO.Path.GetTempPath(), Current + " - TEDARİKÇİ DEĞERLENDİRME.pdf")
+                : "\\\\192.168.1.254\\dinamo\\TEDARİKÇİ DEĞERLENDİRME\\" + Current + " - TEDARİKÇİ DEĞERLENDİRME.pdf";
+            report.ExportToPdf(file);
+            if (show)
+                new DocumentViewer(file).ShowDialog();
+        }
+
+        #endregion Methods
     }
 }

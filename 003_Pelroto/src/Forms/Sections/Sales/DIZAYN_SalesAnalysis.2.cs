@@ -12,6 +12,7 @@ using System.ComponentModel.Design;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales
 {

@@ -12,6 +12,7 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales
 {

@@ -18,38 +18,6 @@ namespace Pelroto.Forms.Sections.Sales
 {
     public partial class DIZAYN_SalesOrders : CustomXtraForm
     {
-        private DevExpress.XtraGrid.GridControl gcDIZAYN_SalesOrders;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_SalesOrders;
-        private DevExpress.XtraEditors.DateEdit deOrderDate2;
-        private DevExpress.XtraEditors.GridLookUpEdit glueCurrent1;
-        private DevExpress.XtraEditors.GridLookUpEdit glueCurrent2;
-        private DevExpress.XtraEditors.GridLookUpEdit glueStock1;
-        private DevExpress.XtraEditors.GridLookUpEdit glueStock2;
-        private DevExpress.XtraEditors.GridLookUpEdit glueNotCurrent3;
-        private DevExpress.XtraEditors.GridLookUpEdit glueNotCurrent2;
-        private DevExpress.XtraEditors.GridLookUpEdit glueNotCurrent1;
-        private DevExpress.XtraEditors.GridLookUpEdit glueOpenClose;
-        private DevExpress.XtraEditors.DateEdit deDeliveryDate2;
-        private DevExpress.XtraEditors.DateEdit deDeliveryDate1;
-        private DevExpress.XtraEditors.DateEdit deOrderDate1;
-        private DevExpress.XtraEditors.PictureEdit peStock;
-        private DevExpress.XtraEditors.LabelControl lblCurrentName;
-        private DevExpress.XtraEditors.LabelControl lblStockName;
-        private DevExpress.XtraEditors.LabelControl lblsStockCode;
-        private DevExpress.XtraGrid.GridControl gcDIZAYN_SalesOrdersShipments;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_SalesOrdersShipments;
-        private DevExpress.XtraGrid.GridControl gcDIZAYN_SalesOrdersPurchaseOrders;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_SalesOrdersPurchaseOrders;
-        private DevExpress.XtraEditors.GridLookUpEdit glueOrderForesight;
-
-        DBTasks dbt = new DBTasks();
-        UsefulFunctions uf = new UsefulFunctions();
-        DataTable dt = new DataTable();
-        DataTable dtShipments = new DataTable();
-        DataTable dtPurchaseOrders = new DataTable();
-
-
-
         private void btnFilter_Click(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle overlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
@@ -115,7 +83,7 @@ namespace Pelroto.Forms.Sections.Sales
             if (sDeliveryDate2 == "") sDeliveryDate2 = "ZZZ";
 
             DataSet ds = new DataSet();
-            ds = dbt.Sales_DIZAYN_SalesOrders(sStock1, sStock2, sCurrent1, sCurrent2, sOrderDate1, sOrderDate2, sDeliveryDate1, sDeliveryDate2, sOpenClose, sNotCurrent1, sNotCurrent2, sNotCurrent3, sForesight);
+            ds = dbt.Sales_IXRARIA_SalesOrders(sStock1, sStock2, sCurrent1, sCurrent2, sOrderDate1, sOrderDate2, sDeliveryDate1, sDeliveryDate2, sOpenClose, sNotCurrent1, sNotCurrent2, sNotCurrent3, sForesight);
             // Each result table is taken only if the query returned it. If a table is missing, the
             // grid keeps the table from the previous filter run.
             if (ds.Tables.Count > 0)

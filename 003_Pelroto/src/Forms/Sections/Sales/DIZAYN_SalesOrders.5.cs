@@ -56,8 +56,6 @@ namespace Pelroto.Forms.Sections.Sales
             // Overlay aç (bekleme ekranı)
             var screen = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
 
-            // EPPlus ayarla
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
             string tempFilePath = "";
 
@@ -238,7 +236,7 @@ namespace Pelroto.Forms.Sections.Sales
             }
 
             // Excel paket aç
-            var pck = new OfficeOpenXml.ExcelPackage(templatePath);
+            var pck = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(templatePath));
             // The template must have a sheet named "Sayfa1", and cell D2 must already hold text,
             // because the next lines write into fixed cells and prefix D2.
             var ws = pck.Workbook.Worksheets["Sayfa1"];
@@ -275,10 +273,10 @@ namespace Pelroto.Forms.Sections.Sales
             // Data starts at row 5, and each new row copies row 5's height from the template, so
             // every line matches the template's first data row.
             int rowIndex = 5;
-            double height = ws.Rows[5].Height;
+            double height = ws.Row(5).Height;
             foreach (DataRow dr in dtExcel.Rows)
             {
-                ws.Rows[rowIndex].Height = height;
+                ws.Row(rowIndex).Height = height;
                 // Columns B to P get borders and wrapping even where a quantity cell stays empty.
                 uf.ExcelCellBorderAllAround(ws.Cells[rowIndex, 2, rowIndex, 16], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
                 ws.Cells[rowIndex, 2, rowIndex, 16].Style.WrapText = true;
@@ -343,7 +341,7 @@ namespace Pelroto.Forms.Sections.Sales
             string randomname = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString();
             tempFilePath = randomname + ".xlsx";
             // Saving to a new path leaves the template file unchanged.
-            pck.SaveAs(tempFilePath);
+            pck.SaveAs(new System.IO.FileInfo(tempFilePath));
             pck.Dispose();
 
             if (forMail)

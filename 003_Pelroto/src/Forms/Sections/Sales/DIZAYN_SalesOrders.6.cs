@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using Pelroto.Classes;
+using static Pelroto.Classes.DBTasks;
 using System.IO;
 using OfficeOpenXml;
 using System.Diagnostics;
@@ -225,17 +226,15 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 IOverlaySplashScreenHandle progress = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-                // EPPlus 5 and later refuse to open a package until a license context is set.
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
 
-                ExcelPackage package = new ExcelPackage(filepath);
+                ExcelPackage package = new ExcelPackage(new System.IO.FileInfo(filepath));
 
                 ExcelWorksheet worksheet = package.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
 
                 // Data starts on worksheet row 5. Its template height is captured so every
                 // appended row matches it.
                 int rows = 5;
-                double calisan = worksheet.Rows[5].Height;
+                double calisan = worksheet.Row(5).Height;
                 int siraNo = 0;
 
                 worksheet.Cells[2, 15].Value = DateTime.Now;
@@ -249,7 +248,7 @@ namespace Pelroto.Forms.Sections.Sales
                 foreach (DataRow row in dttemp.Rows)
                 {
                     siraNo++;
-                    worksheet.Rows[rows].Height = calisan;
+                    worksheet.Row(rows).Height = calisan;
                     // Borders cover columns 2 to 14, while wrapping covers 2 to 15. The customer
                     // order number column 15 is styled separately below.
                     uf.ExcelCellBorderAllAround(worksheet.Cells[rows, 2, rows, 14], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
@@ -316,7 +315,7 @@ namespace Pelroto.Forms.Sections.Sales
                 // repeated exports from colliding.
                 string path = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
 
-                package.SaveAs(path);
+                package.SaveAs(new System.IO.FileInfo(path));
 
                 package.Dispose();
 

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using DevExpress.Utils.Serializing;
 using Pelroto.Classes;
+using static Pelroto.Classes.DBTasks;
 using Microsoft.ApplicationBlocks.Data;
 using System.IO;
 using DevExpress.XtraBars.Ribbon;
@@ -53,7 +54,6 @@ namespace Pelroto.Forms.Sections.Sales
             IOverlaySplashScreenHandle ProgressPanel = SplashScreenManager.ShowOverlayForm((Control)this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
 
 
-            ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
             // Collapses the order lines to one row per customer, product, raw material and
             // customer stock code, so each product gets a single photo block. Example: three open
@@ -77,14 +77,14 @@ namespace Pelroto.Forms.Sections.Sales
                                  return row;
                              }).CopyToDataTable();
             
-            ExcelPackage Pck = new ExcelPackage(fileTemplate);
+            ExcelPackage Pck = new ExcelPackage(new System.IO.FileInfo(fileTemplate));
             Pck.Workbook.Worksheets.Delete(Pck.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
             ExcelWorksheet ExcelWorksheetFOTOLU = Pck.Workbook.Worksheets["FOTOLU"];
             ExcelWorksheetFOTOLU.Select();
             // Every block after the first is copied from the block starting at row 4, so rows 4 to
             // 16 of the FOTOLU sheet are the master layout and must already be formatted in the
             // template.
-            double height = ExcelWorksheetFOTOLU.Rows[4].Height;
+            double height = ExcelWorksheetFOTOLU.Row(4).Height;
 
             ExcelWorksheetFOTOLU.Cells[2, 15].Value = DateTime.Now;
             ExcelWorksheetFOTOLU.Cells[3, 15].Value = Login.CurrentUser.Name + " " + Login.CurrentUser.Surname;
@@ -116,7 +116,7 @@ namespace Pelroto.Forms.Sections.Sales
                             ExcelWorksheetFOTOLU.Cells[4, 2, 16, 15].Copy(ExcelWorksheetFOTOLU.Cells[topla * 13 + 4, i * 7 + 2]);
                             // Copied rows do not take the template row height, so each of the 13
                             // rows is set again to the height of row 4.
-                            ExcelWorksheetFOTOLU.Rows[topla * 13 + 4 + j].Height = height;
+                            ExcelWorksheetFOTOLU.Row(topla * 13 + 4 + j).Height = height;
                         }
                 }
             }
@@ -183,11 +183,9 @@ namespace Pelroto.Forms.Sections.Sales
                                 picMain = ExcelWorksheetFOTOLU.Drawings.AddPicture(stok + say.ToString(), imageMain);
                                 picMain.From.Column = i * 7 + 1;
                                 picMain.From.Row = topla * 13 + 5;
-                                picMain.LockAspectRatio = true;
                                 // The picture is sized to 250 by 300 pixels and placed with a
                                 // small EMU offset from the top-left corner of the cell.
                                 picMain.SetSize(250, 300);
-                                picMain.LockAspectRatio = true;
                                 picMain.From.ColumnOff = 28575;
                                 picMain.From.RowOff = 28575;
                             }
@@ -251,7 +249,7 @@ namespace Pelroto.Forms.Sections.Sales
             // A new GUID file name in the temp folder means each export opens as a separate file,
             // so the template itself is never overwritten.
             string _filePath = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            Pck.SaveAs(_filePath);
+            Pck.SaveAs(new System.IO.FileInfo(_filePath));
             Pck.Dispose();
 
 
@@ -372,15 +370,14 @@ namespace Pelroto.Forms.Sections.Sales
 
             IOverlaySplashScreenHandle ProgressPanel = SplashScreenManager.ShowOverlayForm((Control)this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
 
-            ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
-            ExcelPackage Pck = new ExcelPackage(fileTemplate);
+            ExcelPackage Pck = new ExcelPackage(new System.IO.FileInfo(fileTemplate));
             ExcelWorksheet ExcelWorksheetMain = Pck.Workbook.Worksheets["Sayfa1"];
 
 
             int row = 2;
             int i = 0;
             int j = 0;
-            double artir = ExcelWorksheetMain.Rows[2].Height;
+            double artir = ExcelWorksheetMain.Row(2).Height;
 
             // Each date is one section. From the second date onward, a thin bordered grey row is
             // written before the section as a separator.
@@ -406,7 +403,7 @@ namespace Pelroto.Forms.Sections.Sales
                 {
                     i++;
                     // Data rows beyond the template take the height of template row 2.
-                    ExcelWorksheetMain.Rows[row].Height = artir;
+                    ExcelWorksheetMain.Row(row).Height = artir;
                     uf.ExcelCellBorderAllAround(ExcelWorksheetMain.Cells[row, 1, row, 16], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
 
 
@@ -467,7 +464,7 @@ namespace Pelroto.Forms.Sections.Sales
 
             }
             string _filePath = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            Pck.SaveAs(_filePath);
+            Pck.SaveAs(new System.IO.FileInfo(_filePath));
             Pck.Dispose();
 
 

@@ -88,14 +88,13 @@ namespace Pelroto.Forms.Sections.Sales
             }).OrderBy(x => x.Field<string>("Stok Kodu")).ThenBy(x => x.Field<string>("Bakiye Durumu")).CopyToDataTable();
 
             IOverlaySplashScreenHandle m = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
-            ExcelPackage package = new ExcelPackage(template);
+            ExcelPackage package = new ExcelPackage(new System.IO.FileInfo(template));
             ExcelWorksheet worksheet = package.Workbook.Worksheets["Sayfa 1"];
             // Cards start on sheet row 3, three per row. Card c fills columns c*5+2 to c*5+5, so
             // for c = 0, 1, 2 that is B–E, G–J and L–O.
             int rowptr = 3;
             // This value is read here and used nowhere else in the method.
-            double orginalrowheight = worksheet.Rows[3].Height;
+            double orginalrowheight = worksheet.Row(3).Height;
 
             int c = 0; int cnt = 0;
             foreach (DataRow r in dtgroup.Rows)
@@ -143,9 +142,7 @@ namespace Pelroto.Forms.Sections.Sales
                                 // The drawing anchor is zero-based, so rowptr - 1 puts the photo
                                 // on the card's own row.
                                 p.From.Column = c * 5 + 2; p.From.Row = rowptr - 1;
-                                p.LockAspectRatio = true;
                                 p.SetSize(120, 70);
-                                p.LockAspectRatio = true;
                                 // The offset is given in EMU, where 9525 EMU equals one pixel, so
                                 // the photo is inset by 3 pixels.
                                 p.From.ColumnOff = 3 * 9525;
@@ -180,7 +177,7 @@ namespace Pelroto.Forms.Sections.Sales
             // A unique temp file name lets repeated runs open side by side without overwriting
             // each other.
             string excelfile = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            package.SaveAs(excelfile);
+            package.SaveAs(new System.IO.FileInfo(excelfile));
             package.Dispose();
             SplashScreenManager.CloseOverlayForm(m);
 

@@ -7,6 +7,7 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using Pelroto.Classes;
 using DevExpress.XtraSplashScreen;
+using static Pelroto.Classes.DBTasks;
 
 #endregion
 

@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
 using Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 #endregion
 

@@ -8,7 +8,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales
 {

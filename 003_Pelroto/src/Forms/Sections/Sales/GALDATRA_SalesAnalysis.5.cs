@@ -5,6 +5,7 @@ using Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales
 {

@@ -51,7 +51,6 @@ namespace Pelroto.Forms.Sections.Sales
 
             #endregion
 
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
 
             // The work is done on a copy of the grid data, so the added period column and the
             // regrouping never touch the grid's own source.
@@ -234,7 +233,7 @@ namespace Pelroto.Forms.Sections.Sales
                 row["Yeni Stok Kodu"] = row["Stok Kodu"];
             }
 
-            ExcelPackage excelPackage = new ExcelPackage(path);
+            ExcelPackage excelPackage = new ExcelPackage(new System.IO.FileInfo(path));
             var excelWorksheet = excelPackage.Workbook.Worksheets["Sayfa1"];
 
             excelWorksheet.Cells[2, 15].Value = DateTime.Now.ToString("dd.MM.yyyy");
@@ -283,10 +282,10 @@ namespace Pelroto.Forms.Sections.Sales
             
             int j = 5;
             // Data rows start at row 5. Every data row takes row 5's height from the template.
-            double defaultHeight = excelWorksheet.Rows[5].Height;
+            double defaultHeight = excelWorksheet.Row(5).Height;
             foreach (DataRow row in dtExcel.Rows)
             {
-                excelWorksheet.Rows[j].Height = defaultHeight;
+                excelWorksheet.Row(j).Height = defaultHeight;
 
                 uf.ExcelCellBorderAllAround(excelWorksheet.Cells[j, 2, j, 16], ExcelBorderStyle.Thin);
                 excelWorksheet.Cells[j, 2, j, 16].Style.WrapText = true;
@@ -365,7 +364,7 @@ namespace Pelroto.Forms.Sections.Sales
             var filePath = Path.GetTempPath() + Guid.NewGuid();
             var newFile = filePath + ".xlsx";
 
-            excelPackage.SaveAs(newFile);
+            excelPackage.SaveAs(new System.IO.FileInfo(newFile));
             excelPackage.Dispose();
 
             if (forMail)

@@ -178,15 +178,13 @@ namespace Pelroto.Forms.Sections.Sales
             IOverlaySplashScreenHandle splashHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
 
             #region EXCEL
-            // EPPlus requires a license context to be set before an ExcelPackage is created.
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
 
-            ExcelPackage package2 = new ExcelPackage(xlsFile);
+            ExcelPackage package2 = new ExcelPackage(new System.IO.FileInfo(xlsFile));
 
             ExcelWorksheet worksheet2 = package2.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
 
             int i = 5;
-            double rowheight = worksheet2.Rows[5].Height;
+            double rowheight = worksheet2.Row(5).Height;
 
             int rs = 0;
 
@@ -201,7 +199,7 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 rs++;
 
-                worksheet2.Rows[i].Height = rowheight;
+                worksheet2.Row(i).Height = rowheight;
 
                 // Borders cover columns 2 to 14 only, while wrapping is applied through column 15.
                 uf.ExcelCellBorderAllAround(worksheet2.Cells[i, 2, i, 14], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
@@ -263,7 +261,7 @@ namespace Pelroto.Forms.Sections.Sales
             // A new GUID-named file in the temp folder keeps the template unchanged and avoids
             // clashes between repeated exports.
             string temppath = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            package2.SaveAs(temppath);
+            package2.SaveAs(new System.IO.FileInfo(temppath));
             package2.Dispose();
             // The overlay is closed before the file is handed to the shell, so the form is not
             // left covered while Excel opens.

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 //Classes
 using Pelroto.Classes;
+using static Pelroto.Classes.DBTasks;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraCharts;
 using OfficeOpenXml;
@@ -48,9 +49,6 @@ namespace Pelroto.Forms.Sections.Sales
                 return;
             }
             IOverlaySplashScreenHandle handlemain = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
-            // EPPlus needs its license context set before the ExcelPackage is created, or the
-            // constructor throws.
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.NonCommercial;
             // This gives one card per customer and item. Raw material code, raw material quantity
             // and customer stock code are also part of the key, so rows that differ in any of them
             // become separate cards.
@@ -75,12 +73,12 @@ namespace Pelroto.Forms.Sections.Sales
 
             // The template is opened in memory and only saved under a temp name, so the file on
             // disk is never overwritten.
-            ExcelPackage pck = new ExcelPackage(excelfilename);
+            ExcelPackage pck = new ExcelPackage(new System.IO.FileInfo(excelfilename));
             pck.Workbook.Worksheets.Delete(pck.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
             ExcelWorksheet workSheetbase = pck.Workbook.Worksheets["FOTOLU"];
             workSheetbase.Select();
             //Base Excel Property
-            double trHeight2 = workSheetbase.Rows[4].Height;
+            double trHeight2 = workSheetbase.Row(4).Height;
 
             //Header
             workSheetbase.Cells[2, 15].Value = DateTime.Now;
@@ -113,7 +111,7 @@ namespace Pelroto.Forms.Sections.Sales
                             workSheetbase.Cells[4, 2, 16, 15].Copy(workSheetbase.Cells[(j2 * 13) + 4, (j * 7) + 2]);
                             // The pasted rows take row 4's height, so every band looks like the
                             // first.
-                            workSheetbase.Rows[(j2 * 13) + 4 + k].Height = trHeight2;
+                            workSheetbase.Row((j2 * 13) + 4 + k).Height = trHeight2;
                         }
                     }
                 }
@@ -171,13 +169,11 @@ namespace Pelroto.Forms.Sections.Sales
                                 picture.From.Column = (j * 7) + 1;
                                 picture.From.Row = (j2 * 13) + 5;
 
-                                picture.LockAspectRatio = true;
                                 // Size is in pixels. The offsets below are in EMU, and 28575 EMU
                                 // is 3 pixels at 9525 EMU per pixel, which nudges the picture
                                 // inside its anchor cell.
                                 picture.SetSize(250, 300);
 
-                                picture.LockAspectRatio = true; //either do this or don't set one of the sizes ....                
                                 picture.From.ColumnOff = 28575;
                                 picture.From.RowOff = 28575;
                             }
@@ -236,7 +232,7 @@ namespace Pelroto.Forms.Sections.Sales
             // the template.
             string exfilename = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
 
-            pck.SaveAs(exfilename);
+            pck.SaveAs(new System.IO.FileInfo(exfilename));
             // The package is released before the file is handed to the shell, which opens it with
             // the program tied to .xlsx.
             pck.Dispose();
@@ -346,8 +342,7 @@ namespace Pelroto.Forms.Sections.Sales
             // The overlay blocks the form while the sheet is built and is closed just before the
             // file opens.
             IOverlaySplashScreenHandle handlemain = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.NonCommercial;
-            ExcelPackage pck = new ExcelPackage(excelfilename);
+            ExcelPackage pck = new ExcelPackage(new System.IO.FileInfo(excelfilename));
             ExcelWorksheet workSheetbase = pck.Workbook.Worksheets["Sayfa1"];
 
             // Data starts at row 2 under the template header. Row 2's height is reused for every
@@ -357,7 +352,7 @@ namespace Pelroto.Forms.Sections.Sales
             int t = 0;
 
             //Base Excel Property
-            double trHeight2 = workSheetbase.Rows[2].Height;
+            double trHeight2 = workSheetbase.Row(2).Height;
             foreach (DataRow rowDate in dtDates.Rows)
             {
                 t++;
@@ -380,7 +375,7 @@ namespace Pelroto.Forms.Sections.Sales
                 {
                     z++;
                     //Basedata yazma işlemi
-                    workSheetbase.Rows[row].Height = trHeight2;
+                    workSheetbase.Row(row).Height = trHeight2;
                     uf.ExcelCellBorderAllAround(workSheetbase.Cells[row, 1, row, 16], ExcelBorderStyle.Thin);
 
                     if (rowSub["Müşteri Cari Hesap Adı"] != DBNull.Value) workSheetbase.Cells[row, 1].Value = rowSub["Müşteri Cari Hesap Adı"].ToString();
@@ -406,7 +401,7 @@ namespace Pelroto.Forms.Sections.Sales
             // unchanged.
             string exfilename = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
 
-            pck.SaveAs(exfilename);
+            pck.SaveAs(new System.IO.FileInfo(exfilename));
             pck.Dispose();
 
             SplashScreenManager.CloseOverlayForm(handlemain);

@@ -65,13 +65,12 @@ namespace Pelroto.Forms.Sections.Sales
 
             
             IOverlaySplashScreenHandle q = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
-            ExcelPackage excel = new ExcelPackage(url);
+            ExcelPackage excel = new ExcelPackage(new System.IO.FileInfo(url));
             var worksheet = excel.Workbook.Worksheets["Sayfa 1"];
             // Output starts on sheet row 3, with three blocks per row, each five columns wide.
             // With tkc = 0, 1, 2 the blocks cover B–E, G–J and L–O, leaving F and K as gaps.
             int rno = 3;
-            double rheight = worksheet.Rows[rno].Height;
+            double rheight = worksheet.Row(rno).Height;
             int tkc = 0;
             int fno = 0;
             foreach (DataRow row in dttemp1.Rows)
@@ -113,9 +112,7 @@ namespace Pelroto.Forms.Sections.Sales
                                 // sheet row, and tkc * 5 + 2 is the block's second column.
                                 pic.From.Column = tkc * 5 + 2;
                                 pic.From.Row = rno - 1;
-                                pic.LockAspectRatio = true;
                                 pic.SetSize(120, 70);
-                                pic.LockAspectRatio = true;
                                 // Offsets are in EMU. At 9525 EMU per pixel, 28575 is 3 px in from
                                 // the cell corner.
                                 pic.From.ColumnOff = 28575;
@@ -138,7 +135,7 @@ namespace Pelroto.Forms.Sections.Sales
             // A GUID file name keeps each export separate, and SaveAs leaves the template file
             // unchanged.
             string tempPath = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
-            excel.SaveAs(tempPath);
+            excel.SaveAs(new System.IO.FileInfo(tempPath));
             excel.Dispose();
             SplashScreenManager.CloseOverlayForm(q);
             System.Diagnostics.Process.Start(tempPath);

@@ -16,11 +16,11 @@ using DevExpress.Export;
 using DevExpress.XtraPivotGrid;
 using static Pelroto.Classes.UsefulFunctions;
 using DevExpress.XtraGrid.Views.Card;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales
 {
-    public partial class IXRARIA_SalesAnalysis : CustomXtraForm
+    public partial class DIZAYN_SalesAnalysis : CustomXtraForm
     {
         #region Önemli Metodlar
 
@@ -74,13 +74,13 @@ namespace Pelroto.Forms.Sections.Sales
             if (ed0 > DateTime.Now)
                 ed0 = DateTime.Now;
 
-            new FormsIXRARIA_SalesAnalysis.IXRARIA_SalesAnalysisCustomerSummary(dtSummaryCurrentStock, dtSummaryMonthEURO, dtSummaryMonthTL,
+            new FormsDIZAYN_SalesAnalysis.DIZAYN_SalesAnalysisCustomerSummary(dtSummaryCurrentStock, dtSummaryMonthEURO, dtSummaryMonthTL,
                 dtSummaryCurrentStockMonthTL, dtSummaryCurrentStockMonthEURO, dtSummaryCurrentStockMonthQuantity, sd2, sd1, sd0, ed2, ed1, ed0, cePeriod2.Checked, cePeriod1.Checked, cePeriod0.Checked).ShowDialog();
 
         }
         #endregion
         #region Geçerli Grid'e Göre Sağ Tık Tasarımını Yapan Fonksiyon
-        private void gvIXRARIA_SalesAnalysis_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_SalesAnalysis_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -111,7 +111,7 @@ namespace Pelroto.Forms.Sections.Sales
         }
         #endregion
         #region GridView'e Akış Değiştiğinde Tetiklenecek GIV'lere Sign'larand Olaylar Oluşturmak İçin Yazılmış Olan Fonksyion
-        private void gvIXRARIA_SalesAnalysisTopStocks_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_SalesAnalysisTopStocks_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.FocusedRowHandle > -1)
@@ -142,7 +142,7 @@ namespace Pelroto.Forms.Sections.Sales
 
 
 
-        private void gvIXRARIA_SalesAnalysisTopCurrents_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_SalesAnalysisTopCurrents_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.FocusedRowHandle > -1)
@@ -242,7 +242,7 @@ namespace Pelroto.Forms.Sections.Sales
         /// 120000 over a 365-day period gives 120000 / 365 * 30 ≈ 9863. The first summary (index 0)
         /// is left to the grid as the plain total.
         /// </summary>
-        private void gvIXRARIA_SalesAnalysis_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
+        private void gvDIZAYN_SalesAnalysis_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.IsTotalSummary && (new string[] { "Year0Amount", "Year1Amount", "Year2Amount" }).Contains((e.Item as GridSummaryItem).FieldName))
@@ -285,7 +285,7 @@ namespace Pelroto.Forms.Sections.Sales
         }
         #endregion
         #region Footer Alanlarının Tasarlandığı Metodlar
-        private void gvIXRARIA_SalesAnalysis_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
+        private void gvDIZAYN_SalesAnalysis_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
         {
             GridView view = sender as GridView;
             // The month column's footer serves as row labels: index 0 is the total and the other

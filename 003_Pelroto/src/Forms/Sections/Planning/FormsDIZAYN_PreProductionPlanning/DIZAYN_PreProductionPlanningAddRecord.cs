@@ -109,7 +109,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
                 uf.NumericColumnSummary(gvDIZAYN_PreProductionPlanningAddRecord_Productions, "Üretim Süresi (Dakika)", "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
 
                 // A single space is written into the stock filter cell until a product is chosen.
-                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Stok Kodu", " ");
+                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
             }
 
             // Satır değişkenini yükle
@@ -307,16 +307,16 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
                 }
             }
 
-            // The stock code goes into the grid's new-item-row cell, which the constructor set to
+            // The stock code goes into the grid's auto-filter row cell, which the constructor set to
             // Equals matching, so the usage grid follows the chosen product. A single space is
             // written when there is no product.
             if (!string.IsNullOrWhiteSpace(glueStockCode.Text))
             {
-                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Stok Kodu", glueStockCode.EditValue);
+                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", glueStockCode.EditValue);
             }
             else
             {
-                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Stok Kodu", " ");
+                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
             }
 
             teCurrentStockCode.EditValue = null;
@@ -386,12 +386,12 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
 
             // Both machine cells are blanked first, so clearing the machine also removes its
             // filter from the usage grid.
-            gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Tezgah Grubu", "");
-            gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Tezgah Kodu", "");
+            gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Tezgah Grubu", "");
+            gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Tezgah Kodu", "");
 
             if (!string.IsNullOrWhiteSpace(glueClientCode.Text))
             {
-                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Tezgah Kodu", glueClientCode.EditValue);
+                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Tezgah Kodu", glueClientCode.EditValue);
             }
         }
         /// <summary>
@@ -506,10 +506,10 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
                 teOperationName.EditValue = dtInfo.Rows[0]["Operasyon Adı"];
             }
 
-            gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Operasyon Kodu", "");
+            gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Operasyon Kodu", "");
             if (!string.IsNullOrWhiteSpace(OperationCode))
             {
-                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.NewItemRowHandle, "Operasyon Kodu", OperationCode);
+                gvDIZAYN_PreProductionPlanningAddRecord_Productions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Operasyon Kodu", OperationCode);
             }
         }
 

@@ -194,7 +194,9 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
                         string Current = "";
 
                         if (View.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu") != DBNull.Value) Stock = View.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString().Trim();
-                        if (View.GetRowCellValue(e.HitInfo.RowHandle, "Tezgah Kodu") != DBNull.Value) Client = View.GetRowCellValue(View.FocusedRowHandle, "Tezgah Kodu").ToString();
+                        // The rows of a workstation grid have no "Tezgah Kodu" column: the grid's caption is
+                        // its workstation code.
+                        Client = View.ViewCaption;
 
                         DXMenuItem item = new DXMenuItem("Üretim Planında İlgili Kayda Git");
 

@@ -364,7 +364,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
                 {
                     System.Net.Http.HttpClient client = new System.Net.Http.HttpClient();
                     string content = result;
-                    HttpResponseMessage res = await client.PostAsync("http://192.168.1.254:8189/startstoppage", new StringContent(content));
+                    HttpResponseMessage res = await client.PostAsync("http://" + Pelroto.Classes.UsefulFunctions.Host("192.168.1.254") + ":8189/startstoppage", new StringContent(content));
 
                     //Servisten gelen cevabı işlemek 
                     string resultstr = ( await res.Content.ReadAsStringAsync() ).ToString();

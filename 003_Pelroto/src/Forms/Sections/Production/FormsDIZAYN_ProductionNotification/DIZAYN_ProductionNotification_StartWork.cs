@@ -359,7 +359,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
                 try
                 {
                     HttpClient client = new HttpClient();
-                    HttpResponseMessage res = await client.PostAsync("http://192.168.1.254:8188/startwork", new StringContent(result));
+                    HttpResponseMessage res = await client.PostAsync("http://" + Pelroto.Classes.UsefulFunctions.Host("192.168.1.254") + ":8188/startwork", new StringContent(result));
 
                     string resultstr = (await res.Content.ReadAsStringAsync()).ToString();
 
@@ -729,7 +729,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
                 try
                 {
                     HttpClient client = new HttpClient();
-                    HttpResponseMessage res = await client.PostAsync("http://192.168.1.100:8183/closework", new StringContent(result));
+                    HttpResponseMessage res = await client.PostAsync("http://" + Pelroto.Classes.UsefulFunctions.Host("192.168.1.100") + ":8183/closework", new StringContent(result));
 
                     string resultstr = (await res.Content.ReadAsStringAsync()).ToString();
 

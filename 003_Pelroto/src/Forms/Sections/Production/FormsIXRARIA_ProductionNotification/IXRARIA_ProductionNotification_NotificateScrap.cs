@@ -100,7 +100,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
                 {
 
                     HttpClient client = new HttpClient();
-                    HttpResponseMessage res = await client.PostAsync("http://192.168.1.254:8191/notificatescrap", new StringContent(result));
+                    HttpResponseMessage res = await client.PostAsync("http://" + Pelroto.Classes.UsefulFunctions.Host("192.168.1.254") + ":8191/notificatescrap", new StringContent(result));
                     var resultstr = await res.Content.ReadAsStringAsync();
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.LoadXml(resultstr.ToString());

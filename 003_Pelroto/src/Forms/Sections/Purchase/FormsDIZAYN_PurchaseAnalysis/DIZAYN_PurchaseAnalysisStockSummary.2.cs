@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Columns;
 using Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 //DIZAYN_PurchaseAnalysisStockSummary

@@ -3,15 +3,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
 using Pelroto.Forms.Sections;
-using Pelroto.Forms.Transition;
-using Pelroto.ReportsClasses;
-using Pelroto.ReportsDesigns;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Pelroto.Forms.Sections.Stock;
 using VirtualPrintEngine;
-using Pelroto.ReportsEngine;
 
 namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
 {

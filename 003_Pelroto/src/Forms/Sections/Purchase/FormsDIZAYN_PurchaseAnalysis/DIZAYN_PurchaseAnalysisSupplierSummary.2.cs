@@ -13,21 +13,15 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Pelroto.Forms.Sections.PelrotoReports.Accounting.AccountStatement;
 using DevExpress.XtraGrid.Views.Layout;
 using Pelroto.Classes;
-using Pelroto.Library;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraPdfViewer.Bookmarks;
 using DevExpress.XtraExport;
 using DevExpress.XtraPrinting;
-using Pelroto.Forms.Sections.Management.ContentsDIZAYN_Management;
 using DevExpress.XtraGrid.Views.BandedGrid.Drawing;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Menu;
-using Pelroto.Forms.Sections.Management.FormsDIZAYN_Management;
-using Pelroto.Forms.Sections.Cost.ContentsDIZAYN_Cost;
-using Pelroto.Forms.Sections.Purchase.FormsDIZAYN_Purchase;
 using DevExpress.XtraSpreadsheet.Commands;
 using System.Timers;
 using System.Security.Cryptography;
@@ -35,8 +29,7 @@ using DevExpress.XtraGrid.Scrolling;
 using Microsoft.Win32;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
-using Pelroto.CustomControls;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
 {

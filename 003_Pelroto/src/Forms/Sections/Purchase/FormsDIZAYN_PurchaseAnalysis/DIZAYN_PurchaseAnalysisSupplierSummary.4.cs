@@ -1,8 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Pelroto.Classes.DBTasks;
-using Pelroto.ERP.BLL.INVENTORY;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Collections.Generic;
 using System.Data;

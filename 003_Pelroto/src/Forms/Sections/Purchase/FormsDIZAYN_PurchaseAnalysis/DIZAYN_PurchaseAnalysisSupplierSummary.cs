@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using Microsoft.ApplicationBlocks.Data;
 using System;
 using System.Collections.Generic;

@@ -12,7 +12,7 @@ using Microsoft.ApplicationBlocks.Data;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing.Chart;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System.Drawing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 {
@@ -361,6 +361,62 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                 }
             }
             new ChartForm(dt, series, months, values, colors, 120, new List<KeyValuePair<string, double>>(), false, "{V:#,#.##}").ShowDialog();
+        }
+
+        /// <summary>
+        /// Switches the item area between the TL/EURO amount grids and the quantity grid. The
+        /// button caption names the view the next click switches to.
+        /// </summary>
+        private void btnQuantityAmount_Click(object sender, EventArgs e)
+        {
+            if (QuantityAmount == "Amount")
+            {
+                QuantityAmount = "Quantity";
+                btnQuantityAmount.Appearance.BackColor = System.Drawing.Color.DarkGreen;
+                btnQuantityAmount.Text = "Tutar";
+            }
+            else if (QuantityAmount == "Quantity")
+            {
+                QuantityAmount = "Amount";
+                btnQuantityAmount.Appearance.BackColor = System.Drawing.Color.Sienna;
+                btnQuantityAmount.Text = "Miktar";
+            }
+            bool quantity = QuantityAmount == "Quantity";
+            gcGALDATRA_PurchaseAnalysisStockSummaryTLItem.Visible = !quantity;
+            gcGALDATRA_PurchaseAnalysisStockSummaryEUROItem.Visible = !quantity;
+            btnTLItem.Visible = btnTLItemYear.Visible = lblTitleTLItem.Visible = !quantity;
+            btnEUROItem.Visible = btnEUROItemYear.Visible = lblTitleEUROItem.Visible = !quantity;
+            gcGALDATRA_PurchaseAnalysisStockSummaryQuantityItem.Visible = quantity;
+            btnQuantityItem.Visible = btnQuantityItemYear.Visible = lblTitleQuantityItem.Visible = quantity;
+        }
+
+        /// <summary>
+        /// The "Ay" column's footer shows labels: "Toplam" on the total row (index 0) and "Ay Ort."
+        /// on the monthly average row.
+        /// </summary>
+        private void gvGALDATRA_PurchaseAnalysisStockSummaryItem_CustomDrawFooterCell(object sender, DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventArgs e)
+        {
+            if (e.Column.FieldName == "Ay")
+            {
+                DevExpress.XtraGrid.GridSummaryItem item = e.Info.SummaryItem;
+                e.Appearance.ForeColor = System.Drawing.Color.Maroon;
+                e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                if (item.Index == 0) e.Appearance.DrawString(e.Cache, "Toplam", e.Bounds);
+                else e.Appearance.DrawString(e.Cache, "Ay Ort.", e.Bounds);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Rate and percentage cells of the monthly grids get a light grey background.
+        /// </summary>
+        private void gv_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            if (e.RowHandle > -1)
+            {
+                if (e.Column.FieldName.Contains("Rate") || e.Column.FieldName.Contains("%"))
+                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 240, 240, 240);
+            }
         }
 
         /// <summary>

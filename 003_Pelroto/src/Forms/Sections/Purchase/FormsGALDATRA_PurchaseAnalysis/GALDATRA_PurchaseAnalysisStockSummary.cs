@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
 using Pelroto.Classes;
-using Pelroto.Entities;
 
 namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 {

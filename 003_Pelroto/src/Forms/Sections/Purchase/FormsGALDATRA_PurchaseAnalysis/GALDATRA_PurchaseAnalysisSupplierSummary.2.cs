@@ -1,8 +1,7 @@
 using DevExpress.XtraPrinting;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Collections.Generic;
-using System.Data.Linq;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

@@ -4,8 +4,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using Pelroto.Classes;
-using Pelroto.Classes.CustomClasses.Printing;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using Pelroto.Properties;
 using Microsoft.ApplicationBlocks.Data;
 using System;
@@ -15,7 +14,6 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
-using TWC.File;
 
 namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 {

@@ -1,3 +1,4 @@
+using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -5,7 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -223,6 +224,93 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
         }
 
 
+
+        /// <summary>
+        /// Runs once from the constructors, after InitializeComponent: wires the rate shading,
+        /// fills the supplier grid, then the monthly TL and EURO grids with each month's share of
+        /// its year (months of 250 and 750 give 25 and 75) and a total and a 30-day average
+        /// footer row, as the stock summary does.
+        /// </summary>
+        private void init()
+        {
+            foreach (GridView view in new GridView[] { gvGALDATRA_PurchaseAnalysisSupplierSummaryTLGeneral, gvGALDATRA_PurchaseAnalysisSupplierSummaryEUROGeneral, gvGALDATRA_PurchaseAnalysisSupplierSummaryTLItem, gvGALDATRA_PurchaseAnalysisSupplierSummaryEUROItem, gvGALDATRA_PurchaseAnalysisSupplierSummaryQuantityItem })
+                view.RowCellStyle += gv_RowCellStyle;
+
+            FillDetailed();
+
+            int period = Convert.ToInt32(ERPConnectionInformations.Period);
+            foreach (var (gc, gv, dt, currency) in new[] { (gcGALDATRA_PurchaseAnalysisSupplierSummaryTLGeneral, gvGALDATRA_PurchaseAnalysisSupplierSummaryTLGeneral, dtSummaryMonthTL, "TL"), (gcGALDATRA_PurchaseAnalysisSupplierSummaryEUROGeneral, gvGALDATRA_PurchaseAnalysisSupplierSummaryEUROGeneral, dtSummaryMonthEURO, "EURO") })
+            {
+                foreach (DataColumn col in dt.Columns) col.ReadOnly = false;
+                for (int year = 0; year < 3; year++)
+                {
+                    string amount = "Year" + year + "Amount", rate = "Year" + year + "Rate";
+                    double? total = dt.AsEnumerable().Sum(row => row.Field<double?>(amount));
+                    foreach (DataRow row in dt.Rows)
+                        if (row[amount] != DBNull.Value && total > 0) row[rate] = Convert.ToDouble(row[amount]) / total * 100;
+                    dt.Columns[amount].Caption = (period - year) + " " + currency;
+                    dt.Columns[rate].Caption = (period - year) + " (%)";
+                }
+
+                gc.DataSource = null;
+                gv.Columns.Clear();
+                gc.DataSource = dt;
+                uf.PrepareGrid(Login.CurrentUser, gc);
+                gv.OptionsView.ShowFooter = true;
+                gv.OptionsView.ShowIndicator = false;
+                gv.CustomSummaryCalculate -= gvGALDATRA_PurchaseAnalysisSupplierSummaryItem_CustomSummaryCalculate;
+                gv.CustomSummaryCalculate += gvGALDATRA_PurchaseAnalysisSupplierSummaryItem_CustomSummaryCalculate;
+
+                if (gv.DataRowCount > 0)
+                {
+                    gv.Columns["Toplam (" + currency + ")"].Visible = false;
+                    gv.Columns["Toplam (%)"].Visible = false;
+                    for (int i = 0; i < gv.Columns.Count; i++)
+                    {
+                        // Every column gets two footer items, so the total and average rows line up.
+                        if (gv.Columns[i].ColumnType.ToString() == "System.Double" && !gv.Columns[i].FieldName.Contains("Rate"))
+                        {
+                            uf.NumericColumn(gv, gv.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumnSummary(gv, gv.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
+                            gv.Columns[i].Summary.Add(SummaryItemType.Custom, gv.Columns[i].FieldName, "{0:n0}");
+                        }
+                        else
+                        {
+                            if (gv.Columns[i].ColumnType.ToString() == "System.Double") uf.NumericColumn(gv, gv.Columns[i].FieldName, "{0:n1}");
+                            gv.Columns[i].Summary.Add(SummaryItemType.Custom, gv.Columns[i].FieldName, "");
+                            gv.Columns[i].Summary.Add(SummaryItemType.Custom, gv.Columns[i].FieldName, "");
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Switches the item area between the TL/EURO amount grids and the quantity grid. The
+        /// button caption names the view the next click switches to.
+        /// </summary>
+        private void btnQuantityAmount_Click(object sender, EventArgs e)
+        {
+            if (QuantityAmount == "Amount")
+            {
+                QuantityAmount = "Quantity";
+                btnQuantityAmount.Appearance.BackColor = System.Drawing.Color.DarkGreen;
+                btnQuantityAmount.Text = "Tutar";
+            }
+            else if (QuantityAmount == "Quantity")
+            {
+                QuantityAmount = "Amount";
+                btnQuantityAmount.Appearance.BackColor = System.Drawing.Color.Sienna;
+                btnQuantityAmount.Text = "Miktar";
+            }
+            bool quantity = QuantityAmount == "Quantity";
+            gcGALDATRA_PurchaseAnalysisSupplierSummaryTLItem.Visible = !quantity;
+            gcGALDATRA_PurchaseAnalysisSupplierSummaryEUROItem.Visible = !quantity;
+            btnTLItem.Visible = btnTLItemYear.Visible = lblTitleTLItem.Visible = !quantity;
+            btnEUROItem.Visible = btnEUROItemYear.Visible = lblTitleEUROItem.Visible = !quantity;
+            gcGALDATRA_PurchaseAnalysisSupplierSummaryQuantityItem.Visible = quantity;
+            btnQuantityItem.Visible = btnQuantityItemYear.Visible = lblTitleQuantityItem.Visible = quantity;
+        }
 
         private void gvGALDATRA_PurchaseAnalysisSupplierSummaryItem_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
         {

@@ -55,7 +55,6 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
 
                 IOverlaySplashScreenHandle ovsh = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-                ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
                 // One card per supplier and stock combination. Balances of the same item across
                 // several orders are summed, and null balances are skipped by the nullable Sum.
@@ -96,7 +95,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
                 // sorted order that the card loops iterate.
                 dtGrouped = dtGrouped.DefaultView.ToTable();
 
-                ExcelPackage pck = new ExcelPackage(filename);
+                ExcelPackage pck = new ExcelPackage(new System.IO.FileInfo(filename));
                 // Only the picture sheet may remain, so that the saved file and the PDF export
                 // contain just the cards.
                 pck.Workbook.Worksheets.Delete(pck.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
@@ -107,7 +106,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
 
                 // The template height of the first card row is reused for every copied row.
                 // Copying cells does not carry row heights.
-                double rowheight = ws.Rows[4].Height;
+                double rowheight = ws.Row(4).Height;
 
                 ws.Cells[2, 15].Value = DateTime.Now;
                 ws.Cells[3, 15].Value = Login.CurrentUser.Name + " " + Login.CurrentUser.Surname;
@@ -140,7 +139,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
                                 // counters. With row=1 and col=0 the block lands at row 17, column
                                 // 2.
                                 ws.Cells[4, 2, 16, 15].Copy(ws.Cells[row * 13 + 4, col * 7 + 2]);
-                                ws.Rows[row * 13 + 4 + x].Height = rowheight;
+                                ws.Row(row * 13 + 4 + x).Height = rowheight;
                             }
                         }
                     }
@@ -220,7 +219,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
                 // same name with its extension swapped.
                 string newfile = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
                 string newpdffile = newfile.Replace(".xlsx", ".pdf");
-                pck.SaveAs(newfile);
+                pck.SaveAs(new System.IO.FileInfo(newfile));
                 // The package is disposed before Excel opens the saved file, so the file is not
                 // held open during the export.
                 pck.Dispose();
@@ -296,7 +295,6 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
 
                 IOverlaySplashScreenHandle ovsh = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
-                ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
                 if (radioGroup1.SelectedIndex == 1) // STOK KODU
                 {
@@ -314,12 +312,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
                 // enumerated, and the sorted copy replaces dt.
                 dt = dt.DefaultView.ToTable();
 
-                ExcelPackage pck = new ExcelPackage(filename);
+                ExcelPackage pck = new ExcelPackage(new System.IO.FileInfo(filename));
 
                 // The list starts at row 5, and each row takes row 5's template height.
                 ExcelWorksheet ws = pck.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
                 int row = 5;
-                double rowheight = ws.Rows[5].Height;
+                double rowheight = ws.Row(5).Height;
 
                 int index = 0;
                 ws.Cells[2, 15].Value = DateTime.Now;
@@ -334,7 +332,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
                 {
                     index++;
 
-                    ws.Rows[row].Height = rowheight;
+                    ws.Row(row).Height = rowheight;
                     uf.ExcelCellBorderAllAround(ws.Cells[row, 2, row, 15], ExcelBorderStyle.Thin);
                     ws.Cells[row, 2, row, 15].Style.WrapText = true; ;
                     ws.Cells[row, 2].Value = index;
@@ -392,7 +390,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
 
                 string newfile = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
                 string newpdffile = newfile.Replace(".xlsx", ".pdf");
-                pck.SaveAs(newfile);
+                pck.SaveAs(new System.IO.FileInfo(newfile));
                 pck.Dispose();
 
                 var app = new Microsoft.Office.Interop.Excel.Application();

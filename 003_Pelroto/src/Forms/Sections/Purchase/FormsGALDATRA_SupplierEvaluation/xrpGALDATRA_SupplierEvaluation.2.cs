@@ -1,15 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Pelroto.Reports;
-using Pelroto.Connection;
-using Pelroto.ClassesConfig;
 using DevExpress.Printing.Core.Native;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPdfViewer;
 using DevExpress.XtraPrinting;
 using System.Data.SqlClient;
 using DevExpress.XtraSpreadsheet.Model;
-using Pelroto.Forms.ClassReports;
 
 
 namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_SupplierEvaluation

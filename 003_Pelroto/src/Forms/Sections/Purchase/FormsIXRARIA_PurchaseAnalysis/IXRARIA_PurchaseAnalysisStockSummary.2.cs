@@ -2,16 +2,16 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
 {
-    public partial class IXRARIA_PurchaseAnalysisStockSummary : CustomXtraForm
+    public partial class DIZAYN_PurchaseAnalysisStockSummary : CustomXtraForm
     {
         /// <summary>
         /// Charts the EURO general grid as three yearly totals, oldest first, one bar per year.
@@ -22,7 +22,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         {
             // The table is built from the grid view's current data, so the totals follow whatever
             // rows the view holds when the button is pressed.
-            var sourceData = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryEUROGeneral);
+            var sourceData = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryEUROGeneral);
 
             var newDataTable = new System.Data.DataTable();
             // A string column for the year label. The chart gets it as seriesHeader, so the two
@@ -86,7 +86,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
 
             // The column renames below act on the table this call returns. Whether the grid is
             // also affected depends on GetDataTable.
-            var dataTableSource = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryTLGeneral);
+            var dataTableSource = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryTLGeneral);
             // Each rename needs the source column to exist. A missing "Year2Amount" makes the
             // indexer return null and throws here. Renaming to a name already in the table throws
             // DuplicateNameException.
@@ -116,7 +116,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// </summary>
         private void btnTLGeneralYear_Click(object sender, EventArgs e)
         {
-            var sourceData = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryTLGeneral);
+            var sourceData = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryTLGeneral);
 
             var newDataTable = new System.Data.DataTable();
             newDataTable.Columns.Add("Yıl");
@@ -163,7 +163,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
             var _xExcludes = new string[] { };
             var _labels = new string[] { lblTitleTLItem.Text + " - (Ay)" };
 
-            var dataTableSource = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryTLItem);
+            var dataTableSource = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryTLItem);
             // The source grid must expose Year2Amount, Year1Amount and Year0Amount. The renames
             // turn them into the three year series named in _series.
             dataTableSource.Columns["Year2Amount"].ColumnName = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString();
@@ -190,7 +190,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// </summary>
         private void btnTLItemYear_Click(object sender, EventArgs e)
         {
-            var sourceData = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryTLItem);
+            var sourceData = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryTLItem);
 
             var newDataTable = new System.Data.DataTable();
             newDataTable.Columns.Add("Yıl");
@@ -237,7 +237,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
             var _xExcludes = new string[] { };
             var _labels = new string[] { lblTitleEUROItem.Text + " - (Ay)" };
 
-            var dataTableSource = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryEUROItem);
+            var dataTableSource = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryEUROItem);
             dataTableSource.Columns["Year2Amount"].ColumnName = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString();
             dataTableSource.Columns["Year1Amount"].ColumnName = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString();
             dataTableSource.Columns["Year0Amount"].ColumnName = Convert.ToInt32(ERPConnectionInformations.Period).ToString();
@@ -262,7 +262,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// </summary>
         private void btnEUROItemYear_Click(object sender, EventArgs e)
         {
-            var sourceData = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryEUROItem);
+            var sourceData = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryEUROItem);
 
             var newDataTable = new System.Data.DataTable();
             newDataTable.Columns.Add("Yıl");
@@ -309,7 +309,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
             var _xExcludes = new string[] { };
             var _labels = new string[] { lblTitleQuantityItem.Text + " - (Ay)" };
 
-            var dataTableSource = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryQuantityItem);
+            var dataTableSource = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryQuantityItem);
             dataTableSource.Columns["Year2Amount"].ColumnName = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString();
             dataTableSource.Columns["Year1Amount"].ColumnName = (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString();
             dataTableSource.Columns["Year0Amount"].ColumnName = Convert.ToInt32(ERPConnectionInformations.Period).ToString();
@@ -334,7 +334,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// </summary>
         private void btnQuantityItemYear_Click(object sender, EventArgs e)
         {
-            var sourceData = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryQuantityItem);
+            var sourceData = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryQuantityItem);
 
             var newDataTable = new System.Data.DataTable();
             newDataTable.Columns.Add("Yıl");

@@ -9,15 +9,15 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Microsoft.ApplicationBlocks.Data;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
 {
-    public partial class IXRARIA_PurchaseAnalysisStockSummary : Classes.CustomXtraForm
+    public partial class DIZAYN_PurchaseAnalysisStockSummary : Classes.CustomXtraForm
     {
         /// <summary>
         /// Collapses the stock table to one row per stock code, name and product tree number. It
@@ -29,11 +29,11 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         {
             string SelectedItem = "";
             // Klavuze üzerinde bir satır seçilmiş mi? (focused)
-            if (gvIXRARIA_PurchaseAnalysisStockSummary.FocusedRowHandle > -1)
+            if (gvDIZAYN_PurchaseAnalysisStockSummary.FocusedRowHandle > -1)
             {
                 // The stock code is captured before the grid is rebound, because clearing the
                 // DataSource below loses the focused row.
-                SelectedItem = gvIXRARIA_PurchaseAnalysisStockSummary.GetRowCellValue(gvIXRARIA_PurchaseAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
+                SelectedItem = gvDIZAYN_PurchaseAnalysisStockSummary.GetRowCellValue(gvDIZAYN_PurchaseAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
             }
 
             //Splash Screen Start
@@ -182,34 +182,34 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
             dtSummarygroupedData.Columns.Remove("Tedarikçi Stok Kodu");
             // Nulling the source and clearing columns and group summaries makes the grid rebuild
             // its columns from the new table instead of keeping the previous layout.
-            gcIXRARIA_PurchaseAnalysisStockSummary.DataSource = null;
-            gvIXRARIA_PurchaseAnalysisStockSummary.Columns.Clear();
-            gvIXRARIA_PurchaseAnalysisStockSummary.GroupSummary.Clear();
-            gcIXRARIA_PurchaseAnalysisStockSummary.DataSource = dtSummarygroupedData;
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_PurchaseAnalysisStockSummary);
-            gvIXRARIA_PurchaseAnalysisStockSummary.OptionsView.ShowFooter = true;
+            gcDIZAYN_PurchaseAnalysisStockSummary.DataSource = null;
+            gvDIZAYN_PurchaseAnalysisStockSummary.Columns.Clear();
+            gvDIZAYN_PurchaseAnalysisStockSummary.GroupSummary.Clear();
+            gcDIZAYN_PurchaseAnalysisStockSummary.DataSource = dtSummarygroupedData;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseAnalysisStockSummary);
+            gvDIZAYN_PurchaseAnalysisStockSummary.OptionsView.ShowFooter = true;
             // The column lookup and formatting only run when rows exist, since the formatting
             // applies to the columns of a populated table.
-            if (gvIXRARIA_PurchaseAnalysisStockSummary.DataRowCount > 0)
+            if (gvDIZAYN_PurchaseAnalysisStockSummary.DataRowCount > 0)
             {
-                gvIXRARIA_PurchaseAnalysisStockSummary.Columns["Ürün Ağacı No"].Visible = false;
-                for (int i = 0; i < gvIXRARIA_PurchaseAnalysisStockSummary.Columns.Count; i++)
+                gvDIZAYN_PurchaseAnalysisStockSummary.Columns["Ürün Ağacı No"].Visible = false;
+                for (int i = 0; i < gvDIZAYN_PurchaseAnalysisStockSummary.Columns.Count; i++)
                 {
-                    if (gvIXRARIA_PurchaseAnalysisStockSummary.Columns[i].ColumnType.ToString() == "System.Double")
+                    if (gvDIZAYN_PurchaseAnalysisStockSummary.Columns[i].ColumnType.ToString() == "System.Double")
                     {
                         // Percentage columns get one decimal and no footer, because summing shares
                         // is not meaningful. Amount and quantity columns get whole numbers plus a
                         // footer sum.
-                        if (gvIXRARIA_PurchaseAnalysisStockSummary.Columns[i].FieldName.Contains("Rate") ||
-                            gvIXRARIA_PurchaseAnalysisStockSummary.Columns[i].FieldName.Contains("%"))
+                        if (gvDIZAYN_PurchaseAnalysisStockSummary.Columns[i].FieldName.Contains("Rate") ||
+                            gvDIZAYN_PurchaseAnalysisStockSummary.Columns[i].FieldName.Contains("%"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseAnalysisStockSummary, gvIXRARIA_PurchaseAnalysisStockSummary.Columns[i].FieldName, "{0:n1}");
+                            uf.NumericColumn(gvDIZAYN_PurchaseAnalysisStockSummary, gvDIZAYN_PurchaseAnalysisStockSummary.Columns[i].FieldName, "{0:n1}");
                         }
                         else
                         {
 
-                            uf.NumericColumn(gvIXRARIA_PurchaseAnalysisStockSummary, gvIXRARIA_PurchaseAnalysisStockSummary.Columns[i].FieldName, "{0:n0}");
-                            uf.NumericColumnSummary(gvIXRARIA_PurchaseAnalysisStockSummary, gvIXRARIA_PurchaseAnalysisStockSummary.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumn(gvDIZAYN_PurchaseAnalysisStockSummary, gvDIZAYN_PurchaseAnalysisStockSummary.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumnSummary(gvDIZAYN_PurchaseAnalysisStockSummary, gvDIZAYN_PurchaseAnalysisStockSummary.Columns[i].FieldName, "{0:n0}");
 
                         }
                     }
@@ -224,8 +224,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
             // the rebind.
             if (!string.IsNullOrWhiteSpace(SelectedItem))
             {
-                gvIXRARIA_PurchaseAnalysisStockSummary.FocusedRowHandle = gvIXRARIA_PurchaseAnalysisStockSummary.LocateByValue("Stok Kodu", SelectedItem);
-                gvIXRARIA_PurchaseAnalysisStockSummary.MakeRowVisible(gvIXRARIA_PurchaseAnalysisStockSummary.FocusedRowHandle);
+                gvDIZAYN_PurchaseAnalysisStockSummary.FocusedRowHandle = gvDIZAYN_PurchaseAnalysisStockSummary.LocateByValue("Stok Kodu", SelectedItem);
+                gvDIZAYN_PurchaseAnalysisStockSummary.MakeRowVisible(gvDIZAYN_PurchaseAnalysisStockSummary.FocusedRowHandle);
             }
         }
 
@@ -234,7 +234,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// sum with a 30-day average: sum / DatediffPeriodN * 30. For example, 6000 over 90 days
         /// gives 2000.
         /// </summary>
-        private void gvIXRARIA_PurchaseAnalysisStockSummaryItem_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_PurchaseAnalysisStockSummaryItem_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as GridView;
             if (e.IsTotalSummary && new[] { "Year0Amount", "Year1Amount", "Year2Amount" }.Contains((e.Item as GridSummaryItem).FieldName))
@@ -284,7 +284,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
                                                                              Convert.ToInt32(ERPConnectionInformations.Period).ToString()  };
             string[] sumColumns = new string[1] { "Genel Ciro (EURO) - (Ay)" };
             string[] rates = new string[0];
-            DataTable dtSum = uf.GetDataTable(gvIXRARIA_PurchaseAnalysisStockSummaryEUROGeneral);
+            DataTable dtSum = uf.GetDataTable(gvDIZAYN_PurchaseAnalysisStockSummaryEUROGeneral);
                 // The amount columns are renamed to year strings so they match the groupBy entries
                 // passed to the chart form.
                 dtSum.Columns["Year2Amount"].ColumnName = (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString();

@@ -7,15 +7,15 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
-using Pelroto.Classes.DBTasks;
+using static Pelroto.Classes.DBTasks;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
 {
-    public partial class IXRARIA_PurchaseAnalysisSupplierSummary : CustomXtraForm
+    public partial class DIZAYN_PurchaseAnalysisSupplierSummary : CustomXtraForm
     {
         #region Tasks
 
@@ -34,9 +34,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
 
             // Group rows have negative handles, so only a focused data row yields a supplier code
             // to restore.
-            if (gvIXRARIA_PurchaseAnalysisSupplierSummary.FocusedRowHandle > -1)
+            if (gvDIZAYN_PurchaseAnalysisSupplierSummary.FocusedRowHandle > -1)
             {
-                rowHandle = gvIXRARIA_PurchaseAnalysisSupplierSummary.GetRowCellValue(gvIXRARIA_PurchaseAnalysisSupplierSummary.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
+                rowHandle = gvDIZAYN_PurchaseAnalysisSupplierSummary.GetRowCellValue(gvDIZAYN_PurchaseAnalysisSupplierSummary.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
             }
 
             // One row per code/name pair holding that supplier's totals; these are the
@@ -117,68 +117,68 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
 
             // The source is cleared and the columns dropped first, so the view regenerates its
             // columns from the table and the new captions appear.
-            gcIXRARIA_PurchaseAnalysisSupplierSummary.DataSource = null;
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns.Clear();
-            gcIXRARIA_PurchaseAnalysisSupplierSummary.DataSource = dtSummaryCurrentStock;
+            gcDIZAYN_PurchaseAnalysisSupplierSummary.DataSource = null;
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns.Clear();
+            gcDIZAYN_PurchaseAnalysisSupplierSummary.DataSource = dtSummaryCurrentStock;
             // Grid preparation runs after binding, so the columns it works on already exist.
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_PurchaseAnalysisSupplierSummary);
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.OptionsView.ShowFooter = true;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseAnalysisSupplierSummary);
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.OptionsView.ShowFooter = true;
             // This and the grouping column are looked up by name; the indexer returns null when a
             // name is missing, and setting a property on it then throws.
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns["Ürün Ağacı No"].Visible = false;
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns["Ürün Ağacı No"].Visible = false;
 
             // Wrapping regrouping in BeginSort/EndSort applies the change in one pass rather than
             // re-sorting at each step.
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.BeginSort();
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.ClearGrouping();
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns["Tedarikçi"].GroupIndex = 0;
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.EndSort();
-            gvIXRARIA_PurchaseAnalysisSupplierSummary.ExpandAllGroups();
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.BeginSort();
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.ClearGrouping();
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns["Tedarikçi"].GroupIndex = 0;
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.EndSort();
+            gvDIZAYN_PurchaseAnalysisSupplierSummary.ExpandAllGroups();
 
             // Column formatting and summaries are set up only when there is at least one data row.
-            if (gvIXRARIA_PurchaseAnalysisSupplierSummary.DataRowCount > 0)
+            if (gvDIZAYN_PurchaseAnalysisSupplierSummary.DataRowCount > 0)
             {
-                for (int i = 0; i < gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns.Count; i++)
+                for (int i = 0; i < gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns.Count; i++)
                 {
                     // The type is compared by its full name, so only double columns are formatted;
                     // the rest keep their default display.
-                    if (gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].ColumnType.ToString() == "System.Double")
+                    if (gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].ColumnType.ToString() == "System.Double")
                     {
                         // Rate and percentage columns get one decimal and no totals, because
                         // summing shares within a group has no meaning.
-                        if (gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].FieldName.Contains("Rate") || gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].FieldName.Contains("%"))
+                        if (gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].FieldName.Contains("Rate") || gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].FieldName.Contains("%"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseAnalysisSupplierSummary, gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].FieldName, "{0:n1}");
+                            uf.NumericColumn(gvDIZAYN_PurchaseAnalysisSupplierSummary, gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].FieldName, "{0:n1}");
                         }
                         else
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseAnalysisSupplierSummary, gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumn(gvDIZAYN_PurchaseAnalysisSupplierSummary, gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].FieldName, "{0:n0}");
                             // Amount and quantity columns get a whole-number footer total plus a
                             // per-group sum shown under the same column.
-                            uf.NumericColumnSummary(gvIXRARIA_PurchaseAnalysisSupplierSummary, gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
+                            uf.NumericColumnSummary(gvDIZAYN_PurchaseAnalysisSupplierSummary, gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
                             GridGroupSummaryItem item4 = new GridGroupSummaryItem();
-                            item4.FieldName = gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i].FieldName;
-                            item4.ShowInGroupColumnFooter = gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns[i];
+                            item4.FieldName = gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i].FieldName;
+                            item4.ShowInGroupColumnFooter = gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns[i];
                             item4.SummaryType = SummaryItemType.Sum;
                             item4.DisplayFormat = "{0:n0}";
                             // GroupSummary is never cleared here, so every call adds another set
                             // of items on top of those already there.
-                            gvIXRARIA_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item4);
+                            gvDIZAYN_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item4);
                         }
                     }
                 }
 
                 GridGroupSummaryItem item1 = new GridGroupSummaryItem();
                 item1.FieldName = "Tedarikçi Cari Hesap Kodu";
-                item1.ShowInGroupColumnFooter = gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns["Tedarikçi Cari Hesap Kodu"];
+                item1.ShowInGroupColumnFooter = gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns["Tedarikçi Cari Hesap Kodu"];
                 // Custom summaries are calculated by a handler that is not part of this method.
                 item1.SummaryType = SummaryItemType.Custom;
-                gvIXRARIA_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item1);
+                gvDIZAYN_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item1);
                 GridGroupSummaryItem item2 = new GridGroupSummaryItem();
                 item2.FieldName = "Tedarikçi Cari Hesap Adı";
-                item2.ShowInGroupColumnFooter = gvIXRARIA_PurchaseAnalysisSupplierSummary.Columns["Tedarikçi Cari Hesap Adı"];
+                item2.ShowInGroupColumnFooter = gvDIZAYN_PurchaseAnalysisSupplierSummary.Columns["Tedarikçi Cari Hesap Adı"];
                 item2.SummaryType = SummaryItemType.Custom;
-                gvIXRARIA_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item2);
+                gvDIZAYN_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item2);
             }
             // The overlay is closed before refocusing; if anything above throws, it stays open.
             SplashScreenManager.CloseOverlayForm(formSplash);
@@ -187,8 +187,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
             {
                 // LocateByValue returns a negative handle when the code is not found, and that
                 // negative handle is still assigned and passed to MakeRowVisible.
-                gvIXRARIA_PurchaseAnalysisSupplierSummary.FocusedRowHandle = gvIXRARIA_PurchaseAnalysisSupplierSummary.LocateByValue("Tedarikçi Cari Hesap Kodu", rowHandle);
-                gvIXRARIA_PurchaseAnalysisSupplierSummary.MakeRowVisible(gvIXRARIA_PurchaseAnalysisSupplierSummary.FocusedRowHandle);
+                gvDIZAYN_PurchaseAnalysisSupplierSummary.FocusedRowHandle = gvDIZAYN_PurchaseAnalysisSupplierSummary.LocateByValue("Tedarikçi Cari Hesap Kodu", rowHandle);
+                gvDIZAYN_PurchaseAnalysisSupplierSummary.MakeRowVisible(gvDIZAYN_PurchaseAnalysisSupplierSummary.FocusedRowHandle);
             }
         }
         #endregion

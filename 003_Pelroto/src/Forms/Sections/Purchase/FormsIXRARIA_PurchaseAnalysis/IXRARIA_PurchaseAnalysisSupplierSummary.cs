@@ -1,14 +1,13 @@
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Pelroto.Classes;
-using Pelroto.Forms.Tasks.FormsDevExUserControl;
 using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
 {
-    public partial class IXRARIA_PurchaseAnalysisSupplierSummary : CustomXtraForm
+    public partial class DIZAYN_PurchaseAnalysisSupplierSummary : CustomXtraForm
     {
         DBTasks dbt = new DBTasks();
 
@@ -64,13 +63,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
 
         private System.ComponentModel.IContainer components = null;
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisSupplierSummary;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisSupplierSummary;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisSupplierSummary;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisSupplierSummary;
         private DevExpress.XtraEditors.SimpleButton btnTLGeneral;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisSupplierSummaryTLGeneral;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisSupplierSummaryTLGeneral;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisSupplierSummaryEUROGeneral;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisSupplierSummaryEUROGeneral;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisSupplierSummaryTLGeneral;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisSupplierSummaryTLGeneral;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisSupplierSummaryEUROGeneral;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisSupplierSummaryEUROGeneral;
         private DevExpress.XtraEditors.SimpleButton btnEUROGeneral;
         private DevExpress.XtraEditors.SimpleButton btnSummaryDetailed;
         private DevExpress.XtraEditors.LabelControl lblCurrentName;
@@ -84,8 +83,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl lblTitleQuantityItem;
         private DevExpress.XtraEditors.SimpleButton btnQuantityItemYear;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisSupplierSummaryQuantityItem;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisSupplierSummaryQuantityItem;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisSupplierSummaryQuantityItem;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisSupplierSummaryQuantityItem;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.LabelControl lblTitleEUROItem;
         private DevExpress.XtraEditors.SimpleButton btnEUROItemYear;
@@ -100,10 +99,10 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         private DevExpress.XtraEditors.SimpleButton btnEUROItem;
         private DevExpress.XtraEditors.SimpleButton btnTLItem;
         private DevExpress.XtraEditors.SimpleButton btnQuantityItem;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisSupplierSummaryEUROItem;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisSupplierSummaryEUROItem;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseAnalysisSupplierSummaryTLItem;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseAnalysisSupplierSummaryTLItem;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisSupplierSummaryEUROItem;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisSupplierSummaryEUROItem;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseAnalysisSupplierSummaryTLItem;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseAnalysisSupplierSummaryTLItem;
         private DevExpress.XtraEditors.SimpleButton btnQuantityAmount;
 
         protected override bool ProcessDialogKey(Keys keyData)
@@ -121,7 +120,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// enabled period's length in days. Period2, Period1 and Period0 select which periods are
         /// used; a disabled period's dates are stored but not measured.
         /// </summary>
-        public IXRARIA_PurchaseAnalysisSupplierSummary(DataTable dtSummaryCurrentStock,
+        public DIZAYN_PurchaseAnalysisSupplierSummary(DataTable dtSummaryCurrentStock,
                                                                 DataTable dtSummaryMonthEURO,
                                                                 DataTable dtSummaryMonthTL,
                                                                 DataTable dtSummaryCurrentStockMonthTL,
@@ -198,7 +197,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseAnalysis
         /// field assignments and the clamping steps are repeated here rather than shared, so a
         /// change to one constructor must be made in both.
         /// </summary>
-        public IXRARIA_PurchaseAnalysisSupplierSummary(DataTable dtSummaryCurrentStock,
+        public DIZAYN_PurchaseAnalysisSupplierSummary(DataTable dtSummaryCurrentStock,
                                                         DataTable dtSummaryMonthEURO,
                                                         DataTable dtSummaryMonthTL,
                                                         DataTable dtSummaryCurrentStockMonthTL,

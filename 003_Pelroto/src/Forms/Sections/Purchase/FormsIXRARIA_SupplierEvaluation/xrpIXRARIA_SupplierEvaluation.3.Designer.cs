@@ -14,9 +14,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Filtering.Templates;
 using VirtualPrintEngine;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_SupplierEvaluation
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_SupplierEvaluation
 {
-    public partial class xrpIXRARIA_SupplierEvaluation : DevExpress.XtraReports.UI.XtraReport
+    public partial class xrpDIZAYN_SupplierEvaluation : DevExpress.XtraReports.UI.XtraReport
     {
         #region Designer generated code
 

@@ -1,6 +1,6 @@
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_SupplierEvaluation
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_SupplierEvaluation
 {
-    partial class xrpIXRARIA_SupplierEvaluation
+    partial class xrpDIZAYN_SupplierEvaluation
     {
         private void InitializeComponent()
         {

@@ -23,6 +23,7 @@ using System.Net.NetworkInformation;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using static Pelroto.Classes.DBTasks;
 
 
 namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis

@@ -13,6 +13,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
@@ -192,14 +193,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             this.Height = Screen.PrimaryScreen.WorkingArea.Height - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height * 0.15);
             this.Width = Screen.PrimaryScreen.WorkingArea.Width - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width * 0.15);
 
-            // AccessibleDescription carries a customer account code used to focus that customer
-            // when the form opens.
-            if (!string.IsNullOrWhiteSpace(this.AccessibleDescription))
-            {
-                gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle = gvDIZAYN_SalesAnalysisCustomerSummary.LocateByValue("Müşteri Cari Hesap Kodu", this.AccessibleDescription);
-                gvDIZAYN_SalesAnalysisCustomerSummary.MakeRowVisible(gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle);
-            }
-
             // The default look and feel is turned off so the user's own skin applies. Without a
             // stored choice, "DevExpress Style" is used.
             this.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -209,7 +202,92 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                 this.LookAndFeel.SetSkinStyle("DevExpress Style");
 
             init();
+
+            // AccessibleDescription carries a customer account code used to focus that customer
+            // when the form opens.
+            if (!string.IsNullOrWhiteSpace(this.AccessibleDescription))
+            {
+                gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle = gvDIZAYN_SalesAnalysisCustomerSummary.LocateByValue("Müşteri Cari Hesap Kodu", this.AccessibleDescription);
+                gvDIZAYN_SalesAnalysisCustomerSummary.MakeRowVisible(gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle);
+            }
         }
+        /// <summary>
+        /// Wires the share colouring to the five views, fills the customer grid, then works out each
+        /// month's share of its year and binds the two monthly grids (as the stock summary does).
+        /// </summary>
+        void init()
+        {
+            foreach (GridView view in new[] { gvDIZAYN_SalesAnalysisCustomerSummaryEUROGeneral, gvDIZAYN_SalesAnalysisCustomerSummaryEUROItem, gvDIZAYN_SalesAnalysisCustomerSummaryTLGeneral, gvDIZAYN_SalesAnalysisCustomerSummaryTLItem, gvDIZAYN_SalesAnalysisCustomerSummaryQuantityItem })
+                view.RowCellStyle += gv_RowCellStyle;
+            FillDetailed();
+
+            int period = Convert.ToInt32(ERPConnectionInformations.Period);
+            foreach (var (gc, gv, dt, unit) in new[] { (gcDIZAYN_SalesAnalysisCustomerSummaryTLGeneral, gvDIZAYN_SalesAnalysisCustomerSummaryTLGeneral, dtSummaryMonthTL, "TL"), (gcDIZAYN_SalesAnalysisCustomerSummaryEUROGeneral, gvDIZAYN_SalesAnalysisCustomerSummaryEUROGeneral, dtSummaryMonthEURO, "EURO") })
+            {
+                foreach (DataColumn column in dt.Columns)
+                    column.ReadOnly = false;
+                for (int year = 0; year < 3; year++)
+                {
+                    // Each month's share of its year's total; a null amount or an empty year keeps its rate.
+                    double? total = dt.AsEnumerable().Sum(row => row.Field<double?>("Year" + year + "Amount"));
+                    foreach (DataRow dr in dt.Rows)
+                        if (dr["Year" + year + "Amount"] != DBNull.Value && total > 0)
+                            dr["Year" + year + "Rate"] = Convert.ToDouble(dr["Year" + year + "Amount"]) / total * 100;
+                    dt.Columns["Year" + year + "Amount"].Caption = (period - year).ToString() + " " + unit;
+                    dt.Columns["Year" + year + "Rate"].Caption = (period - year).ToString() + " (%)";
+                }
+
+                gc.DataSource = null;
+                gv.Columns.Clear();
+                gc.DataSource = dt;
+                uf.PrepareGrid(Login.CurrentUser, gc);
+                gv.OptionsView.ShowFooter = true;
+                gv.OptionsView.ShowIndicator = false;
+                gv.CustomSummaryCalculate -= gvDIZAYN_SalesAnalysisCustomerSummaryItem_CustomSummaryCalculate;
+                gv.CustomSummaryCalculate += gvDIZAYN_SalesAnalysisCustomerSummaryItem_CustomSummaryCalculate;
+                if (gv.DataRowCount > 0)
+                {
+                    gv.Columns["Toplam (" + unit + ")"].Visible = false;
+                    gv.Columns["Toplam (%)"].Visible = false;
+                    for (int i = 0; i < gv.Columns.Count; i++)
+                    {
+                        // Footer row 0 is the total, row 1 the monthly average (custom summary).
+                        if (gv.Columns[i].ColumnType.ToString() == "System.Double" && !gv.Columns[i].FieldName.Contains("Rate"))
+                        {
+                            uf.NumericColumn(gv, gv.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumnSummary(gv, gv.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
+                            gv.Columns[i].Summary.Add(SummaryItemType.Custom, gv.Columns[i].FieldName, "{0:n0}");
+                        }
+                        else
+                        {
+                            if (gv.Columns[i].ColumnType.ToString() == "System.Double")
+                                uf.NumericColumn(gv, gv.Columns[i].FieldName, "{0:n1}");
+                            gv.Columns[i].Summary.Add(SummaryItemType.Custom, gv.Columns[i].FieldName, "");
+                            gv.Columns[i].Summary.Add(SummaryItemType.Custom, gv.Columns[i].FieldName, "");
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Switches the item tabs between amounts (TL and EURO) and quantities; the caption names
+        /// the view the next click shows.
+        /// </summary>
+        private void btnQuantityAmount_Click(object sender, EventArgs e)
+        {
+            if (QuantityAmount != "Amount" && QuantityAmount != "Quantity")
+                return;
+            bool quantity = QuantityAmount == "Amount";
+            QuantityAmount = quantity ? "Quantity" : "Amount";
+            btnQuantityAmount.Appearance.BackColor = quantity ? Color.DarkGreen : Color.Sienna;
+            btnQuantityAmount.Text = quantity ? "Tutar" : "Miktar";
+
+            gcDIZAYN_SalesAnalysisCustomerSummaryTLItem.Visible = btnTLItem.Visible = btnTLItemYear.Visible = lblTitleTLItem.Visible = !quantity;
+            gcDIZAYN_SalesAnalysisCustomerSummaryEUROItem.Visible = btnEUROItem.Visible = btnEUROItemYear.Visible = lblTitleEUROItem.Visible = !quantity;
+            gcDIZAYN_SalesAnalysisCustomerSummaryQuantityItem.Visible = btnQuantityItem.Visible = btnQuantityItemYear.Visible = lblTitleQuantityItem.Visible = quantity;
+        }
+
         private void gvDIZAYN_SalesAnalysisCustomerSummaryItem_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
         {
             // Only the "Ay" column's footer is drawn by this code. The first summary item is

@@ -204,7 +204,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
         {
             // ModifierKeys must be Keys.None, so Ctrl+F1 and Shift+F1 do not open help here.
             if (ModifierKeys == Keys.None && keyData == Keys.F1)
-                (new Help(base.Name)).ShowDialog();
+                (new Pelroto.Forms.Help(base.Name)).ShowDialog();
             return base.ProcessDialogKey(keyData);
         }
     }

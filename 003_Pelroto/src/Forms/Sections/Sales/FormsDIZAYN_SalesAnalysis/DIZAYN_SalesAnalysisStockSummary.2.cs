@@ -11,6 +11,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using Microsoft.ApplicationBlocks.Data;
     using Pelroto.Classes;
+    using static Pelroto.Classes.DBTasks;
     using System;
     using System.Data;
     using System.Data.SqlClient;

@@ -13,6 +13,7 @@ using System.Linq;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
@@ -202,15 +203,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             this.Height = Screen.PrimaryScreen.WorkingArea.Height - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height * 0.15);
             this.Width = Screen.PrimaryScreen.WorkingArea.Width - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width * 0.15);
 
-
-            if (!string.IsNullOrWhiteSpace(AccessibleDescription))
-            {
-                // AccessibleDescription holds a stock code to preselect. LocateByValue returns an
-                // invalid handle when the code isn't found, and then no row gets the focus.
-                gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle = gvDIZAYN_SalesAnalysisStockSummary.LocateByValue("Stok Kodu", AccessibleDescription);
-                gvDIZAYN_SalesAnalysisStockSummary.MakeRowVisible(gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle);
-            }
-
             #region LookAndFeel
             LookAndFeel.UseDefaultLookAndFeel = false;
             if (!string.IsNullOrWhiteSpace(Login.CurrentUser.LookAndFeelStyleSub)) LookAndFeel.SetSkinStyle(Login.CurrentUser.LookAndFeelStyleSub); else LookAndFeel.SetSkinStyle("DevExpress Style");
@@ -219,6 +211,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             // init runs after the skin is set, so whatever it builds uses the user's chosen look
             // and feel.
             init();
+
+            if (!string.IsNullOrWhiteSpace(AccessibleDescription))
+            {
+                // AccessibleDescription holds a stock code to preselect. LocateByValue returns an
+                // invalid handle when the code isn't found, and then no row gets the focus.
+                gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle = gvDIZAYN_SalesAnalysisStockSummary.LocateByValue("Stok Kodu", AccessibleDescription);
+                gvDIZAYN_SalesAnalysisStockSummary.MakeRowVisible(gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle);
+            }
         }
         private void btnSummaryDetailed_Click(object sender, EventArgs e)
         {

@@ -12,7 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using XtraSpreadsheetCommandId = DevExpress.XtraSpreadsheet.Commands.XtraSpreadsheetCommandId;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 using Pelroto.Classes;
 using DevExpress.XtraGrid;
  
@@ -20,7 +20,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
     public partial class DIZAYN_SalesAnalysisStockSummary : CustomXtraForm
     {
-        UniversalFiltreClass uf = new UniversalFiltreClass();
         /// <summary>
         /// Fills the detail panel and the three monthly tables (TL, EURO, quantity) for the focused
         /// row of the summary grid. The tables are rebuilt from scratch on every focus change, and

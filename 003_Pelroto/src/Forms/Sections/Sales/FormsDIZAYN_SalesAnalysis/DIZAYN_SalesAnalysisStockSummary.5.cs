@@ -12,6 +12,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using XtraChart = DevExpress.XtraCharts;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
@@ -260,6 +261,48 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Switches the item tabs between amounts (TL and EURO) and quantities; the caption names
+        /// the view the next click shows.
+        /// </summary>
+        private void btnQuantityAmount_Click(object sender, EventArgs e)
+        {
+            if (QuantityAmount != "Amount" && QuantityAmount != "Quantity")
+                return;
+            bool quantity = QuantityAmount == "Amount";
+            QuantityAmount = quantity ? "Quantity" : "Amount";
+            btnQuantityAmount.Appearance.BackColor = quantity ? System.Drawing.Color.DarkGreen : System.Drawing.Color.Sienna;
+            btnQuantityAmount.Text = quantity ? "Tutar" : "Miktar";
+
+            gcDIZAYN_SalesAnalysisStockSummaryTLItem.Visible = btnTLItem.Visible = btnTLItemYear.Visible = lblTitleTLItem.Visible = !quantity;
+            gcDIZAYN_SalesAnalysisStockSummaryEUROItem.Visible = btnEUROItem.Visible = btnEUROItemYear.Visible = lblTitleEUROItem.Visible = !quantity;
+            gcDIZAYN_SalesAnalysisStockSummaryQuantityItem.Visible = btnQuantityItem.Visible = btnQuantityItemYear.Visible = lblTitleQuantityItem.Visible = quantity;
+        }
+
+        /// <summary>
+        /// The "Ay" column's footer labels the summary rows: the total, then the monthly average.
+        /// </summary>
+        private void gvDIZAYN_SalesAnalysisStockSummaryItem_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
+        {
+            if (e.Column.FieldName == "Ay")
+            {
+                GridSummaryItem item = e.Info.SummaryItem;
+                e.Appearance.ForeColor = System.Drawing.Color.Maroon;
+                e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                e.Appearance.DrawString(e.Cache, item.Index == 0 ? "Toplam" : "Ay Ort.", e.Bounds);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Share columns of data rows get a light grey background.
+        /// </summary>
+        private void gv_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        {
+            if (e.RowHandle > -1 && (e.Column.FieldName.Contains("Rate") || e.Column.FieldName.Contains("%")))
+                e.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 240, 240, 240);
         }
 
         /// <summary>

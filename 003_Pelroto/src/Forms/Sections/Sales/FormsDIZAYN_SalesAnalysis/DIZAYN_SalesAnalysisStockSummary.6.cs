@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 
 namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis

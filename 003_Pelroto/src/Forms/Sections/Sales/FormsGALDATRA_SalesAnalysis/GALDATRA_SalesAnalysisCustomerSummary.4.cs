@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Data;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
 {

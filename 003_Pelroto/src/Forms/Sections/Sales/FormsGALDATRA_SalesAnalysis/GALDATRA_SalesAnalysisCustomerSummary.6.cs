@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Grid;
+using static Pelroto.Classes.DBTasks;
 #endregion
 
 namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
@@ -230,8 +231,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             Height = Screen.PrimaryScreen.WorkingArea.Height - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height * 0.15);
 
             Width = Screen.PrimaryScreen.WorkingArea.Width - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width * 0.15);
-            // AccessibleDescription carries a customer code to focus when the form opens. Load
-            // runs before init(), so this lookup uses whatever the grid holds at that point.
+            LookAndFeel.UseDefaultLookAndFeel = false;
+            if (!string.IsNullOrWhiteSpace(Login.CurrentUser.LookAndFeelStyleSub))
+                LookAndFeel.SetSkinStyle(Login.CurrentUser.LookAndFeelStyleSub);
+            else
+                LookAndFeel.SetSkinStyle("DevExpress Style");
+            init();
+            // AccessibleDescription carries a customer code to focus when the form opens, once init()
+            // has filled the grid.
             if (!string.IsNullOrWhiteSpace(AccessibleDescription))
             {
                 gvGALDATRA_SalesAnalysisCustomerSummary.FocusedRowHandle = gvGALDATRA_SalesAnalysisCustomerSummary.LocateByValue("Müşteri Cari Hesap Kodu", AccessibleDescription);
@@ -239,12 +246,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                 gvGALDATRA_SalesAnalysisCustomerSummary.MakeRowVisible(gvGALDATRA_SalesAnalysisCustomerSummary.FocusedRowHandle);
 
             }
-            LookAndFeel.UseDefaultLookAndFeel = false;
-            if (!string.IsNullOrWhiteSpace(Login.CurrentUser.LookAndFeelStyleSub))
-                LookAndFeel.SetSkinStyle(Login.CurrentUser.LookAndFeelStyleSub);
-            else
-                LookAndFeel.SetSkinStyle("DevExpress Style");
-            init();
         }
         #endregion
         #region Grid Events
@@ -331,6 +332,91 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
         {
             uf.GALDATRA_SalesTransactions(sender, e, Current, Stock);
 
+        }
+
+        /// <summary>
+        /// Opens the customer's statement for the current period (the previous-year flag off).
+        /// </summary>
+        void CurrentExtract(object sender, EventArgs e, string Current)
+        {
+            uf.GALDATRA_CurrentExtract(sender, e, Current, false);
+        }
+
+        /// <summary>
+        /// Wires the share colouring to the five views, fills the customer grid, then works out each
+        /// month's share of its year and binds the two monthly grids, as the stock summary does.
+        /// </summary>
+        private void init()
+        {
+            foreach (GridView view in new[] { gvGALDATRA_SalesAnalysisCustomerSummaryEUROGeneral, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLGeneral, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem })
+                view.RowCellStyle += gv_RowCellStyle;
+            FillDetailed();
+
+            int period = Convert.ToInt32(ERPConnectionInformations.Period);
+            foreach (var (gc, gv, dt, unit) in new[] { (gcGALDATRA_SalesAnalysisCustomerSummaryTLGeneral, gvGALDATRA_SalesAnalysisCustomerSummaryTLGeneral, dtSummaryMonthTL, "TL"), (gcGALDATRA_SalesAnalysisCustomerSummaryEUROGeneral, gvGALDATRA_SalesAnalysisCustomerSummaryEUROGeneral, dtSummaryMonthEURO, "EURO") })
+            {
+                foreach (DataColumn column in dt.Columns)
+                    column.ReadOnly = false;
+                for (int year = 0; year < 3; year++)
+                {
+                    // Each month's share of its year's total; a null amount or an empty year keeps its rate.
+                    double? total = dt.AsEnumerable().Sum(row => row.Field<double?>("Year" + year + "Amount"));
+                    foreach (DataRow dr in dt.Rows)
+                        if (dr["Year" + year + "Amount"] != DBNull.Value && total > 0)
+                            dr["Year" + year + "Rate"] = Convert.ToDouble(dr["Year" + year + "Amount"]) / total * 100;
+                    dt.Columns["Year" + year + "Amount"].Caption = (period - year).ToString() + " " + unit;
+                    dt.Columns["Year" + year + "Rate"].Caption = (period - year).ToString() + " (%)";
+                }
+
+                gc.DataSource = null;
+                gv.Columns.Clear();
+                gc.DataSource = dt;
+                uf.PrepareGrid(Login.CurrentUser, gc);
+                gv.OptionsView.ShowFooter = true;
+                gv.OptionsView.ShowIndicator = false;
+                gv.CustomSummaryCalculate -= gvGALDATRA_SalesAnalysisCustomerSummaryItem_CustomSummaryCalculate;
+                gv.CustomSummaryCalculate += gvGALDATRA_SalesAnalysisCustomerSummaryItem_CustomSummaryCalculate;
+                if (gv.DataRowCount > 0)
+                {
+                    gv.Columns["Toplam (" + unit + ")"].Visible = false;
+                    gv.Columns["Toplam (%)"].Visible = false;
+                    for (int i = 0; i < gv.Columns.Count; i++)
+                    {
+                        // Footer row 0 is the total, row 1 the monthly average (custom summary).
+                        if (gv.Columns[i].ColumnType.ToString() == "System.Double" && !gv.Columns[i].FieldName.Contains("Rate"))
+                        {
+                            uf.NumericColumn(gv, gv.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumnSummary(gv, gv.Columns[i].FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
+                            gv.Columns[i].Summary.Add(DevExpress.Data.SummaryItemType.Custom, gv.Columns[i].FieldName, "{0:n0}");
+                        }
+                        else
+                        {
+                            if (gv.Columns[i].ColumnType.ToString() == "System.Double")
+                                uf.NumericColumn(gv, gv.Columns[i].FieldName, "{0:n1}");
+                            gv.Columns[i].Summary.Add(DevExpress.Data.SummaryItemType.Custom, gv.Columns[i].FieldName, "");
+                            gv.Columns[i].Summary.Add(DevExpress.Data.SummaryItemType.Custom, gv.Columns[i].FieldName, "");
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Switches the item grids between amounts (TL and EURO) and quantities; the caption names
+        /// the view the next click shows.
+        /// </summary>
+        private void btnQuantityAmount_Click(object sender, EventArgs e)
+        {
+            if (QuantityAmount != "Amount" && QuantityAmount != "Quantity")
+                return;
+            bool quantity = QuantityAmount == "Amount";
+            QuantityAmount = quantity ? "Quantity" : "Amount";
+            btnQuantityAmount.Appearance.BackColor = quantity ? Color.DarkGreen : Color.Sienna;
+            btnQuantityAmount.Text = quantity ? "Tutar" : "Miktar";
+
+            gcGALDATRA_SalesAnalysisCustomerSummaryTLItem.Visible = btnTLItem.Visible = btnTLItemYear.Visible = lblTitleTLItem.Visible = !quantity;
+            gcGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Visible = btnEUROItem.Visible = btnEUROItemYear.Visible = lblTitleEUROItem.Visible = !quantity;
+            gcGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Visible = btnQuantityItem.Visible = btnQuantityItemYear.Visible = lblTitleQuantityItem.Visible = quantity;
         }
         #endregion
     }

@@ -12,6 +12,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
 {
@@ -221,13 +222,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             Location = Location;
             Height = Screen.PrimaryScreen.WorkingArea.Height - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height * 0.15);
             Width = Screen.PrimaryScreen.WorkingArea.Width - Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width * 0.15);
-            // A non-blank AccessibleDescription holds a stock code; the matching row is focused
-            // and scrolled into view when the form opens.
-            if (!string.IsNullOrWhiteSpace(AccessibleDescription))
-            {
-                gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle = gvGALDATRA_SalesAnalysisStockSummary.LocateByValue("Stok Kodu", AccessibleDescription);
-                this.gvGALDATRA_SalesAnalysisStockSummary.MakeRowVisible(gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle);
-            }
             // The skin is turned off from the application default so the user's own style, or
             // "DevExpress Style" when none is set, applies only to this form.
             LookAndFeel.UseDefaultLookAndFeel = false;
@@ -235,6 +229,13 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             else LookAndFeel.SetSkinStyle("DevExpress Style");
             // init runs after layout and skin are set.
             init();
+            // A non-blank AccessibleDescription holds a stock code; the matching row of the filled
+            // grid is focused and scrolled into view when the form opens.
+            if (!string.IsNullOrWhiteSpace(AccessibleDescription))
+            {
+                gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle = gvGALDATRA_SalesAnalysisStockSummary.LocateByValue("Stok Kodu", AccessibleDescription);
+                this.gvGALDATRA_SalesAnalysisStockSummary.MakeRowVisible(gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle);
+            }
         }
         private void btnSummaryDetailed_Click(object sender, EventArgs e)
         {
@@ -316,7 +317,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
             {
-                if (e.MenuType == GridMenuType.User)
+                if (e.MenuType == GridMenuType.Row)
                 {
                     // The menu is built only when a data row has focus; group rows have negative
                     // handles.

@@ -24,7 +24,7 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
 using System.Net.Http.Headers;
-using ERPConnectionInformations = Pelroto.Classes.DBTasks.ERPConnectionInformations;
+using static Pelroto.Classes.DBTasks;
 
 namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
 {

@@ -8,6 +8,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using Pelroto.Classes;
+    using static Pelroto.Classes.DBTasks;
 
     public partial class GALDATRA_SalesAnalysisStockSummary : CustomXtraForm
     {

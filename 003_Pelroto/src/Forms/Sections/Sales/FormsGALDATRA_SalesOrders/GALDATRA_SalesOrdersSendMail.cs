@@ -40,7 +40,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 string tempPath = Login.CurrentCompany.ERP.ApplicationPath + @"\Images\Sipariş Bakiye Listesi.xlsx";
                 if (!File.Exists(tempPath)) { XtraMessageBox.Show(tempPath + "\n\nYukarıda Belirtilen Yoldaki Şablon Dosya Bulunamadı.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 IOverlaySplashScreenHandle itemOverlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
-                OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.NonCommercial;
 
                 //gruplama
                 DataTable gdt = dt.AsEnumerable()
@@ -56,7 +55,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
 
                 // The photo export only keeps the FOTOLU sheet, so the list sheet is dropped
                 // before saving. That way the attachment and the PDF carry the cards alone.
-                OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(tempPath);
+                OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(tempPath));
                 excelPackage.Workbook.Worksheets.Delete(excelPackage.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
 
                 OfficeOpenXml.ExcelWorksheet targetWorksheetPhoto = excelPackage.Workbook.Worksheets["FOTOLU"];
@@ -64,7 +63,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 // Row 4 is the top row of the template card, and its height is reused for every
                 // copied card row. Without this, the copied bands would keep the default row
                 // height.
-                double baseHeight = targetWorksheetPhoto.Rows[4].Height;
+                double baseHeight = targetWorksheetPhoto.Row(4).Height;
 
                 targetWorksheetPhoto.Cells[2, 15].Value = System.DateTime.Now;
                 targetWorksheetPhoto.Cells[3, 15].Value = Login.CurrentUser.Name + " " + Login.CurrentUser.Surname;
@@ -93,7 +92,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                                 // The source range, rows 4 to 16 and columns 2 to 15, is the
                                 // template band, so the copied band also contains two empty cards.
                                 targetWorksheetPhoto.Cells[4, 2, 16, 15].Copy(targetWorksheetPhoto.Cells[mainIndex * 13 + 4, subIndex * 7 + 2]);
-                                targetWorksheetPhoto.Rows[mainIndex * 13 + 4 + i].Height = baseHeight;
+                                targetWorksheetPhoto.Row(mainIndex * 13 + 4 + i).Height = baseHeight;
                             }
                         }
                     }
@@ -159,9 +158,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                                     photoPicture = targetWorksheetPhoto.Drawings.AddPicture(stokkodu + fotoIndex.ToString(), bitmap);
                                     photoPicture.From.Column = (subIndex * 7) + 1;
                                     photoPicture.From.Row = ((mainIndex) * 13) + 5;
-                                    photoPicture.LockAspectRatio = true;
                                     photoPicture.SetSize(250, 300);
-                                    photoPicture.LockAspectRatio = true;
                                     photoPicture.From.ColumnOff = 28575;
                                     photoPicture.From.RowOff = 28575;
                                 }
@@ -216,7 +213,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 // extension changed.
                 string tempPathXLS = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
                 string tempPathPDF = tempPathXLS.Replace(".xlsx", ".pdf");
-                excelPackage.SaveAs(tempPathXLS);
+                excelPackage.SaveAs(new System.IO.FileInfo(tempPathXLS));
                 // The package is saved and released before Excel opens the file, so Excel reads
                 // the finished workbook.
                 excelPackage.Dispose();
@@ -277,7 +274,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 string tempPath = Login.CurrentCompany.ERP.ApplicationPath + @"\Images\Sipariş Bakiye Listesi.xlsx";
                 if (!File.Exists(tempPath)) { XtraMessageBox.Show(tempPath + "\n\nYukarıda Belirtilen Yoldaki Şablon Dosya Bulunamadı.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 IOverlaySplashScreenHandle itemOverlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
-                OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.NonCommercial;
 
                 //sıralama
                 if (radioGroup1.SelectedIndex == 1) dt.DefaultView.Sort = "[Stok Kodu],[Revize Teslim Tarihi],[Müşteri Cari Hesap Kodu]";
@@ -287,12 +283,12 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 // replaces dt for the loop below.
                 dt = dt.DefaultView.ToTable();
 
-                OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(tempPath);
+                OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(tempPath));
                 OfficeOpenXml.ExcelWorksheet ws = excelPackage.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
                 // Data starts at row 5, directly under the template header, and grows one row per
                 // order line.
                 int firstCellRowNumber = 5;
-                double baseHeight = ws.Rows[5].Height;
+                double baseHeight = ws.Row(5).Height;
                 int indexInt = 0;
 
                 ws.Cells[2, 15].Value = System.DateTime.Now;
@@ -307,7 +303,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 foreach (DataRow rows in dt.Rows)
                 {
                     indexInt++;
-                    ws.Rows[firstCellRowNumber].Height = baseHeight;
+                    ws.Row(firstCellRowNumber).Height = baseHeight;
                     uf.ExcelCellBorderAllAround(ws.Cells[firstCellRowNumber, 2, firstCellRowNumber, 15], ExcelBorderStyle.Thin);
                     ws.Cells[firstCellRowNumber, 2, firstCellRowNumber, 15].Style.WrapText = true;
                     ws.Cells[firstCellRowNumber, 2].Value = indexInt;
@@ -345,7 +341,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                 excelPackage.Workbook.Worksheets.Delete(excelPackage.Workbook.Worksheets["FOTOLU"]);
                 string tempPathXLS = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
                 string tempPathPDF = tempPathXLS.Replace(".xlsx", ".pdf");
-                excelPackage.SaveAs(tempPathXLS);
+                excelPackage.SaveAs(new System.IO.FileInfo(tempPathXLS));
                 excelPackage.Dispose();
                 Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
                 Microsoft.Office.Interop.Excel.Workbook workbook = app.Workbooks.Open(tempPathXLS);

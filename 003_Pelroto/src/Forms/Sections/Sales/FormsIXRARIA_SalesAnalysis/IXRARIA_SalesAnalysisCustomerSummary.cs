@@ -4,13 +4,13 @@ using System;
 using System.Data;
 using System.Linq;
 
-namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
+namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
-    public partial class IXRARIA_SalesAnalysisCustomerSummary : Classes.CustomXtraForm
+    public partial class DIZAYN_SalesAnalysisCustomerSummary : Classes.CustomXtraForm
     {
         #region Functions
        
-        private void gvIXRARIA_SalesAnalysisCustomerSummary_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_SalesAnalysisCustomerSummary_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
@@ -60,15 +60,15 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
              CurrentExtract(sub, sube, Current)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Siparişleri",
              (sub, sube) =>
-            uf.IXRARIA_PurchaseOrders(sub, sube, Current, Stock)));
+            uf.DIZAYN_PurchaseOrders(sub, sube, Current, Stock)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Satınalma Hareketleri",
              (sub, sube) =>
-             uf.IXRARIA_PurchaseTransactions(sub, sube, Current, Stock)));
+             uf.DIZAYN_PurchaseTransactions(sub, sube, Current, Stock)));
                     }
                 }
             }
         }
-        private void gvIXRARIA_SalesAnalysisCustomerSummary_CustomDrawGroupRow(object sender, DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventArgs e)
+        private void gvDIZAYN_SalesAnalysisCustomerSummary_CustomDrawGroupRow(object sender, DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventArgs e)
         {
             // Only group rows, which have negative handles, get the maroon bold style. Data rows
             // keep the default appearance.
@@ -101,7 +101,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
                 FillDetailed();
             }
         }
-        private void gvIXRARIA_SalesAnalysisCustomerSummary_CustomDrawFooterCell(object sender, DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventArgs e)
+        private void gvDIZAYN_SalesAnalysisCustomerSummary_CustomDrawFooterCell(object sender, DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventArgs e)
         {
             e.Appearance.ForeColor = System.Drawing.Color.Black;
             e.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
@@ -119,7 +119,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
         /// year has its own hue family: Year2 reds, Year1 blues, Year0 greens. If you change a
         /// colour here, change it in the header handler too.
         /// </summary>
-        private void gvIXRARIA_SalesAnalysisCustomerSummary_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        private void gvDIZAYN_SalesAnalysisCustomerSummary_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             // Only data rows are tinted; group rows are left to the group-row handler.
             if (e.RowHandle > -1)
@@ -197,7 +197,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
         /// Header colours only show when AllowColoring is set; without it the skin paints over
         /// BackColor.
         /// </summary>
-        private void gvIXRARIA_SalesAnalysisCustomerSummary_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+        private void gvDIZAYN_SalesAnalysisCustomerSummary_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
         {
             // The header area beside the columns has no column, so it is skipped to avoid a null
             // dereference.
@@ -338,7 +338,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
             // The table comes from the EURO general grid, and the code assumes it has the
             // Year2Amount, Year1Amount and Year0Amount columns. A missing one throws a
             // NullReferenceException when its name is set.
-            System.Data.DataTable dt = uf.GetDataTable(gvIXRARIA_SalesAnalysisCustomerSummaryEUROGeneral);
+            System.Data.DataTable dt = uf.GetDataTable(gvDIZAYN_SalesAnalysisCustomerSummaryEUROGeneral);
             // The amount columns are renamed to the year strings so that their names match
             // seriesNames exactly. The chart looks series up by these names, so the two lists must
             // stay in the same order and the same format.
@@ -366,7 +366,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
         }
         private void btnEUROGeneralYear_Click(object sender, EventArgs e)
         {
-            DataTable dtGecici = uf.GetDataTable(gvIXRARIA_SalesAnalysisCustomerSummaryEUROGeneral);
+            DataTable dtGecici = uf.GetDataTable(gvDIZAYN_SalesAnalysisCustomerSummaryEUROGeneral);
             DataTable dt = new DataTable();
             dt.Columns.Add("Yıl");
             dt.Columns.Add("Tutar", typeof(double));
@@ -407,7 +407,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
             seriesNames[2] = Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period).ToString();
             chartTitle[0] = $"{"Genel Ciro (TL)"} - ({"Ay"})";
             // The TL chart follows the same steps as the EURO chart but reads the TL general grid.
-            System.Data.DataTable dt = uf.GetDataTable(gvIXRARIA_SalesAnalysisCustomerSummaryTLGeneral);
+            System.Data.DataTable dt = uf.GetDataTable(gvDIZAYN_SalesAnalysisCustomerSummaryTLGeneral);
             dt.Columns["Year2Amount"].ColumnName = (Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 2).ToString();
             dt.Columns["Year1Amount"].ColumnName = (Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 1).ToString();
             dt.Columns["Year0Amount"].ColumnName = Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period).ToString();
@@ -429,7 +429,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
         {
             // The TL yearly totals are built the same way as the EURO ones, from the TL general
             // grid.
-            DataTable dtGecici = uf.GetDataTable(gvIXRARIA_SalesAnalysisCustomerSummaryTLGeneral);
+            DataTable dtGecici = uf.GetDataTable(gvDIZAYN_SalesAnalysisCustomerSummaryTLGeneral);
             DataTable dt = new DataTable();
             dt.Columns.Add("Yıl");
             dt.Columns.Add("Tutar", typeof(double));
@@ -471,7 +471,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
             seriesNames[1] = (Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 1).ToString();
             seriesNames[2] = Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period).ToString();
             chartTitle[0] = $"{lblTitleTLItem.Text} - ({"Ay"})";
-            System.Data.DataTable dt = uf.GetDataTable(gvIXRARIA_SalesAnalysisCustomerSummaryTLItem);
+            System.Data.DataTable dt = uf.GetDataTable(gvDIZAYN_SalesAnalysisCustomerSummaryTLItem);
             dt.Columns["Year2Amount"].ColumnName = (Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 2).ToString();
             dt.Columns["Year1Amount"].ColumnName = (Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 1).ToString();
             dt.Columns["Year0Amount"].ColumnName = Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period).ToString();

@@ -7,10 +7,11 @@ using Pelroto.Classes;
 using System;
 using System.Data;
 using System.Linq;
+using static Pelroto.Classes.DBTasks;
 
-namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
+namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 {
-    public partial class IXRARIA_SalesAnalysisStockSummary : CustomXtraForm
+    public partial class DIZAYN_SalesAnalysisStockSummary : CustomXtraForm
     {
         private void FillDetailed()
         {
@@ -19,8 +20,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
             // Negative handles are group rows or no focus, so the stock code is only read from a
             // real data row. It is captured here because the grid is rebound below, which loses
             // the focus.
-            if (gvIXRARIA_SalesAnalysisStockSummary.FocusedRowHandle > -1)
-                StokKodu = gvIXRARIA_SalesAnalysisStockSummary.GetRowCellValue(gvIXRARIA_SalesAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
+            if (gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle > -1)
+                StokKodu = gvDIZAYN_SalesAnalysisStockSummary.GetRowCellValue(gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
 
             // Combined dtSummaryCurrentStock1 and grouped
             DataTable dtSummaryCurrentStock1 = dtSummaryCurrentStock.AsEnumerable()
@@ -123,53 +124,53 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
             dtSummaryCurrentStock.Columns["Year0EURORate"].Caption = Convert.ToInt32(ERPConnectionInformations.Period).ToString() + " EURO (%)";
 
             // Grid setup
-            gcIXRARIA_SalesAnalysisStockSummary.DataSource = null;
+            gcDIZAYN_SalesAnalysisStockSummary.DataSource = null;
             // The columns are cleared so the grid rebuilds them from the table and picks up the
             // new captions.
-            gvIXRARIA_SalesAnalysisStockSummary.Columns.Clear();
-            gcIXRARIA_SalesAnalysisStockSummary.DataSource = dtSummaryCurrentStock;
+            gvDIZAYN_SalesAnalysisStockSummary.Columns.Clear();
+            gcDIZAYN_SalesAnalysisStockSummary.DataSource = dtSummaryCurrentStock;
 
             // The shared grid preparation runs before the column settings below, so those settings
             // apply on top of it.
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_SalesAnalysisStockSummary);
-            gvIXRARIA_SalesAnalysisStockSummary.OptionsView.ShowFooter = true;
-            gvIXRARIA_SalesAnalysisStockSummary.Columns["Ürün Ağacı No"].Visible = false;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_SalesAnalysisStockSummary);
+            gvDIZAYN_SalesAnalysisStockSummary.OptionsView.ShowFooter = true;
+            gvDIZAYN_SalesAnalysisStockSummary.Columns["Ürün Ağacı No"].Visible = false;
 
             // BeginSort and EndSort batch the grouping change into a single re-sort.
-            gvIXRARIA_SalesAnalysisStockSummary.BeginSort();
-            gvIXRARIA_SalesAnalysisStockSummary.ClearGrouping();
-            gvIXRARIA_SalesAnalysisStockSummary.Columns["Ürün"].GroupIndex = 0;
-            gvIXRARIA_SalesAnalysisStockSummary.EndSort();
-            gvIXRARIA_SalesAnalysisStockSummary.ExpandAllGroups();
+            gvDIZAYN_SalesAnalysisStockSummary.BeginSort();
+            gvDIZAYN_SalesAnalysisStockSummary.ClearGrouping();
+            gvDIZAYN_SalesAnalysisStockSummary.Columns["Ürün"].GroupIndex = 0;
+            gvDIZAYN_SalesAnalysisStockSummary.EndSort();
+            gvDIZAYN_SalesAnalysisStockSummary.ExpandAllGroups();
 
             // Formats and summaries are added only when there are rows to show.
-            if (gvIXRARIA_SalesAnalysisStockSummary.DataRowCount > 0)
+            if (gvDIZAYN_SalesAnalysisStockSummary.DataRowCount > 0)
             {
-                for (int i = 0; i < gvIXRARIA_SalesAnalysisStockSummary.Columns.Count; i++)
+                for (int i = 0; i < gvDIZAYN_SalesAnalysisStockSummary.Columns.Count; i++)
                 {
                     // Columns are matched by type name, so only double columns get number formats
                     // and sums.
-                    if (gvIXRARIA_SalesAnalysisStockSummary.Columns[i].ColumnType.ToString() == "System.Double")
+                    if (gvDIZAYN_SalesAnalysisStockSummary.Columns[i].ColumnType.ToString() == "System.Double")
                     {
                         // Percentage columns get one decimal and no footer sum, because a sum of
                         // shares would mean nothing.
-                        if (gvIXRARIA_SalesAnalysisStockSummary.Columns[i].FieldName.Contains("Rate") ||
-                            gvIXRARIA_SalesAnalysisStockSummary.Columns[i].FieldName.Contains("%"))
+                        if (gvDIZAYN_SalesAnalysisStockSummary.Columns[i].FieldName.Contains("Rate") ||
+                            gvDIZAYN_SalesAnalysisStockSummary.Columns[i].FieldName.Contains("%"))
                         {
-                            uf.NumericColumn(gvIXRARIA_SalesAnalysisStockSummary, gvIXRARIA_SalesAnalysisStockSummary.Columns[i].FieldName, "{0:n1}");
+                            uf.NumericColumn(gvDIZAYN_SalesAnalysisStockSummary, gvDIZAYN_SalesAnalysisStockSummary.Columns[i].FieldName, "{0:n1}");
                         }
                         else
                         {
-                            uf.NumericColumn(gvIXRARIA_SalesAnalysisStockSummary, gvIXRARIA_SalesAnalysisStockSummary.Columns[i].FieldName, "{0:n0}");
-                            uf.NumericColumnSummary(gvIXRARIA_SalesAnalysisStockSummary, gvIXRARIA_SalesAnalysisStockSummary.Columns[i].FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_SalesAnalysisStockSummary, gvDIZAYN_SalesAnalysisStockSummary.Columns[i].FieldName, "{0:n0}");
+                            uf.NumericColumnSummary(gvDIZAYN_SalesAnalysisStockSummary, gvDIZAYN_SalesAnalysisStockSummary.Columns[i].FieldName, "{0:n0}", DevExpress.Data.SummaryItemType.Sum);
                             // This repeats the sum in each product group's footer under the same
                             // column.
                             DevExpress.XtraGrid.GridGroupSummaryItem item = new DevExpress.XtraGrid.GridGroupSummaryItem();
-                            item.FieldName = gvIXRARIA_SalesAnalysisStockSummary.Columns[i].FieldName;
-                            item.ShowInGroupColumnFooter = gvIXRARIA_SalesAnalysisStockSummary.Columns[i];
+                            item.FieldName = gvDIZAYN_SalesAnalysisStockSummary.Columns[i].FieldName;
+                            item.ShowInGroupColumnFooter = gvDIZAYN_SalesAnalysisStockSummary.Columns[i];
                             item.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                             item.DisplayFormat = "{0:n0}";
-                            gvIXRARIA_SalesAnalysisStockSummary.GroupSummary.Add(item);
+                            gvDIZAYN_SalesAnalysisStockSummary.GroupSummary.Add(item);
                         }
                     }
                 }
@@ -178,15 +179,15 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
                 // not from the grid itself.
                 DevExpress.XtraGrid.GridGroupSummaryItem item1 = new DevExpress.XtraGrid.GridGroupSummaryItem();
                 item1.FieldName = "Stok Kodu";
-                item1.ShowInGroupColumnFooter = gvIXRARIA_SalesAnalysisStockSummary.Columns["Stok Kodu"];
+                item1.ShowInGroupColumnFooter = gvDIZAYN_SalesAnalysisStockSummary.Columns["Stok Kodu"];
                 item1.SummaryType = DevExpress.Data.SummaryItemType.Custom;
-                gvIXRARIA_SalesAnalysisStockSummary.GroupSummary.Add(item1);
+                gvDIZAYN_SalesAnalysisStockSummary.GroupSummary.Add(item1);
 
                 DevExpress.XtraGrid.GridGroupSummaryItem item2 = new DevExpress.XtraGrid.GridGroupSummaryItem();
                 item2.FieldName = "Stok Adı";
-                item2.ShowInGroupColumnFooter = gvIXRARIA_SalesAnalysisStockSummary.Columns["Stok Adı"];
+                item2.ShowInGroupColumnFooter = gvDIZAYN_SalesAnalysisStockSummary.Columns["Stok Adı"];
                 item2.SummaryType = DevExpress.Data.SummaryItemType.Custom;
-                gvIXRARIA_SalesAnalysisStockSummary.GroupSummary.Add(item2);
+                gvDIZAYN_SalesAnalysisStockSummary.GroupSummary.Add(item2);
             }
 
             // The overlay is closed before the focus is restored, so the row is made visible on an
@@ -197,8 +198,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesAnalysis
             {
                 // LocateByValue returns an invalid handle when the saved stock code is no longer
                 // in the data, and then no row is focused.
-                gvIXRARIA_SalesAnalysisStockSummary.FocusedRowHandle = gvIXRARIA_SalesAnalysisStockSummary.LocateByValue("Stok Kodu", StokKodu);
-                gvIXRARIA_SalesAnalysisStockSummary.MakeRowVisible(gvIXRARIA_SalesAnalysisStockSummary.FocusedRowHandle);
+                gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle = gvDIZAYN_SalesAnalysisStockSummary.LocateByValue("Stok Kodu", StokKodu);
+                gvDIZAYN_SalesAnalysisStockSummary.MakeRowVisible(gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle);
             }
 
         }

@@ -1,6 +1,6 @@
-namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
+namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
 {
-    partial class IXRARIA_SalesOrdersSendMail
+    partial class DIZAYN_SalesOrdersSendMail
     {
         /// <summary>
         /// Required designer variable.
@@ -85,7 +85,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
             this.labelControl1.TabIndex = 248;
             this.labelControl1.Text = "Sıralama";
             // 
-            // IXRARIA_SalesOrdersSendMail
+            // DIZAYN_SalesOrdersSendMail
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -96,7 +96,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "IXRARIA_SalesOrdersSendMail";
+            this.Name = "DIZAYN_SalesOrdersSendMail";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Sipariş Bakiye Listesi Mail";
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1.Properties)).EndInit();

@@ -3,9 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
 {
-    partial class IXRARIA_PurchaseOrdersCloseOrders
+    partial class DIZAYN_PurchaseOrdersCloseOrders
     {
         /// <summary>
         /// Required designer variable.
@@ -34,10 +34,10 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
         private void InitializeComponent()
         {
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
-            this.gvIXRARIA_PurchaseOrdersCloseOrders = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gcIXRARIA_PurchaseOrdersCloseOrders = new DevExpress.XtraGrid.GridControl();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_PurchaseOrdersCloseOrders)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_PurchaseOrdersCloseOrders)).BeginInit();
+            this.gvDIZAYN_PurchaseOrdersCloseOrders = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_PurchaseOrdersCloseOrders = new DevExpress.XtraGrid.GridControl();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_PurchaseOrdersCloseOrders)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_PurchaseOrdersCloseOrders)).BeginInit();
             this.SuspendLayout();
             // 
             // btnSave
@@ -56,46 +56,46 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
             this.btnSave.Text = "Siparişleri Kapat";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
-            // gvIXRARIA_PurchaseOrdersCloseOrders
+            // gvDIZAYN_PurchaseOrdersCloseOrders
             // 
-            this.gvIXRARIA_PurchaseOrdersCloseOrders.GridControl = this.gcIXRARIA_PurchaseOrdersCloseOrders;
-            this.gvIXRARIA_PurchaseOrdersCloseOrders.Name = "gvIXRARIA_PurchaseOrdersCloseOrders";
-            this.gvIXRARIA_PurchaseOrdersCloseOrders.OptionsPrint.UsePrintStyles = false;
-            this.gvIXRARIA_PurchaseOrdersCloseOrders.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_PurchaseOrdersCloseOrders_RowCellStyle);
+            this.gvDIZAYN_PurchaseOrdersCloseOrders.GridControl = this.gcDIZAYN_PurchaseOrdersCloseOrders;
+            this.gvDIZAYN_PurchaseOrdersCloseOrders.Name = "gvDIZAYN_PurchaseOrdersCloseOrders";
+            this.gvDIZAYN_PurchaseOrdersCloseOrders.OptionsPrint.UsePrintStyles = false;
+            this.gvDIZAYN_PurchaseOrdersCloseOrders.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_PurchaseOrdersCloseOrders_RowCellStyle);
             // 
-            // gcIXRARIA_PurchaseOrdersCloseOrders
+            // gcDIZAYN_PurchaseOrdersCloseOrders
             // 
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.Location = new System.Drawing.Point(0, 0);
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.MainView = this.gvIXRARIA_PurchaseOrdersCloseOrders;
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.Name = "gcIXRARIA_PurchaseOrdersCloseOrders";
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.Size = new System.Drawing.Size(1372, 669);
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.TabIndex = 153;
-            this.gcIXRARIA_PurchaseOrdersCloseOrders.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_PurchaseOrdersCloseOrders});
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.Location = new System.Drawing.Point(0, 0);
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.MainView = this.gvDIZAYN_PurchaseOrdersCloseOrders;
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.Name = "gcDIZAYN_PurchaseOrdersCloseOrders";
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.Size = new System.Drawing.Size(1372, 669);
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.TabIndex = 153;
+            this.gcDIZAYN_PurchaseOrdersCloseOrders.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_PurchaseOrdersCloseOrders});
             // 
-            // IXRARIA_PurchaseOrdersCloseOrders
+            // DIZAYN_PurchaseOrdersCloseOrders
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1372, 746);
-            this.Controls.Add(this.gcIXRARIA_PurchaseOrdersCloseOrders);
+            this.Controls.Add(this.gcDIZAYN_PurchaseOrdersCloseOrders);
             this.Controls.Add(this.btnSave);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "IXRARIA_PurchaseOrdersCloseOrders";
+            this.Name = "DIZAYN_PurchaseOrdersCloseOrders";
             this.Text = "Sipariş Kapatma";
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_PurchaseOrdersCloseOrders)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_PurchaseOrdersCloseOrders)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_PurchaseOrdersCloseOrders)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_PurchaseOrdersCloseOrders)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_PurchaseOrdersCloseOrders;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_PurchaseOrdersCloseOrders;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_PurchaseOrdersCloseOrders;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_PurchaseOrdersCloseOrders;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit riteCloseCause = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
     }

@@ -14,9 +14,9 @@ using System.Windows.Forms;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using Excel = Microsoft.Office.Interop.Excel;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
 {
-    public partial class IXRARIA_PurchaseOrdersSendMail : CustomXtraForm
+    public partial class DIZAYN_PurchaseOrdersSendMail : CustomXtraForm
     {
         UsefulFunctions uf = new UsefulFunctions();
         DataTable dt = new DataTable();
@@ -29,7 +29,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
         /// Takes the caller's order rows, a base path whose ".xlsx" and ".pdf" files are attached
         /// when they exist, and whether to build picture cards instead of a list.
         /// </summary>
-        public IXRARIA_PurchaseOrdersSendMail(string rawfilename, DataTable dt, bool WithPicture)
+        public DIZAYN_PurchaseOrdersSendMail(string rawfilename, DataTable dt, bool WithPicture)
         {
             InitializeComponent();
             this.dt = dt;
@@ -57,14 +57,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
 
 
 
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
 
 
                 // One card per supplier and stock pair: rows sharing the grouping key are merged
                 // and their balances summed, so two orders of 40 and 60 for the same item give a
                 // card showing 100.
                 DataTable uniqueCcDt128 = dt.AsEnumerable()
-                .GroupBy(r => new h<object, object, object, object, object>(r["Tedarikçi Cari Hesap Kodu"], r["Tedarikçi Cari Hesap Adı"], r["Stok Kodu"], r["Stok Adı"], r["Malzeme Cinsi"]))
+                .GroupBy(r => new { Col1 = r["Tedarikçi Cari Hesap Kodu"], Col2 = r["Tedarikçi Cari Hesap Adı"], Col3 = r["Stok Kodu"], Col4 = r["Stok Adı"], Col6 = r["Malzeme Cinsi"] })
                 .Select(g =>
                 {
                     DataRow row = dt.NewRow();
@@ -90,7 +89,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                 uniqueCcDt128 = uniqueCcDt128.DefaultView.ToTable();
 
 
-                ExcelPackage excelApp = new ExcelPackage(TemplateFile);
+                ExcelPackage excelApp = new ExcelPackage(new System.IO.FileInfo(TemplateFile));
                 // Only the "FOTOLU" sheet is kept in this branch; the list branch deletes it
                 // instead.
                 excelApp.Workbook.Worksheets.Delete(excelApp.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
@@ -98,7 +97,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                 worksheetFinal.Select();
                 // Row 4 is the first row of the template card, so its height is reused for every
                 // copied band.
-                double defaultRowHeight = worksheetFinal.Rows[4].Height;
+                double defaultRowHeight = worksheetFinal.Row(4).Height;
 
                 worksheetFinal.Cells[2, 15].Value = DateTime.Now;
                 worksheetFinal.Cells[3, 15].Value = Login.CurrentUser.Name + " " + Login.CurrentUser.Surname;
@@ -128,7 +127,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                             for (int i = 0; i < 13; i++)
                             {
                                 worksheetFinal.Cells[4, 2, 16, 15].Copy(worksheetFinal.Cells[(kHeight * 13 + 4), (kWidth * 7 + 2)]);
-                                worksheetFinal.Rows[(kHeight * 13 + 4) + i].Height = defaultRowHeight;
+                                worksheetFinal.Row((kHeight * 13 + 4) + i).Height = defaultRowHeight;
                             }
                         }
                     }
@@ -207,7 +206,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                 string fileNamePDFRaw = fileNameRaw.Replace(".xlsx", ".pdf");
                 // The package is saved and disposed before Excel opens the file, so the export
                 // reads the finished workbook.
-                excelApp.SaveAs(fileNameRaw);
+                excelApp.SaveAs(new System.IO.FileInfo(fileNameRaw));
                 excelApp.Dispose();
 
                 Excel.Application xlApp;
@@ -288,7 +287,6 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                 IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, overlayWindowOptions: new OverlayWindowOptions { BackColor = Color.Black });
 
 
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
 
 
                 // Sort choices in list mode include the revised delivery date, unlike the card
@@ -302,11 +300,11 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                 dt = dt.DefaultView.ToTable();
 
 
-                ExcelPackage excelApp = new ExcelPackage(TemplateFile);
+                ExcelPackage excelApp = new ExcelPackage(new System.IO.FileInfo(TemplateFile));
                 ExcelWorksheet worksheetStart = excelApp.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
                 // Data rows start at row 5, directly under the template's header rows.
                 int CurrentRowsCount = 5;
-                double defaultRowHeight = worksheetStart.Rows[5].Height;
+                double defaultRowHeight = worksheetStart.Row(5).Height;
 
                 Int32 counter = 0;
 
@@ -323,7 +321,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
                     counter++;
                     // Each new row takes the height of the first data row so rows added past the
                     // template match it.
-                    worksheetStart.Rows[CurrentRowsCount].Height = defaultRowHeight;
+                    worksheetStart.Row(CurrentRowsCount).Height = defaultRowHeight;
                     uf.ExcelCellBorderAllAround(worksheetStart.Cells[CurrentRowsCount, 2, CurrentRowsCount, 15], OfficeOpenXml.Style.ExcelBorderStyle.Thin);
                     worksheetStart.Cells[CurrentRowsCount, 2, CurrentRowsCount, 15].Style.WrapText = true;
                     // Columns 2 and 3 are merged below to hold the running line number.
@@ -370,7 +368,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
 
                 string fileNameRaw = System.IO.Path.GetTempPath() + Guid.NewGuid() + ".xlsx";
                 string fileNamePDFRaw = fileNameRaw.Replace(".xlsx", ".pdf");
-                excelApp.SaveAs(fileNameRaw);
+                excelApp.SaveAs(new System.IO.FileInfo(fileNameRaw));
                 excelApp.Dispose();
 
                 Excel.Application xlApp;

@@ -6,9 +6,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Pelroto.Classes;
 
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
 {
-    public partial class IXRARIA_PurchaseOrdersCloseOrders : CustomXtraForm
+    public partial class DIZAYN_PurchaseOrdersCloseOrders : CustomXtraForm
     {
         private DBTasks dbt = new DBTasks();
 
@@ -18,7 +18,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
 
         private DataTable dt = new DataTable();
 
-        public IXRARIA_PurchaseOrdersCloseOrders(DataTable dt)
+        public DIZAYN_PurchaseOrdersCloseOrders(DataTable dt)
         {
             InitializeComponent();
             this.dt = dt;
@@ -30,44 +30,44 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
             riteCloseCause.MaxLength = 100;
             dt.Columns.Add("Sipariş Kapatma Sebebi");
 
-            gcIXRARIA_PurchaseOrdersCloseOrders.DataSource = null;
-            gvIXRARIA_PurchaseOrdersCloseOrders.Columns.Clear();
-            gcIXRARIA_PurchaseOrdersCloseOrders.DataSource = dt;
-            uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_PurchaseOrdersCloseOrders);
+            gcDIZAYN_PurchaseOrdersCloseOrders.DataSource = null;
+            gvDIZAYN_PurchaseOrdersCloseOrders.Columns.Clear();
+            gcDIZAYN_PurchaseOrdersCloseOrders.DataSource = dt;
+            uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_PurchaseOrdersCloseOrders);
 
-            gvIXRARIA_PurchaseOrdersCloseOrders.OptionsView.ShowFooter = true;
+            gvDIZAYN_PurchaseOrdersCloseOrders.OptionsView.ShowFooter = true;
 
-            gvIXRARIA_PurchaseOrdersCloseOrders.OptionsBehavior.Editable = true;
+            gvDIZAYN_PurchaseOrdersCloseOrders.OptionsBehavior.Editable = true;
 
-            gvIXRARIA_PurchaseOrdersCloseOrders.Columns["Sipariş Kapatma Sebebi"].VisibleIndex = 0;
+            gvDIZAYN_PurchaseOrdersCloseOrders.Columns["Sipariş Kapatma Sebebi"].VisibleIndex = 0;
 
-            foreach (DevExpress.XtraGrid.Columns.GridColumn dc in gvIXRARIA_PurchaseOrdersCloseOrders.Columns)
+            foreach (DevExpress.XtraGrid.Columns.GridColumn dc in gvDIZAYN_PurchaseOrdersCloseOrders.Columns)
                 if (!new[] { "Sipariş Kapatma Sebebi" }.Contains(dc.FieldName))
                     dc.OptionsColumn.AllowEdit = false;
 
-            if (gvIXRARIA_PurchaseOrdersCloseOrders.DataRowCount > 0)
+            if (gvDIZAYN_PurchaseOrdersCloseOrders.DataRowCount > 0)
             {
-                for (int i = 0; i < gvIXRARIA_PurchaseOrdersCloseOrders.Columns.Count; i++)
+                for (int i = 0; i < gvDIZAYN_PurchaseOrdersCloseOrders.Columns.Count; i++)
                 {
-                    if (gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].ColumnType.ToString() == "System.Double")
+                    if (gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].ColumnType.ToString() == "System.Double")
                     {
-                        if (gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Miktar"))
+                        if (gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Miktar"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseOrdersCloseOrders, gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}");
-                            uf.NumericColumnSummary(gvIXRARIA_PurchaseOrdersCloseOrders, gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_PurchaseOrdersCloseOrders, gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}");
+                            uf.NumericColumnSummary(gvDIZAYN_PurchaseOrdersCloseOrders, gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                         }
-                        else if (gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Fiyat"))
+                        else if (gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Fiyat"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseOrdersCloseOrders, gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n4}");
+                            uf.NumericColumn(gvDIZAYN_PurchaseOrdersCloseOrders, gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n4}");
                         }
-                        else if (gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Kur"))
+                        else if (gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Kur"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseOrdersCloseOrders, gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}");
+                            uf.NumericColumn(gvDIZAYN_PurchaseOrdersCloseOrders, gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}");
                         }
-                        else if (gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Tutar"))
+                        else if (gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName.Contains("Tutar"))
                         {
-                            uf.NumericColumn(gvIXRARIA_PurchaseOrdersCloseOrders, gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}");
-                            uf.NumericColumnSummary(gvIXRARIA_PurchaseOrdersCloseOrders, gvIXRARIA_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                            uf.NumericColumn(gvDIZAYN_PurchaseOrdersCloseOrders, gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}");
+                            uf.NumericColumnSummary(gvDIZAYN_PurchaseOrdersCloseOrders, gvDIZAYN_PurchaseOrdersCloseOrders.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                         }
                     }
                 }
@@ -87,7 +87,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
 				return base.ProcessDialogKey(keyData);
 		}
 
-		private void gvIXRARIA_PurchaseOrdersCloseOrders_RowCellStyle(object sender, RowCellStyleEventArgs e)
+		private void gvDIZAYN_PurchaseOrdersCloseOrders_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView view = sender as GridView;
 
@@ -118,12 +118,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (gvIXRARIA_PurchaseOrdersCloseOrders.DataRowCount == 0)
+            if (gvDIZAYN_PurchaseOrdersCloseOrders.DataRowCount == 0)
                 return;
             DialogResult diares = XtraMessageBox.Show("Siparişleri Kapatmak İstediğinize Emin misiniz?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (diares == DialogResult.Yes)
             {
-                DataTable data = uf.GetDataTable(gvIXRARIA_PurchaseOrdersCloseOrders).AsEnumerable().CopyToDataTable();
+                DataTable data = uf.GetDataTable(gvDIZAYN_PurchaseOrdersCloseOrders).AsEnumerable().CopyToDataTable();
 
                 foreach (DataRow row in data.Rows)
                 {

@@ -10,9 +10,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
+namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
 {
-    public partial class IXRARIA_SalesOrdersSendMail : Classes.CustomXtraForm
+    public partial class DIZAYN_SalesOrdersSendMail : Classes.CustomXtraForm
     {
         private Classes.UsefulFunctions uf = new Classes.UsefulFunctions();
         private DataTable dt = new DataTable();
@@ -20,7 +20,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
         private string rawfilename;
         private bool WithPicture = false;
 
-        public IXRARIA_SalesOrdersSendMail(string rawfilename, DataTable dt, bool WithPicture)
+        public DIZAYN_SalesOrdersSendMail(string rawfilename, DataTable dt, bool WithPicture)
         {
             InitializeComponent();
             this.dt = dt;
@@ -47,8 +47,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
                 var owi = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
 
 
-                // EPPlus requires a license context to be set before any ExcelPackage is created.
-                OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
                 // Rows that share customer, product, raw material and customer stock code collapse
                 // into one photo block, and their balances are added together. Nullable Sum skips
@@ -90,7 +88,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
                 groupedTable = groupedTable.DefaultView.ToTable();
 
 
-                var excel = new OfficeOpenXml.ExcelPackage(fullfilename);
+                var excel = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(fullfilename));
                 // Each layout deletes the other layout's sheet, so the saved file and its PDF
                 // contain only the chosen list.
                 excel.Workbook.Worksheets.Delete(excel.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"]);
@@ -99,7 +97,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
 
                 // Row 4 is the first row of the template block. Its height is reused for every
                 // copied block so all blocks print at the same size.
-                double defaultRowHeight = ws.Rows[4].Height;
+                double defaultRowHeight = ws.Row(4).Height;
 
 
                 ws.Cells[2, 15].Value = DateTime.Now;
@@ -128,7 +126,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
                             for (int i = 0; i < 13; i++)
                             {
                                 ws.Cells[4, 2, 16, 15].Copy(ws.Cells[counter2 * 13 + 4, counter * 7 + 2]);
-                                ws.Rows[counter2 * 13 + 4 + i].Height = defaultRowHeight;
+                                ws.Row(counter2 * 13 + 4 + i).Height = defaultRowHeight;
                             }
                         }
                     }
@@ -188,9 +186,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
                     // left without an image.
                     if (!string.IsNullOrWhiteSpace(imgFilePath))
                     {
-                        if (File.Exists(Classes.MainVariables.PathPictureSource + @"\MAMUL RESİMLERİ\" + imgFilePath + ".jpg"))
+                        if (File.Exists(@"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\" + imgFilePath + ".jpg"))
                         {
-                            using (var oImage = new Bitmap(Classes.MainVariables.PathPictureSource + @"\MAMUL RESİMLERİ\" + imgFilePath + ".jpg"))
+                            using (var oImage = new Bitmap(@"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\" + imgFilePath + ".jpg"))
                             {
                                 ExcelPicture excelPicture = null;
                                 if (oImage != null)
@@ -201,11 +199,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
                                     excelPicture = ws.Drawings.AddPicture(imgFilePath + rowIndex.ToString(), oImage);
                                     excelPicture.From.Column = counter * 7 + 1;
                                     excelPicture.From.Row = counter2 * 13 + 5;
-                                    excelPicture.LockAspectRatio = true;
                                     // SetSize takes pixels. The picture is anchored one row below
                                     // the block's top row, at the block's first column.
                                     excelPicture.SetSize(250, 300);
-                                    excelPicture.LockAspectRatio = true;
                                     // 28575 EMU is 3/96 inch, about 3 pixels at 96 DPI. This
                                     // nudges the picture off the cell border.
                                     excelPicture.From.ColumnOff = 28575;
@@ -264,7 +260,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
 
                 // Excel opens the file from disk, so the package must be saved and released before
                 // the interop call.
-                excel.SaveAs(tempFile);
+                excel.SaveAs(new System.IO.FileInfo(tempFile));
                 excel.Dispose();
 
                 Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
@@ -322,7 +318,6 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
                 return;
             }
             var owi1 = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
-            OfficeOpenXml.ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
 
 
             // In the plain list each sort also orders by revised delivery date, so the orders of
@@ -339,13 +334,13 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
             dt = dt.DefaultView.ToTable();
 
             var curMusteri1 = "";
-            ExcelPackage excel1 = new ExcelPackage(fullfilename1);
+            ExcelPackage excel1 = new ExcelPackage(new System.IO.FileInfo(fullfilename1));
             ExcelWorksheet ws2 = excel1.Workbook.Worksheets["GEÇMİŞ_SİPARİŞ_VERI"];
             // Data rows start at row 5 of the template. Row 5's height is reused for every written
             // row.
             int rowIndexExcel = 5;
 
-            double defaultRowHeight1 = ws2.Rows[5].Height;
+            double defaultRowHeight1 = ws2.Row(5).Height;
 
             int _srno = 0;
 
@@ -358,7 +353,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
             foreach (DataRow row in dt.Rows)
             {
                 _srno++;
-                ws2.Rows[rowIndexExcel].Height = defaultRowHeight1;
+                ws2.Row(rowIndexExcel).Height = defaultRowHeight1;
                 uf.ExcelCellBorderAllAround(ws2.Cells[rowIndexExcel, 2, rowIndexExcel, 15], ExcelBorderStyle.Thin);
                 ws2.Cells[rowIndexExcel, 2, rowIndexExcel, 15].Style.WrapText = true;
                 ws2.Cells[rowIndexExcel, 2].Value = _srno;
@@ -426,7 +421,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsIXRARIA_SalesOrders
             var tempFile1 = Path.GetTempPath() + Guid.NewGuid().ToString() + ".xlsx";
             var pdfpath1 = tempFile1.Replace(".xlsx", ".pdf");
 
-            excel1.SaveAs(tempFile1);
+            excel1.SaveAs(new System.IO.FileInfo(tempFile1));
             excel1.Dispose();
 
             Microsoft.Office.Interop.Excel.Application excelApp1 = new Microsoft.Office.Interop.Excel.Application();

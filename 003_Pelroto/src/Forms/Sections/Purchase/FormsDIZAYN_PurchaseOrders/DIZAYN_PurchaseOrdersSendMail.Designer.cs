@@ -1,6 +1,6 @@
-namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
+namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
 {
-    partial class IXRARIA_PurchaseOrdersSendMail
+    partial class DIZAYN_PurchaseOrdersSendMail
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -72,7 +72,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
             this.labelControl1.TabIndex = 251;
             this.labelControl1.Text = "Sıralama";
             // 
-            // IXRARIA_PurchaseOrdersSendMail
+            // DIZAYN_PurchaseOrdersSendMail
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -83,7 +83,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsIXRARIA_PurchaseOrders
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "IXRARIA_PurchaseOrdersSendMail";
+            this.Name = "DIZAYN_PurchaseOrdersSendMail";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Sipariş Bakiye Listesi Mail";
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1.Properties)).EndInit();

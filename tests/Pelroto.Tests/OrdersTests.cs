@@ -1,0 +1,324 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using OfficeOpenXml;
+using Pelroto.Forms.Sections.Sales;
+using Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders;
+using Xunit;
+
+namespace Pelroto.Tests
+{
+    [Collection("Pelroto")]
+    public class OrdersTests
+    {
+        private readonly TestEnvironment env;
+        public OrdersTests(TestEnvironment env) { this.env = env; }
+
+        private void Erp(string sql) => env.Execute(TestEnvironment.ErpDatabase, sql, "@y", Seed.Period);
+
+        /// <summary>
+        /// One stock at 3 EUR (40 TL a EUR): OR-M1 has a late firm order (100, 40 dispatched) and a
+        /// forecast order, OR-M2 a firm order due next year; one open purchase order of the stock.
+        /// </summary>
+        private void SeedOrders()
+        {
+            Erp(@"DELETE FROM STOK40T WHERE KOD = 'OR-S1'; DELETE FROM OTOSP1L WHERE KOD = 'OR-S1'; DELETE FROM STOK63T WHERE KOD = 'OR-S1';
+                  DELETE FROM STOK46T WHERE KOD = 'OR-S1'; DELETE FROM CARI00 WHERE KOD LIKE 'OR-%'; DELETE FROM STOK00 WHERE KOD = 'OR-S1';
+                  DELETE FROM STOK48T WHERE KOD = 'OR-S1'; DELETE FROM KONTAKT0 WHERE SIRKET_CH_KODU LIKE 'OR-%'");
+            Erp("INSERT INTO CARI00 (KOD, AD, AP10) VALUES ('OR-M1', 'Müşteri Bir', 1), ('OR-M2', 'Müşteri İki', 1), ('OR-T1', 'Tedarikçi Bir', 1), ('OR-T2', 'Tedarikçi İki', 1)");
+            Erp("INSERT INTO STOK00 (KOD, AD, AP10, IUNIT, REFTEXT01) VALUES ('OR-S1', 'Kapak', 1, 'AD', 'MK-1')");
+            Erp("INSERT INTO STOK48T (KOD, KRI_TARIH_1, KRI_TARIH_2, PRICE, PRICEUNIT) VALUES ('OR-S1', '2000/01/01', '2099/12/31', 3, 'EUR')");
+            Erp("IF NOT EXISTS (SELECT 1 FROM EXCRATT WHERE CODEFROM = 'EUR' AND EVRAKNOTARIH = '2000/01/01') INSERT INTO EXCRATT (EVRAKNOTARIH, CODEFROM, KURS_1) VALUES ('2000/01/01', 'EUR', 40)");
+            Erp(@"INSERT INTO STOK40T (EVRAKNO, ARTNO, KOD, MUSTERIKODU, TARIH, REV_RTESTARIH, SF_MIKTAR, SF_NETKAPANANMIK, SF_SF_UNIT, ACIKKAPALI) VALUES
+                  ('OR-SIP1', 'OR-A1', 'OR-S1', 'OR-M1', '2001/01/05', '2001/02/01', 100, 40, 'AD', ''),
+                  ('OR-SIP2', 'OR-A2', 'OR-S1', 'OR-M2', '2001/01/06', '2098/02/01', 10, 0, 'AD', '')");
+            Erp("INSERT INTO OTOSP1L (EVRAKNO, ARTNO, KOD, MUSTERIKODU, TARIH, TESTARIH, SF_MIKTAR, SF_SF_UNIT) VALUES ('OR-ONG1', 'OR-F1', 'OR-S1', 'OR-M1', '2001/01/07', '2098/03/01', 50, 'AD')");
+            Erp("INSERT INTO STOK63T (EVRAKNO, TARIH, CARIHESAPKODU, EIRSALIYENO, SRNUM, KOD, SF_MIKTAR, SIPARTNO) VALUES ('OR-IRS1', '2001/01/20', 'OR-M1', 'OR-EF1', 1, 'OR-S1', 40, 'OR-A1')");
+            Erp(@"INSERT INTO STOK46T (EVRAKNO, ARTNO, KOD, CH_KODU, TARIH, REV_RTESTARIH, SF_MIKTAR, SF_NETKAPANANMIK, ACIKKAPALI) VALUES
+                  ('OR-PO1', 'OR-P1', 'OR-S1', 'OR-T1', '2001/01/02', '2098/12/20', 500, 100, ''), ('OR-PO2', 'OR-P2', 'OR-S1', 'OR-T2', '2001/01/03', '2001/03/01', 20, 0, '')");
+            Erp("DELETE FROM STOK68T WHERE KOD = 'OR-S1'; INSERT INTO STOK68T (EVRAKNO, TARIH, CARIHESAPKODU, SRNUM, KOD, SF_MIKTAR, SIPARTNO) VALUES ('OR-GRS1', '2001/02/01', 'OR-T1', 1, 'OR-S1', 100, 'OR-P1')");
+            Erp("INSERT INTO KONTAKT0 (EVRAKNO, SIRKET_CH_KODU, MESLEK, SIRKET_EMAIL_1, AP10) VALUES ('OR-K1', 'OR-M1', 'SATINALMA', 'satinalma@musteri.example', 1), ('OR-K2', 'OR-T1', 'SATIŞ', 'satis@tedarikci.example', 1)");
+        }
+
+        /// <summary>Filters the test's stock and the given account ("" for all).</summary>
+        private static void Filter(Form form, string current)
+        {
+            Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = "OR-S1";
+            Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = "OR-S1";
+            Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = current;
+            Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = current;
+            Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The workbooks the ERP keeps under its Images folder, in their plainest form; the ERP's
+        /// application path points at them while <paramref name="act"/> runs.
+        /// </summary>
+        private void WithTemplates(Action act)
+        {
+            string dir = Path.Combine(env.DataFolder, "erp-templates");
+            Directory.CreateDirectory(Path.Combine(dir, "Images"));
+            void Book(string name, params string[] sheets)
+            {
+                using (var package = new ExcelPackage())
+                {
+                    foreach (string sheet in sheets)
+                    {
+                        ExcelWorksheet ws = package.Workbook.Worksheets.Add(sheet);
+                        ws.Cells[2, 4].Value = ws.Cells[2, 7].Value = "SİPARİŞ BAKİYE LİSTESİ";
+                        ws.Cells[4, 15].Value = "Müşteri Sipariş No";
+                    }
+                    package.SaveAs(new FileInfo(Path.Combine(dir, "Images", name)));
+                }
+            }
+            Book("Bakiye_Hafta_Raporu.xlsx", "Sayfa1");
+            Book("Sipariş Bakiye Listesi.xlsx", "FOTOLU", "GEÇMİŞ_SİPARİŞ_VERI");
+            object before = env.Execute("Pelroto", "SELECT ApplicationPath FROM ERPS WHERE ERPName = 'NETSIS'");
+            env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", dir);
+            try { act(); }
+            finally { env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", before); }
+        }
+
+        /// <summary>
+        /// DIZAYN_SalesOrders lists a customer's open firm and forecast lines with their state and TL
+        /// and EURO balances, totals them in the summary boxes, and shows the focused line's dispatches
+        /// and the open purchase orders of its stock.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersListOpenLinesWithBalancesDispatchesAndPurchaseOrders()
+        {
+            SeedOrders();
+            object[] orders = null, states = null, balances = null, dispatches = null, purchases = null;
+            string late = null, total = null;
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user1", (main, form) =>
+            {
+                GridView view = Ui.Field<GridView>(form, "gvDIZAYN_SalesOrders");
+                Filter(form, "OR-M1");
+                orders = NavBar.Column(view, "Sipariş No");
+                states = NavBar.Column(view, "Durum");
+                balances = NavBar.Column(view, "TL Bakiye Tutar");
+                late = Ui.Field<LabelControl>(form, "lblLateAmountTL").Text;
+                total = Ui.Field<LabelControl>(form, "lblTotalBudgetAmountTL").Text;
+                view.FocusedRowHandle = 1;
+                view.FocusedRowHandle = 0;
+                dispatches = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_SalesOrdersShipments"), "İrsaliye No");
+                purchases = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_SalesOrdersPurchaseOrders"), "Sipariş No");
+            });
+            Assert.Equal(new object[] { "OR-SIP1", "OR-ONG1" }, orders);
+            Assert.Equal(new object[] { "Geç Kalınmış", "Gelecek Sevkiyat" }, states);
+            Assert.Equal(new object[] { 7200.0, 6000.0 }, balances);
+            Assert.Equal(7200.ToString("n0"), late);
+            Assert.Equal(13200.ToString("n0"), total);
+            Assert.Equal(new object[] { "OR-IRS1" }, dispatches);
+            Assert.Equal(new object[] { "OR-PO2", "OR-PO1" }, purchases);
+        }
+
+        /// <summary>A note typed into a line's Açıklama cell is saved on that order line.</summary>
+        [Fact]
+        public void SalesOrdersNoteIsSavedOnTheOrderLine()
+        {
+            SeedOrders();
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user2", (main, form) =>
+            {
+                GridView view = Ui.Field<GridView>(form, "gvDIZAYN_SalesOrders");
+                Filter(form, "OR-M1");
+                view.SetRowCellValue(0, "Açıklama", "Müşteri erteledi");
+            });
+            Assert.Equal("Müşteri erteledi", env.Execute(TestEnvironment.ErpDatabase, "SELECT ACIKLAMA FROM STOK40T WHERE ARTNO = 'OR-A1'"));
+        }
+
+        /// <summary>
+        /// The close dialog refuses lines without a reason; with one it closes the ticked firm and
+        /// forecast lines in the ERP after a confirmation, and the list drops them.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersCloseSelectedLinesWithTheirReason()
+        {
+            SeedOrders();
+            object[] after = null;
+            int refused = 0;
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user3", (main, form) =>
+            {
+                GridView view = Ui.Field<GridView>(form, "gvDIZAYN_SalesOrders");
+                Filter(form, "OR-M1");
+                view.SetRowCellValue(0, "Seçim", true);
+                view.SetRowCellValue(1, "Seçim", true);
+                Ui.Call(form, "btnCloseSelecteds_Click", null, EventArgs.Empty);
+                after = NavBar.Column(view, "Sipariş No");
+            }, dialog =>
+            {
+                if (!(dialog is DIZAYN_SalesOrdersCloseOrders close))
+                    return Ui.AllText(dialog).Contains("Emin misiniz") ? DialogResult.Yes : DialogResult.OK;
+                GridView lines = Ui.Field<GridView>(close, "gvSalesOrdersCloseOrders");
+                LoginTests.Nested(() =>
+                {
+                    Ui.Call(close, "btnSave_Click", null, EventArgs.Empty);
+                    refused = Ui.Messages.Count(m => m.Contains("Kapatma Sebebi Girin"));
+                    lines.SetRowCellValue(0, "Siparişin Kapatılma Sebebi", "İptal");
+                    lines.SetRowCellValue(1, "Siparişin Kapatılma Sebebi", "Öngörü düştü");
+                    Ui.Call(close, "btnSave_Click", null, EventArgs.Empty);
+                });
+                return DialogResult.OK;
+            });
+            Assert.Equal(1, refused);
+            Assert.Empty(after);
+            Assert.Equal("K|İptal", env.Execute(TestEnvironment.ErpDatabase, "SELECT ACIKKAPALI + '|' + REFTEXT01 FROM STOK40T WHERE ARTNO = 'OR-A1'"));
+            Assert.Equal("K|Öngörü düştü", env.Execute(TestEnvironment.ErpDatabase, "SELECT ACIKKAPALI2 + '|' + REFTEXT01 FROM OTOSP1L WHERE ARTNO = 'OR-F1'"));
+        }
+
+        /// <summary>
+        /// The weekly Excel puts each line's balance under its week (a late one under "Geçmiş
+        /// Bakiye"); the balance mail is refused for two customers, and for one it opens the mail
+        /// draft to the customer's purchasing contact with the list and its PDF attached.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersWeeklyExcelAndBalanceMailToOneCustomer()
+        {
+            SeedOrders();
+            string drafts = Path.Combine(env.DataFolder, "drafts-orders");
+            Directory.CreateDirectory(drafts);
+            Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
+            object[] weekly = null;
+            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user4", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
+                try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
+                var workbook = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+                using (var package = new ExcelPackage(workbook))
+                {
+                    ExcelWorksheet ws = package.Workbook.Worksheets["Sayfa1"];
+                    weekly = Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 5].Value + "|" + ws.Cells[r, 7].Value).ToArray();
+                }
+                Filter(form, "OR-M1");
+                Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is DIZAYN_SalesOrdersSendMail mail)
+                    try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
+                    catch (Exception e) { Ui.Messages.Add("EXC " + e); }
+                return DialogResult.OK;
+            }));
+            Assert.Contains(Ui.Messages, m => m.Contains("Birden Fazla Müşteri"));
+            Assert.Equal(new object[] { "Müşteri Bir|110|60", "Müşteri İki|10|" }, weekly);
+            string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
+            Assert.Contains("satinalma@musteri.example", draft);
+            Assert.Contains(".pdf", draft);
+            Assert.Contains("Güncel Siparişleriniz Ektedir.", draft);
+        }
+        /// <summary>
+        /// GALDATRA_SalesOrders lists the other customer's line on its own ERP data; closing with no
+        /// line ticked is refused.
+        /// </summary>
+        [Fact]
+        public void GaldatraSalesOrdersListAndRefuseClosingWithoutSelection()
+        {
+            SeedOrders();
+            object[] orders = null;
+            NavBar.InForm<GALDATRA_SalesOrders>(env, "Sales", "GALDATRA_SalesOrders", "or_user5", (main, form) =>
+            {
+                Filter(form, "OR-M2");
+                orders = NavBar.Column(Ui.Field<GridView>(form, "gvGALDATRA_SalesOrders"), "Sipariş No");
+                Ui.Call(form, "btnCloseSelecteds_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(new object[] { "OR-SIP2" }, orders);
+            Assert.Contains(Ui.Messages, m => m.Contains("Seçim Yapınız."));
+        }
+
+        /// <summary>
+        /// The current-account menu's "Satış Siparişleri" opens DIZAYN_SalesOrders by its type name,
+        /// already filtered to the customer and stock.
+        /// </summary>
+        [Fact]
+        public void CurrentAccountMenuOpensTheSalesOrdersOfTheCustomer()
+        {
+            SeedOrders();
+            object[] orders = null;
+            NavBar.InForm<Forms.Sections.Finance.DIZAYN_CurrentExtract>(env, "Finance", "DIZAYN_CurrentExtract", "or_user6", (main, form) =>
+                new Classes.UsefulFunctions().DIZAYN_SalesOrders(null, EventArgs.Empty, "OR-M1", "OR-S1"),
+                dialog =>
+                {
+                    if (dialog is DIZAYN_SalesOrders copy)
+                        orders = NavBar.Column(Ui.Field<GridView>(copy, "gvDIZAYN_SalesOrders"), "Sipariş No");
+                    return DialogResult.OK;
+                });
+            Assert.Equal(new object[] { "OR-SIP1", "OR-ONG1" }, orders);
+        }
+
+        /// <summary>
+        /// DIZAYN_PurchaseOrders lists a supplier's open lines with their balances, the focused line's
+        /// receipts and the sales orders of its stock; a ticked line is closed in the ERP with its
+        /// reason and today's date.
+        /// </summary>
+        [Fact]
+        public void PurchaseOrdersListReceiptsAndCloseSelectedLine()
+        {
+            SeedOrders();
+            object[] orders = null, balances = null, receipts = null, sales = null, after = null;
+            NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseOrders>(env, "Purchase", "DIZAYN_PurchaseOrders", "or_user7", (main, form) =>
+            {
+                GridView view = Ui.Field<GridView>(form, "gvDIZAYN_PurchaseOrders");
+                Filter(form, "OR-T1");
+                orders = NavBar.Column(view, "Sipariş No");
+                balances = NavBar.Column(view, "TL Bakiye Tutar");
+                Ui.Call(form, "gvDIZAYN_PurchaseOrders_FocusedRowChanged", view, new FocusedRowChangedEventArgs(GridControl.InvalidRowHandle, 0));
+                receipts = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_PurchaseOrdersShipments"), "İrsaliye No");
+                sales = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_PurchaseOrdersSalesOrders"), "Sipariş No");
+                view.SetRowCellValue(0, "Seçim", true);
+                Ui.Call(form, "btnCloseSelecteds_Click", null, EventArgs.Empty);
+                after = NavBar.Column(view, "Sipariş No");
+            }, dialog =>
+            {
+                if (!(dialog is Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders.DIZAYN_PurchaseOrdersCloseOrders close))
+                    return Ui.AllText(dialog).Contains("Emin misiniz") ? DialogResult.Yes : DialogResult.OK;
+                Ui.Field<GridView>(close, "gvDIZAYN_PurchaseOrdersCloseOrders").SetRowCellValue(0, "Sipariş Kapatma Sebebi", "Tedarikçi iptal etti");
+                LoginTests.Nested(() => Ui.Call(close, "btnSave_Click", null, EventArgs.Empty));
+                return DialogResult.OK;
+            });
+            Assert.Equal(new object[] { "OR-PO1" }, orders);
+            Assert.Equal(new object[] { 48000.0 }, balances);
+            Assert.Equal(new object[] { "OR-GRS1" }, receipts);
+            Assert.Equal(new object[] { "OR-SIP1", "OR-SIP2" }, sales);
+            Assert.Empty(after);
+            Assert.Equal("K|Tedarikçi iptal etti|" + DateTime.Now.ToString("yyyy/MM/dd"),
+                env.Execute(TestEnvironment.ErpDatabase, "SELECT ACIKKAPALI + '|' + REFTEXT01 + '|' + REFTARIH1 FROM STOK46T WHERE ARTNO = 'OR-P1'"));
+        }
+
+        /// <summary>
+        /// GALDATRA_PurchaseOrders refuses the balance mail for two suppliers; for one it opens the
+        /// mail draft to the supplier's sales contact with the list and its PDF attached.
+        /// </summary>
+        [Fact]
+        public void GaldatraPurchaseOrdersBalanceMailToOneSupplier()
+        {
+            SeedOrders();
+            string drafts = Path.Combine(env.DataFolder, "drafts-purchase");
+            Directory.CreateDirectory(drafts);
+            Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
+            WithTemplates(() => NavBar.InForm<Forms.Sections.Purchase.GALDATRA_PurchaseOrders>(env, "Purchase", "GALDATRA_PurchaseOrders", "or_user8", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
+                Filter(form, "OR-T1");
+                Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders.GALDATRA_PurchaseOrdersSendMail mail)
+                    try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
+                    catch (Exception e) { Ui.Messages.Add("EXC " + e); }
+                return DialogResult.OK;
+            }));
+            Assert.Contains(Ui.Messages, m => m.Contains("Birden Fazla"));
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
+            string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
+            Assert.Contains("satis@tedarikci.example", draft);
+            Assert.Contains(".pdf", draft);
+        }
+    }
+}
