@@ -248,7 +248,9 @@ namespace DevExpress.XtraEditors
             textBox.KeyDown += TextBox_KeyDown;
             textBox.KeyPress += (s, e) => OnKeyPress(e);
             textBox.KeyUp += (s, e) => OnKeyUp(e);
-            textBox.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowEditorMenu(e.Location); };
+            textBox.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowEditorMenu(e.Location); else OnMouseUp(e); };
+            // A click in the text area is the editor's click, as the touch screens' editors expect.
+            textBox.MouseClick += (s, e) => OnMouseClick(e);
             textBox.ContextMenuStrip = new ContextMenuStrip();
             textBox.ContextMenuStrip.Opening += (s, e) => e.Cancel = true;
             textBox.GotFocus += (s, e) => UpdatePrompt();

@@ -78,6 +78,8 @@ namespace Pelroto.Tests
             }
             Book("Bakiye_Hafta_Raporu.xlsx", "Sayfa1");
             Book("Sipariş Bakiye Listesi.xlsx", "FOTOLU", "GEÇMİŞ_SİPARİŞ_VERI");
+            Book("SATIŞ SİPARİŞİ BAKİYE KALANLAR.xlsx", "Sayfa 1");
+            Book("Sevkiyat Planı.xlsx", "Sayfa1");
             object before = env.Execute("Pelroto", "SELECT ApplicationPath FROM ERPS WHERE ERPName = 'NETSIS'");
             env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", dir);
             try { act(); }
@@ -206,12 +208,78 @@ namespace Pelroto.Tests
                 return DialogResult.OK;
             }));
             Assert.Contains(Ui.Messages, m => m.Contains("Birden Fazla Müşteri"));
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
             Assert.Equal(new object[] { "Müşteri Bir|110|60", "Müşteri İki|10|" }, weekly);
             string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
             Assert.Contains("satinalma@musteri.example", draft);
             Assert.Contains(".pdf", draft);
             Assert.Contains("Güncel Siparişleriniz Ektedir.", draft);
         }
+        /// <summary>
+        /// The customer summary adds up each customer's lines; the balances workbook lists the firm
+        /// balances due within a week by stock, a late one as "BAKİYE".
+        /// </summary>
+        [Fact]
+        public void SalesOrdersCustomerSummaryAndBalancesWorkbook()
+        {
+            SeedOrders();
+            object[] customers = null, totals = null;
+            string[] balance = null;
+            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user9", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Call(form, "btnCustomerSummary_Click", null, EventArgs.Empty);
+                try { Ui.Call(form, "btnBalances_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
+                var workbook = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+                using (var package = new ExcelPackage(workbook))
+                {
+                    ExcelWorksheet ws = package.Workbook.Worksheets["Sayfa 1"];
+                    balance = new[] { ws.Cells[3, 2].Text, ws.Cells[3, 4].Text, ws.Cells[3, 5].Text, ws.Cells[3, 7].Text };
+                }
+            }, dialog =>
+            {
+                if (dialog is Forms.GridForm grid)
+                {
+                    GridView view = Ui.Field<GridView>(grid, "gv");
+                    customers = NavBar.Column(view, "Müşteri Cari Hesap Kodu");
+                    totals = NavBar.Column(view, "TL Bakiye Tutar");
+                }
+                return DialogResult.OK;
+            }));
+            Assert.Equal(new object[] { "OR-M1", "OR-M2" }, customers.OrderBy(c => c).ToArray());
+            Assert.Equal(14400.0, totals.Sum(t => Convert.ToDouble(t)));
+            Assert.Equal(new[] { "OR-S1" + Environment.NewLine + "MK-1", "60", "BAKİYE", "" }, balance);
+        }
+
+        /// <summary>
+        /// The shipment plan lists the lines by delivery date with the stock's shipping-warehouse
+        /// quantity and its product tree's raw material and that material's stock.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersShipmentPlanShowsWarehouseAndRawMaterialStock()
+        {
+            SeedOrders();
+            Erp(@"DELETE FROM STOK01 WHERE KOD IN ('OR-S1', 'OR-H1'); DELETE FROM BOMU01E WHERE EVRAKNO = 'OR-B1'; DELETE FROM BOMU01T WHERE EVRAKNO = 'OR-B1';
+                  INSERT INTO STOK01 (KOD, AMBCODE, SF_MIKTAR) VALUES ('OR-S1', 'SEVKIYAT', 30), ('OR-S1', 'FASON', 5), ('OR-H1', 'HAMMADDE', 500);
+                  INSERT INTO BOMU01E (EVRAKNO, MAMULCODE, AKTIF_PASIF) VALUES ('OR-B1', 'OR-S1', '*');
+                  INSERT INTO BOMU01T (EVRAKNO, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE) VALUES ('OR-B1', 'H', 'OR-H1')");
+            string[] plan = null;
+            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user10", (main, form) =>
+            {
+                Filter(form, "OR-M1");
+                try { Ui.Call(form, "btnShipmentPlan_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
+                var workbook = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+                using (var package = new ExcelPackage(workbook))
+                {
+                    ExcelWorksheet ws = package.Workbook.Worksheets["Sayfa1"];
+                    plan = new[] { 3, 8, 10, 11, 15, 16 }.Select(c => ws.Cells[2, c].Text).ToArray();
+                }
+            }));
+            Assert.Equal(new[] { "OR-S1", "60", "30", "5", "OR-H1", "500" }, plan);
+        }
+
         /// <summary>
         /// GALDATRA_SalesOrders lists the other customer's line on its own ERP data; closing with no
         /// line ticked is refused.

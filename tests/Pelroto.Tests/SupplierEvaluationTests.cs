@@ -3,9 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Pelroto.Forms;
@@ -85,7 +83,8 @@ namespace Pelroto.Tests
 
         /// <summary>
         /// The filter scores each supplier of the range for the month from the ERP rows, shows the
-        /// month's columns only, and keeps the last finished month's class on the supplier (GK_1).
+        /// month's columns only (the yearly view each month's points and the averages), and keeps
+        /// the last finished month's class on the supplier (GK_1).
         /// </summary>
         [Fact]
         public void FilterScoresSuppliersOfTheMonth()
@@ -93,6 +92,7 @@ namespace Pelroto.Tests
             object[] codes = null, totals = null, classes = null, quantity = null, contact = null;
             bool monthShown = false, otherMonthShown = true, ppmShown = true;
             string caption = null;
+            string[] yearly = null;
             Filtered("se_filter", (form, view) =>
             {
                 codes = NavBar.Column(view, "Tedarikçi Cari Hesap Kodu");
@@ -104,6 +104,9 @@ namespace Pelroto.Tests
                 caption = view.Columns["04-TERMİN (" + MM + ")"].Caption;
                 otherMonthShown = view.Columns["04-TERMİN (" + (Month % 12 + 1).ToString("00") + ")"].Visible;
                 ppmShown = view.Columns["PPM (" + MM + ")"].Visible;
+                Ui.Field<GridLookUpEdit>(form, "glueMonth").EditValue = "00";
+                yearly = new[] { "08-TOPLAM PUAN (01)", "08-TOPLAM PUAN (12)", "10-ORTALAMA PUAN", "04-TERMİN (" + MM + ")" }
+                    .Select(c => view.Columns[c].Visible ? view.Columns[c].Caption : null).ToArray();
             });
             Assert.Equal(new object[] { "320.SE.01", "320.SE.02" }, codes);
             Assert.Equal(new object[] { 81.25, 65.0 }, totals);
@@ -112,6 +115,7 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { true, false }, contact);
             Assert.True(monthShown && !otherMonthShown && !ppmShown);
             Assert.Equal("TERMİN", caption);
+            Assert.Equal(new[] { "TOPLAM PUAN (OCAK)", "TOPLAM PUAN (ARALIK)", "ORTALAMA PUAN", null }, yearly);
             if (DateTime.Now.Month > 1)
                 Assert.Equal("B", env.Execute(TestEnvironment.ErpDatabase, "SELECT LTRIM(RTRIM(GK_1)) FROM CARI00 WHERE KOD = '320.SE.01'"));
         }
