@@ -258,6 +258,7 @@ namespace Pelroto.Tests
         public void TheDizaynReceivedAndGivenChecksRefuseAnEmptyReportTypeAndAgeBothSidesByWeek()
         {
             object[] received0 = null, given = null, portfolios = null;
+            string[] items = null;
             FromNavBar("DIZAYN", "DIZAYN_ReceivedAndGivenChecks", form =>
             {
                 var type = Ui.Field<GridLookUpEdit>(form, "glueReportType");
@@ -270,6 +271,13 @@ namespace Pelroto.Tests
                 var gv = Ui.Field<GridView>(form, "gvDIZAYN_ReceivedAndGivenChecks");
                 received0 = Column(gv, "ALINANDONEM0");
                 given = Column(gv, "VERILENDONEM" + (40 / 7));
+                // A right-click on an account row offers its current-account items.
+                var hit = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo();
+                typeof(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo).GetProperty("HitTest").SetValue(hit, DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell);
+                typeof(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo).GetProperty("RowHandle").SetValue(hit, gv.FocusedRowHandle);
+                var menu = new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs(DevExpress.XtraGrid.Views.Grid.GridMenuType.Row, new DevExpress.XtraGrid.Views.Grid.GridViewMenu(gv), hit, System.Drawing.Point.Empty);
+                Ui.Call(form, "gvDIZAYN_ReceivedAndGivenChecks_PopupMenuShowing", gv, menu);
+                items = menu.Menu.Items.Select(i => i.Caption).ToArray();
                 Ui.Call(form, "btnAllDetailsBank_Click", null, EventArgs.Empty);
             }, dialog =>
             {
@@ -283,6 +291,7 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { 1000.0, 0.0 }, received0);
             Assert.Equal(new object[] { 0.0, 2500.0 }, given);
             Assert.Equal(new object[] { "101.T9", "T9-S1" }, portfolios);
+            Assert.Contains("Cari Ekstre", items);
         }
 
         [Fact]

@@ -471,7 +471,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             if (e.HitInfo.InRow)
             {
-                if (e.MenuType == GridMenuType.User)
+                if (e.MenuType == GridMenuType.Row)
                 {
                     if (View.FocusedRowHandle > -1)
                     {
@@ -500,7 +500,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             if (e.HitInfo.InRow)
             {
-                if (e.MenuType == GridMenuType.User)
+                if (e.MenuType == GridMenuType.Row)
                 {
                     if (View.FocusedRowHandle > -1)
                     {
@@ -621,7 +621,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             if (e.HitInfo.InRow)
             {
-                if (e.MenuType == GridMenuType.User)
+                if (e.MenuType == GridMenuType.Row)
                 {
                     if (View.FocusedRowHandle > -1)
                     {

@@ -247,7 +247,7 @@ namespace Pelroto.Forms.Sections.Sales
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
             {
-                if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.User)
+                if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                 {
                     if (view.FocusedRowHandle > -1)
                     {
