@@ -360,6 +360,41 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
+        /// PROSES KONTROL: for the operator the work's operator measurement record opens with its
+        /// lines; for the process control responsible, who has no record on the work yet, a new
+        /// record on the work's data opens.
+        /// </summary>
+        [Fact]
+        public void TheProcessControlOpensTheOperatorsRecordOrANewOneForTheResponsible()
+        {
+            string p = "PNK";
+            SeedWork(p);
+            Erp("INSERT INTO QVAL02E (EVRAKNO, SERINO, CONTAINER_1) VALUES (@m, @e, 'PROSES (OPERATÖR)')", "@m", p + "-M", "@e", p + "-E");
+            Erp("INSERT INTO QVAL02T (EVRAKNO, SRNUM, QS_VARCODE, QS_DVALUE_001) VALUES (@m, 1, 'Çap', 12.1), (@m, 2, 'Boy', 40.2)", "@m", p + "-M");
+            bool responsible = false;
+            var opened = new System.Collections.Generic.List<string>();
+            OnTerminal("pn_control", form =>
+            {
+                Scan(form, p + "-E");
+                Ui.Call(form, "btnProcessControl_Click", null, EventArgs.Empty);
+                responsible = true;
+                Ui.Call(form, "btnProcessControl_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is DIZAYN_ProductionNotification_ProcessControlSelect select)
+                    Ui.Call(select, responsible ? "btnProcessControlResponsible_Click" : "btnOperator_Click", null, EventArgs.Empty);
+                else if (dialog is Pelroto.Forms.Sections.Quality.DIZAYN_ProcessControlInput input)
+                {
+                    GridView view = Ui.Field<GridView>(input, "gv");
+                    string key = view.Columns.ColumnByFieldName("Karakteristik") != null ? "Karakteristik" : "SourceMeasurementType";
+                    opened.Add(string.Join(",", Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, key))));
+                }
+                return DialogResult.OK;
+            });
+            Assert.Equal(new[] { "Çap,Boy", "PROSES (KALİTE)" }, opened);
+        }
+
+        /// <summary>
         /// İŞ EMRİ and KONTROL PLANI print the loaded work's work order and its stock's control
         /// plan (Turkish when asked so); with no work read nothing prints.
         /// </summary>

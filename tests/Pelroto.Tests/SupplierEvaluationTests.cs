@@ -199,13 +199,15 @@ namespace Pelroto.Tests
         /// <summary>
         /// The mail button refuses an empty selection; of the selected suppliers only those with a
         /// contact card stay selected; each gets its card PDF (GALDATRA's own report for GALDATRA),
-        /// is marked mailed and logged once, and can then no longer be selected.
+        /// mailed to its TERMİN contact, is marked mailed and logged once, and can then no longer
+        /// be selected.
         /// </summary>
         [Fact]
         public void MailLogsSuppliersWithContactCard()
         {
             bool flagged = false;
             int selectedAfter = -1;
+            string mails = env.StartMail();
             string folder = "\\\\192.168.1.254\\dinamo\\TEDARİKÇİ DEĞERLENDİRME", attachment = folder + "\\320.SE.01 - TEDARİKÇİ DEĞERLENDİRME.pdf";
             // The company's share, as MONO_IOMAP maps it on this machine.
             Directory.CreateDirectory(folder);
@@ -228,6 +230,7 @@ namespace Pelroto.Tests
                 selectedAfter = view.GetSelectedRows().Length;
             });
             Assert.Single(Ui.Messages, m => m.Contains("Mail Göndermek İstediğiniz Tedarikçileri Seçin."));
+            Assert.Single(Directory.GetFiles(mails, "*.eml").Select(File.ReadAllText), m => m.Contains("X-Envelope-To: termin@tedarikci.example"));
             Assert.Contains("Tedarikçi Bir", Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(attachment)));
             Assert.True(flagged);
             Assert.Equal(0, selectedAfter);

@@ -864,8 +864,6 @@ namespace Pelroto.Forms.Sections.Purchase
                 .Select(k => k[0].ToString())
                 .ToArray();
 
-                Recipents = new string[] { "" };
-
                 string[] cc = new string[1];
 
                 string[] attachmentFiles = new string[1];
