@@ -16,7 +16,7 @@ namespace ErpServices
         public Services(string connectionString) { this.connectionString = connectionString; }
 
         static readonly string[] Names = { "saveworkorder", "deleteworkorder", "savepurchaserequisition", "startwork", "closework", "endwork",
-                                           "startstoppage", "endstoppage", "notificatescrap", "saveshipmentpackinglist", "combinelabel" };
+                                           "startstoppage", "endstoppage", "notificatescrap", "notificateproduction", "saveshipmentpackinglist", "combinelabel" };
 
         public Reply Run(string name, XmlDocument doc)
         {
@@ -35,6 +35,7 @@ namespace ErpServices
                     case "startstoppage": reply = StartStoppage(db, PostedXml.Rows(doc).First()); break;
                     case "endstoppage": reply = EndStoppage(db, PostedXml.Rows(doc).First().S("EVRAKNO")); break;
                     case "notificatescrap": reply = NotificateScrap(db, PostedXml.Rows(doc).First()); break;
+                    case "notificateproduction": reply = NotificateProduction(db, PostedXml.Rows(doc).First()); break;
                     case "saveshipmentpackinglist": reply = SaveShipmentPackingList(db, PostedXml.Rows(doc, "Main").First(), PostedXml.Rows(doc, "Detail")); break;
                     case "combinelabel": reply = CombineLabel(db, PostedXml.Rows(doc, "Detail")); break;
                     default: throw new ArgumentException(name);
@@ -224,6 +225,19 @@ namespace ErpServices
             db.Exec("INSERT INTO SFDC20S (EVRAKNO, SUBSRNUM, KOD, SEBEP, SF_MIKTAR, SF_SF_UNIT) VALUES (@No, @Sub, @Kod, @Cause, @Qty, @Unit)",
                     "@No", Convert.ToString(work[0][0]), "@Sub", sub, "@Kod", r.S("KOD"), "@Cause", r.S("ISKARTAKOD1"), "@Qty", qty, "@Unit", Unit(db, r.S("KOD")));
             return new Reply(true, no + " Numaralı Çalışmaya Iskarta Bildirildi.");
+        }
+
+        // notificateproduction: a quantity produced on the work notification (the terminal's
+        // production notice) adds to its output.
+        Reply NotificateProduction(Db db, Dictionary<string, string> r)
+        {
+            string no = r.S("EVRAKNO");
+            var work = db.Rows("SELECT RECTIME2 FROM SFDC32E WHERE LTRIM(RTRIM(EVRAKNO)) = @No", "@No", no);
+            if (work.Count == 0) return new Reply(false, no + " Numaralı Çalışma Bildirimi Bulunamadı.");
+            if (Convert.ToString(work[0][0]).Trim() != "") return new Reply(false, no + " Numaralı Çalışma Bitirilmiş.");
+            if (r.D("SF_MIKTAR") <= 0) return new Reply(false, "Miktar Girin.");
+            db.Exec("UPDATE SFDC32E SET SF_MIKTAR = SF_MIKTAR + @Qty WHERE LTRIM(RTRIM(EVRAKNO)) = @No", "@Qty", r.D("SF_MIKTAR"), "@No", no);
+            return new Reply(true, no + " Numaralı Çalışmaya Üretim Bildirildi.");
         }
 
         // saveshipmentpackinglist: the packing list header and its lines, replacing earlier lines.

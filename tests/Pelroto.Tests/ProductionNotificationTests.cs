@@ -290,7 +290,7 @@ namespace Pelroto.Tests
         /// refused; the quantity typed on the keypad is booked on the work through the ERP
         /// service and the terminal shows the work's total.
         /// </summary>
-        [Fact(Skip = "waits for the ERP services stand-in's notificateproduction service (stubs/ErpServices/Services.cs)")]
+        [Fact]
         public void AProductionNoticeBooksTheTypedQuantityOnTheWork()
         {
             string p = "PNP";
