@@ -81,26 +81,13 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// Points the ERP server's address at this machine's services while post runs, until reply
-        /// is seen; the reply's handler gives the address back to the SQL server (Replied) before
-        /// the form reads the database again.
+        /// Runs post with the ERP services' addresses at this machine, until reply is seen.
         /// </summary>
         private void Post(Action post, Func<bool> replied)
         {
-            TestEnvironment.SetHost("192.168.1.254", "127.0.0.1");
             TestEnvironment.SetHost("203.0.113.1", "127.0.0.1");
-            try
-            {
-                post();
-                for (var watch = Stopwatch.StartNew(); !replied() && watch.Elapsed < TimeSpan.FromSeconds(30);) Ui.Pump(100);
-            }
-            finally { Replied(); }
-        }
-
-        private bool Replied()
-        {
-            TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + env.SqlPort);
-            return true;
+            post();
+            for (var watch = Stopwatch.StartNew(); !replied() && watch.Elapsed < TimeSpan.FromSeconds(30);) Ui.Pump(100);
         }
 
         /// <summary>
@@ -138,7 +125,7 @@ namespace Pelroto.Tests
                     DataTable needs = Ui.Field<DataTable>(form, "dtPurchaseSuggestions");
                     material = needs.AsEnumerable().Single(r => r.Field<string>("Stok Kodu") == p + "-H")["Toplam İhtiyaç Miktarı"];
                     needs.AsEnumerable().Single(r => r.Field<string>("Stok Kodu") == p + "-H")["..."] = true;
-                    Ui.Reset(f => { if (Ui.AllText(f).Contains("Talebi Oluşturuldu")) replied = Replied(); return DialogResult.Yes; });
+                    Ui.Reset(f => { if (Ui.AllText(f).Contains("Talebi Oluşturuldu")) replied = true; return DialogResult.Yes; });
                     Post(() => Ui.Call(form, "btnCreatePurchaseRequisition_Click", null, EventArgs.Empty), () => replied);
 
                     Ui.Field<DevExpress.XtraEditors.PopupContainerEdit>(form, "pceClients").Text = "[" + p + "-P2]";
@@ -185,7 +172,7 @@ namespace Pelroto.Tests
                             saved = Ui.Field<GridLookUpEdit>(editor, "glueWorkorderNo").Text;
                             if (!string.IsNullOrEmpty(saved)) Ui.Call(editor, "btnCloseWorkorder_Click", null, EventArgs.Empty);
                         }
-                        else if (Ui.AllText(f).Contains("İş Emri Oluşturuldu")) replied = Replied();
+                        else if (Ui.AllText(f).Contains("İş Emri Oluşturuldu")) replied = true;
                         return DialogResult.Yes;
                     });
                     Ui.Call(form, "btnCreateWorkorder_Click", null, EventArgs.Empty);

@@ -29,7 +29,6 @@ namespace Pelroto.Tests
         private void Erp(string sql, params object[] nameValues) => env.Execute(TestEnvironment.ErpDatabase, sql, nameValues);
         private object ErpValue(string sql, params object[] nameValues) => env.Execute(TestEnvironment.ErpDatabase, sql, nameValues);
 
-        private string SqlHost => "127.0.0.1," + env.SqlPort;
 
         /// <summary>
         /// A press p-C, a product p-S made on it by operation p-O from the raw material p-H, work
@@ -88,22 +87,14 @@ namespace Pelroto.Tests
             }
             finally
             {
-                TestEnvironment.SetHost("192.168.1.254", SqlHost);
                 if (!services.HasExited) { services.Kill(); services.WaitForExit(10000); }
             }
         }
 
-        /// <summary>
-        /// Runs a handler that posts to the ERP services: their address is the ERP server's, here
-        /// this machine, while the handler builds its request; the Pelroto database's comes back
-        /// at once. Then waits for the reply to be handled.
-        /// </summary>
+        /// <summary>Runs a handler that posts to the ERP services, then waits for the reply to be handled.</summary>
         private static void Post(Action handler, Func<bool> replied)
         {
-            string sql = Pelroto.Classes.UsefulFunctions.Host("192.168.1.254");
-            TestEnvironment.SetHost("192.168.1.254", "127.0.0.1");
-            try { handler(); }
-            finally { TestEnvironment.SetHost("192.168.1.254", sql); }
+            handler();
             for (var watch = Stopwatch.StartNew(); !replied() && watch.Elapsed < TimeSpan.FromSeconds(30);) Ui.Pump(100);
         }
 

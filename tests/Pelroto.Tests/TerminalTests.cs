@@ -23,7 +23,6 @@ namespace Pelroto.Tests
 
         private void Erp(string sql, params object[] nameValues) => env.Execute(TestEnvironment.ErpDatabase, sql, nameValues);
 
-        private string SqlHost => "127.0.0.1," + env.SqlPort;
 
         /// <summary>
         /// Logs a user in on a workstation flagged '!DSTERM' (Main opens the terminal screen and
@@ -41,6 +40,9 @@ namespace Pelroto.Tests
                 Erp("INSERT INTO GECOUST (EVRAKNO, KOD, AD, AP10) VALUES ('!DSTERM', 'T1', @a, 1)", "@a", Environment.MachineName + "_" + Environment.UserName);
                 Ui.Run(() =>
                 {
+                    // A window that the login opens by itself goes to the plain handler, not to
+                    // the last test's.
+                    Ui.Reset();
                     Login login = LoginTests.OpenLogin();
                     Ui.Reset(form =>
                     {
@@ -59,7 +61,6 @@ namespace Pelroto.Tests
             }
             finally
             {
-                TestEnvironment.SetHost("192.168.1.254", SqlHost);
                 Erp("DELETE FROM GECOUST WHERE EVRAKNO = '!DSTERM'");
                 if (!services.HasExited) services.Kill();
             }
@@ -80,18 +81,6 @@ namespace Pelroto.Tests
                 services.WaitForExit();
                 if (watch.Elapsed > TimeSpan.FromSeconds(90)) throw new TimeoutException("port " + port + ": " + services.StandardError.ReadToEnd());
             }
-        }
-
-        /// <summary>
-        /// Drives a terminal screen: the ERP services answer on the ERP server's address, here this
-        /// machine, while the screen is open (it reads the ERP database through its own
-        /// connection); the Pelroto database's address comes back when it closes.
-        /// </summary>
-        private void OnScreen(Action drive)
-        {
-            TestEnvironment.SetHost("192.168.1.254", "127.0.0.1");
-            try { LoginTests.Nested(drive); }
-            finally { TestEnvironment.SetHost("192.168.1.254", SqlHost); }
         }
 
         private static void WaitFor(Func<bool> replied)
@@ -120,7 +109,7 @@ namespace Pelroto.Tests
             int scanned = -1;
             OnTerminal("term_combine", "btnCombineLabel_Click", 8198, form =>
             {
-                if (form is DIZAYN_Terminal_CombineLabel combine) OnScreen(() =>
+                if (form is DIZAYN_Terminal_CombineLabel combine) LoginTests.Nested(() =>
                 {
                     Ui.Call(combine, "btnSave_Click", null, EventArgs.Empty);
                     Scan(combine, "7700001");
@@ -159,7 +148,7 @@ namespace Pelroto.Tests
             bool replied = false;
             OnTerminal("term_pack", "btnOrderList_Click", 8196, form =>
             {
-                if (form is DIZAYN_Terminal_OrderList list) OnScreen(() =>
+                if (form is DIZAYN_Terminal_OrderList list) LoginTests.Nested(() =>
                 {
                     Ui.Call(list, "btnNew_Click", null, EventArgs.Empty);
                     GridView requirements = Ui.Field<GridView>(list, "gvDIZAYN_Terminal_OrderList");

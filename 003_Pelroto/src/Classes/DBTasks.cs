@@ -30,7 +30,7 @@ namespace Pelroto.Classes
 
             // Connection Timeout is in seconds. A value of 5 makes an unreachable server fail
             // quickly instead of after the 15-second default.
-            return "Data Source=" + UsefulFunctions.Host("192.168.1.254") + ";Initial Catalog=Pelroto;Persist Security Info=True;User ID=sa; Password=YOUR_PASSWORD; Connection Timeout=5";
+            return "Data Source=" + UsefulFunctions.Server("192.168.1.254") + ";Initial Catalog=Pelroto;Persist Security Info=True;User ID=sa; Password=YOUR_PASSWORD; Connection Timeout=5";
         }
 
         public string GetConnectionStringERP()

@@ -57,9 +57,13 @@ namespace Pelroto.Classes
 
         /// <summary>
         /// A fixed host named in the code is read from App.config's appSettings under
-        /// "Host." + address; without that key the address itself is used.
+        /// "Host." + address; without that key the address itself is used. A server reached on a
+        /// port of its own (SQL Server, the mail server) is named "host,port" there.
         /// </summary>
-        public static string Host(string address) => ConfigurationManager.AppSettings["Host." + address] ?? address;
+        public static string Server(string address) => ConfigurationManager.AppSettings["Host." + address] ?? address;
+
+        /// <summary>The host alone of Server(address), for the services called on their fixed ports.</summary>
+        public static string Host(string address) => Server(address).Split(',')[0];
 
         #region Server
 
@@ -366,7 +370,7 @@ namespace Pelroto.Classes
         #region Mail
 
         /// <summary>
-        /// Sends one mail through the SMTP server at Host(host), which may name its own port as
+        /// Sends one mail through the SMTP server at Server(host), which may name its own port as
         /// "host,port". Blank addresses are skipped; with no recipient left nothing is sent. Failures
         /// are shown to the user and give false.
         /// </summary>
@@ -392,7 +396,7 @@ namespace Pelroto.Classes
                     foreach (string file in (attachments ?? new string[0]).Where(x => !string.IsNullOrWhiteSpace(x)))
                         message.Attachments.Add(new Attachment(file));
 
-                    string[] server = Host(host).Split(',');
+                    string[] server = Server(host).Split(',');
                     using (SmtpClient client = new SmtpClient(server[0], server.Length > 1 ? Convert.ToInt32(server[1]) : port))
                     {
                         client.EnableSsl = enableSsl;
