@@ -195,7 +195,7 @@ namespace Pelroto.Tests
         public void TheIxrariaCustomerAgingInTlSplitsByMonth()
         {
             (string, double[])[] rows = null;
-            FromNavBar("IXRARIA", "IXRARIA_CustomerBalanceAgingCurrency", form => rows = Aging(form, "120.T8A", "120.T8B", "Aylık", "TL"));
+            FromNavBar("IXRARIA", "DIZAYN_CustomerBalanceAgingCurrency", form => rows = Aging(form, "120.T8A", "120.T8B", "Aylık", "TL"));
             Refused();
             Assert.Equal(new[] { "120.T8A", "120.T8B" }, rows.Select(r => r.Item1));
             Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 0 }, rows[0].Item2);
@@ -205,7 +205,7 @@ namespace Pelroto.Tests
         public void TheIxrariaSupplierAgingInEuroHasNoRowsForATlOnlySupplier()
         {
             (string, double[])[] rows = null;
-            FromNavBar("IXRARIA", "IXRARIA_SupplierBalanceAgingCurrency", form => rows = Aging(form, "320.T8S", "320.T8S", "Haftalık", "EUR"));
+            FromNavBar("IXRARIA", "DIZAYN_SupplierBalanceAgingCurrency", form => rows = Aging(form, "320.T8S", "320.T8S", "Haftalık", "EUR"));
             Refused();
             Assert.Empty(rows);
         }
@@ -269,7 +269,7 @@ namespace Pelroto.Tests
         [Fact]
         public void TheIxrariaCombinedAgingInTlNetsReceivablesAgainstPayables()
         {
-            Combined("IXRARIA", "IXRARIA_CustomerAndSupplierBalanceAgingCurrency", "TL", out string[] totals, out var pie, out var line);
+            Combined("IXRARIA", "DIZAYN_CustomerAndSupplierBalanceAgingCurrency", "TL", out string[] totals, out var pie, out var line);
             Assert.Equal(new[] { "2400", "-700" }, totals.Take(2));
             Assert.Equal(new double[] { 2400, 700 }, pie.Single().Item2.OrderByDescending(v => v));
             Assert.Equal(2, line.Length);

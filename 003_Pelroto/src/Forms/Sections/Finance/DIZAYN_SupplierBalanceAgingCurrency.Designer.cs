@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Finance
 {
-    partial class IXRARIA_SupplierBalanceAgingCurrency
+    partial class DIZAYN_SupplierBalanceAgingCurrency
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -39,8 +39,8 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraLayout.ColumnDefinition columnDefinition1 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.ColumnDefinition columnDefinition2 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition1 = new DevExpress.XtraLayout.RowDefinition();
-            this.gvIXRARIA_SupplierBalanceAgingCurrency = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gcIXRARIA_SupplierBalanceAgingCurrency = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_SupplierBalanceAgingCurrency = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_SupplierBalanceAgingCurrency = new DevExpress.XtraGrid.GridControl();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
             this.deDate = new DevExpress.XtraEditors.DateEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
@@ -58,14 +58,14 @@ namespace Pelroto.Forms.Sections.Finance
             this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.pvDocument = new DevExpress.XtraPdfViewer.PdfViewer();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_SupplierBalanceAgingCurrency)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_SupplierBalanceAgingCurrency)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_SupplierBalanceAgingCurrency)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_SupplierBalanceAgingCurrency)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).BeginInit();
@@ -80,30 +80,30 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             this.SuspendLayout();
             // 
-            // gvIXRARIA_SupplierBalanceAgingCurrency
+            // gvDIZAYN_SupplierBalanceAgingCurrency
             // 
-            this.gvIXRARIA_SupplierBalanceAgingCurrency.GridControl = this.gcIXRARIA_SupplierBalanceAgingCurrency;
-            this.gvIXRARIA_SupplierBalanceAgingCurrency.Name = "gvIXRARIA_SupplierBalanceAgingCurrency";
-            this.gvIXRARIA_SupplierBalanceAgingCurrency.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_SupplierBalanceAgingCurrency_PopupMenuShowing);
-            this.gvIXRARIA_SupplierBalanceAgingCurrency.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_SupplierBalanceAgingCurrency_FocusedRowChanged);
+            this.gvDIZAYN_SupplierBalanceAgingCurrency.GridControl = this.gcDIZAYN_SupplierBalanceAgingCurrency;
+            this.gvDIZAYN_SupplierBalanceAgingCurrency.Name = "gvDIZAYN_SupplierBalanceAgingCurrency";
+            this.gvDIZAYN_SupplierBalanceAgingCurrency.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_SupplierBalanceAgingCurrency_PopupMenuShowing);
+            this.gvDIZAYN_SupplierBalanceAgingCurrency.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_SupplierBalanceAgingCurrency_FocusedRowChanged);
             // 
-            // gcIXRARIA_SupplierBalanceAgingCurrency
+            // gcDIZAYN_SupplierBalanceAgingCurrency
             // 
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.Location = new System.Drawing.Point(0, 138);
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.MainView = this.gvIXRARIA_SupplierBalanceAgingCurrency;
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.Name = "gcIXRARIA_SupplierBalanceAgingCurrency";
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.Size = new System.Drawing.Size(1101, 373);
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.TabIndex = 26;
-            this.gcIXRARIA_SupplierBalanceAgingCurrency.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_SupplierBalanceAgingCurrency});
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.Location = new System.Drawing.Point(0, 138);
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.MainView = this.gvDIZAYN_SupplierBalanceAgingCurrency;
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.Name = "gcDIZAYN_SupplierBalanceAgingCurrency";
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.Size = new System.Drawing.Size(1101, 373);
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.TabIndex = 26;
+            this.gcDIZAYN_SupplierBalanceAgingCurrency.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_SupplierBalanceAgingCurrency});
             // 
             // btnFilter
             // 
@@ -269,7 +269,7 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // layoutControl1
             // 
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail);
             this.layoutControl1.Controls.Add(this.pvDocument);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.layoutControl1.Location = new System.Drawing.Point(0, 511);
@@ -279,27 +279,27 @@ namespace Pelroto.Forms.Sections.Finance
             this.layoutControl1.TabIndex = 28;
             this.layoutControl1.Text = "layoutControl1";
             // 
-            // gcIXRARIA_SupplierBalanceAgingCurrency_Detail
+            // gcDIZAYN_SupplierBalanceAgingCurrency_Detail
             // 
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail.Location = new System.Drawing.Point(2, 2);
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail.MainView = this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail;
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail.Name = "gcIXRARIA_SupplierBalanceAgingCurrency_Detail";
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail.Size = new System.Drawing.Size(546, 273);
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail.TabIndex = 25;
-            this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail});
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail.Location = new System.Drawing.Point(2, 2);
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail.MainView = this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail;
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail.Name = "gcDIZAYN_SupplierBalanceAgingCurrency_Detail";
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail.Size = new System.Drawing.Size(546, 273);
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail.TabIndex = 25;
+            this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail});
             // 
-            // gvIXRARIA_SupplierBalanceAgingCurrency_Detail
+            // gvDIZAYN_SupplierBalanceAgingCurrency_Detail
             // 
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.GridControl = this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail;
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Name = "gvIXRARIA_SupplierBalanceAgingCurrency_Detail";
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail_PopupMenuShowing);
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail_CustomSummaryCalculate);
-            this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail_FocusedRowChanged);
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.GridControl = this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail;
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Name = "gvDIZAYN_SupplierBalanceAgingCurrency_Detail";
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail_PopupMenuShowing);
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail_CustomSummaryCalculate);
+            this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail_FocusedRowChanged);
             // 
             // pvDocument
             // 
@@ -348,25 +348,25 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail;
+            this.layoutControlItem1.Control = this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(550, 277);
             this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem1.TextVisible = false;
             // 
-            // IXRARIA_SupplierBalanceAgingCurrency
+            // DIZAYN_SupplierBalanceAgingCurrency
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1101, 788);
-            this.Controls.Add(this.gcIXRARIA_SupplierBalanceAgingCurrency);
+            this.Controls.Add(this.gcDIZAYN_SupplierBalanceAgingCurrency);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_SupplierBalanceAgingCurrency";
-            this.Text = "IXRARIA_SupplierBalanceAgingCurrency";
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_SupplierBalanceAgingCurrency)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_SupplierBalanceAgingCurrency)).EndInit();
+            this.Name = "DIZAYN_SupplierBalanceAgingCurrency";
+            this.Text = "DIZAYN_SupplierBalanceAgingCurrency";
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_SupplierBalanceAgingCurrency)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_SupplierBalanceAgingCurrency)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.glueCurrent2.Properties)).EndInit();
@@ -382,8 +382,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_SupplierBalanceAgingCurrency_Detail)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_SupplierBalanceAgingCurrency_Detail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_SupplierBalanceAgingCurrency_Detail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_SupplierBalanceAgingCurrency_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
@@ -391,8 +391,8 @@ namespace Pelroto.Forms.Sections.Finance
 
         }
 
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_SupplierBalanceAgingCurrency;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_SupplierBalanceAgingCurrency;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_SupplierBalanceAgingCurrency;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_SupplierBalanceAgingCurrency;
         private DevExpress.XtraEditors.SimpleButton btnFilter;
         private DevExpress.XtraEditors.DateEdit deDate;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -410,8 +410,8 @@ namespace Pelroto.Forms.Sections.Finance
         private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_SupplierBalanceAgingCurrency_Detail;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_SupplierBalanceAgingCurrency_Detail;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_SupplierBalanceAgingCurrency_Detail;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_SupplierBalanceAgingCurrency_Detail;
         private DevExpress.XtraPdfViewer.PdfViewer pvDocument;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;

@@ -14,7 +14,7 @@ using System.Drawing;
 
 namespace Pelroto.Forms.Sections.Finance
 {
-    public partial class IXRARIA_CustomerAndSupplierBalanceAgingCurrency :CustomXtraForm
+    public partial class DIZAYN_CustomerAndSupplierBalanceAgingCurrency :CustomXtraForm
     {
         DBTasks dbt = new DBTasks();
         UsefulFunctions uf = new UsefulFunctions();
@@ -24,7 +24,7 @@ namespace Pelroto.Forms.Sections.Finance
 
         string sign = "";
 
-        public IXRARIA_CustomerAndSupplierBalanceAgingCurrency()
+        public DIZAYN_CustomerAndSupplierBalanceAgingCurrency()
         {
             InitializeComponent();
 
@@ -187,9 +187,9 @@ namespace Pelroto.Forms.Sections.Finance
             // so this count must match the columns the procedures return.
             int donemSayisi = 8;
 
-            gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.DataSource = null;
-            gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns.Clear();
-            gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.DataSource = dtMain;
+            gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.DataSource = null;
+            gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns.Clear();
+            gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.DataSource = dtMain;
             if (dtMain != null)
             {
                 if (dtMain.Rows.Count > 0)
@@ -199,55 +199,55 @@ namespace Pelroto.Forms.Sections.Finance
                         // Weekly captions: the balance column covers 1 January of the chosen year
                         // up to the day before the date, and DONEM i covers date + 7i to date + 7i
                         // + 6. For 10-03-2024, DONEM1 is 17-03-2024 to 23-03-2024.
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["BORCBAKIYE"].Caption = "(Borç) -1. Hafta [" + (new DateTime(dtTarih.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(-1).ToString("dd-MM-yyyy")) + "]";
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["ALACAKBAKIYE"].Caption = "(Alacak) -1. Hafta [" + (new DateTime(dtTarih.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(-1).ToString("dd-MM-yyyy")) + "]";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["BORCBAKIYE"].Caption = "(Borç) -1. Hafta [" + (new DateTime(dtTarih.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(-1).ToString("dd-MM-yyyy")) + "]";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["ALACAKBAKIYE"].Caption = "(Alacak) -1. Hafta [" + (new DateTime(dtTarih.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(-1).ToString("dd-MM-yyyy")) + "]";
 
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = "Başlangıç [" +  dtTarih.ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(6).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = "Başlangıç [" +  dtTarih.ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(6).ToString("dd-MM-yyyy") + "]";
 
                         for (int i = 1; i < donemSayisi; i++)
                         {
-                            gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" +  dtTarih.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
+                            gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" +  dtTarih.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + dtTarih.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
                         }
 
                         // The last period, DONEM8, has no end date and collects everything from
                         // date + 56 days onward.
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + donemSayisi.ToString()].Caption = "+" + donemSayisi.ToString() + ". Hafta [" + dtTarih.AddDays((donemSayisi) * 7).ToString("dd-MM-yyyy") + " - ∞]";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + donemSayisi.ToString()].Caption = "+" + donemSayisi.ToString() + ". Hafta [" + dtTarih.AddDays((donemSayisi) * 7).ToString("dd-MM-yyyy") + " - ∞]";
                     }
 
                     if (tur == "Aylık")
                     {
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["BORCBAKIYE"].Caption = "(Borç) Geçmiş Bakiye";
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["ALACAKBAKIYE"].Caption = "(Alacak) Geçmiş Bakiye";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["BORCBAKIYE"].Caption = "(Borç) Geçmiş Bakiye";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["ALACAKBAKIYE"].Caption = "(Alacak) Geçmiş Bakiye";
 
                         // Monthly captions: DONEM0 runs from the chosen date to the last day of
                         // its month, DONEM1 to DONEM7 are the following calendar months, and
                         // DONEM8 holds whatever comes later.
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = dtTarih.Year.ToString() 
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = dtTarih.Year.ToString() 
                             + " - " + dtTarih.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + dtTarih.ToString("dd-MM-yyyy") + " - " + (new DateTime(dtTarih.Year, dtTarih.Month, DateTime.DaysInMonth(dtTarih.Year, dtTarih.Month)).ToString("dd-MM-yyyy")) + "]";
 
                         for (int i = 1; i < donemSayisi; i++)
                         {
-                            gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = dtTarih.AddMonths(i).Year.ToString() + " - " + dtTarih.AddMonths(i).ToString("MMMM", new CultureInfo("tr-TR"));
+                            gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = dtTarih.AddMonths(i).Year.ToString() + " - " + dtTarih.AddMonths(i).ToString("MMMM", new CultureInfo("tr-TR"));
                         }
 
-                        gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + donemSayisi.ToString()].Caption = "Sonrası";
+                        gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM" + donemSayisi.ToString()].Caption = "Sonrası";
                     }
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency);
 
-                    gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.OptionsView.ShowFooter = true;
+                    gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.OptionsView.ShowFooter = true;
 
-                    if (gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.DataRowCount > 0)
+                    if (gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.DataRowCount > 0)
                     {
-                        for (int i = 0; i < gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns.Count; i++)
+                        for (int i = 0; i < gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns.Count; i++)
                         {
                             // Only double columns get n2 formatting and a footer sum, so the
                             // column type coming from the data source decides which columns are
                             // totalled.
-                            if (gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns[i].ColumnType.ToString() == "System.Double")
+                            if (gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns[i].ColumnType.ToString() == "System.Double")
                             {
-                                uf.NumericColumn(gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency, gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency, gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency, gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency, gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                             }
                         }
                     }
@@ -273,7 +273,7 @@ namespace Pelroto.Forms.Sections.Finance
             lblTotalReceive.Text = "";
             lblTotalDiff.Text = "";
 
-            GridView gv = gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency;
+            GridView gv = gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency;
 
             if (gv.DataRowCount > 0)
             {
@@ -317,7 +317,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView gv = sender as GridView;
 
@@ -341,7 +341,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             GridView gv = sender as GridView;
 
@@ -370,7 +370,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency_ColumnFilterChanged(object sender, EventArgs e)
+        private void gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency_ColumnFilterChanged(object sender, EventArgs e)
         {
             CalculateSummary();
         }
@@ -425,9 +425,9 @@ namespace Pelroto.Forms.Sections.Finance
 
         private void btnLineChart_Click(object sender, EventArgs e)
         {
-            if (gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.DataRowCount == 0) return;
+            if (gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.DataRowCount == 0) return;
 
-            DataTable dt = uf.GetDataTable(gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency);
+            DataTable dt = uf.GetDataTable(gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency);
 
             foreach (DataColumn dc in dt.Columns)
             {
@@ -451,18 +451,18 @@ namespace Pelroto.Forms.Sections.Finance
             dt2.Columns.Add("Tedarikçi Borç", typeof(double));
             // The first point holds the overdue balances, with the "(Borç) " prefix taken off its
             // caption to serve as the axis label.
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["BORCBAKIYE"].Caption.Replace("(Borç) ", "") , dt.AsEnumerable().Sum(x => x.Field<double?>("BORCBAKIYE")), dt.AsEnumerable().Sum(x => x.Field<double?>("ALACAKBAKIYE")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["BORCBAKIYE"].Caption.Replace("(Borç) ", "") , dt.AsEnumerable().Sum(x => x.Field<double?>("BORCBAKIYE")), dt.AsEnumerable().Sum(x => x.Field<double?>("ALACAKBAKIYE")) });
             // Within each period, positive cells are summed as customer receivables and negative
             // cells as supplier payables, whichever side each row came from.
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM0"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM0") > 0).Sum(x => x.Field<double?>("DONEM0")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM0") < 0).Sum(x => x.Field<double?>("DONEM0")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM1"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM1") > 0).Sum(x => x.Field<double?>("DONEM1")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM1") < 0).Sum(x => x.Field<double?>("DONEM1")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM2"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM2") > 0).Sum(x => x.Field<double?>("DONEM2")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM2") < 0).Sum(x => x.Field<double?>("DONEM2")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM3"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM3") > 0).Sum(x => x.Field<double?>("DONEM3")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM3") < 0).Sum(x => x.Field<double?>("DONEM3")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM4"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM4") > 0).Sum(x => x.Field<double?>("DONEM4")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM4") < 0).Sum(x => x.Field<double?>("DONEM4")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM5"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM5") > 0).Sum(x => x.Field<double?>("DONEM5")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM5") < 0).Sum(x => x.Field<double?>("DONEM5")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM6"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM6") > 0).Sum(x => x.Field<double?>("DONEM6")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM6") < 0).Sum(x => x.Field<double?>("DONEM6")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM7"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM7") > 0).Sum(x => x.Field<double?>("DONEM7")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM7") < 0).Sum(x => x.Field<double?>("DONEM7")) });
-            dt2.Rows.Add(new object[] { gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM8"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM8") > 0).Sum(x => x.Field<double?>("DONEM8")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM8") < 0).Sum(x => x.Field<double?>("DONEM8")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM0"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM0") > 0).Sum(x => x.Field<double?>("DONEM0")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM0") < 0).Sum(x => x.Field<double?>("DONEM0")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM1"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM1") > 0).Sum(x => x.Field<double?>("DONEM1")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM1") < 0).Sum(x => x.Field<double?>("DONEM1")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM2"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM2") > 0).Sum(x => x.Field<double?>("DONEM2")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM2") < 0).Sum(x => x.Field<double?>("DONEM2")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM3"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM3") > 0).Sum(x => x.Field<double?>("DONEM3")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM3") < 0).Sum(x => x.Field<double?>("DONEM3")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM4"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM4") > 0).Sum(x => x.Field<double?>("DONEM4")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM4") < 0).Sum(x => x.Field<double?>("DONEM4")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM5"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM5") > 0).Sum(x => x.Field<double?>("DONEM5")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM5") < 0).Sum(x => x.Field<double?>("DONEM5")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM6"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM6") > 0).Sum(x => x.Field<double?>("DONEM6")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM6") < 0).Sum(x => x.Field<double?>("DONEM6")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM7"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM7") > 0).Sum(x => x.Field<double?>("DONEM7")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM7") < 0).Sum(x => x.Field<double?>("DONEM7")) });
+            dt2.Rows.Add(new object[] { gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Columns["DONEM8"].Caption, dt.AsEnumerable().Where(x => x.Field<double?>("DONEM8") > 0).Sum(x => x.Field<double?>("DONEM8")), dt.AsEnumerable().Where(x => x.Field<double?>("DONEM8") < 0).Sum(x => x.Field<double?>("DONEM8")) });
 
             foreach (DataRow dr in dt2.Rows)
             {

@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Finance
 {
-    partial class IXRARIA_CustomerAndSupplierBalanceAgingCurrency
+    partial class DIZAYN_CustomerAndSupplierBalanceAgingCurrency
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -35,8 +35,8 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblBalanceDiff = new DevExpress.XtraEditors.LabelControl();
@@ -68,8 +68,8 @@ namespace Pelroto.Forms.Sections.Finance
             this.glueCurrent2 = new DevExpress.XtraEditors.GridLookUpEdit();
             this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
@@ -87,24 +87,24 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.gridView5)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency
+            // gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency
             // 
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Location = new System.Drawing.Point(0, 136);
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.MainView = this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency;
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Name = "gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency";
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Size = new System.Drawing.Size(1158, 525);
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.TabIndex = 22;
-            this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency});
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Location = new System.Drawing.Point(0, 136);
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.MainView = this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency;
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Name = "gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency";
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Size = new System.Drawing.Size(1158, 525);
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.TabIndex = 22;
+            this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency});
             // 
-            // gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency
+            // gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency
             // 
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.GridControl = this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency;
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.Name = "gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency";
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency_RowCellStyle);
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency_PopupMenuShowing);
-            this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency.ColumnFilterChanged += new System.EventHandler(this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency_ColumnFilterChanged);
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.GridControl = this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency;
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.Name = "gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency";
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency_RowCellStyle);
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency_PopupMenuShowing);
+            this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency.ColumnFilterChanged += new System.EventHandler(this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency_ColumnFilterChanged);
             // 
             // groupControl1
             // 
@@ -564,17 +564,17 @@ namespace Pelroto.Forms.Sections.Finance
             this.btnFilter.TabIndex = 6;
             this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
             // 
-            // IXRARIA_CustomerAndSupplierBalanceAgingCurrency
+            // DIZAYN_CustomerAndSupplierBalanceAgingCurrency
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1158, 661);
-            this.Controls.Add(this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency);
+            this.Controls.Add(this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_CustomerAndSupplierBalanceAgingCurrency";
-            this.Text = "IXRARIA_CustomerAndSupplierBalanceAgingCurrency";
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency)).EndInit();
+            this.Name = "DIZAYN_CustomerAndSupplierBalanceAgingCurrency";
+            this.Text = "DIZAYN_CustomerAndSupplierBalanceAgingCurrency";
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
@@ -596,8 +596,8 @@ namespace Pelroto.Forms.Sections.Finance
 
         }
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_CustomerAndSupplierBalanceAgingCurrency;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_CustomerAndSupplierBalanceAgingCurrency;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_CustomerAndSupplierBalanceAgingCurrency;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_CustomerAndSupplierBalanceAgingCurrency;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.GridLookUpEdit glueCurrent1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;

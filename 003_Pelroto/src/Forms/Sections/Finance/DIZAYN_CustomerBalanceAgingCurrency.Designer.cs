@@ -1,6 +1,6 @@
 namespace Pelroto.Forms.Sections.Finance
 {
-    partial class IXRARIA_CustomerBalanceAgingCurrency
+    partial class DIZAYN_CustomerBalanceAgingCurrency
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -41,8 +41,8 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraLayout.ColumnDefinition columnDefinition1 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.ColumnDefinition columnDefinition2 = new DevExpress.XtraLayout.ColumnDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition1 = new DevExpress.XtraLayout.RowDefinition();
-            this.gcIXRARIA_CustomerBalanceAgingCurrency = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_CustomerBalanceAgingCurrency = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_CustomerBalanceAgingCurrency = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_CustomerBalanceAgingCurrency = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.glueReportType = new DevExpress.XtraEditors.GridLookUpEdit();
             this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -60,14 +60,14 @@ namespace Pelroto.Forms.Sections.Finance
             this.deDate = new DevExpress.XtraEditors.DateEdit();
             this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.GridControl();
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.GridControl();
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.pvDocument = new DevExpress.XtraPdfViewer.PdfViewer();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_CustomerBalanceAgingCurrency)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_CustomerBalanceAgingCurrency)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_CustomerBalanceAgingCurrency)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_CustomerBalanceAgingCurrency)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.glueReportType.Properties)).BeginInit();
@@ -82,30 +82,30 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             this.SuspendLayout();
             // 
-            // gcIXRARIA_CustomerBalanceAgingCurrency
+            // gcDIZAYN_CustomerBalanceAgingCurrency
             // 
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.Location = new System.Drawing.Point(0, 138);
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.MainView = this.gvIXRARIA_CustomerBalanceAgingCurrency;
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.Name = "gcIXRARIA_CustomerBalanceAgingCurrency";
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.Size = new System.Drawing.Size(1151, 378);
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.TabIndex = 24;
-            this.gcIXRARIA_CustomerBalanceAgingCurrency.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_CustomerBalanceAgingCurrency});
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.Location = new System.Drawing.Point(0, 138);
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.MainView = this.gvDIZAYN_CustomerBalanceAgingCurrency;
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.Name = "gcDIZAYN_CustomerBalanceAgingCurrency";
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.Size = new System.Drawing.Size(1151, 378);
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.TabIndex = 24;
+            this.gcDIZAYN_CustomerBalanceAgingCurrency.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_CustomerBalanceAgingCurrency});
             // 
-            // gvIXRARIA_CustomerBalanceAgingCurrency
+            // gvDIZAYN_CustomerBalanceAgingCurrency
             // 
-            this.gvIXRARIA_CustomerBalanceAgingCurrency.GridControl = this.gcIXRARIA_CustomerBalanceAgingCurrency;
-            this.gvIXRARIA_CustomerBalanceAgingCurrency.Name = "gvIXRARIA_CustomerBalanceAgingCurrency";
-            this.gvIXRARIA_CustomerBalanceAgingCurrency.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_CustomerBalanceAgingCurrency_PopupMenuShowing);
-            this.gvIXRARIA_CustomerBalanceAgingCurrency.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_CustomerBalanceAging_FocusedRowChanged);
+            this.gvDIZAYN_CustomerBalanceAgingCurrency.GridControl = this.gcDIZAYN_CustomerBalanceAgingCurrency;
+            this.gvDIZAYN_CustomerBalanceAgingCurrency.Name = "gvDIZAYN_CustomerBalanceAgingCurrency";
+            this.gvDIZAYN_CustomerBalanceAgingCurrency.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvDIZAYN_CustomerBalanceAgingCurrency_PopupMenuShowing);
+            this.gvDIZAYN_CustomerBalanceAgingCurrency.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_CustomerBalanceAging_FocusedRowChanged);
             // 
             // groupControl1
             // 
@@ -271,7 +271,7 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // layoutControl1
             // 
-            this.layoutControl1.Controls.Add(this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail);
+            this.layoutControl1.Controls.Add(this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail);
             this.layoutControl1.Controls.Add(this.pvDocument);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.layoutControl1.Location = new System.Drawing.Point(0, 516);
@@ -281,27 +281,27 @@ namespace Pelroto.Forms.Sections.Finance
             this.layoutControl1.TabIndex = 27;
             this.layoutControl1.Text = "layoutControl1";
             // 
-            // gcIXRARIA_CustomerBalanceAgingCurrency_Detail
+            // gcDIZAYN_CustomerBalanceAgingCurrency_Detail
             // 
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail.Location = new System.Drawing.Point(2, 2);
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail.MainView = this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail;
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail.Name = "gcIXRARIA_CustomerBalanceAgingCurrency_Detail";
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail.Size = new System.Drawing.Size(571, 273);
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail.TabIndex = 25;
-            this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail});
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail.Location = new System.Drawing.Point(2, 2);
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail.MainView = this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail;
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail.Name = "gcDIZAYN_CustomerBalanceAgingCurrency_Detail";
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail.Size = new System.Drawing.Size(571, 273);
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail.TabIndex = 25;
+            this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail});
             // 
-            // gvIXRARIA_CustomerBalanceAgingCurrency_Detail
+            // gvDIZAYN_CustomerBalanceAgingCurrency_Detail
             // 
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseFont = true;
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseForeColor = true;
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.GridControl = this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail;
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Name = "gvIXRARIA_CustomerBalanceAgingCurrency_Detail";
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_CustomerBalanceAging_Detail_PopupMenuShowing);
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_CustomerBalanceAging_Detail_CustomSummaryCalculate);
-            this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_CustomerBalanceAging_Detail_FocusedRowChanged);
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.ForeColor = System.Drawing.Color.Maroon;
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseFont = true;
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Appearance.ViewCaption.Options.UseForeColor = true;
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.GridControl = this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail;
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Name = "gvDIZAYN_CustomerBalanceAgingCurrency_Detail";
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gvIXRARIA_CustomerBalanceAging_Detail_PopupMenuShowing);
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gvIXRARIA_CustomerBalanceAging_Detail_CustomSummaryCalculate);
+            this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvIXRARIA_CustomerBalanceAging_Detail_FocusedRowChanged);
             // 
             // pvDocument
             // 
@@ -350,25 +350,25 @@ namespace Pelroto.Forms.Sections.Finance
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail;
+            this.layoutControlItem1.Control = this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(575, 277);
             this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem1.TextVisible = false;
             // 
-            // IXRARIA_CustomerBalanceAgingCurrency
+            // DIZAYN_CustomerBalanceAgingCurrency
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1151, 793);
-            this.Controls.Add(this.gcIXRARIA_CustomerBalanceAgingCurrency);
+            this.Controls.Add(this.gcDIZAYN_CustomerBalanceAgingCurrency);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.groupControl1);
-            this.Name = "IXRARIA_CustomerBalanceAgingCurrency";
-            this.Text = "IXRARIA_CustomerBalanceAgingCurrency";
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_CustomerBalanceAgingCurrency)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_CustomerBalanceAgingCurrency)).EndInit();
+            this.Name = "DIZAYN_CustomerBalanceAgingCurrency";
+            this.Text = "DIZAYN_CustomerBalanceAgingCurrency";
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_CustomerBalanceAgingCurrency)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_CustomerBalanceAgingCurrency)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();
@@ -384,8 +384,8 @@ namespace Pelroto.Forms.Sections.Finance
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcIXRARIA_CustomerBalanceAgingCurrency_Detail)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvIXRARIA_CustomerBalanceAgingCurrency_Detail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcDIZAYN_CustomerBalanceAgingCurrency_Detail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDIZAYN_CustomerBalanceAgingCurrency_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
@@ -395,8 +395,8 @@ namespace Pelroto.Forms.Sections.Finance
 
         #endregion
 
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_CustomerBalanceAgingCurrency;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_CustomerBalanceAgingCurrency;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_CustomerBalanceAgingCurrency;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_CustomerBalanceAgingCurrency;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.GridLookUpEdit glueCurrency;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
@@ -414,8 +414,8 @@ namespace Pelroto.Forms.Sections.Finance
         private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraGrid.GridControl gcIXRARIA_CustomerBalanceAgingCurrency_Detail;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvIXRARIA_CustomerBalanceAgingCurrency_Detail;
+        private DevExpress.XtraGrid.GridControl gcDIZAYN_CustomerBalanceAgingCurrency_Detail;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_CustomerBalanceAgingCurrency_Detail;
         private DevExpress.XtraPdfViewer.PdfViewer pvDocument;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;

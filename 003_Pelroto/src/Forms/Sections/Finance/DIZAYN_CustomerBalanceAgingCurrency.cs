@@ -28,7 +28,7 @@ using DevExpress.XtraSplashScreen;
 #endregion
 namespace Pelroto.Forms.Sections.Finance
 {
-    public partial class IXRARIA_CustomerBalanceAgingCurrency : CustomXtraForm
+    public partial class DIZAYN_CustomerBalanceAgingCurrency : CustomXtraForm
     {
         #region Fields
 
@@ -40,7 +40,7 @@ namespace Pelroto.Forms.Sections.Finance
 
         #endregion
 
-        public IXRARIA_CustomerBalanceAgingCurrency()
+        public DIZAYN_CustomerBalanceAgingCurrency()
         {
             InitializeComponent();
 
@@ -162,9 +162,9 @@ namespace Pelroto.Forms.Sections.Finance
             if (deDate.EditValue != null)
                 date = Convert.ToDateTime(deDate.EditValue);
 
-            gcIXRARIA_CustomerBalanceAgingCurrency.DataSource = null;
-            gvIXRARIA_CustomerBalanceAgingCurrency.Columns.Clear();
-            gcIXRARIA_CustomerBalanceAgingCurrency.DataSource = dtMain;
+            gcDIZAYN_CustomerBalanceAgingCurrency.DataSource = null;
+            gvDIZAYN_CustomerBalanceAgingCurrency.Columns.Clear();
+            gcDIZAYN_CustomerBalanceAgingCurrency.DataSource = dtMain;
 
             // The query is expected to return columns DONEM0 through DONEM8; total is the last,
             // open-ended period. Changing it without changing the query throws on a missing
@@ -181,109 +181,109 @@ namespace Pelroto.Forms.Sections.Finance
                         // the day before the chosen date. DONEM0 is the chosen date plus 6 days,
                         // and DONEMi starts i*7 days later. For example, from 05-03, DONEM1 runs
                         // 12-03 to 18-03 and DONEM8 starts 30-04.
-                        gvIXRARIA_CustomerBalanceAgingCurrency.Columns["BAKIYE"].Caption = "-1. Hafta [" + new DateTime(date.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + date.AddDays(-1).ToString("dd-MM-yyyy") + "]";
-                        gvIXRARIA_CustomerBalanceAgingCurrency.Columns["DONEM0"].Caption = "Başlangıç [" + date.ToString("dd-MM-yyyy") + " - " + date.AddDays(6).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_CustomerBalanceAgingCurrency.Columns["BAKIYE"].Caption = "-1. Hafta [" + new DateTime(date.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + date.AddDays(-1).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_CustomerBalanceAgingCurrency.Columns["DONEM0"].Caption = "Başlangıç [" + date.ToString("dd-MM-yyyy") + " - " + date.AddDays(6).ToString("dd-MM-yyyy") + "]";
 
                         for (int i = 1; i < total; i++)
                         {
-                            gvIXRARIA_CustomerBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" + date.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + date.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
+                            gvDIZAYN_CustomerBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" + date.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + date.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
                         }
 
-                        gvIXRARIA_CustomerBalanceAgingCurrency.Columns["DONEM" + total.ToString()].Caption = "+" + total.ToString() + ". Hafta [" + date.AddDays(total * 7).ToString("dd-MM-yyyy") + " - ∞]";
+                        gvDIZAYN_CustomerBalanceAgingCurrency.Columns["DONEM" + total.ToString()].Caption = "+" + total.ToString() + ". Hafta [" + date.AddDays(total * 7).ToString("dd-MM-yyyy") + " - ∞]";
                     }
 
                     if (ReportType == "Aylık")
                     {
-                        gvIXRARIA_CustomerBalanceAgingCurrency.Columns["BAKIYE"].Caption = "Geçmiş Bakiye";
+                        gvDIZAYN_CustomerBalanceAgingCurrency.Columns["BAKIYE"].Caption = "Geçmiş Bakiye";
                         // In the monthly view, DONEM0 runs from the chosen date to the end of that
                         // month, and DONEM1 to DONEM7 are the following whole months, named in
                         // Turkish. AddMonths clamps the day, so a start on the 31st still lands in
                         // the correct month.
-                        gvIXRARIA_CustomerBalanceAgingCurrency.Columns["DONEM0"].Caption = date.Year.ToString() + " - " + date.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + date.ToString("dd-MM-yyyy") + " - " + new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month)).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_CustomerBalanceAgingCurrency.Columns["DONEM0"].Caption = date.Year.ToString() + " - " + date.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + date.ToString("dd-MM-yyyy") + " - " + new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month)).ToString("dd-MM-yyyy") + "]";
 
                         for (int i = 1; i < total; i++)
                         {
-                            gvIXRARIA_CustomerBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = date.AddMonths(i).Year.ToString() + " - " + date.AddMonths(i).ToString("MMMM", new CultureInfo("tr-TR"));
+                            gvDIZAYN_CustomerBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = date.AddMonths(i).Year.ToString() + " - " + date.AddMonths(i).ToString("MMMM", new CultureInfo("tr-TR"));
                         }
 
-                        gvIXRARIA_CustomerBalanceAgingCurrency.Columns["DONEM" + total.ToString()].Caption = "Sonrası";
+                        gvDIZAYN_CustomerBalanceAgingCurrency.Columns["DONEM" + total.ToString()].Caption = "Sonrası";
                     }
 
-                    uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_CustomerBalanceAgingCurrency);
+                    uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_CustomerBalanceAgingCurrency);
 
-                    gvIXRARIA_CustomerBalanceAgingCurrency.OptionsView.ShowFooter = true;
-                    if (gvIXRARIA_CustomerBalanceAgingCurrency.DataRowCount > 0)
+                    gvDIZAYN_CustomerBalanceAgingCurrency.OptionsView.ShowFooter = true;
+                    if (gvDIZAYN_CustomerBalanceAgingCurrency.DataRowCount > 0)
                     {
-                        for (int i = 0; i < gvIXRARIA_CustomerBalanceAgingCurrency.Columns.Count; i++)
+                        for (int i = 0; i < gvDIZAYN_CustomerBalanceAgingCurrency.Columns.Count; i++)
                         {
                             // Only double columns get n2 formatting and a sum footer; decimal or
                             // integer amounts from the query stay unformatted.
-                            if (gvIXRARIA_CustomerBalanceAgingCurrency.Columns[i].ColumnType.ToString() == "System.Double")
+                            if (gvDIZAYN_CustomerBalanceAgingCurrency.Columns[i].ColumnType.ToString() == "System.Double")
                             {
-                                uf.NumericColumn(gvIXRARIA_CustomerBalanceAgingCurrency, gvIXRARIA_CustomerBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_CustomerBalanceAgingCurrency, gvIXRARIA_CustomerBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_CustomerBalanceAgingCurrency, gvDIZAYN_CustomerBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_CustomerBalanceAgingCurrency, gvDIZAYN_CustomerBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                             }
                         }
                     }
                 }
             }
 
-            gcIXRARIA_CustomerBalanceAgingCurrency_Detail.DataSource = null;
-            gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns.Clear();
-            gcIXRARIA_CustomerBalanceAgingCurrency_Detail.DataSource = dtDetail;
+            gcDIZAYN_CustomerBalanceAgingCurrency_Detail.DataSource = null;
+            gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns.Clear();
+            gcDIZAYN_CustomerBalanceAgingCurrency_Detail.DataSource = dtDetail;
 
             if (dtDetail != null)
             {
                 if (dtDetail.Columns.Count > 0)
                 {
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns["Modül Kodu"].Visible = false;
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].Visible = false;
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Adı"].Visible = false;
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns["Modül Kodu"].Visible = false;
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].Visible = false;
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Adı"].Visible = false;
 
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowFooter = true;
-                    if (gvIXRARIA_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowFooter = true;
+                    if (gvDIZAYN_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
                     {
-                        for (int i = 0; i < gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns.Count; i++)
+                        for (int i = 0; i < gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns.Count; i++)
                         {
-                            if(gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns[i].ColumnType.ToString() == "System.Double")
+                            if(gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns[i].ColumnType.ToString() == "System.Double")
                             {
-                                uf.NumericColumn(gvIXRARIA_CustomerBalanceAgingCurrency_Detail, gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_CustomerBalanceAgingCurrency_Detail, gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
+                                uf.NumericColumn(gvDIZAYN_CustomerBalanceAgingCurrency_Detail, gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_CustomerBalanceAgingCurrency_Detail, gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}", DevExpress.Data.SummaryItemType.Sum);
                             }
                         }
                     }
 
                     // Days overdue is averaged by the custom summary below instead of summed; this
                     // overrides the Sum set in the loop above if that column is a double.
-                    uf.NumericColumn(gvIXRARIA_CustomerBalanceAgingCurrency_Detail, "Fark (gün)", "{0:n0}");
-                    uf.NumericColumnSummary(gvIXRARIA_CustomerBalanceAgingCurrency_Detail, "Fark (gün)", "Ort : {0:n0}", SummaryItemType.Custom);
+                    uf.NumericColumn(gvDIZAYN_CustomerBalanceAgingCurrency_Detail, "Fark (gün)", "{0:n0}");
+                    uf.NumericColumnSummary(gvDIZAYN_CustomerBalanceAgingCurrency_Detail, "Fark (gün)", "Ort : {0:n0}", SummaryItemType.Custom);
                 }
 
-                uf.PrepareGrid(Login.CurrentUser, gcIXRARIA_CustomerBalanceAgingCurrency_Detail);
+                uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_CustomerBalanceAgingCurrency_Detail);
 
                 // The customer filter uses Contains, so a code that is a prefix or part of another
                 // code also shows that other customer's transactions.
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowAutoFilterRow = false;
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowAutoFilterRow = false;
 
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.ViewCaption = "";
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.ViewCaption = "";
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
 
                 // Row handle int.MinValue + 2 is the auto filter row; writing a customer code into
                 // its "Cari Hesap Kodu" cell filters the detail grid, and a single space clears
                 // that filter. The auto filter row itself stays hidden, so this is the only way
                 // the detail rows are narrowed.
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.SetRowCellValue(int.MinValue + 2, "Cari Hesap Kodu", " ");
-                gvIXRARIA_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = int.MinValue + 2;
-                if (gvIXRARIA_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.SetRowCellValue(int.MinValue + 2, "Cari Hesap Kodu", " ");
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = int.MinValue + 2;
+                if (gvDIZAYN_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
             }
 
             SplashScreenManager.CloseOverlayForm(handle);
         }
 
-        private void gvIXRARIA_CustomerBalanceAgingCurrency_PopupMenuShowing ( object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e )
+        private void gvDIZAYN_CustomerBalanceAgingCurrency_PopupMenuShowing ( object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e )
         {
             GridView view = sender as GridView;
 
@@ -360,10 +360,10 @@ namespace Pelroto.Forms.Sections.Finance
         {
             // Clear the detail filter and caption first, so that when focus moves to a group row
             // or no row, the detail grid shows every row and no stale customer name.
-            gvIXRARIA_CustomerBalanceAgingCurrency_Detail.SetRowCellValue(int.MinValue+2, "Cari Hesap Kodu", " ");
-            gvIXRARIA_CustomerBalanceAgingCurrency_Detail.ViewCaption = "";
-            gvIXRARIA_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
-            gvIXRARIA_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = int.MinValue + 2;
+            gvDIZAYN_CustomerBalanceAgingCurrency_Detail.SetRowCellValue(int.MinValue+2, "Cari Hesap Kodu", " ");
+            gvDIZAYN_CustomerBalanceAgingCurrency_Detail.ViewCaption = "";
+            gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = int.MinValue + 2;
 
             GridView view = sender as GridView;
 
@@ -380,16 +380,16 @@ namespace Pelroto.Forms.Sections.Finance
                     if (view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Adı") != DBNull.Value)
                         CurrentName = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Adı").ToString();
 
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.ViewCaption = Current + " - " + CurrentName;
-                    gvIXRARIA_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = true;
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.ViewCaption = Current + " - " + CurrentName;
+                    gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = true;
 
                     // The detail filter is applied only for a non-blank code; a row with a null
                     // code leaves the detail unfiltered while the caption still shows " - name".
                     if (!string.IsNullOrWhiteSpace(Current))
                     {
-                        gvIXRARIA_CustomerBalanceAgingCurrency_Detail.SetRowCellValue(int.MinValue + 2, "Cari Hesap Kodu", Current);
-                        if (gvIXRARIA_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
-                            gvIXRARIA_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                        gvDIZAYN_CustomerBalanceAgingCurrency_Detail.SetRowCellValue(int.MinValue + 2, "Cari Hesap Kodu", Current);
+                        if (gvDIZAYN_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
+                            gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
                     }
                 }
             }
@@ -519,7 +519,7 @@ namespace Pelroto.Forms.Sections.Finance
             // This acts on whatever detail row is focused, not on the file shown. If the focused
             // row is a group row or the focus is empty, the cell value can be null and ToString
             // throws.
-            GridView view = gvIXRARIA_CustomerBalanceAgingCurrency_Detail;
+            GridView view = gvDIZAYN_CustomerBalanceAgingCurrency_Detail;
 
             if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
             {
@@ -549,7 +549,7 @@ namespace Pelroto.Forms.Sections.Finance
             item.Caption = "Dosyayı Aç";
 
             item.ItemClick += (o, args) => {
-                GridView view = gvIXRARIA_CustomerBalanceAgingCurrency_Detail;
+                GridView view = gvDIZAYN_CustomerBalanceAgingCurrency_Detail;
 
                 if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
                 {

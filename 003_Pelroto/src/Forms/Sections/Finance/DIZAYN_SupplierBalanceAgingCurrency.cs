@@ -18,7 +18,7 @@ using System.Windows.Forms;
 
 namespace Pelroto.Forms.Sections.Finance
 {
-    public partial class IXRARIA_SupplierBalanceAgingCurrency : Pelroto.Classes.CustomXtraForm
+    public partial class DIZAYN_SupplierBalanceAgingCurrency : Pelroto.Classes.CustomXtraForm
     {
         protected override bool ProcessDialogKey(Keys keyData)
         {
@@ -33,7 +33,7 @@ namespace Pelroto.Forms.Sections.Finance
         private DataTable dtMain = new DataTable();
         private DataTable dtDetail = new DataTable();
 
-        public IXRARIA_SupplierBalanceAgingCurrency()
+        public DIZAYN_SupplierBalanceAgingCurrency()
         {
             InitializeComponent();
 
@@ -132,11 +132,11 @@ namespace Pelroto.Forms.Sections.Finance
             if (deDate.EditValue != null)
                 currentDate = Convert.ToDateTime(deDate.EditValue);
 
-            gcIXRARIA_SupplierBalanceAgingCurrency.DataSource = null;
+            gcDIZAYN_SupplierBalanceAgingCurrency.DataSource = null;
             // Columns are cleared before rebinding, so they are rebuilt from the new table's
             // schema. The caption and format code below relies on that.
-            gvIXRARIA_SupplierBalanceAgingCurrency.Columns.Clear();
-            gcIXRARIA_SupplierBalanceAgingCurrency.DataSource = dtMain;
+            gvDIZAYN_SupplierBalanceAgingCurrency.Columns.Clear();
+            gcDIZAYN_SupplierBalanceAgingCurrency.DataSource = dtMain;
 
             // The report is expected to return period columns DONEM0 through DONEMn, where n is
             // this value. The caption code indexes those columns by name and assumes they exist.
@@ -149,74 +149,74 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         // In weekly mode, BAKIYE covers January 1 of the chosen year up to the day
                         // before the chosen date.
-                        gvIXRARIA_SupplierBalanceAgingCurrency.Columns["BAKIYE"].Caption = "-1. Hafta [" + new DateTime(currentDate.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + currentDate.AddDays(-1).ToString("dd-MM-yyyy") + "]";
-                        gvIXRARIA_SupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = "Başlangıç [" + currentDate.ToString("dd-MM-yyyy") + " - " + currentDate.AddDays(6).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_SupplierBalanceAgingCurrency.Columns["BAKIYE"].Caption = "-1. Hafta [" + new DateTime(currentDate.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + currentDate.AddDays(-1).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_SupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = "Başlangıç [" + currentDate.ToString("dd-MM-yyyy") + " - " + currentDate.AddDays(6).ToString("dd-MM-yyyy") + "]";
                         int i = 1;
                         for (i = 1; i < periodSize; i++)
                         {
                             // Week i covers days i*7 through i*7+6 after the chosen date. For i =
                             // 2, that is +14 to +20.
-                            gvIXRARIA_SupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" + currentDate.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + currentDate.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
+                            gvDIZAYN_SupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = "+" + i.ToString() + ". Hafta [" + currentDate.AddDays(i * 7).ToString("dd-MM-yyyy") + " - " + currentDate.AddDays(i * 7 + 6).ToString("dd-MM-yyyy") + "]";
                         }
                         // The last period starts at periodSize * 7 days, which is +56 for 8, and
                         // has no end date.
-                        gvIXRARIA_SupplierBalanceAgingCurrency.Columns["DONEM" + periodSize.ToString()].Caption = "+" + periodSize.ToString() + ". Hafta [" + currentDate.AddDays(periodSize * 7).ToString("dd-MM-yyyy") + " - ∞]";
+                        gvDIZAYN_SupplierBalanceAgingCurrency.Columns["DONEM" + periodSize.ToString()].Caption = "+" + periodSize.ToString() + ". Hafta [" + currentDate.AddDays(periodSize * 7).ToString("dd-MM-yyyy") + " - ∞]";
                     }
                     if (reportType == "Aylık")
                     {
-                        gvIXRARIA_SupplierBalanceAgingCurrency.Columns["BAKIYE"].Caption = "Geçmiş Bakiye";
+                        gvDIZAYN_SupplierBalanceAgingCurrency.Columns["BAKIYE"].Caption = "Geçmiş Bakiye";
                         // The first monthly column runs from the chosen date to the last day of
                         // that month, using DaysInMonth. Later columns are whole calendar months
                         // with Turkish month names.
-                        gvIXRARIA_SupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = currentDate.Year.ToString() + " - " + currentDate.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + currentDate.ToString("dd-MM-yyyy") + " - " + new DateTime(currentDate.Year, currentDate.Month, DateTime.DaysInMonth(currentDate.Year, currentDate.Month)).ToString("dd-MM-yyyy") + "]";
+                        gvDIZAYN_SupplierBalanceAgingCurrency.Columns["DONEM0"].Caption = currentDate.Year.ToString() + " - " + currentDate.ToString("MMMM", new CultureInfo("tr-TR")) + "\n[" + currentDate.ToString("dd-MM-yyyy") + " - " + new DateTime(currentDate.Year, currentDate.Month, DateTime.DaysInMonth(currentDate.Year, currentDate.Month)).ToString("dd-MM-yyyy") + "]";
                         for (int i = 1; i < periodSize; i++)
                         {
-                            gvIXRARIA_SupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = currentDate.AddMonths(i).Year.ToString() + " - " + currentDate.AddMonths(i).ToString("MMMM", new CultureInfo("tr-TR"));
+                            gvDIZAYN_SupplierBalanceAgingCurrency.Columns["DONEM" + i.ToString()].Caption = currentDate.AddMonths(i).Year.ToString() + " - " + currentDate.AddMonths(i).ToString("MMMM", new CultureInfo("tr-TR"));
                         }
                         // The last monthly column collects everything after the named months.
-                        gvIXRARIA_SupplierBalanceAgingCurrency.Columns["DONEM" + periodSize.ToString()].Caption = "Sonrası";
+                        gvDIZAYN_SupplierBalanceAgingCurrency.Columns["DONEM" + periodSize.ToString()].Caption = "Sonrası";
                     }
 
-                    uf.PrepareGrid(currentUser: Login.CurrentUser, gridControl: gcIXRARIA_SupplierBalanceAgingCurrency);
+                    uf.PrepareGrid(currentUser: Login.CurrentUser, gridControl: gcDIZAYN_SupplierBalanceAgingCurrency);
 
-                    gvIXRARIA_SupplierBalanceAgingCurrency.OptionsView.ShowFooter = true;
+                    gvDIZAYN_SupplierBalanceAgingCurrency.OptionsView.ShowFooter = true;
 
-                    if (gvIXRARIA_SupplierBalanceAgingCurrency.DataRowCount > 0)
+                    if (gvDIZAYN_SupplierBalanceAgingCurrency.DataRowCount > 0)
                     {
-                        for (int i = 0; i < gvIXRARIA_SupplierBalanceAgingCurrency.Columns.Count; i++)
+                        for (int i = 0; i < gvDIZAYN_SupplierBalanceAgingCurrency.Columns.Count; i++)
                         {
                             // Only double-typed columns get n2 formatting and sum footers. Columns
                             // of other numeric types keep their defaults.
-                            if (gvIXRARIA_SupplierBalanceAgingCurrency.Columns[i].ColumnType.ToString() == "System.Double")
+                            if (gvDIZAYN_SupplierBalanceAgingCurrency.Columns[i].ColumnType.ToString() == "System.Double")
                             {
-                                uf.NumericColumn(gvIXRARIA_SupplierBalanceAgingCurrency, gvIXRARIA_SupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_SupplierBalanceAgingCurrency, gvIXRARIA_SupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumn(gvDIZAYN_SupplierBalanceAgingCurrency, gvDIZAYN_SupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_SupplierBalanceAgingCurrency, gvDIZAYN_SupplierBalanceAgingCurrency.Columns[i].FieldName, "{0:n2}");
                             }
                         }
                     }
                 }
             }
 
-            gcIXRARIA_SupplierBalanceAgingCurrency_Detail.DataSource = null;
-            gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns.Clear();
-            gcIXRARIA_SupplierBalanceAgingCurrency_Detail.DataSource = dtDetail;
+            gcDIZAYN_SupplierBalanceAgingCurrency_Detail.DataSource = null;
+            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns.Clear();
+            gcDIZAYN_SupplierBalanceAgingCurrency_Detail.DataSource = dtDetail;
             if (dtDetail != null)
             {
                 if (dtDetail.Columns.Count > 0)
                 {
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns["Modül Kodu"].Visible = false;
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].Visible = false;
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns["Cari Hesap Adı"].Visible = false;
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowFooter = true;
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns["Modül Kodu"].Visible = false;
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].Visible = false;
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns["Cari Hesap Adı"].Visible = false;
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowFooter = true;
 
-                    if (gvIXRARIA_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
+                    if (gvDIZAYN_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
                     {
-                        for (int i = 0; i < gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns.Count; i++)
+                        for (int i = 0; i < gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns.Count; i++)
                         {
-                            if (gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns[i].ColumnType.ToString() == "System.Double")
+                            if (gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns[i].ColumnType.ToString() == "System.Double")
                             {
-                                uf.NumericColumn(gvIXRARIA_SupplierBalanceAgingCurrency_Detail, gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}");
-                                uf.NumericColumnSummary(gvIXRARIA_SupplierBalanceAgingCurrency_Detail, gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumn(gvDIZAYN_SupplierBalanceAgingCurrency_Detail, gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}");
+                                uf.NumericColumnSummary(gvDIZAYN_SupplierBalanceAgingCurrency_Detail, gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns[i].FieldName, "{0:n2}");
                             }
                         }
                     }
@@ -224,35 +224,35 @@ namespace Pelroto.Forms.Sections.Finance
                     // "Fark (gün)" is then given whole-number formatting and a custom summary.
                     // This replaces the sum set up in the loop, and CustomSummaryCalculate fills
                     // in the value.
-                    uf.NumericColumn(gvIXRARIA_SupplierBalanceAgingCurrency_Detail, "Fark (gün)","{0:n0}");
-                    uf.NumericColumnSummary(gvIXRARIA_SupplierBalanceAgingCurrency_Detail, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
+                    uf.NumericColumn(gvDIZAYN_SupplierBalanceAgingCurrency_Detail, "Fark (gün)","{0:n0}");
+                    uf.NumericColumnSummary(gvDIZAYN_SupplierBalanceAgingCurrency_Detail, "Fark (gün)", "Ort : {0:n0}", DevExpress.Data.SummaryItemType.Custom);
                 }
 
                 // Grid preparation runs even when the detail table has no columns. The column
                 // lookups that follow assume the detail columns exist.
-                uf.PrepareGrid(currentUser: Login.CurrentUser, gridControl: gcIXRARIA_SupplierBalanceAgingCurrency_Detail);
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Equals;
+                uf.PrepareGrid(currentUser: Login.CurrentUser, gridControl: gcDIZAYN_SupplierBalanceAgingCurrency_Detail);
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Equals;
                 // The auto-filter row stays hidden because the code drives it. Users cannot change
                 // the supplier filter there.
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowAutoFilterRow = false;
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowAutoFilterRow = false;
 
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.ViewCaption = "";
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.ViewCaption = "";
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
 
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
                 // The auto-filter row holds the supplier filter for the detail grid, with Equals
                 // matching set above. The blank value is meant to match no supplier code, so no
                 // transactions show until a supplier is focused.
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", " ");
-                gvIXRARIA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.InvalidRowHandle;
-                if (gvIXRARIA_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", " ");
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.InvalidRowHandle;
+                if (gvDIZAYN_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
             }
 
             SplashScreenManager.CloseOverlayForm(ssh);
         }
 
-        private void gvIXRARIA_SupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_SupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -277,7 +277,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// For example, 10 days on a Tutar of 100 and 30 days on a Tutar of 300 gives (1000 + 9000)
         /// / 400 = 25.
         /// </summary>
-        private void gvIXRARIA_SupplierBalanceAgingCurrency_Detail_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        private void gvDIZAYN_SupplierBalanceAgingCurrency_Detail_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
             string[] ColumnNames = new string[] { "Fark (gün)" };
 
@@ -326,14 +326,14 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_SupplierBalanceAgingCurrency_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_SupplierBalanceAgingCurrency_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             // Clears the previous supplier's filter, caption and preview first, so a row with no
             // code leaves the detail panel empty instead of stale.
-            gvIXRARIA_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", " ");
-            gvIXRARIA_SupplierBalanceAgingCurrency_Detail.ViewCaption = "";
-            gvIXRARIA_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
-            gvIXRARIA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.InvalidRowHandle;
+            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", " ");
+            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.ViewCaption = "";
+            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
+            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.InvalidRowHandle;
             // The preview is closed on every supplier change, so a PDF from another supplier never
             // stays on screen.
             pvDocument.CloseDocument();
@@ -350,22 +350,22 @@ namespace Pelroto.Forms.Sections.Finance
                     if (view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Adı") != DBNull.Value)
                         CurrentDesc = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Adı").ToString();
 
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.ViewCaption = CurrentCode + " - " + CurrentDesc;
-                    gvIXRARIA_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = true;
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.ViewCaption = CurrentCode + " - " + CurrentDesc;
+                    gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = true;
                     if (!string.IsNullOrWhiteSpace(CurrentCode))
                     {
                         // Filters the detail grid to the focused supplier's code. The first
                         // remaining row is then focused, so the PDF preview loads for it.
-                        gvIXRARIA_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", CurrentCode);
-                        if (gvIXRARIA_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
-                            gvIXRARIA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                        gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", CurrentCode);
+                        if (gvDIZAYN_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
+                            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
                     }
                 }
             }
 
         }
 
-        private void gvIXRARIA_SupplierBalanceAgingCurrency_Detail_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void gvDIZAYN_SupplierBalanceAgingCurrency_Detail_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
@@ -418,7 +418,7 @@ namespace Pelroto.Forms.Sections.Finance
             }
         }
 
-        private void gvIXRARIA_SupplierBalanceAgingCurrency_Detail_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        private void gvDIZAYN_SupplierBalanceAgingCurrency_Detail_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             GridView view = sender as GridView;
             // The preview is cleared first, so rows that are not STOK74, or have no PDF, show an
@@ -468,7 +468,7 @@ namespace Pelroto.Forms.Sections.Finance
 
         private void pvDocument_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            GridView view = gvIXRARIA_SupplierBalanceAgingCurrency_Detail;
+            GridView view = gvDIZAYN_SupplierBalanceAgingCurrency_Detail;
 
             // Double-clicking the preview opens the file in the system's PDF handler. It uses the
             // same STOK74 and e-invoice checks as the preview, so it acts only on what is being
@@ -500,7 +500,7 @@ namespace Pelroto.Forms.Sections.Finance
             // The path is rebuilt from the focused row at click time, not when the menu opens.
             bbtnOpenFile.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler((o, args) =>
             {
-                GridView view = gvIXRARIA_SupplierBalanceAgingCurrency_Detail;
+                GridView view = gvDIZAYN_SupplierBalanceAgingCurrency_Detail;
 
                 if (view.FocusedRowHandle > -1 && view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK74")
                 {
