@@ -71,6 +71,7 @@ namespace Pelroto.Tests
                     {
                         ExcelWorksheet ws = package.Workbook.Worksheets.Add(sheet);
                         ws.Cells[2, 4].Value = ws.Cells[2, 7].Value = "SİPARİŞ BAKİYE LİSTESİ";
+                        if (sheet == "FOTOLU") ws.Cells[2, 6].Value = "SATIŞ SİPARİŞ BAKİYE LİSTESİ";
                         ws.Cells[4, 15].Value = "Müşteri Sipariş No";
                     }
                     package.SaveAs(new FileInfo(Path.Combine(dir, "Images", name)));
@@ -84,6 +85,40 @@ namespace Pelroto.Tests
             env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", dir);
             try { act(); }
             finally { env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", before); }
+        }
+
+        /// <summary>
+        /// Runs an export handler (Process.Start of the workbook throws here, once it is written)
+        /// and reads the sheet of the workbook it wrote.
+        /// </summary>
+        private static string[] Export(Form form, string handler, string sheet, Func<ExcelWorksheet, string[]> read)
+        {
+            try { Ui.Call(form, handler, null, EventArgs.Empty); }
+            catch (System.ComponentModel.Win32Exception) { }
+            var workbook = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+            using (var package = new ExcelPackage(workbook))
+                return read(package.Workbook.Worksheets[sheet]);
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")] private static extern int symlink(string target, string link);
+        [System.Runtime.InteropServices.DllImport("libc")] private static extern int unlink(string path);
+
+        /// <summary>
+        /// Runs <paramref name="act"/> with the templates and a picture of the test's stock on the
+        /// company's share (as MONO_IOMAP maps it on this machine).
+        /// </summary>
+        private void WithPicture(Action act)
+        {
+            const string shared = @"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\OR-S1.jpg";
+            string picture = Path.GetFullPath(shared);
+            string share = Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(picture)));
+            Directory.CreateDirectory(Path.GetDirectoryName(picture));
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            // libgdiplus opens a picture by the name it is given, without MONO_IOMAP: that name,
+            // relative to the working folder, links to the picture.
+            symlink(picture, shared);
+            try { WithTemplates(act); }
+            finally { unlink(shared); Directory.Delete(share, true); }
         }
 
         /// <summary>
@@ -359,8 +394,9 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// GALDATRA_PurchaseOrders refuses the balance mail for two suppliers; for one it opens the
-        /// mail draft to the supplier's sales contact with the list and its PDF attached.
+        /// GALDATRA_PurchaseOrders' weekly Excel, with late lines not put first, lists the lines by
+        /// stock and supplier; it refuses the balance mail for two suppliers, and for one it opens
+        /// the mail draft to the supplier's sales contact with the list and its PDF attached.
         /// </summary>
         [Fact]
         public void GaldatraPurchaseOrdersBalanceMailToOneSupplier()
@@ -369,9 +405,11 @@ namespace Pelroto.Tests
             string drafts = Path.Combine(env.DataFolder, "drafts-purchase");
             Directory.CreateDirectory(drafts);
             Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
+            string[] weekly = null;
             WithTemplates(() => NavBar.InForm<Forms.Sections.Purchase.GALDATRA_PurchaseOrders>(env, "Purchase", "GALDATRA_PurchaseOrders", "or_user8", (main, form) =>
             {
                 Filter(form, "");
+                weekly = Export(form, "btnExcelWeekly_Click", "Sayfa1", ws => Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 5].Text + "|" + ws.Cells[r, 7].Text).ToArray());
                 Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
                 Filter(form, "OR-T1");
                 Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
@@ -380,13 +418,181 @@ namespace Pelroto.Tests
                 if (dialog is Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders.GALDATRA_PurchaseOrdersSendMail mail)
                     try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
                     catch (Exception e) { Ui.Messages.Add("EXC " + e); }
-                return DialogResult.OK;
+                return Ui.AllText(dialog).Contains("Öncelikli") ? DialogResult.No : DialogResult.OK;
             }));
+            Assert.Equal(new[] { "Tedarikçi Bir|400|", "Tedarikçi İki|20|20" }, weekly);
             Assert.Contains(Ui.Messages, m => m.Contains("Birden Fazla"));
             Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
             string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
             Assert.Contains("satis@tedarikci.example", draft);
             Assert.Contains(".pdf", draft);
+        }
+
+        /// <summary>
+        /// The stock summary adds up the lines of each stock with its share; the detail workbook
+        /// lists each open line with its balance under the "SATIŞ" title.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersStockSummaryAndDetailWorkbook()
+        {
+            SeedOrders();
+            object[] stocks = null, balances = null, shares = null;
+            string[] detail = null;
+            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user11", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
+                Filter(form, "OR-M1");
+                detail = Export(form, "btnExcelDetail_Click", "GEÇMİŞ_SİPARİŞ_VERI", ws => new[] { ws.Cells[2, 7].Text, ws.Cells[5, 4].Text, ws.Cells[5, 13].Text, ws.Cells[6, 4].Text, ws.Cells[6, 13].Text, ws.Workbook.Worksheets.Count.ToString() });
+            }, dialog =>
+            {
+                if (dialog is Forms.GridForm grid)
+                {
+                    GridView view = Ui.Field<GridView>(grid, "gv");
+                    stocks = NavBar.Column(view, "Stok Kodu");
+                    balances = NavBar.Column(view, "Bakiye Miktar");
+                    shares = NavBar.Column(view, "TL Toplam Tutar Oran (%)");
+                }
+                return DialogResult.OK;
+            }));
+            Assert.Equal(new object[] { "OR-S1" }, stocks);
+            Assert.Equal(new object[] { 120.0 }, balances);
+            Assert.Equal(new object[] { 100.0 }, shares);
+            Assert.Equal(new[] { "SATIŞ SİPARİŞ BAKİYE LİSTESİ", "OR-SIP1", "60", "OR-ONG1", "50", "1" }, detail);
+        }
+
+        /// <summary>
+        /// The picture workbook puts one block per stock with its picture from the share and its
+        /// lines; the picture mail opens the draft with that list, its PDF and the weekly PDF.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersPictureWorkbookAndPictureMail()
+        {
+            SeedOrders();
+            string drafts = Path.Combine(env.DataFolder, "drafts-pictures");
+            Directory.CreateDirectory(drafts);
+            Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
+            string[] block = null;
+            WithPicture(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user12", (main, form) =>
+            {
+                Filter(form, "OR-M1");
+                block = Export(form, "btnExcelDetailWithPicture_Click", "FOTOLU", ws => new[] { ws.Cells[4, 3].Text, ws.Cells[6, 8].Text, ws.Cells[7, 6].Text, ws.Cells[8, 6].Text, ws.Drawings.Count.ToString() });
+                Ui.Call(form, "btnMailBudgetListWithPicture_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is DIZAYN_SalesOrdersSendMail mail)
+                    try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
+                    catch (Exception e) { Ui.Messages.Add("EXC " + e); }
+                return DialogResult.OK;
+            }));
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
+            Assert.Equal(new[] { "OR-S1 / MK-1", "BKY:" + 110.ToString("n0"), "OR-SIP1", "OR-ONG1", "1" }, block);
+            string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
+            string[] attached = draft.Split('\n').Where(l => l.StartsWith("X-Attachment: ")).Select(l => l.Substring(14).Trim()).ToArray();
+            Assert.Equal(4, attached.Length);
+            Assert.Contains("satinalma@musteri.example", draft);
+            using (var package = new ExcelPackage(new FileInfo(attached[0])))
+                Assert.Equal(1, package.Workbook.Worksheets["FOTOLU"].Drawings.Count);
+        }
+
+        /// <summary>
+        /// GALDATRA_SalesOrders' exports: the stock summary, the detail workbook, the picture
+        /// workbook with the stock's picture, and the picture mail with that list and the weekly PDF.
+        /// </summary>
+        [Fact]
+        public void GaldatraSalesOrdersStockSummaryDetailAndPictureExports()
+        {
+            SeedOrders();
+            string drafts = Path.Combine(env.DataFolder, "drafts-galdatra-pictures");
+            Directory.CreateDirectory(drafts);
+            Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
+            object[] balances = null;
+            string[] detail = null, block = null;
+            WithPicture(() => NavBar.InForm<GALDATRA_SalesOrders>(env, "Sales", "GALDATRA_SalesOrders", "or_user14", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
+                Filter(form, "OR-M1");
+                detail = Export(form, "btnExcelDetail_Click", "GEÇMİŞ_SİPARİŞ_VERI", ws => new[] { ws.Cells[2, 7].Text, ws.Cells[5, 4].Text, ws.Cells[5, 13].Text, ws.Cells[6, 4].Text, ws.Cells[6, 13].Text });
+                block = Export(form, "btnExcelDetailWithPicture_Click", "FOTOLU", ws => new[] { ws.Cells[4, 3].Text, ws.Cells[6, 8].Text, ws.Cells[7, 6].Text, ws.Cells[8, 6].Text, ws.Drawings.Count.ToString() });
+                Ui.Call(form, "btnMailBudgetListWithPicture_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is Forms.GridForm grid)
+                    balances = NavBar.Column(Ui.Field<GridView>(grid, "gv"), "Bakiye Miktar");
+                if (dialog is Forms.Sections.Sales.FormsGALDATRA_SalesOrders.GALDATRA_SalesOrdersSendMail mail)
+                    try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
+                    catch (Exception e) { Ui.Messages.Add("EXC " + e); }
+                return DialogResult.OK;
+            }));
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
+            Assert.Equal(new object[] { 120.0 }, balances);
+            Assert.Equal(new[] { "SATIŞ SİPARİŞ BAKİYE LİSTESİ", "OR-SIP1", "60", "OR-ONG1", "50" }, detail);
+            Assert.Equal(new[] { "OR-S1 / MK-1", "BKY:" + 110.ToString("n0"), "OR-SIP1", "OR-ONG1", "1" }, block);
+            string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
+            string[] attached = draft.Split('\n').Where(l => l.StartsWith("X-Attachment: ")).Select(l => l.Substring(14).Trim()).ToArray();
+            Assert.Contains("satinalma@musteri.example", draft);
+            using (var package = new ExcelPackage(new FileInfo(attached[0])))
+                Assert.Equal(1, package.Workbook.Worksheets["FOTOLU"].Drawings.Count);
+        }
+
+        /// <summary>
+        /// DIZAYN_PurchaseOrders' weekly Excel asked to put late lines first lists the late
+        /// supplier's balance under "Geçmiş Bakiye" before the other supplier's line.
+        /// </summary>
+        [Fact]
+        public void PurchaseOrdersWeeklyExcelPutsLateLinesFirst()
+        {
+            SeedOrders();
+            string[] weekly = null;
+            WithTemplates(() => NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseOrders>(env, "Purchase", "DIZAYN_PurchaseOrders", "or_user13", (main, form) =>
+            {
+                Filter(form, "");
+                weekly = Export(form, "btnExcelWeekly_Click", "Sayfa1", ws => new[] { ws.Cells[2, 4].Text }.Concat(Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 5].Text + "|" + ws.Cells[r, 7].Text)).ToArray());
+            }, dialog => Ui.AllText(dialog).Contains("Öncelikli") ? DialogResult.Yes : DialogResult.OK));
+            Assert.Equal(new[] { "SATINALMA SİPARİŞ BAKİYE LİSTESİ", "Tedarikçi İki|20|20", "Tedarikçi Bir|400|" }, weekly);
+        }
+
+        /// <summary>
+        /// DIZAYN_PurchaseOrders' exports: the supplier summary, the detail workbook under the
+        /// "SATINALMA" title, the picture workbook with the stock's picture, and the picture mail
+        /// to the supplier's sales contact with the cards list.
+        /// </summary>
+        [Fact]
+        public void PurchaseOrdersSupplierSummaryDetailAndPictureExports()
+        {
+            SeedOrders();
+            string drafts = Path.Combine(env.DataFolder, "drafts-purchase-pictures");
+            Directory.CreateDirectory(drafts);
+            Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
+            object[] balances = null;
+            string[] detail = null, block = null;
+            WithPicture(() => NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseOrders>(env, "Purchase", "DIZAYN_PurchaseOrders", "or_user15", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Call(form, "btnSupplierSummary_Click", null, EventArgs.Empty);
+                Filter(form, "OR-T1");
+                detail = Export(form, "btnExcelDetail_Click", "GEÇMİŞ_SİPARİŞ_VERI", ws => new[] { ws.Cells[2, 7].Text, ws.Cells[5, 4].Text, ws.Cells[5, 13].Text });
+                block = Export(form, "btnExcelDetailWithPicture_Click", "FOTOLU", ws => new[] { ws.Cells[2, 6].Text, ws.Cells[4, 3].Text, ws.Cells[6, 8].Text, ws.Cells[7, 6].Text, ws.Drawings.Count.ToString() });
+                Ui.Call(form, "btnMailBudgetListWithPicture_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is Forms.GridForm grid)
+                    balances = NavBar.Column(Ui.Field<GridView>(grid, "gv"), "Bakiye Miktar");
+                if (dialog is Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders.DIZAYN_PurchaseOrdersSendMail mail)
+                    try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
+                    catch (Exception e) { Ui.Messages.Add("EXC " + e); }
+                return DialogResult.OK;
+            }));
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
+            Assert.Equal(new object[] { 400.0, 20.0 }, balances);
+            Assert.Equal(new[] { "SATINALMA SİPARİŞ BAKİYE LİSTESİ", "OR-PO1", "400" }, detail);
+            Assert.Equal(new[] { "SATINALMA SİPARİŞ BAKİYE LİSTESİ", "OR-S1", "BKY:400", "OR-PO1", "1" }, block);
+            string draft = File.ReadAllText(Directory.GetFiles(drafts, "*.eml").OrderByDescending(File.GetLastWriteTime).First());
+            string[] attached = draft.Split('\n').Where(l => l.StartsWith("X-Attachment: ")).Select(l => l.Substring(14).Trim()).ToArray();
+            Assert.Contains("satis@tedarikci.example", draft);
+            using (var package = new ExcelPackage(new FileInfo(attached[0])))
+                Assert.Equal("OR-S1|OR-PO1", package.Workbook.Worksheets["FOTOLU"].Cells[4, 3].Text + "|" + package.Workbook.Worksheets["FOTOLU"].Cells[7, 6].Text);
         }
     }
 }
