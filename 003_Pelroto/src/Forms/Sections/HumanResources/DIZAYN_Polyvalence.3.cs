@@ -166,13 +166,14 @@ namespace Pelroto.Forms.Sections.HumanResources
                     description1.Merge = true;
                     uf.ExcelCellBorderAllAround(description1, ExcelBorderStyle.Thin);
 
-                    Bitmap logo = new Bitmap(Login.CurrentUser.Company.Logo);
-                    // GDI+ gives a new bitmap the screen's 96 dpi; mono's libgdiplus leaves 0, on
-                    // which EPPlus can't size the picture.
-                    if (logo.HorizontalResolution == 0) logo.SetResolution(96, 96);
+                    // A company saved without a logo gets none on the form.
+                    Bitmap logo = Login.CurrentUser.Company.Logo == null ? null : new Bitmap(Login.CurrentUser.Company.Logo);
                     ExcelPicture Logo = null;
                     if (logo != null)
                     {
+                        // GDI+ gives a new bitmap the screen's 96 dpi; mono's libgdiplus leaves 0,
+                        // on which EPPlus can't size the picture.
+                        if (logo.HorizontalResolution == 0) logo.SetResolution(96, 96);
                         Logo = worksheet.Drawings.AddPicture("Sample Author", logo);
                         // From.Column and From.Row are zero-based, so 1/1 anchors the picture at
                         // B2, inside the merged B2:E5 block.
