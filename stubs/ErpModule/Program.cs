@@ -23,7 +23,8 @@ namespace ErpModule
                                    "db=" + Value("DB"), "user=" + Value("USER"), "args=" + string.Join(" ", shown));
             var log = Environment.GetEnvironmentVariable("D7APRUN_LOG");
             if (string.IsNullOrEmpty(log))
-                log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "D7APRUN.log");
+                // Started as "...\WX\D7APRUN.exe", mono's base directory stops at the last '/'.
+                log = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/')), "D7APRUN.log");
             File.AppendAllText(log, line + Environment.NewLine);
             Console.WriteLine(line);
             return 0;
