@@ -180,8 +180,12 @@ namespace DevExpress.XtraEditors
                     };
                     form.Shown += (s, e) => timer.Start();
                 }
+                // A message box hands the keyboard focus back to the control that had it; mono's
+                // dialogs leave it nowhere (a scanned barcode would then go nowhere).
+                Control focused = Form.ActiveForm?.ActiveControl;
                 var result = args.Owner != null ? form.ShowDialog(args.Owner) : form.ShowDialog();
                 timer?.Dispose();
+                if (focused != null && !focused.IsDisposed && focused.CanFocus) focused.Focus();
                 return result;
             }
         }

@@ -275,8 +275,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int ColumnPanelRowHeight { get => columnPanelRowHeight; set { columnPanelRowHeight = value; LayoutChanged(); } }
         int rowHeight = -1;
         public int RowHeight { get => rowHeight; set { rowHeight = value; LayoutChanged(); } }
-        /// <summary>Ends the cell edit in progress, writing its value.</summary>
-        public bool CloseEditor() => boundGrid == null || boundGrid.EndEdit();
+        /// <summary>Ends the cell edit in progress, writing its value; called while that value is
+        /// being pushed (from ValidatingEditor or CellValueChanged) it neither pushes nor validates again.</summary>
+        public bool CloseEditor() => boundGrid == null || pushing || boundGrid.EndEdit();
+        bool pushing;
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -1043,6 +1045,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         void Dgv_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            pushing = true;
+            try { PushValue(e); } finally { pushing = false; }
+        }
+
+        void PushValue(DataGridViewCellValueEventArgs e)
         {
             int h = HandleAt(e.RowIndex);
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;

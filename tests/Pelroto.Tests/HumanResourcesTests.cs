@@ -139,7 +139,7 @@ namespace Pelroto.Tests
         {
             SeedEmployees("HP");
             object[] employees = null, received = null, status = null, planned = null, tasks = null, enough = null, appointed = null;
-            string card = null, seniority = null, competenceStatus = null;
+            string card = null, seniority = null, competenceStatus = null, withoutLogo = null;
             NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Polyvalence>(env, "HumanResources", "DIZAYN_Polyvalence", "hr_poly", (main, form) =>
             {
                 Ui.Field<GridLookUpEdit>(form, "glueTask").EditValue = "HPT";
@@ -154,8 +154,12 @@ namespace Pelroto.Tests
                 card = Ui.Field<LabelControl>(form, "lcEmployeeName").Text + "|" + Ui.Field<LabelControl>(form, "lcDepartment").Text + "|" + Ui.Field<LabelControl>(form, "lcStartOfJobDate").Text;
                 seniority = Ui.Field<LabelControl>(form, "lcSeniority").Text;
                 competenceStatus = Ui.Field<LabelControl>(form, "lcCompetenceStatus").Text;
-                // The Excel form carries the company's logo; the workbook is saved, then handed to
-                // the program that opens .xlsx files, which this machine may lack.
+                // The Excel form carries the company's logo, when it has one; the workbook is saved,
+                // then handed to the program that opens .xlsx files, which this machine may lack.
+                Login.CurrentUser.Company.Logo = null;
+                try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
+                withoutLogo = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First().FullName;
                 using (var png = new System.IO.MemoryStream())
                 {
                     new System.Drawing.Bitmap(20, 10).Save(png, System.Drawing.Imaging.ImageFormat.Png);
@@ -164,6 +168,8 @@ namespace Pelroto.Tests
                 try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
                 catch (System.ComponentModel.Win32Exception) { }
             });
+            using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(withoutLogo)))
+                Assert.Empty(package.Workbook.Worksheets["HPT Polivalans"].Drawings);
             var workbook = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
             using (var package = new OfficeOpenXml.ExcelPackage(workbook))
             {
@@ -233,6 +239,35 @@ namespace Pelroto.Tests
             Assert.Contains(Ui.Messages, m => m.Contains("Şablon Dosya Bulunamadı"));
             Assert.Equal(true, env.Execute("Pelroto", "SELECT Value FROM HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL WHERE EmployeeCode = 'HI2' AND CompetenceCode = 'HIA2'"));
             Assert.Equal(4, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL")));
+        }
+
+        /// <summary>
+        /// Choosing an employee in the matrix's code cell and leaving the cell takes the code
+        /// (the editor's validation commits the row) and fills the employee's name.
+        /// </summary>
+        [Fact]
+        public void InternalAuditorMatrixTakesAnEmployeeChosenInItsCell()
+        {
+            SeedEmployees("HC");
+            Erp("INSERT INTO PERSM02E (EVRAKNO, ACIKLAMA, GROUP_CODE_01) VALUES ('HCA1', 'Proses Tetkiki', 'İÇ TETKİK')");
+            env.Execute("Pelroto", "DELETE FROM HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL");
+            env.Execute("Pelroto", "INSERT INTO HUMANRESOURCES_POLYVALENCE_INTERNALAUDITOR_DETAIL (RowNumber, EmployeeCode, CompetenceCode, Value) VALUES (1, 'HC1', 'HCA1', 1)");
+            object[] row = null;
+            NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Polyvalence_InternalAuditor>(env, "HumanResources", "DIZAYN_Polyvalence_InternalAuditor", "hr_audit_pick", (main, form) =>
+            {
+                GridView view = Ui.Field<GridView>(form, "gvIXRARIA_Polyvalence_InternalAuditor");
+                var grid = (DataGridView)typeof(GridView).GetField("boundGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                // Mono makes the window's binding context on its first use, the combo editor's, and
+                // rebinds the grid then, which moves its current cell: it is made before the click.
+                Assert.NotNull(grid.BindingContext);
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["Personel Kodu"];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedValue = "HC2";
+                grid.EndEdit();
+                row = new[] { view.GetRowCellValue(0, "Personel Kodu"), view.GetRowCellValue(0, "Personel Adı") };
+            });
+            Assert.Equal(new object[] { "HC2", "Ayşe Kaya" }, row);
         }
     }
 }
