@@ -3,17 +3,14 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
-using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraNavBar;
 using Pelroto.Forms;
 using Xunit;
 
@@ -63,59 +60,8 @@ namespace Pelroto.Tests
 
         private void Erp(string sql) => env.Execute(TestEnvironment.ErpDatabase, sql);
 
-        /// <summary>
-        /// Logs a user of the company in through the login window, opens the form from Main's nav bar
-        /// and runs inForm on it; dialogs that open meanwhile go to onDialog.
-        /// </summary>
-        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null)
-        {
-            int companyId = Seed.Company(env, company);
-            int[] forms = LoginTests.Section(env, companyId, form.Contains("_AccountExtract") ? "Accounting" : "Finance", form);
-            string user = "t7" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
-            Exception failure = null;
-            bool opened = false;
-            Ui.Run(() =>
-            {
-                Login login = LoginTests.OpenLogin();
-                Ui.Reset(modal =>
-                {
-                    if (!(modal is Main main)) return onDialog?.Invoke(modal) ?? DialogResult.OK;
-                    opened = true;
-                    try { InMain(main); }
-                    catch (Exception e) { failure = e; }
-                    return DialogResult.OK;
-                });
-                Ui.Field<GridLookUpEdit>(login, "glueCompanyId").EditValue = companyId;
-                Ui.Field<TextEdit>(login, "txtUsername").Text = user;
-                Ui.Field<TextEdit>(login, "txtPassword").Text = "pw";
-                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
-                login.Close();
-            });
-            Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
-            if (failure != null) throw new TargetInvocationException(failure);
-
-            void InMain(Main main)
-            {
-                var nav = Ui.Field<NavBarControl>(main, "nbcMain");
-                NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).FirstOrDefault(l => l.ItemName == "nbi" + form);
-                Assert.True(link != null, string.Join(", ", nav.Groups.SelectMany(g => g.ItemLinks).Select(l => l.ItemName)));
-                typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
-                Ui.Pump(100);
-                Form child = main.MdiChildren.Single();
-                Assert.Equal(form, child.GetType().Name);
-                // Ui's watch timer does not tick again while it handles Main, so a second timer
-                // passes the dialogs the form opens to it.
-                MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
-                using (var nested = new Timer { Interval = 100 })
-                {
-                    nested.Tick += (sender, e) => watch.Invoke(null, new[] { sender, e });
-                    nested.Start();
-                    try { inForm(child); }
-                    finally { child.Close(); }
-                }
-            }
-        }
+        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null) =>
+            NavBar.FromNavBar(env, company, form.Contains("_AccountExtract") ? "Accounting" : "Finance", form, inForm, onDialog);
 
         /// <summary>Right-clicks the focused row on the column and returns the menu the form's handler built.</summary>
         private static DXPopupMenu RowMenu(Form form, GridView view, string column)

@@ -1,13 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
-using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraNavBar;
 using Pelroto.Forms;
 using Xunit;
 
@@ -57,56 +54,8 @@ namespace Pelroto.Tests
 
         private void Erp(string sql) => env.Execute(TestEnvironment.ErpDatabase, sql);
 
-        /// <summary>
-        /// Logs a user of the company in, opens the Finance form from Main's nav bar and runs inForm
-        /// on it; dialogs that open meanwhile go to onDialog.
-        /// </summary>
-        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null)
-        {
-            int companyId = Seed.Company(env, company);
-            int[] forms = LoginTests.Section(env, companyId, "Finance", form);
-            string user = "t9" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
-            Exception failure = null;
-            bool opened = false;
-            Ui.Run(() =>
-            {
-                Login login = LoginTests.OpenLogin();
-                Ui.Reset(modal =>
-                {
-                    if (!(modal is Main main)) return onDialog?.Invoke(modal) ?? DialogResult.OK;
-                    opened = true;
-                    try { InMain(main); }
-                    catch (Exception e) { failure = e; }
-                    return DialogResult.OK;
-                });
-                Ui.Field<GridLookUpEdit>(login, "glueCompanyId").EditValue = companyId;
-                Ui.Field<TextEdit>(login, "txtUsername").Text = user;
-                Ui.Field<TextEdit>(login, "txtPassword").Text = "pw";
-                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
-                login.Close();
-            });
-            Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
-            if (failure != null) throw new TargetInvocationException(failure);
-
-            void InMain(Main main)
-            {
-                var nav = Ui.Field<NavBarControl>(main, "nbcMain");
-                NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).First(l => l.ItemName == "nbi" + form);
-                typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
-                Ui.Pump(100);
-                Form child = main.MdiChildren.Single();
-                Assert.Equal(form, child.GetType().Name);
-                MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
-                using (var nested = new Timer { Interval = 100 })
-                {
-                    nested.Tick += (sender, e) => watch.Invoke(null, new[] { sender, e });
-                    nested.Start();
-                    try { inForm(child); }
-                    finally { child.Close(); }
-                }
-            }
-        }
+        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null) =>
+            NavBar.FromNavBar(env, company, "Finance", form, inForm, onDialog);
 
         private static object[] Column(GridView view, string column) =>
             Enumerable.Range(0, view.DataRowCount).Select(h => view.GetRowCellValue(h, column)).ToArray();

@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraNavBar;
 using Pelroto.Forms;
 using Xunit;
 
@@ -49,56 +46,8 @@ namespace Pelroto.Tests
 
         private void Erp(string sql) => env.Execute(TestEnvironment.ErpDatabase, sql);
 
-        /// <summary>
-        /// Logs a user of the company in, opens the form from Main's nav bar and runs inForm on it.
-        /// </summary>
-        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null)
-        {
-            int companyId = Seed.Company(env, company);
-            int[] forms = LoginTests.Section(env, companyId, "Finance", form);
-            string user = "t8" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
-            Exception failure = null;
-            bool opened = false;
-            Ui.Run(() =>
-            {
-                Login login = LoginTests.OpenLogin();
-                Ui.Reset(modal =>
-                {
-                    if (!(modal is Main main)) return onDialog?.Invoke(modal) ?? DialogResult.OK;
-                    opened = true;
-                    try { InMain(main); }
-                    catch (Exception e) { failure = e; }
-                    return DialogResult.OK;
-                });
-                Ui.Field<GridLookUpEdit>(login, "glueCompanyId").EditValue = companyId;
-                Ui.Field<TextEdit>(login, "txtUsername").Text = user;
-                Ui.Field<TextEdit>(login, "txtPassword").Text = "pw";
-                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
-                login.Close();
-            });
-            Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
-            if (failure != null) throw new TargetInvocationException(failure);
-
-            void InMain(Main main)
-            {
-                var nav = Ui.Field<NavBarControl>(main, "nbcMain");
-                NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).FirstOrDefault(l => l.ItemName == "nbi" + form);
-                Assert.True(link != null, string.Join(", ", nav.Groups.SelectMany(g => g.ItemLinks).Select(l => l.ItemName)));
-                typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
-                Ui.Pump(100);
-                Form child = main.MdiChildren.Single();
-                Assert.Equal(form, child.GetType().Name);
-                MethodInfo watch = typeof(Ui).GetMethod("Watch", BindingFlags.Static | BindingFlags.NonPublic);
-                using (var nested = new Timer { Interval = 100 })
-                {
-                    nested.Tick += (sender, e) => watch.Invoke(null, new[] { sender, e });
-                    nested.Start();
-                    try { inForm(child); }
-                    finally { child.Close(); }
-                }
-            }
-        }
+        private void FromNavBar(string company, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null) =>
+            NavBar.FromNavBar(env, company, "Finance", form, inForm, onDialog);
 
         /// <summary>
         /// Clears the report type and filters (refused), then filters the range with the report type

@@ -55,6 +55,56 @@ namespace Pelroto.Tests
             Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
         }
 
+        /// <summary>
+        /// Logs a new user of the company in through the login window, opens the form from Main's
+        /// nav bar (it must be Main's one child) and runs inForm on it; dialogs that open meanwhile
+        /// go to onDialog.
+        /// </summary>
+        public static void FromNavBar(TestEnvironment env, string company, string section, string form, Action<Form> inForm, Func<Form, DialogResult> onDialog = null)
+        {
+            int companyId = Seed.Company(env, company);
+            int[] forms = LoginTests.Section(env, companyId, section, form);
+            string user = "nb" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LoginTests.Allow(env, Seed.User(env, companyId, user, "pw"), forms);
+            Exception failure = null;
+            bool opened = false;
+            Ui.Run(() =>
+            {
+                Login login = LoginTests.OpenLogin();
+                Ui.Reset(modal =>
+                {
+                    if (!(modal is Main main)) return onDialog?.Invoke(modal) ?? DialogResult.OK;
+                    opened = true;
+                    try { InMain(main); }
+                    catch (Exception e) { failure = e; }
+                    return DialogResult.OK;
+                });
+                Ui.Field<GridLookUpEdit>(login, "glueCompanyId").EditValue = companyId;
+                Ui.Field<TextEdit>(login, "txtUsername").Text = user;
+                Ui.Field<TextEdit>(login, "txtPassword").Text = "pw";
+                Ui.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+                login.Close();
+            });
+            Assert.True(opened, "Main did not open: " + string.Join("|", Ui.Messages));
+            if (failure != null) throw new TargetInvocationException(failure);
+
+            void InMain(Main main)
+            {
+                var nav = Ui.Field<NavBarControl>(main, "nbcMain");
+                NavBarItemLink link = nav.Groups.SelectMany(g => g.ItemLinks).FirstOrDefault(l => l.ItemName == "nbi" + form);
+                Assert.True(link != null, string.Join(", ", nav.Groups.SelectMany(g => g.ItemLinks).Select(l => l.ItemName)));
+                typeof(NavBarItem).GetMethod("RaiseLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link.Item, new object[] { nav, link });
+                Ui.Pump(100);
+                Form child = main.MdiChildren.Single();
+                Assert.Equal(form, child.GetType().Name);
+                LoginTests.Nested(() =>
+                {
+                    try { inForm(child); }
+                    finally { child.Close(); }
+                });
+            }
+        }
+
         public static object[] Column(GridView view, string field) =>
             Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, field)).ToArray();
     }
