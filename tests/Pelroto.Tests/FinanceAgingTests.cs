@@ -35,12 +35,13 @@ namespace Pelroto.Tests
                 ('T8-F4', '{Y}/03/01', '{Convert.ToInt32(Y) + 1}/01/10', '120.T8B', 'Satış faturası', 'STOK70', 50, 0, 'TL', 1),
                 ('T8-A1', '{Y}/02/01', '{Y}/03/03', '320.T8S', 'Alış faturası', 'STOK74', 0, 700, 'TL', 1)");
             Erp($"INSERT INTO STOK63T (EVRAKNO, TARIH, CARIHESAPKODU, EIRSALIYENO, SRNUM, KOD, SF_MIKTAR) VALUES ('T8-F2', '{Y}/02/20', '120.T8A', 'T8EF2', 1, 'T8-S', 5)");
+            Erp($"INSERT INTO STOK68T (EVRAKNO, TARIH, CARIHESAPKODU, EIRSALIYENO, SRNUM, KOD, SF_MIKTAR) VALUES ('T8-A1', '{Y}/02/01', '320.T8S', 'T8EA1', 1, 'T8-S', 7)");
         }
 
         /// <summary>The rows these tests made (codes holding "T8") go.</summary>
         public void Dispose()
         {
-            foreach (string table in new[] { "CARI00.KOD", "CARI01T.EVRAKNO", "STOK63T.EVRAKNO" })
+            foreach (string table in new[] { "CARI00.KOD", "CARI01T.EVRAKNO", "STOK63T.EVRAKNO", "STOK68T.EVRAKNO" })
                 Erp($"DELETE FROM {table.Split('.')[0]} WHERE {table.Split('.')[1]} LIKE '%T8%'");
         }
 
@@ -110,6 +111,29 @@ namespace Pelroto.Tests
             FromNavBar("DIZAYN", "DIZAYN_SupplierBalanceAging", form => rows = Aging(form, "320.T8S", "320.T8S", "Haftalık"));
             Refused();
             Assert.Equal(new[] { ("320.T8S", new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }) }, rows.Select(r => (r.Item1, r.Item2)));
+        }
+
+        [Fact]
+        public void TheSupplierAgingScreensShowTheFocusedPurchaseInvoicesEInvoice()
+        {
+            foreach (var (company, name, currency) in new[] { ("DIZAYN", "DIZAYN_SupplierBalanceAging", (string)null), ("IXRARIA", "DIZAYN_SupplierBalanceAgingCurrency", "TL"), ("GALDATRA", "GALDATRA_SupplierBalanceAgingCurrency", "TL") })
+            {
+                // The purchase invoice T8-A1's e-invoice T8EA1, where the ERP keeps its PDF.
+                string folder = System.IO.Path.Combine(TestEnvironment.Root, "stubs", "ErpModule", "bin", "_" + company + "_" + Y, "EFatura", "Alis", "pdf");
+                System.IO.Directory.CreateDirectory(folder);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "T8EA1.pdf"), "%PDF-1.4\n1 0 obj << /Type /Page >> endobj\n%%EOF");
+                string shown = null;
+                FromNavBar(company, name, form =>
+                {
+                    Aging(form, "320.T8S", "320.T8S", "Aylık", currency);
+                    Ui.Call(form, "gv" + name + "_FocusedRowChanged", Ui.Field<GridView>(form, "gv" + name), new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, 0));
+                    var detail = Ui.Field<GridView>(form, "gv" + name + "_Detail");
+                    int a1 = Enumerable.Range(0, detail.DataRowCount).First(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No")) == "T8-A1");
+                    Ui.Call(form, "gv" + name + "_Detail_FocusedRowChanged", detail, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, a1));
+                    shown = Ui.Field<DevExpress.XtraPdfViewer.PdfViewer>(form, "pvDocument").DocumentFilePath;
+                });
+                Assert.EndsWith("T8EA1.pdf", shown);
+            }
         }
 
         [Fact]

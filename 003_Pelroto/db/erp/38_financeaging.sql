@@ -7,7 +7,8 @@
 -- Each company has its own procedure name (MC_ + the DBTasks method's name); the bodies are the
 -- same. Result set 0: one row per account; result set 1: its documents (the screens merge even
 -- sets into the summary grid and odd sets into the detail grid). A sales invoice's (STOK70)
--- e-invoice number is that of its lines (STOK63T), which names its PDF.
+-- e-invoice number is that of its lines (STOK63T), a purchase invoice's (STOK74) that of its lines
+-- (STOK68T); it names the invoice's PDF.
 
 IF OBJECT_ID('MC_Finance_DIZAYN_CustomersBalanceAging') IS NOT NULL DROP PROCEDURE MC_Finance_DIZAYN_CustomersBalanceAging;
 GO
@@ -114,7 +115,7 @@ BEGIN
            LTRIM(RTRIM(M.ACIKLAMA)) AS 'Açıklama',
            LTRIM(RTRIM(M.PARABIRIMI)) AS 'Para Birimi',
            M.ALACAK - M.BORC AS 'Tutar (TL)',
-           (SELECT MAX(NULLIF(LTRIM(RTRIM(T.EIRSALIYENO)), '')) FROM STOK63T T WHERE T.EVRAKNO = M.EVRAKNO AND M.MODUL = 'STOK70') AS 'E-Fatura No'
+           (SELECT MAX(NULLIF(LTRIM(RTRIM(T.EIRSALIYENO)), '')) FROM STOK68T T WHERE T.EVRAKNO = M.EVRAKNO AND M.MODUL = 'STOK74') AS 'E-Fatura No'
     FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
     WHERE M.KOD LIKE '320%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2
     ORDER BY M.KOD, M.VADETARIHI, M.EVRAKNO;
@@ -248,7 +249,7 @@ BEGIN
            LTRIM(RTRIM(M.ACIKLAMA)) AS 'Açıklama',
            LTRIM(RTRIM(M.PARABIRIMI)) AS 'Para Birimi',
            CASE WHEN @Currency = 'TL' THEN M.ALACAK - M.BORC WHEN M.KUR <> 0 THEN (M.ALACAK - M.BORC) / M.KUR ELSE 0 END AS 'Tutar',
-           (SELECT MAX(NULLIF(LTRIM(RTRIM(T.EIRSALIYENO)), '')) FROM STOK63T T WHERE T.EVRAKNO = M.EVRAKNO AND M.MODUL = 'STOK70') AS 'E-Fatura No'
+           (SELECT MAX(NULLIF(LTRIM(RTRIM(T.EIRSALIYENO)), '')) FROM STOK68T T WHERE T.EVRAKNO = M.EVRAKNO AND M.MODUL = 'STOK74') AS 'E-Fatura No'
     FROM CARI01T M JOIN CARI00 C ON C.KOD = M.KOD
     WHERE M.KOD LIKE '320%' AND LTRIM(RTRIM(M.KOD)) >= @Current1 AND LTRIM(RTRIM(M.KOD)) <= @Current2 AND (@Currency = 'TL' OR LTRIM(RTRIM(M.PARABIRIMI)) = @Currency)
     ORDER BY M.KOD, M.VADETARIHI, M.EVRAKNO;
