@@ -94,13 +94,16 @@ namespace Pelroto.Tests
         /// The planning board lists each product with open sales-order balance, less its open work
         /// order, by day (D0-D13) and by week (H1-H50), its raw material below it; a workstation
         /// picked narrows it to the products running there, and the material's purchase need goes
-        /// to the ERP as an internal purchase requisition.
+        /// to the ERP as an internal purchase requisition. A product whose tree has a second mould
+        /// line (a third press) counts once.
         /// </summary>
         [Fact]
         public void PlanningBoardShowsDemandByDayAndWeekAndRequestsPurchase()
         {
             string p = "PB";
             SeedProducts(p);
+            Erp("INSERT INTO BOMU01T (EVRAKNO, SRNUM, BOMREC_SIRANO, BOMREC_OPERASYON, BOMREC_CODE, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE, BOMREC_KAYNAK0, KALIPKODU, AKTIF_PASIF) VALUES (@t, 3, '20', 'OP20', @a, 'I', @c, 0.01, 'K-2', '*')",
+                "@t", p + "-UA1", "@a", p + "-1", "@c", p + "-P3");
             int today = ((int)DateTime.Today.DayOfWeek + 6) % 7;
             object[] codes = null, narrowed = null;
             object day = null, week = null, past = null, material = null;
