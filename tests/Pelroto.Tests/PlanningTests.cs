@@ -188,16 +188,17 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// The product cockpit shows a product's card and tree, where its raw material is used, and
-        /// saves the machines it must not run on.
+        /// The product cockpit shows a product's card with its customer's stock code and customer,
+        /// its tree, where its raw material is used, and saves the machines it must not run on.
         /// </summary>
         [Fact]
         public void ProductManagementShowsTreeAndSavesNotWorkingMachines()
         {
             string p = "PM";
             SeedProducts(p);
+            Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711')", "@m", p + "-M", "@a", p + "-1");
             object[] tree = null, usedIn = null;
-            string name = null;
+            string name = null, customer = null;
             NavBar.InForm<DIZAYN_ProductManagement>(env, "Project", "DIZAYN_ProductManagement", "pm_user", (main, form) =>
             {
                 GridLookUpEdit stock = Ui.Field<GridLookUpEdit>(form, "glueStock");
@@ -205,12 +206,14 @@ namespace Pelroto.Tests
                 usedIn = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_ProductManagementUsingWhereMultiLevel"), "Stok Kodu");
                 stock.EditValue = p + "-1";
                 name = Ui.Field<LabelControl>(form, "lblStockName").Text;
+                customer = Ui.Field<TextEdit>(form, "teCurrentStockCode").Text + " / " + Ui.Field<LabelControl>(form, "lblCustomerCode").Text + " / " + Ui.Field<LabelControl>(form, "lblCustomerName").Text;
                 tree = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_ProductManagementProductTree"), "Kaynak Kodu");
                 DataTable machines = Ui.Field<DataTable>(form, "dtNotWorkingClients");
                 machines.Rows.Add(1, p + "-P2");
                 Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
             });
             Assert.Equal("Conta A", name);
+            Assert.Equal("MS-4711 / " + p + "-M / Müşteri A", customer);
             Assert.Equal(new object[] { p + "-P1", p + "-H" }, tree);
             Assert.Equal(new object[] { p + "-1", p + "-2" }, usedIn);
             Assert.Contains(Ui.Messages, m => m.Contains("Kayıt İşlemi Tamamlandı."));
