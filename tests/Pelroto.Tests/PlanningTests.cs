@@ -147,16 +147,19 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// The work-order editor, opened from the board for the focused product, refuses a save with
-        /// no operation row, then saves the work order through the ERP service and closes it.
+        /// The work-order editor, opened from the board for the focused product, shows its open
+        /// sales orders with the order customer's stock code, refuses a save with no operation row,
+        /// then saves the work order through the ERP service and closes it.
         /// </summary>
         [Fact]
         public void WorkOrderEditorSavesAndClosesWorkOrder()
         {
             string p = "PW";
             SeedProducts(p);
+            Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711'), (@x, 1, @a, 'MS-9999')", "@m", p + "-M", "@x", p + "-X", "@a", p + "-1");
             bool replied = false;
             string saved = null;
+            object[] customerStock = null;
             WithErpServices(8181, () =>
                 NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) =>
                 {
@@ -167,6 +170,7 @@ namespace Pelroto.Tests
                     {
                         if (f is DIZAYN_PlanningSaveWorkorder editor)
                         {
+                            customerStock = NavBar.Column(Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_SalesOrders"), "Müşteri Stok Kodu");
                             Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
                             Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations").SelectRow(0);
                             Ui.Field<TextEdit>(editor, "teGroupVoucherNo").EditValue = p + "-LOT";
@@ -180,6 +184,7 @@ namespace Pelroto.Tests
                     });
                     Ui.Call(form, "btnCreateWorkorder_Click", null, EventArgs.Empty);
                 }));
+            Assert.Equal(new object[] { "MS-4711", "MS-4711" }, customerStock);
             Assert.Contains(Ui.Messages, m => m.Contains("Operasyon Satırı Seçin."));
             Assert.True(replied, string.Join("|", Ui.Messages));
             Assert.False(string.IsNullOrEmpty(saved));

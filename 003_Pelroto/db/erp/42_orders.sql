@@ -69,7 +69,7 @@ BEGIN
     SELECT CAST(0 AS BIT) AS 'Seçim', O.Tur AS 'Sipariş Türü', O.EVRAKNO AS 'Sipariş No', O.ARTNO AS 'Artikel No', O.MUSSIPNO AS 'Müşteri Sipariş No',
            CASE WHEN ISDATE(O.TARIH) = 1 THEN CONVERT(DATE, O.TARIH) END AS 'Sipariş Açılış Tarihi',
            O.CARI AS 'Müşteri Cari Hesap Kodu', ISNULL(LTRIM(RTRIM(C.AD)), '') AS 'Müşteri Cari Hesap Adı',
-           O.KOD AS 'Stok Kodu', ISNULL(LTRIM(RTRIM(S0.AD)), '') AS 'Stok Adı', ISNULL(LTRIM(RTRIM(S0.REFTEXT01)), '') AS 'Müşteri Stok Kodu',
+           O.KOD AS 'Stok Kodu', ISNULL(LTRIM(RTRIM(S0.AD)), '') AS 'Stok Adı', ISNULL((SELECT MAX(LTRIM(RTRIM(G.MSTOKCODE))) FROM STOK0GT G WHERE G.STOKCODE = O.KOD AND G.KOD = O.CARI), '') AS 'Müşteri Stok Kodu',
            ISNULL(LTRIM(RTRIM(S0.DEFAULT_LOCATION1)), '') AS 'Lokasyon',
            CONVERT(DATE, O.TESTARIH) AS 'Revize Teslim Tarihi', O.Durum AS 'Durum',
            O.MIKTAR AS 'Sipariş Miktarı', O.KAPANAN AS 'Sevk Edilen Miktar', O.MIKTAR - O.KAPANAN AS 'Bakiye Miktar', O.BIRIM AS 'Birim',
