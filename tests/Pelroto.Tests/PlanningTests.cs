@@ -94,13 +94,16 @@ namespace Pelroto.Tests
         /// The planning board lists each product with open sales-order balance, less its open work
         /// order, by day (D0-D13) and by week (H1-H50), its raw material below it; a workstation
         /// picked narrows it to the products running there, and the material's purchase need goes
-        /// to the ERP as an internal purchase requisition.
+        /// to the ERP as an internal purchase requisition. A product whose tree has a second mould
+        /// line (a third press) counts once.
         /// </summary>
         [Fact]
         public void PlanningBoardShowsDemandByDayAndWeekAndRequestsPurchase()
         {
             string p = "PB";
             SeedProducts(p);
+            Erp("INSERT INTO BOMU01T (EVRAKNO, SRNUM, BOMREC_SIRANO, BOMREC_OPERASYON, BOMREC_CODE, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE, BOMREC_KAYNAK0, KALIPKODU, AKTIF_PASIF) VALUES (@t, 3, '20', 'OP20', @a, 'I', @c, 0.01, 'K-2', '*')",
+                "@t", p + "-UA1", "@a", p + "-1", "@c", p + "-P3");
             int today = ((int)DateTime.Today.DayOfWeek + 6) % 7;
             object[] codes = null, narrowed = null;
             object day = null, week = null, past = null, material = null;
@@ -144,16 +147,19 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// The work-order editor, opened from the board for the focused product, refuses a save with
-        /// no operation row, then saves the work order through the ERP service and closes it.
+        /// The work-order editor, opened from the board for the focused product, shows its open
+        /// sales orders with the order customer's stock code, refuses a save with no operation row,
+        /// then saves the work order through the ERP service and closes it.
         /// </summary>
         [Fact]
         public void WorkOrderEditorSavesAndClosesWorkOrder()
         {
             string p = "PW";
             SeedProducts(p);
+            Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711'), (@x, 1, @a, 'MS-9999')", "@m", p + "-M", "@x", p + "-X", "@a", p + "-1");
             bool replied = false;
             string saved = null;
+            object[] customerStock = null;
             WithErpServices(8181, () =>
                 NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) =>
                 {
@@ -164,6 +170,7 @@ namespace Pelroto.Tests
                     {
                         if (f is DIZAYN_PlanningSaveWorkorder editor)
                         {
+                            customerStock = NavBar.Column(Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_SalesOrders"), "Müşteri Stok Kodu");
                             Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
                             Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations").SelectRow(0);
                             Ui.Field<TextEdit>(editor, "teGroupVoucherNo").EditValue = p + "-LOT";
@@ -177,6 +184,7 @@ namespace Pelroto.Tests
                     });
                     Ui.Call(form, "btnCreateWorkorder_Click", null, EventArgs.Empty);
                 }));
+            Assert.Equal(new object[] { "MS-4711", "MS-4711" }, customerStock);
             Assert.Contains(Ui.Messages, m => m.Contains("Operasyon Satırı Seçin."));
             Assert.True(replied, string.Join("|", Ui.Messages));
             Assert.False(string.IsNullOrEmpty(saved));
@@ -185,16 +193,17 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// The product cockpit shows a product's card and tree, where its raw material is used, and
-        /// saves the machines it must not run on.
+        /// The product cockpit shows a product's card with its customer's stock code and customer,
+        /// its tree, where its raw material is used, and saves the machines it must not run on.
         /// </summary>
         [Fact]
         public void ProductManagementShowsTreeAndSavesNotWorkingMachines()
         {
             string p = "PM";
             SeedProducts(p);
+            Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711')", "@m", p + "-M", "@a", p + "-1");
             object[] tree = null, usedIn = null;
-            string name = null;
+            string name = null, customer = null;
             NavBar.InForm<DIZAYN_ProductManagement>(env, "Project", "DIZAYN_ProductManagement", "pm_user", (main, form) =>
             {
                 GridLookUpEdit stock = Ui.Field<GridLookUpEdit>(form, "glueStock");
@@ -202,12 +211,14 @@ namespace Pelroto.Tests
                 usedIn = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_ProductManagementUsingWhereMultiLevel"), "Stok Kodu");
                 stock.EditValue = p + "-1";
                 name = Ui.Field<LabelControl>(form, "lblStockName").Text;
+                customer = Ui.Field<TextEdit>(form, "teCurrentStockCode").Text + " / " + Ui.Field<LabelControl>(form, "lblCustomerCode").Text + " / " + Ui.Field<LabelControl>(form, "lblCustomerName").Text;
                 tree = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_ProductManagementProductTree"), "Kaynak Kodu");
                 DataTable machines = Ui.Field<DataTable>(form, "dtNotWorkingClients");
                 machines.Rows.Add(1, p + "-P2");
                 Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
             });
             Assert.Equal("Conta A", name);
+            Assert.Equal("MS-4711 / " + p + "-M / Müşteri A", customer);
             Assert.Equal(new object[] { p + "-P1", p + "-H" }, tree);
             Assert.Equal(new object[] { p + "-1", p + "-2" }, usedIn);
             Assert.Contains(Ui.Messages, m => m.Contains("Kayıt İşlemi Tamamlandı."));
