@@ -343,9 +343,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (PropertyDescriptor p in props)
             {
                 if (Columns.ColumnByFieldName(p.Name) != null) continue;
-                var c = Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name });
-                // Model properties name their caption with [Display(Name, ResourceType)].
+                // Model properties name their caption with [Display(Name, ResourceType)]; AutoGenerateField = false
+                // makes no column, [Editable(false)] a read-only one.
                 var display = p.Attributes.OfType<System.ComponentModel.DataAnnotations.DisplayAttribute>().FirstOrDefault();
+                if (display?.GetAutoGenerateField() == false) continue;
+                var c = Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name });
+                c.OptionsColumn.ReadOnly = p.Attributes.OfType<System.ComponentModel.DataAnnotations.EditableAttribute>().Any(a => !a.AllowEdit);
                 if (display != null) c.Caption = display.GetName();
                 // A DataTable's columns are captioned by DataColumn.Caption.
                 else if (list is System.Data.DataView dv && dv.Table.Columns[p.Name] is System.Data.DataColumn dc && dc.Caption != dc.ColumnName) c.Caption = dc.Caption;
@@ -1060,6 +1063,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             object value = e.Value;
+            // Mono's combo cell hands on the chosen item's text: the lookup's value of that text is written.
+            if (value is string text && boundGrid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn combo && combo.DataSource is List<KeyValuePair<object, string>> items)
+                value = items.FirstOrDefault(p => p.Value == text).Key ?? value;
             if (h == GridControl.NewItemRowHandle) { h = AddNewRow(); if (h < 0) return; }
             if (h >= 0 && value != null && c.ColumnType != typeof(object) && c.ColumnType != value.GetType())
             {
