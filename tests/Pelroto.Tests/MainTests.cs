@@ -94,6 +94,88 @@ namespace Pelroto.Tests
             Assert.Equal(1, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM LOGS WHERE Process = N'Form Açılışı' AND UserId = @u", "@u", user)));
         }
 
+        /// <summary>Chooses the value in the lookup cell of the row, as a click in its list does, and leaves the cell.</summary>
+        private static void Choose(GridView view, int row, string column, object value)
+        {
+            var grid = (DataGridView)typeof(GridView).GetField("boundGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            // The window's binding context is made before the combo editor's first use (see HumanResourcesTests).
+            Assert.NotNull(grid.BindingContext);
+            view.FocusedRowHandle = row;
+            view.FocusedColumn = view.Columns[column];
+            grid.BeginEdit(true);
+            ((ComboBox)grid.EditingControl).SelectedValue = value;
+            grid.EndEdit();
+        }
+
+        /// <summary>
+        /// A document saved with a linked document chosen in its cell and two approval steps comes
+        /// back with both; the step's manager ticks it, saves, and the tick and its date are kept.
+        /// </summary>
+        [Fact]
+        public void ADocumentKeepsItsLinkedDocumentAndApprovalStepsAndTheManagersApproval()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            int[] forms = LoginTests.Section(env, company, "Sales", "DocumentManagementSales");
+            int section = Convert.ToInt32(env.Execute("Pelroto", "SELECT SectionId FROM FORMS WHERE Id = @f", "@f", forms[0]));
+            int writer = Seed.User(env, company, "docwriter", "d1"), manager = Seed.User(env, company, "docmanager", "d2");
+            foreach (int user in new[] { writer, manager })
+            {
+                LoginTests.Allow(env, user, forms);
+                env.Execute("Pelroto", "INSERT INTO USER_DOCUMENT_AUTHORITIES (UserId, SectionId, SectionCaption, FullAuthority, CanSave, CanDelete, CanAccessFile, CanAccessFolder) VALUES (@u, @s, 'Sales', 0, 1, 0, 0, 0)", "@u", user, "@s", section);
+            }
+            env.Execute("Pelroto", "INSERT INTO DOCUMENT_MAIN (DocumentNo, DocumentName, ActivePassive) VALUES ('MUH-001', 'Muhasebe Prosedürü', 1)");
+            int linked = Convert.ToInt32(env.Execute("Pelroto", "SELECT Id FROM DOCUMENT_MAIN WHERE DocumentNo = 'MUH-001'"));
+            InMain("docwriter", "d1", main =>
+            {
+                Click(main, "DocumentManagementSales");
+                Ui.Pump(200);
+                Form form = main.MdiChildren[0];
+                Ui.Field<TextEdit>(form, "txtDocumentNo").Text = "SAT-010";
+                Ui.Field<TextEdit>(form, "txtDocumentName").Text = "Teklif Prosedürü";
+                Ui.Call(form, "btnAddLink_Click", null, EventArgs.Empty);
+                Ui.Pump(100);
+                Choose(Ui.Field<GridView>(form, "gvLinkedDocuments"), 0, "LinkedDocumentId", linked);
+                var approves = Ui.Field<GridView>(form, "gvApproves");
+                foreach (int user in new[] { manager, writer })
+                {
+                    Ui.Call(form, "btnAddApprove_Click", null, EventArgs.Empty);
+                    Ui.Pump(100);
+                    Choose(approves, approves.DataRowCount - 1, "SectionId", section);
+                    Choose(approves, approves.DataRowCount - 1, "ManagerUserId", user);
+                }
+                Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                form.Close();
+            });
+            int id = Convert.ToInt32(env.Execute("Pelroto", "SELECT Id FROM DOCUMENT_MAIN WHERE DocumentNo = 'SAT-010'"));
+            Assert.Equal(linked, Convert.ToInt32(env.Execute("Pelroto", "SELECT LinkedDocumentId FROM DOCUMENT_LINKED_DOCUMENTS WHERE DocumentId = @d", "@d", id)));
+            Assert.Equal(2, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM DOCUMENT_APPROVES WHERE DocumentId = @d", "@d", id)));
+            object[] shown = null;
+            InMain("docmanager", "d2", main =>
+            {
+                Click(main, "DocumentManagementSales");
+                Ui.Pump(200);
+                Form form = main.MdiChildren[0];
+                var documents = Ui.Field<GridView>(form, "gvDocuments");
+                documents.FocusedRowHandle = documents.LocateByValue("Id", id);
+                Ui.Call(form, "gvDocuments_DoubleClick", documents, EventArgs.Empty);
+                Ui.Pump(100);
+                var approves = Ui.Field<GridView>(form, "gvApproves");
+                shown = new[] { Ui.Field<GridView>(form, "gvLinkedDocuments").GetRowCellValue(0, "DocumentName"), approves.GetRowCellValue(0, "ManagerUsername"), approves.GetRowCellValue(1, "SectionName") };
+                var grid = (DataGridView)typeof(GridView).GetField("boundGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(approves);
+                approves.FocusedRowHandle = 0;
+                approves.FocusedColumn = approves.Columns["Approve"];
+                grid.BeginEdit(true);
+                grid.NotifyCurrentCellDirty(true);
+                ((DataGridViewCheckBoxCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                grid.EndEdit();
+                Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                form.Close();
+            });
+            Assert.Equal(new object[] { "Muhasebe Prosedürü", "docmanager", "Sales" }, shown);
+            Assert.Equal(1, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM DOCUMENT_APPROVES WHERE DocumentId = @d AND ManagerUserId = @m AND Approve = 1 AND ApproveDate IS NOT NULL", "@d", id, "@m", manager)));
+            Assert.Equal(0, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM DOCUMENT_APPROVES WHERE DocumentId = @d AND ManagerUserId = @m AND Approve = 1", "@d", id, "@m", writer)));
+        }
+
         [Fact]
         public void APasswordChangedFromTheTabMenuHoldsAtTheNextLogin()
         {

@@ -25,6 +25,15 @@ namespace Pelroto.Forms.Sections.General
             this.gvLinkedDocuments = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.riGlueLinkedDocument = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.riGlueLinkedDocumentView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcApproves = new DevExpress.XtraGrid.GridControl();
+            this.gvApproves = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.riGlueSection = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.riGlueSectionView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.riGlueManager = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.riGlueManagerView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lblApproves = new DevExpress.XtraEditors.LabelControl();
+            this.btnAddApprove = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRemoveApprove = new DevExpress.XtraEditors.SimpleButton();
             this.lblLinkedDocuments = new DevExpress.XtraEditors.LabelControl();
             this.btnAddLink = new DevExpress.XtraEditors.SimpleButton();
             this.btnRemoveLink = new DevExpress.XtraEditors.SimpleButton();
@@ -78,6 +87,12 @@ namespace Pelroto.Forms.Sections.General
             ((System.ComponentModel.ISupportInitialize)(this.gvLinkedDocuments)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.riGlueLinkedDocument)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.riGlueLinkedDocumentView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcApproves)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvApproves)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueSection)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueSectionView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueManagerView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDocumentNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDocumentName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.beFilePath.Properties)).BeginInit();
@@ -108,7 +123,7 @@ namespace Pelroto.Forms.Sections.General
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlButtons.Location = new System.Drawing.Point(0, 0);
             this.pnlButtons.Name = "pnlButtons";
-            this.pnlButtons.Size = new System.Drawing.Size(1184, 44);
+            this.pnlButtons.Size = new System.Drawing.Size(1444, 44);
             this.pnlButtons.TabIndex = 0;
             // 
             // btnNew
@@ -171,7 +186,7 @@ namespace Pelroto.Forms.Sections.General
             this.gcDocuments.Location = new System.Drawing.Point(0, 44);
             this.gcDocuments.MainView = this.gvDocuments;
             this.gcDocuments.Name = "gcDocuments";
-            this.gcDocuments.Size = new System.Drawing.Size(724, 717);
+            this.gcDocuments.Size = new System.Drawing.Size(540, 717);
             this.gcDocuments.TabIndex = 1;
             this.gcDocuments.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvDocuments});
@@ -223,10 +238,14 @@ namespace Pelroto.Forms.Sections.General
             this.pnlDetail.Controls.Add(this.btnAddLink);
             this.pnlDetail.Controls.Add(this.btnRemoveLink);
             this.pnlDetail.Controls.Add(this.gcLinkedDocuments);
+            this.pnlDetail.Controls.Add(this.lblApproves);
+            this.pnlDetail.Controls.Add(this.btnAddApprove);
+            this.pnlDetail.Controls.Add(this.btnRemoveApprove);
+            this.pnlDetail.Controls.Add(this.gcApproves);
             this.pnlDetail.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pnlDetail.Location = new System.Drawing.Point(724, 44);
+            this.pnlDetail.Location = new System.Drawing.Point(540, 44);
             this.pnlDetail.Name = "pnlDetail";
-            this.pnlDetail.Size = new System.Drawing.Size(460, 717);
+            this.pnlDetail.Size = new System.Drawing.Size(904, 717);
             this.pnlDetail.TabIndex = 2;
             // 
             // labelDocumentNo
@@ -560,11 +579,87 @@ namespace Pelroto.Forms.Sections.General
             this.riGlueLinkedDocumentView.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.riGlueLinkedDocumentView.OptionsView.ShowGroupPanel = false;
             // 
+            // lblApproves
+            // 
+            this.lblApproves.Location = new System.Drawing.Point(458, 11);
+            this.lblApproves.Name = "lblApproves";
+            this.lblApproves.Size = new System.Drawing.Size(160, 13);
+            this.lblApproves.TabIndex = 300;
+            this.lblApproves.Text = "Onaylar";
+            // 
+            // btnAddApprove
+            // 
+            this.btnAddApprove.Location = new System.Drawing.Point(626, 5);
+            this.btnAddApprove.Name = "btnAddApprove";
+            this.btnAddApprove.Size = new System.Drawing.Size(130, 24);
+            this.btnAddApprove.TabIndex = 301;
+            this.btnAddApprove.Text = "Satır Ekle";
+            this.btnAddApprove.Click += new System.EventHandler(this.btnAddApprove_Click);
+            // 
+            // btnRemoveApprove
+            // 
+            this.btnRemoveApprove.Location = new System.Drawing.Point(766, 5);
+            this.btnRemoveApprove.Name = "btnRemoveApprove";
+            this.btnRemoveApprove.Size = new System.Drawing.Size(130, 24);
+            this.btnRemoveApprove.TabIndex = 302;
+            this.btnRemoveApprove.Text = "Satır Sil";
+            this.btnRemoveApprove.Click += new System.EventHandler(this.btnRemoveApprove_Click);
+            // 
+            // gcApproves
+            // 
+            this.gcApproves.Location = new System.Drawing.Point(458, 35);
+            this.gcApproves.MainView = this.gvApproves;
+            this.gcApproves.Name = "gcApproves";
+            this.gcApproves.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.riGlueSection,
+            this.riGlueManager});
+            this.gcApproves.Size = new System.Drawing.Size(438, 674);
+            this.gcApproves.TabIndex = 303;
+            this.gcApproves.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvApproves});
+            // 
+            // gvApproves
+            // 
+            this.gvApproves.GridControl = this.gcApproves;
+            this.gvApproves.Name = "gvApproves";
+            this.gvApproves.OptionsView.ShowGroupPanel = false;
+            this.gvApproves.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvApproves_CellValueChanged);
+            // 
+            // riGlueSection
+            // 
+            this.riGlueSection.AutoHeight = false;
+            this.riGlueSection.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.riGlueSection.Name = "riGlueSection";
+            this.riGlueSection.PopupView = this.riGlueSectionView;
+            // 
+            // riGlueSectionView
+            // 
+            this.riGlueSectionView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.riGlueSectionView.Name = "riGlueSectionView";
+            this.riGlueSectionView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.riGlueSectionView.OptionsView.ShowGroupPanel = false;
+            // 
+            // riGlueManager
+            // 
+            this.riGlueManager.AutoHeight = false;
+            this.riGlueManager.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.riGlueManager.Name = "riGlueManager";
+            this.riGlueManager.PopupView = this.riGlueManagerView;
+            // 
+            // riGlueManagerView
+            // 
+            this.riGlueManagerView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.riGlueManagerView.Name = "riGlueManagerView";
+            this.riGlueManagerView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.riGlueManagerView.OptionsView.ShowGroupPanel = false;
+            // 
             // DocumentManagement
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1184, 761);
+            this.ClientSize = new System.Drawing.Size(1444, 761);
             this.Controls.Add(this.gcDocuments);
             this.Controls.Add(this.pnlDetail);
             this.Controls.Add(this.pnlButtons);
@@ -582,6 +677,12 @@ namespace Pelroto.Forms.Sections.General
             ((System.ComponentModel.ISupportInitialize)(this.gvLinkedDocuments)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.riGlueLinkedDocument)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.riGlueLinkedDocumentView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcApproves)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvApproves)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueSection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueSectionView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGlueManagerView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDocumentNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDocumentName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.beFilePath.Properties)).EndInit();
@@ -614,6 +715,15 @@ namespace Pelroto.Forms.Sections.General
         private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit riGlueLinkedDocument;
         private DevExpress.XtraGrid.Views.Grid.GridView riGlueLinkedDocumentView;
         private DevExpress.XtraEditors.LabelControl lblLinkedDocuments;
+        private DevExpress.XtraGrid.GridControl gcApproves;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvApproves;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit riGlueSection;
+        private DevExpress.XtraGrid.Views.Grid.GridView riGlueSectionView;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit riGlueManager;
+        private DevExpress.XtraGrid.Views.Grid.GridView riGlueManagerView;
+        private DevExpress.XtraEditors.LabelControl lblApproves;
+        private DevExpress.XtraEditors.SimpleButton btnAddApprove;
+        private DevExpress.XtraEditors.SimpleButton btnRemoveApprove;
         private DevExpress.XtraEditors.SimpleButton btnAddLink;
         private DevExpress.XtraEditors.SimpleButton btnRemoveLink;
         private DevExpress.XtraEditors.SimpleButton btnNew;

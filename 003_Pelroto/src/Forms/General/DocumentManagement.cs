@@ -18,8 +18,9 @@ namespace Pelroto.Forms.Sections.General
 {
     /// <summary>
     /// Document management of one section: the nav item passes the section id in AccessibleName.
-    /// Lists the section's documents, edits the chosen one with its linked documents, and opens
-    /// its file or folder, each as far as the user's document authority for the section allows.
+    /// Lists the section's documents, edits the chosen one with its linked documents and approval
+    /// steps, and opens its file or folder, each as far as the user's document authority for the
+    /// section allows.
     /// </summary>
     public partial class DocumentManagement : CustomXtraForm
     {
@@ -30,6 +31,7 @@ namespace Pelroto.Forms.Sections.General
         private DOCUMENT_Authority Authority;
         private DOCUMENT_Document Document;
         private List<DOCUMENT_DocumentListModel> DocumentList;
+        private DataTable Sections, Managers;
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
@@ -51,8 +53,13 @@ namespace Pelroto.Forms.Sections.General
             btnDelete.Enabled = HasAuthority(a => a.CanDelete);
             btnOpenFile.Enabled = HasAuthority(a => a.CanAccessFile);
             btnOpenFolder.Enabled = HasAuthority(a => a.CanAccessFolder);
-            btnAddLink.Enabled = btnRemoveLink.Enabled = btnSave.Enabled;
+            btnAddLink.Enabled = btnRemoveLink.Enabled = btnAddApprove.Enabled = btnRemoveApprove.Enabled = btnSave.Enabled;
 
+            // An approval step names a section and the manager who approves for it.
+            riGlueSection.DataSource = Sections = dbt.List_GetSectionList();
+            uf.PrepareRepositoryItemGridLookUpEdit(riGlueSection, "Bölüm Id", "Bölüm Adı");
+            riGlueManager.DataSource = Managers = dbt.List_GetUserList();
+            uf.PrepareRepositoryItemGridLookUpEdit(riGlueManager, "Kullanıcı Id", "Kullanıcı Adı");
             uf.PrepareDateEdit(deDate);
             NewDocument();
             ListDocuments();
@@ -149,6 +156,14 @@ namespace Pelroto.Forms.Sections.General
             if (gvLinkedDocuments.Columns["LinkedDocumentId"] != null)
                 gvLinkedDocuments.Columns["LinkedDocumentId"].ColumnEdit = riGlueLinkedDocument;
             gvLinkedDocuments.OptionsBehavior.Editable = btnSave.Enabled;
+            gcApproves.DataSource = null;
+            gvApproves.Columns.Clear();
+            gcApproves.DataSource = Document.Approves;
+            if (gvApproves.Columns["SectionId"] != null)
+                gvApproves.Columns["SectionId"].ColumnEdit = riGlueSection;
+            if (gvApproves.Columns["ManagerUserId"] != null)
+                gvApproves.Columns["ManagerUserId"].ColumnEdit = riGlueManager;
+            gvApproves.OptionsBehavior.Editable = btnSave.Enabled;
         }
 
         private DateTime? DateValue(DateEdit de)
@@ -185,6 +200,7 @@ namespace Pelroto.Forms.Sections.General
                 return;
             }
             gvLinkedDocuments.CloseEditor();
+            gvApproves.CloseEditor();
 
             DOCUMENT_Main m = Document.Main;
             m.DocumentNo = TextValue(txtDocumentNo);
@@ -220,6 +236,11 @@ namespace Pelroto.Forms.Sections.General
                 Document.BottomDocuments.Remove(link);
             for (int i = 0; i < Document.BottomDocuments.Count; i++)
                 Document.BottomDocuments[i].RowNumber = i + 1;
+            // Approval steps with neither a section nor a manager are dropped the same way.
+            foreach (DOCUMENT_Approve approve in Document.Approves.Where(x => x.SectionId == null && x.ManagerUserId == null).ToList())
+                Document.Approves.Remove(approve);
+            for (int i = 0; i < Document.Approves.Count; i++)
+                Document.Approves[i].RowNumber = i + 1;
 
             ResultModel result = dbt.Document_SaveDocument(Document);
             if (result.ResultBit)
@@ -324,6 +345,38 @@ namespace Pelroto.Forms.Sections.General
             link.RevisionDate = linked.RevisionDate;
             link.RevisionNo = linked.RevisionNo;
             gvLinkedDocuments.RefreshRow(e.RowHandle);
+        }
+
+        private void btnAddApprove_Click(object sender, EventArgs e)
+        {
+            Document.Approves.Add(new DOCUMENT_Approve { DocumentId = Document.Main.Id });
+        }
+
+        private void btnRemoveApprove_Click(object sender, EventArgs e)
+        {
+            if (gvApproves.FocusedRowHandle < 0)
+                return;
+            DOCUMENT_Approve approve = gvApproves.GetRow(gvApproves.FocusedRowHandle) as DOCUMENT_Approve;
+            if (approve != null)
+                Document.Approves.Remove(approve);
+        }
+
+        /// <summary>
+        /// The section's and the manager's names come from the chosen rows; ticking the approval
+        /// dates it, clearing it clears the date.
+        /// </summary>
+        private void gvApproves_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            DOCUMENT_Approve approve = gvApproves.GetRow(e.RowHandle) as DOCUMENT_Approve;
+            if (approve == null)
+                return;
+            if (e.Column.FieldName == "SectionId")
+                approve.SectionName = Sections?.AsEnumerable().Where(r => Equals(r["Bölüm Id"], approve.SectionId)).Select(r => r["Bölüm Adı"].ToString()).FirstOrDefault();
+            else if (e.Column.FieldName == "ManagerUserId")
+                approve.ManagerUsername = Managers?.AsEnumerable().Where(r => Equals(r["Kullanıcı Id"], approve.ManagerUserId)).Select(r => r["Kullanıcı Adı"].ToString()).FirstOrDefault();
+            else if (e.Column.FieldName == "Approve")
+                approve.ApproveDate = approve.Approve == true ? DateTime.Now : (DateTime?)null;
+            gvApproves.RefreshRow(e.RowHandle);
         }
     }
 }
