@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Pelroto.Forms;
 
@@ -19,7 +20,20 @@ namespace Pelroto
             // saved styles), so they are registered before the first form opens.
             DevExpress.UserSkins.BonusSkins.Register();
             DevExpress.Skins.SkinManager.EnableFormSkins();
+            // An error out of an event handler is shown in the framework's exception dialog, as the
+            // .NET Framework does on its own; mono would end the program instead.
+            Application.ThreadException += ShowThreadException;
             Application.Run(Login.GetInstance());
+        }
+
+        /// <summary>
+        /// Quit ends the program, Continue goes on with it.
+        /// </summary>
+        static void ShowThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+                if (dialog.ShowDialog() == DialogResult.Abort)
+                    Application.Exit();
         }
     }
 }

@@ -203,6 +203,41 @@ namespace Pelroto.Tests
         }
 
         [Fact]
+        public void AnErrorOutOfAClickShowsTheExceptionDialogAndMainStaysOpen()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            Seed.User(env, company, "clicker", "c1");
+            // The program's handler, as Program.Main sets it.
+            var handler = (System.Threading.ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(System.Threading.ThreadExceptionEventHandler),
+                typeof(Main).Assembly.GetType("Pelroto.Program").GetMethod("ShowThreadException", BindingFlags.Static | BindingFlags.NonPublic));
+            string shown = null;
+            bool open = false;
+            Application.ThreadException += handler;
+            try
+            {
+                InMain("clicker", "c1", main =>
+                {
+                    // The company card's e-mail link, clicked through the message loop: mono refuses the mailto.
+                    Control mail = Ui.Field<HyperlinkLabelControl>(main, "lblEMail");
+                    Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                    MethodInfo post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
+                        null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                    foreach (int button in new[] { 0x201, 0x202 })
+                        post.Invoke(null, new object[] { mail.Handle, Enum.ToObject(msg, button), (IntPtr)1, (IntPtr)0x10001 });
+                    Ui.Pump(1000);
+                    open = main.Visible && !main.IsDisposed;
+                }, form =>
+                {
+                    if (form is ThreadExceptionDialog) shown = Ui.AllText(form);
+                    return DialogResult.Ignore;
+                });
+            }
+            finally { Application.ThreadException -= handler; }
+            Assert.Contains("Cannot find the specified file", shown);
+            Assert.True(open);
+        }
+
+        [Fact]
         public void TheSharedFormsOpenAsTheirCallersUseThem()
         {
             int company = Seed.Company(env, "DIZAYN");
