@@ -183,21 +183,29 @@ namespace Pelroto.Tests
         }
 
         [Fact]
-        public void TheServerCheckTimerWarnsWhenThePelrotoServerIsGone()
+        public void TheServerCheckTimerWarnsOnceWhenThePelrotoServerStops()
         {
-            int company = Seed.Company(env, "DIZAYN");
-            Seed.User(env, company, "timer", "ti1");
+            // A SQL Server stand-in of this test's own, stopped under the open Main.
+            var own = new TestEnvironment();
             bool started = false;
-            InMain("timer", "ti1", main =>
+            try
             {
-                var timer = Ui.Field<Timer>(main, "tmrVersion");
-                started = timer.Enabled && timer.Interval == 10000;
-                timer.Interval = 100;
-                TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + TestEnvironment.FreePort());
-                try { Ui.Pump(1500); }
-                finally { TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + env.SqlPort); }
-                Ui.Pump(300);
-            });
+                Seed.User(own, Seed.Company(own, "DIZAYN"), "timer", "ti1");
+                InMain("timer", "ti1", main =>
+                {
+                    var timer = Ui.Field<Timer>(main, "tmrVersion");
+                    started = timer.Enabled && timer.Interval == 10000;
+                    timer.Interval = 100;
+                    Ui.Pump(500);
+                    own.Dispose();
+                    Ui.Pump(1500);
+                });
+            }
+            finally
+            {
+                own.Dispose();
+                TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + env.SqlPort);
+            }
             Assert.True(started);
             Assert.Single(Ui.Messages, m => m.Contains(Properties.strings.TXT_USEFULLFUNCTIONS_00003));
         }

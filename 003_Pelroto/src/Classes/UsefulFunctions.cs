@@ -68,8 +68,9 @@ namespace Pelroto.Classes
         #region Server
 
         /// <summary>
-        /// Opens the Pelroto database connection to prove the server answers. When it does not, the
-        /// user is told once, until the server answers again.
+        /// Runs a trivial command on the Pelroto database to prove the server answers (a pooled
+        /// connection opens without reaching it). When it does not, the user is told once, until the
+        /// server answers again.
         /// </summary>
         public bool CanAccessServer()
         {
@@ -78,6 +79,7 @@ namespace Pelroto.Classes
                 using (SqlConnection connection = new SqlConnection(new DBTasks().GetConnectionStringPelroto()))
                 {
                     connection.Open();
+                    new SqlCommand("SELECT 1", connection).ExecuteScalar();
                 }
                 ServerWarningShown = false;
                 return true;
