@@ -140,7 +140,7 @@ static char *pg_rtf_text(const char *rtf)
             else if (*s == '\'' && s[1] && s[2]) {
                 unsigned v = (unsigned)strtoul((char[]){ s[1], s[2], 0 }, NULL, 16);
                 s += 3;
-                if (!skip) pg_utf8(&o, v >= 0xD0 ? cp1254[v - 0xD0] : v);
+                if (!skip) pg_utf8(&o, v >= 0xF0 ? cp1254[v - 0xE0] : v >= 0xD0 && v < 0xE0 ? cp1254[v - 0xD0] : v);
             } else {
                 char word[32];
                 int n = 0;

@@ -9,8 +9,8 @@
  *   VpePreviewDocSP     the same dump in $TMPDIR (else /tmp) as vpep3273-preview-<pid>-<doc>.txt,
  *                       its path printed on stderr.
  * Pages break only on VpePageBreak (the auto-break mode is recorded, not applied).
- * VpeLicense is accepted and changes nothing. Printing has no printer here: VpePrintDoc and
- * VpeSetDevice report success and nothing is printed.
+ * VpeLicense refuses every serial: each document stays unlicensed, as its written output says.
+ * Printing has no printer here: VpePrintDoc and VpeSetDevice report success and nothing is printed.
  * Strings arrive as UTF-8 (the declarations use the default ANSI marshalling, UTF-8 under mono);
  * BOOL is a 32-bit int; the calling convention is the platform default.
  * Build: gcc -shared -fPIC -O2 -o vpep3273.dll vpe.c -lm  (the csproj does this).
@@ -107,7 +107,7 @@ static void text(vdoc *d, const char *kind, double x, double y, double x2, doubl
 static void info(vdoc *d, char *buf, size_t size)
 {
     char w[32], h[32], u[32];
-    snprintf(buf, size, "unit %s, page %s x %s%s", pg_num(u, d->unit), pg_num(w, d->page_w), pg_num(h, d->page_h),
+    snprintf(buf, size, "unit %s, page %s x %s%s, unlicensed", pg_num(u, d->unit), pg_num(w, d->page_w), pg_num(h, d->page_h),
              d->orientation == 2 ? " landscape" : "");
 }
 
@@ -145,6 +145,7 @@ void VpeCloseDoc(void *h)
     d->name = d->save_name = NULL;
 }
 
+/* Every serial is refused: the document stays unlicensed. */
 void VpeLicense(void *h, const char *serial1, const char *serial2) { }
 void *VpeGetWindowHandle(void *h) { return NULL; }
 void VpeSetUnitTransformation(void *h, double factor) { vdoc *d = D(h); if (d && factor > 0) d->unit = factor; }

@@ -161,16 +161,21 @@ namespace Pelroto.Tests
         [Fact]
         public void VirtualPrintEngineWritesTheDocumentAsPelrotoCallsIt()
         {
-            // As the main window's sample button: a point-mode page, one line of text, WriteDoc.
+            // As the main window's sample button: a point-mode page, one line of text, WriteDoc; and a
+            // Turkish RTF text in Windows-1254 escapes. The constructor's licence call is refused.
             string path = Path.Combine(env.DataFolder, "deneme-" + Guid.NewGuid().ToString("N") + ".pdf");
             using (var doc = new VirtualPrintEngine.Document("deneme", 100, 100, VirtualPrintEngine.PageOrientation.Portrait, VirtualPrintEngine.CoordinateMode.Point))
             {
                 doc.CoordinateMode = VirtualPrintEngine.CoordinateMode.Point;
                 doc.SetFont("Arial", 5);
                 doc.Write(10, 10, 50, 50, "örnek deneme metni");
+                doc.WriteRTF(60, 10, 10, 80, @"{\rtf1\ansi\ansicpg1254 \'e7\'fe\'fd\'f0 \'c7\'de\'dd\'d0}");
                 Assert.True(doc.WriteDoc(path));
             }
-            Assert.Contains("l=10 t=10 r=50 b=50 font=\"Arial\" 5 align=0 \"örnek deneme metni\"", File.ReadAllText(path));
+            string text = File.ReadAllText(path);
+            Assert.Contains("l=10 t=10 r=50 b=50 font=\"Arial\" 5 align=0 \"örnek deneme metni\"", text);
+            Assert.Contains("\"çşığ ÇŞİĞ\"", text);
+            Assert.EndsWith(", unlicensed", text.Split('\n')[0]);
         }
 
         [Fact]
