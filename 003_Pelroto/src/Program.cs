@@ -27,13 +27,14 @@ namespace Pelroto
         }
 
         /// <summary>
-        /// Quit ends the program, Continue goes on with it.
+        /// Quit ends the program, as the .NET Framework's own handling does (mono's Application.Exit
+        /// leaves the process running here); Continue goes on with it.
         /// </summary>
         static void ShowThreadException(object sender, ThreadExceptionEventArgs e)
         {
             using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
                 if (dialog.ShowDialog() == DialogResult.Abort)
-                    Application.Exit();
+                    Environment.Exit(0);
         }
     }
 }
