@@ -265,23 +265,66 @@ namespace Pelroto.Tests
         }
 
         [Fact]
-        public void TheServerCheckTimerWarnsWhenThePelrotoServerIsGone()
+        public void TheServerCheckTimerWarnsOnceWhenThePelrotoServerStops()
         {
-            int company = Seed.Company(env, "DIZAYN");
-            Seed.User(env, company, "timer", "ti1");
+            // A SQL Server stand-in of this test's own, stopped under the open Main.
+            var own = new TestEnvironment();
             bool started = false;
-            InMain("timer", "ti1", main =>
+            try
             {
-                var timer = Ui.Field<Timer>(main, "tmrVersion");
-                started = timer.Enabled && timer.Interval == 10000;
-                timer.Interval = 100;
-                TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + TestEnvironment.FreePort());
-                try { Ui.Pump(1500); }
-                finally { TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + env.SqlPort); }
-                Ui.Pump(300);
-            });
+                Seed.User(own, Seed.Company(own, "DIZAYN"), "timer", "ti1");
+                InMain("timer", "ti1", main =>
+                {
+                    var timer = Ui.Field<Timer>(main, "tmrVersion");
+                    started = timer.Enabled && timer.Interval == 10000;
+                    timer.Interval = 100;
+                    Ui.Pump(500);
+                    own.Dispose();
+                    Ui.Pump(1500);
+                });
+            }
+            finally
+            {
+                own.Dispose();
+                TestEnvironment.SetHost("192.168.1.254", "127.0.0.1," + env.SqlPort);
+            }
             Assert.True(started);
             Assert.Single(Ui.Messages, m => m.Contains(Properties.strings.TXT_USEFULLFUNCTIONS_00003));
+        }
+
+        [Fact]
+        public void AnErrorOutOfAClickShowsTheExceptionDialogAndMainStaysOpen()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            Seed.User(env, company, "clicker", "c1");
+            // The program's handler, as Program.Main sets it.
+            var handler = (System.Threading.ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(System.Threading.ThreadExceptionEventHandler),
+                typeof(Main).Assembly.GetType("Pelroto.Program").GetMethod("ShowThreadException", BindingFlags.Static | BindingFlags.NonPublic));
+            string shown = null;
+            bool open = false;
+            Application.ThreadException += handler;
+            try
+            {
+                InMain("clicker", "c1", main =>
+                {
+                    // The company card's e-mail link, clicked through the message loop: mono refuses the mailto.
+                    Control mail = Ui.Field<HyperlinkLabelControl>(main, "lblEMail");
+                    Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                    MethodInfo post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
+                        null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                    foreach (int button in new[] { 0x201, 0x202 })
+                        post.Invoke(null, new object[] { mail.Handle, Enum.ToObject(msg, button), (IntPtr)1, (IntPtr)0x10001 });
+                    Ui.Pump(1000);
+                    open = main.Visible && !main.IsDisposed;
+                }, form =>
+                {
+                    if (form is ThreadExceptionDialog) shown = Ui.AllText(form);
+                    return DialogResult.Ignore;
+                });
+            }
+            finally { Application.ThreadException -= handler; }
+            Assert.Contains("Cannot find the specified file", shown);
+            Assert.True(open);
         }
 
         [Fact]
