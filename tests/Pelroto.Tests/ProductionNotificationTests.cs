@@ -239,6 +239,54 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
+        /// A stoppage started and ended on the terminal is booked by the ERP service in hours, as
+        /// the terminal reads it; the production analysis, opened from the nav bar, lists the work
+        /// still running and counts the stoppage in its minutes: twenty minutes show as 20.
+        /// </summary>
+        [Fact]
+        public void AStoppageOfTheTerminalCountsInTheProductionAnalysisInItsMinutes()
+        {
+            string p = "PNM";
+            SeedWork(p);
+            Erp("INSERT INTO GECOUST (EVRAKNO, SRNUM, KOD, AD, AP10) VALUES ('DURMAS', 9, 'D09', 'Malzeme Bekleme', 1)");
+            DateTime began = DateTime.Now.AddMinutes(-20);
+            OnTerminal("pn_minutes", form =>
+            {
+                Scan(form, p + "-E");
+                Ui.Call(form, "btnStartStoppage_Click", null, EventArgs.Empty);
+                Erp("UPDATE SFDC32D SET BASLANGIC_TARIH = @d, BASLANGIC_SAAT = @t WHERE LTRIM(RTRIM(EVRAKNO)) = @e", "@d", began.ToString("yyyy/MM/dd"), "@t", began.ToString("HH:mm:ss"), "@e", p + "-E");
+                Post(() => Ui.Call(form, "btnEndStoppage_Click", null, EventArgs.Empty), () => Label(form, "lblInstruction") == "İŞ DEVAM EDİYOR");
+            }, dialog =>
+            {
+                if (dialog is DIZAYN_ProductionNotification_StartStoppage stoppage) LoginTests.Nested(() =>
+                {
+                    SimpleButton cause = Enumerable.Range(1, 29).Select(i => Ui.Field<SimpleButton>(stoppage, "btnLevel1StoppageCauseCode" + i)).First(b => b.Text.StartsWith("D09"));
+                    Post(() => Ui.Call(stoppage, "btnLevel1StoppageCauseCode_Click", cause, EventArgs.Empty), () => stoppage.IsDisposed || !stoppage.Visible);
+                });
+                return DialogResult.OK;
+            });
+            object minutes = null;
+            Exception failure = null;
+            NavBar.InForm<DIZAYN_ProductionAnalysis>(env, "Production", "DIZAYN_ProductionAnalysis", "pn_analysis", (main, form) =>
+            {
+                try
+                {
+                    Ui.Field<DateEdit>(form, "deDate1").EditValue = DateTime.Today;
+                    Ui.Field<DateEdit>(form, "deDate2").EditValue = DateTime.Today;
+                    Ui.Field<GridLookUpEdit>(form, "glueClient1").EditValue = p + "-C";
+                    Ui.Field<GridLookUpEdit>(form, "glueClient2").EditValue = p + "-C";
+                    Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                    GridView view = Ui.Field<GridView>(form, "gvDIZAYN_ProductionAnalysis");
+                    minutes = Enumerable.Range(0, view.DataRowCount).Where(i => Equals(view.GetRowCellValue(i, "Çalışma Bildirimi No"), p + "-E")).Select(i => view.GetRowCellValue(i, "Toplam Duruş Süresi (Dakika)")).FirstOrDefault();
+                }
+                catch (Exception ex) { failure = ex; }
+                finally { form.Close(); }
+            });
+            Assert.Null(failure);
+            Assert.Equal(20.0, Math.Round(Convert.ToDouble(minutes)));
+        }
+
+        /// <summary>
         /// ISKARTA GİRİŞ: a save with no material and quantity is refused; a scrap of the work
         /// order's raw material on the chosen cause, with its count and weight, is booked on the
         /// work through the ERP service and the terminal shows the work's scrap.

@@ -7,7 +7,8 @@
 -- started and not ended). Status: 'Duruşta' while that work has an open stoppage (SFDC32D without
 -- end), 'Üretim Devam Ediyor' otherwise, 'İş Yok' for an idle workstation; a row is kept when its
 -- status is one of @Status1..@Status5 and it falls in the ranges (upper bounds come as 'ŞŞŞ' when
--- left blank). Durations are the notification's minutes (SURE) and its stoppages' (SFDC32D.SURE);
+-- left blank). Durations are the notification's and its stoppages' (SURE, hours as the ERP books
+-- them) in seconds, as the board shows them; the stoppage's name is its cause's (GECOUST DURMAS);
 -- the quantities are the good (SF_MIKTAR) and scrapped (SFDC20S) quantities of the notification.
 IF OBJECT_ID('MC_Production_IXRARIA_LiveClientStatus') IS NOT NULL DROP PROCEDURE MC_Production_IXRARIA_LiveClientStatus;
 GO
@@ -56,10 +57,10 @@ BEGIN
                ISNULL(E.SF_MIKTAR, 0) AS ProductionQty,
                ISNULL((SELECT SUM(S.SF_MIKTAR) FROM SFDC20S S WHERE S.EVRAKNO = E.EVRAKNO), 0) AS ScrapQty,
                ISNULL(LTRIM(RTRIM(E.SF_SF_UNIT)), '') AS Unit,
-               ISNULL(E.SURE, 0) AS TotalDuration,
-               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO), 0) AS StoppageDuration,
+               ISNULL(E.SURE, 0) * 3600 AS TotalDuration,
+               ISNULL((SELECT SUM(D.SURE) * 3600 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO), 0) AS StoppageDuration,
                ISNULL((SELECT MAX(LTRIM(RTRIM(D.DURMA_SEBEBI))) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageCode,
-               ISNULL((SELECT MAX(LTRIM(RTRIM(D.DURMA_SEBEBI))) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageName,
+               ISNULL((SELECT MAX(LTRIM(RTRIM(G.AD))) FROM SFDC32D D JOIN GECOUST G ON G.EVRAKNO = 'DURMAS' AND G.KOD = D.DURMA_SEBEBI WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageName,
                ISNULL((SELECT MAX(D.BASLANGIC_SAAT) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.BITIS_TARIH = ''), '') AS StoppageStartTime,
                ISNULL((SELECT MAX(LTRIM(RTRIM(Q2.EVRAKNO))) FROM QVAL02E Q2 WHERE Q2.W_EVRAKNO_KOD = E.EVRAKNO AND Q2.CONTAINER_1 = 'PROSES (KALİTE)'), '') AS ProcessDocumentNo,
                '' AS ProcessType1, '' AS ProcessTime1, '' AS ProcessResult1, '' AS ProcessOperatorCode1,
@@ -87,7 +88,9 @@ GO
 -- range on the notification's operator SFDC32O, department on the workstation's GK_6, shift on
 -- VARDIYA); @ProcessControl keeps the notifications with a process-control record (QVAL02E
 -- 'PROSES (KALİTE)'); a @VoucherNo keeps that notification only. Figures: good (SF_MIKTAR) and
--- scrapped (SFDC20S) quantities; stoppages (SFDC32D) split by REFNUM01 = 1 (planned: affects
+-- scrapped (SFDC20S) quantities, the scrap's value in TL priced as the scrap report prices it, the
+-- notification's mould (KALIPKODU); durations (SURE of SFDC32E and SFDC32D, booked in hours as the
+-- program's own screens read them) in minutes; stoppages split by REFNUM01 = 1 (planned: affects
 -- capacity) or not (affects efficiency); the planned quantity is the capacity time over the
 -- planned unit time (NREF04, seconds); efficiency = produced / planned, capacity = time less
 -- planned stoppages / total time, unquality = scrap / produced. "Alt Çalışma Bildirimi No" is
@@ -127,22 +130,29 @@ BEGIN
                LTRIM(RTRIM(E.X_T_ISMERKEZI)) AS 'Tezgah Kodu', ISNULL(LTRIM(RTRIM(I00.AD)), '') AS 'Tezgah Adı',
                LTRIM(RTRIM(E.OPERASYON)) AS 'Operasyon Kodu',
                ISNULL((SELECT MAX(LTRIM(RTRIM(O1.AD))) FROM IMLT01 O1 WHERE O1.KOD = E.OPERASYON), '') AS 'Operasyon Adı',
+               LTRIM(RTRIM(E.KALIPKODU)) AS 'Kalıp Kodu',
                ISNULL((SELECT MAX(LTRIM(RTRIM(O.OPERATOR))) FROM SFDC32O O WHERE O.EVRAKNO = E.EVRAKNO), '') AS 'Operatör Kodu',
                ISNULL((SELECT MAX(LTRIM(RTRIM(P.AD))) FROM SFDC32O O JOIN PERS00 P ON P.KOD = O.OPERATOR WHERE O.EVRAKNO = E.EVRAKNO), '') AS 'Operatör Adı',
                LTRIM(RTRIM(E.VARDIYA)) AS 'Vardiya',
-               E.RECTARIH1 AS 'Başlangıç Tarihi', E.RECTIME1 AS 'Başlangıç Saati', E.RECTARIH2 AS 'Bitiş Tarihi', E.RECTIME2 AS 'Bitiş Saati',
+               E.RECTARIH1 AS 'Başlangıç Tarihi', E.RECTIME1 AS 'Başlangıç Saati', NULLIF(E.RECTARIH2, '') AS 'Bitiş Tarihi', NULLIF(E.RECTIME2, '') AS 'Bitiş Saati',
                E.NREF01 AS 'Göz Sayısı', E.NREF02 AS 'Baskı Adedi',
                E.SF_MIKTAR + ISNULL((SELECT SUM(S.SF_MIKTAR) FROM SFDC20S S WHERE S.EVRAKNO = E.EVRAKNO), 0) AS 'Toplam Üretilen Miktar',
                E.SF_MIKTAR AS 'Net Üretilen Miktar',
                ISNULL((SELECT SUM(S.SF_MIKTAR) FROM SFDC20S S WHERE S.EVRAKNO = E.EVRAKNO), 0) AS 'Fire Miktarı',
+               ISNULL((SELECT SUM(S.SF_MIKTAR * ISNULL(P.PRICE, 0) *
+                           CASE WHEN ISNULL(LTRIM(RTRIM(P.PRICEUNIT)), '') IN ('', 'TL', 'TRY') THEN 1
+                                ELSE ISNULL((SELECT MAX(X.KURS_1) FROM EXCRATT X WHERE X.CODEFROM = P.PRICEUNIT
+                                             AND X.EVRAKNOTARIH = (SELECT MAX(X2.EVRAKNOTARIH) FROM EXCRATT X2 WHERE X2.CODEFROM = P.PRICEUNIT AND X2.EVRAKNOTARIH <= E.TARIH)), 1) END)
+                       FROM SFDC20S S LEFT JOIN STOK48T P ON P.KOD = S.KOD AND E.TARIH BETWEEN P.KRI_TARIH_1 AND P.KRI_TARIH_2
+                       WHERE S.EVRAKNO = E.EVRAKNO), 0) AS 'Fire Tutarı (TL)',
                LTRIM(RTRIM(E.SF_SF_UNIT)) AS 'Birim',
                E.NREF03 AS 'Kutu İçi Miktar',
                CASE WHEN E.NREF03 > 0 THEN CEILING(E.SF_MIKTAR / E.NREF03) ELSE 0 END AS 'Kutu Adedi',
                E.NREF04 AS 'Planlanan Birim Süre (Saniye)',
-               E.SURE AS 'Toplam Süre (Dakika)',
-               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO), 0) AS 'Toplam Duruş Süresi (Dakika)',
-               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.REFNUM01 <> 1), 0) AS 'Verimliliği Etkileyen Duruş Süresi (Dakika)',
-               ISNULL((SELECT SUM(D.SURE) FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.REFNUM01 = 1), 0) AS 'Kapasiteyi Etkileyen Duruş Süresi (Dakika)',
+               E.SURE * 60 AS 'Toplam Süre (Dakika)',
+               ISNULL((SELECT SUM(D.SURE) * 60 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO), 0) AS 'Toplam Duruş Süresi (Dakika)',
+               ISNULL((SELECT SUM(D.SURE) * 60 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.REFNUM01 <> 1), 0) AS 'Verimliliği Etkileyen Duruş Süresi (Dakika)',
+               ISNULL((SELECT SUM(D.SURE) * 60 FROM SFDC32D D WHERE D.EVRAKNO = E.EVRAKNO AND D.REFNUM01 = 1), 0) AS 'Kapasiteyi Etkileyen Duruş Süresi (Dakika)',
                ISNULL(LTRIM(RTRIM(I00.GK_6)), '') AS 'Departman'
         FROM SFDC32E E
         LEFT JOIN STOK00 S0 ON S0.KOD = E.STOK_CODE
@@ -174,7 +184,7 @@ BEGIN
            D.BASLANGIC_TARIH AS 'Başlangıç Tarihi', D.BASLANGIC_SAAT AS 'Başlangıç Saati',
            D.BITIS_TARIH AS 'Bitiş Tarihi', D.BITIS_SAAT AS 'Bitiş Saati',
            CASE WHEN D.REFNUM01 = 1 THEN 'Kapasite' ELSE 'Verimlilik' END AS 'Etkilediği',
-           D.SURE AS 'Duruş Süresi (Dakika)'
+           D.SURE * 60 AS 'Duruş Süresi (Dakika)'
     FROM SFDC32D D
     WHERE D.EVRAKNO = @DocumentNo
     ORDER BY D.SRNUM;
@@ -251,7 +261,7 @@ BEGIN
            CASE WHEN @StoppageDuration > 0 THEN R.[Duruş Süresi (Dakika)] / @StoppageDuration * 100 ELSE 0 END AS 'Duruş Yüzdesi (%)'
     FROM (
         SELECT LTRIM(RTRIM(D.DURMA_SEBEBI)) AS 'Duruş Kodu', CASE WHEN D.REFNUM01 = 1 THEN 'Kapasite' ELSE 'Verimlilik' END AS 'Etkilediği',
-               SUM(D.SURE) AS 'Duruş Süresi (Dakika)'
+               SUM(D.SURE) * 60 AS 'Duruş Süresi (Dakika)'
         FROM SFDC32D D
         WHERE LTRIM(RTRIM(D.EVRAKNO)) IN (SELECT [Çalışma Bildirimi No] FROM @dt)
         GROUP BY LTRIM(RTRIM(D.DURMA_SEBEBI)), CASE WHEN D.REFNUM01 = 1 THEN 'Kapasite' ELSE 'Verimlilik' END
