@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (commercial, not served) over System.Windows.Forms: a plain chart
-// (DevExpress.XtraCharts) that draws its series' points as bars, lines or a pie with a legend,
-// saves/loads itself as XML, and prints its picture through a PrintDocument preview.
+// (DevExpress.XtraCharts) that draws its series' points as bars, lines or a pie (with its point
+// labels) and a legend, saves/loads itself as XML, and prints its picture through a PrintDocument preview.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Utils;
@@ -50,6 +51,24 @@ namespace DevExpress.XtraCharts
         public Color Color { get; set; } = Color.Empty;
     }
 
+    /// <summary>A series' point labels: the pattern ({S} series, {A} argument, {V} value, {VP} percent, each with an optional :format) and font.</summary>
+    public class SeriesLabelBase
+    {
+        public string TextPattern { get; set; } = "";
+        public Font Font { get; set; }
+        internal string Text(Series s, SeriesPoint p, double total) => Regex.Replace(TextPattern ?? "", @"\{(S|A|VP|V)(?::([^}]*))?\}", m =>
+        {
+            double v = p.Values.FirstOrDefault();
+            switch (m.Groups[1].Value)
+            {
+                case "S": return s.Name;
+                case "A": return p.Argument;
+                case "VP": return (total == 0 ? 0 : v / total).ToString(m.Groups[2].Success ? m.Groups[2].Value : "p0", CultureInfo.CurrentCulture);
+                default: return v.ToString(m.Groups[2].Success ? m.Groups[2].Value : "g", CultureInfo.CurrentCulture);
+            }
+        });
+    }
+
     public class Series
     {
         public Series() { }
@@ -57,6 +76,8 @@ namespace DevExpress.XtraCharts
         public string Name { get; set; } = "";
         public ViewType ViewType { get; set; }
         public List<SeriesPoint> Points { get; } = new List<SeriesPoint>();
+        public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
+        public DefaultBoolean LabelsVisibility { get; set; } = DefaultBoolean.Default;
     }
 
     public class ConstantLineTitle { public bool ShowBelowLine { get; set; } public string Text { get; set; } = ""; }
@@ -94,6 +115,8 @@ namespace DevExpress.XtraCharts
         public CustomDrawSeriesPointEventArgs(Series series, SeriesPoint point) { Series = series; SeriesPoint = point; }
         public Series Series { get; }
         public SeriesPoint SeriesPoint { get; }
+        /// <summary>The point's label, to be drawn when the series shows labels; a handler may change it.</summary>
+        public string LabelText { get; set; } = "";
     }
     public delegate void CustomDrawSeriesPointEventHandler(object sender, CustomDrawSeriesPointEventArgs e);
 
@@ -112,12 +135,15 @@ namespace DevExpress.XtraCharts
             string file = System.IO.Path.GetTempFileName();
             try { source.SaveToFile(file); LoadFromFile(file); } finally { System.IO.File.Delete(file); }
         }
-        /// <summary>The colour of a point: its own, else the series' colour, then CustomDrawSeriesPoint's.</summary>
-        Color PointColor(Series s, SeriesPoint p, Color fallback)
+        /// <summary>The colour of a point: its own, else the series' colour, then CustomDrawSeriesPoint's (with its label).</summary>
+        Color PointColor(Series s, SeriesPoint p, Color fallback) => PointColor(s, p, fallback, "", out _);
+        Color PointColor(Series s, SeriesPoint p, Color fallback, string label, out string labelText)
         {
             var saved = p.Color;
             if (p.Color.IsEmpty) p.Color = fallback;
-            CustomDrawSeriesPoint?.Invoke(this, new CustomDrawSeriesPointEventArgs(s, p));
+            var e = new CustomDrawSeriesPointEventArgs(s, p) { LabelText = label };
+            CustomDrawSeriesPoint?.Invoke(this, e);
+            labelText = e.LabelText;
             var c = p.Color;
             p.Color = saved;
             return c;
@@ -156,7 +182,8 @@ namespace DevExpress.XtraCharts
             new XElement("Chart", new XAttribute("PaletteName", PaletteName ?? ""),
                 new XElement("Legend", new XAttribute("Name", Legend.Name), new XAttribute("Visibility", Legend.Visibility), new XAttribute("W", Legend.MarkerSize.Width), new XAttribute("H", Legend.MarkerSize.Height)),
                 PaletteRepository.Values.Select(p => new XElement("Palette", new XAttribute("Name", p.Name), new XAttribute("ScaleMode", p.ScaleMode), p.Select(e => new XElement("Entry", new XAttribute("C", e.Color.ToArgb()), new XAttribute("C2", e.Color2.ToArgb()))))),
-                Series.Select(s => new XElement("Series", new XAttribute("Name", s.Name), new XAttribute("View", s.ViewType),
+                Series.Select(s => new XElement("Series", new XAttribute("Name", s.Name), new XAttribute("View", s.ViewType), new XAttribute("Labels", s.LabelsVisibility),
+                    new XAttribute("Pattern", s.Label.TextPattern ?? ""), s.Label.Font == null ? null : new XAttribute("Font", new FontConverter().ConvertToInvariantString(s.Label.Font)),
                     s.Points.Select(p => new XElement("Point", new XAttribute("Argument", p.Argument), new XAttribute("Values", string.Join(";", p.Values.Select(v => v.ToString("R", CultureInfo.InvariantCulture)))))))),
                 diagram == null ? null : diagram.AxisX.ConstantLines.Select(c => new XElement("ConstantLine", new XAttribute("Name", c.Name), new XAttribute("Value", c.AxisValue.ToString("R", CultureInfo.InvariantCulture)), new XAttribute("Title", c.Title.Text), new XAttribute("Below", c.Title.ShowBelowLine)))).Save(path);
         }
@@ -180,6 +207,9 @@ namespace DevExpress.XtraCharts
             foreach (var s in x.Elements("Series"))
             {
                 var series = new Series((string)s.Attribute("Name"), (ViewType)Enum.Parse(typeof(ViewType), (string)s.Attribute("View")));
+                series.LabelsVisibility = (DefaultBoolean)Enum.Parse(typeof(DefaultBoolean), (string)s.Attribute("Labels"));
+                series.Label.TextPattern = (string)s.Attribute("Pattern");
+                if (s.Attribute("Font") != null) series.Label.Font = (Font)new FontConverter().ConvertFromInvariantString((string)s.Attribute("Font"));
                 foreach (var p in s.Elements("Point"))
                     series.Points.Add(new SeriesPoint((string)p.Attribute("Argument"), ((string)p.Attribute("Values")).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray()));
                 Series.Add(series);
@@ -218,16 +248,30 @@ namespace DevExpress.XtraCharts
                 int d = Math.Min(plot.Width, plot.Height);
                 var r = new Rectangle(plot.X + (plot.Width - d) / 2, plot.Y + (plot.Height - d) / 2, d, d);
                 float start = -90;
+                var labels = new List<(string, PointF)>();
                 for (int i = 0; i < pie.Points.Count; i++)
                 {
                     var p = pie.Points[i];
                     float sweep = total <= 0 ? 0 : (float)(Math.Max(0, p.Values.FirstOrDefault()) / total * 360);
-                    var c = PointColor(pie, p, ColorOf(i));
+                    var c = PointColor(pie, p, ColorOf(i), pie.Label.Text(pie, p, total), out string label);
                     using (var b = new SolidBrush(c)) g.FillPie(b, r, start, sweep);
                     g.DrawPie(Pens.White, r, start, sweep);
+                    double mid = (start + sweep / 2) * Math.PI / 180;
+                    labels.Add((label, new PointF(r.X + r.Width / 2f + (float)Math.Cos(mid) * d / 3, r.Y + r.Height / 2f + (float)Math.Sin(mid) * d / 3)));
                     start += sweep;
                     legendItems.Add((p.Argument, c));
                 }
+                // Labels go over the slices, centred at two thirds of the radius on a light box.
+                if (pie.LabelsVisibility == DefaultBoolean.True)
+                    foreach (var (text, at) in labels.Where(l => !string.IsNullOrEmpty(l.Item1)))
+                    {
+                        var font = pie.Label.Font ?? Font;
+                        var size = TextRenderer.MeasureText(g, text, font);
+                        var box = new Rectangle((int)at.X - size.Width / 2 - 3, (int)at.Y - size.Height / 2 - 2, size.Width + 6, size.Height + 4);
+                        using (var b = new SolidBrush(Color.FromArgb(220, Color.White))) g.FillRectangle(b, box);
+                        g.DrawRectangle(Pens.DimGray, box);
+                        TextRenderer.DrawText(g, text, font, box, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    }
             }
             else if (Series.Count > 0)
             {

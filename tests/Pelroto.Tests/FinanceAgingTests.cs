@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
@@ -160,12 +162,15 @@ namespace Pelroto.Tests
         }
         /// <summary>
         /// Filters the combined screen (after a refused empty report type), then opens its pie and
-        /// line charts; returns the total labels and each chart's series as name → values.
+        /// line charts; returns the total labels and each chart's series as name → values; the pie's
+        /// point labels, as its chart gives them while it draws, go to pieLabels.
         /// </summary>
+        private List<string> pieLabels;
         private void Combined(string company, string form, string currency, out string[] totals, out (string, double[])[] pie, out (string, double[])[] line)
         {
             string[] labels = null;
             (string, double[])[] pieSeries = null, lineSeries = null;
+            pieLabels = null;
             FromNavBar(company, form, f =>
             {
                 Aging(f, "120.T8A", "320.T8S", "Aylık", currency);
@@ -176,8 +181,14 @@ namespace Pelroto.Tests
             }, dialog =>
             {
                 if (!(dialog is ChartForm)) return DialogResult.OK;
-                var series = Ui.Field<ChartControl>(dialog, "chart").Series.Select(x => (x.Name, x.Points.Select(p => p.Values[0]).ToArray())).ToArray();
-                if (dialog is PieChartForm) pieSeries = series;
+                var chart = Ui.Field<ChartControl>(dialog, "chart");
+                var drawn = new List<string>();
+                CustomDrawSeriesPointEventHandler draw = (s, e) => drawn.Add(e.LabelText);
+                chart.CustomDrawSeriesPoint += draw;
+                using (var bitmap = new Bitmap(chart.Width, chart.Height)) chart.DrawToBitmap(bitmap, chart.ClientRectangle);
+                chart.CustomDrawSeriesPoint -= draw;
+                var series = chart.Series.Select(x => (x.Name, x.Points.Select(p => p.Values[0]).ToArray())).ToArray();
+                if (dialog is PieChartForm) { pieSeries = series; pieLabels = drawn; }
                 if (dialog is LineChartForm) lineSeries = series;
                 return DialogResult.OK;
             });
@@ -192,6 +203,7 @@ namespace Pelroto.Tests
             // Receivables 2350 + 50, payables 700 (negative); past due: 800 against nothing.
             Assert.Equal(new[] { "2400", "-700", "1700", "800" }, totals.Take(4));
             Assert.Equal(new double[] { 2400, 700 }, pie.Single().Item2.OrderByDescending(v => v));
+            Assert.Equal(new[] { $"Müşteri Alacak\n{2400 / 3100.0:p2}\n({2400:n0} ₺)", $"Tedarikçi Borç\n{700 / 3100.0:p2}\n({700:n0} ₺)" }, pieLabels);
             Assert.Equal(new[] { "Müşteri Alacak", "Tedarikçi Borç" }, line.Select(x => x.Item1));
             Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 50 }, line[0].Item2);
             Assert.Equal(new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }, line[1].Item2);

@@ -13,33 +13,29 @@ namespace Pelroto.Forms
     /// </summary>
     public class PieChartForm : ChartForm
     {
-        /// <summary>The label pattern the caller asked for, e.g. "{A}\n{VP:p2}\n({V:n0} ₺)".</summary>
-        public string LegendTemplate { get; }
-        public Font LabelFont { get; }
-
         /// <param name="dt">The rows; its DefaultView order is the slice order.</param>
         /// <param name="titles">Titles; the first is the window caption.</param>
         /// <param name="argumentField">The column naming each slice.</param>
         /// <param name="valueFields">The value columns; each gives one pie series.</param>
         /// <param name="hiddenFields">Columns kept out of the labels (none in the callers).</param>
         /// <param name="holeRadius">0 draws a full pie (the callers' value).</param>
-        /// <param name="legendTemplate">The slice label pattern.</param>
+        /// <param name="legendTemplate">The slice label pattern, e.g. "{A}\n{VP:p2}\n({V:n0} ₺)".</param>
         /// <param name="font">The label font.</param>
         public PieChartForm(DataTable dt, string[] titles, string argumentField, string[] valueFields, string[] hiddenFields, int holeRadius, string legendTemplate, Font font)
-            : base(Build(dt, argumentField, valueFields))
+            : base(Build(dt, argumentField, valueFields, legendTemplate, font))
         {
-            LegendTemplate = legendTemplate;
-            LabelFont = font;
             if (titles != null && titles.Length > 0)
                 Text = titles[0];
         }
 
-        private static ChartControl Build(DataTable dt, string argumentField, string[] valueFields)
+        private static ChartControl Build(DataTable dt, string argumentField, string[] valueFields, string legendTemplate, Font font)
         {
             var chart = new ChartControl();
             foreach (string field in valueFields)
             {
-                var series = new Series(field, ViewType.Pie);
+                var series = new Series(field, ViewType.Pie) { LabelsVisibility = DevExpress.Utils.DefaultBoolean.True };
+                series.Label.TextPattern = legendTemplate;
+                series.Label.Font = font;
                 foreach (DataRowView row in dt.DefaultView)
                     series.Points.Add(new SeriesPoint(row[argumentField], row[field] == DBNull.Value ? 0 : Convert.ToDouble(row[field])));
                 chart.Series.Add(series);
