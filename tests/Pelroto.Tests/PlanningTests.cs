@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
@@ -143,16 +144,28 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { p + "-2", p + "-H" }, narrowed);
         }
 
+        /// <summary>Whether a click at the middle of a field reaches it: no panel covers it, no parent clips it.</summary>
+        private static bool Reachable(Form form, Control field)
+        {
+            Point at = field.PointToScreen(new Point(field.Width / 2, field.Height / 2));
+            Control hit = form;
+            for (Control next; (next = hit.GetChildAtPoint(hit.PointToClient(at))) != null;) hit = next;
+            return field == hit || field.Contains(hit);
+        }
+
         /// <summary>
         /// The work-order editor, opened from the board for the focused product, refuses a save with
-        /// no operation row, then saves the work order through the ERP service and closes it.
+        /// no operation row, then saves the work order with the operator, dates and lot number given
+        /// in its second column (each field in reach) through the ERP service and closes it.
         /// </summary>
         [Fact]
         public void WorkOrderEditorSavesAndClosesWorkOrder()
         {
             string p = "PW";
             SeedProducts(p);
-            bool replied = false;
+            Erp("INSERT INTO PERS00 (KOD, AD) VALUES (@o, 'Operatör PW')", "@o", p + "-OP");
+            DateTime start = DateTime.Today.AddDays(1).AddHours(8), end = start.AddDays(2).AddHours(8);
+            bool replied = false, reachable = false;
             string saved = null;
             WithErpServices(8181, () =>
                 NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) =>
@@ -166,6 +179,10 @@ namespace Pelroto.Tests
                         {
                             Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
                             Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations").SelectRow(0);
+                            reachable = new[] { "glueOperatorCode", "deStartDate", "deEndDate", "teGroupVoucherNo" }.All(n => Reachable(editor, Ui.Field<Control>(editor, n)));
+                            Ui.Field<GridLookUpEdit>(editor, "glueOperatorCode").EditValue = p + "-OP";
+                            Ui.Field<DateEdit>(editor, "deStartDate").EditValue = start;
+                            Ui.Field<DateEdit>(editor, "deEndDate").EditValue = end;
                             Ui.Field<TextEdit>(editor, "teGroupVoucherNo").EditValue = p + "-LOT";
                             Ui.Field<TextEdit>(editor, "teBatchSize").EditValue = 400;
                             Post(() => Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty), () => replied);
@@ -180,6 +197,9 @@ namespace Pelroto.Tests
             Assert.Contains(Ui.Messages, m => m.Contains("Operasyon Satırı Seçin."));
             Assert.True(replied, string.Join("|", Ui.Messages));
             Assert.False(string.IsNullOrEmpty(saved));
+            Assert.True(reachable);
+            Assert.Equal($"{p}-OP|{ErpDate(start)} {start:HH:mm}|{ErpDate(end)} {end:HH:mm}|{p}-LOT", Convert.ToString(env.Execute(TestEnvironment.ErpDatabase,
+                "SELECT LTRIM(RTRIM(REFTEXT01)) + '|' + REFTARIH1 + ' ' + REFTEXT02 + '|' + REFTARIH2 + ' ' + REFTEXT03 + '|' + LTRIM(RTRIM(GRUPEVRAKNO)) FROM MMPS10E WHERE LTRIM(RTRIM(EVRAKNO)) = @n", "@n", saved)));
             Assert.Equal(p + "-1", Convert.ToString(env.Execute(TestEnvironment.ErpDatabase, "SELECT LTRIM(RTRIM(MAMULSTOKKODU)) FROM MMPS10E WHERE LTRIM(RTRIM(EVRAKNO)) = @n", "@n", saved)));
             Assert.Equal("K", Convert.ToString(env.Execute(TestEnvironment.ErpDatabase, "SELECT ACIK_KAPALI FROM MMPS10E WHERE LTRIM(RTRIM(EVRAKNO)) = @n", "@n", saved)));
         }
