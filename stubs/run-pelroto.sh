@@ -7,7 +7,7 @@ set -uo pipefail
 cd "$(dirname "$0")/.."
 root=$(pwd)
 export MONO_IOMAP=all
-for f in 003_Pelroto/bin/Debug/net48/Pelroto.exe stubs/ErpServices/bin/Debug/net48/ErpServices.exe stubs/Smtp/bin/Debug/net10.0/Smtp.dll; do
+for f in 003_Pelroto/bin/Debug/net48/Pelroto.exe 003_Pelroto/erp/WX/D7APRUN.exe stubs/ErpServices/bin/Debug/net48/ErpServices.exe stubs/Smtp/bin/Debug/net10.0/Smtp.dll; do
   [ -f "$f" ] || { dotnet build Pelroto.sln -nologo -v q || exit 1; break; }
 done
 erp_args=""
@@ -33,6 +33,18 @@ cert-sync --user stubs/Smtp/bin/Debug/net10.0/stand-in.pem > data/cert-sync.log 
 # Every fixed host of App.config points at this machine.
 config=003_Pelroto/bin/Debug/net48/Pelroto.exe.config
 sed -i -E 's|(key="Host\.[^"]*" value=")[^"]*"|\1127.0.0.1"|; s|(key="Host\.smtp\.mail\.example" value=")[^"]*"|\1localhost"|' "$config"
+# The ERP folder is 003_Pelroto/erp (README: "The first manager"); its WX\D7APRUN.exe is the ERP client
+# stand-in. The code also starts that client from fixed shares and reads the auditor's template from one.
+# Under MONO_IOMAP a file "\\host\share\x" is /host/share/x; a program "\\host\share\x.exe" must also
+# be found under that literal name (in the working folder) before mono starts /host/share/x.exe.
+chmod +x 003_Pelroto/erp/WX/D7APRUN.exe
+for share in '\\192.168.1.254\dinamo' '\\203.0.113.10\dinamo' '\\203.0.113.10\d7000\d7s' '\\10.0.63.110\d7000\d7s'; do
+  dir=/$(echo "${share#\\\\}" | tr '\\' /)
+  mkdir -p "$dir" && ln -sfn "$root/003_Pelroto/erp/WX" "$dir/WX"
+  ln -sf "$root/003_Pelroto/erp/WX/D7APRUN.exe" "003_Pelroto/bin/Debug/net48/$share\\WX\\D7APRUN.exe"
+done
+mkdir -p /203.0.113.254/shared/Images
+ln -sf "$root/003_Pelroto/erp/Images/FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx" /203.0.113.254/shared/Images/
 (cd 003_Pelroto/bin/Debug/net48 && exec mono Pelroto.exe) &
 pids+=($!)
 wait $!

@@ -11,7 +11,7 @@
 --
 --   USE Pelroto;
 --   INSERT INTO ERPS (ERPName, ERPCaption, ApplicationPath)
---   VALUES (N'<ERP name>', N'<ERP caption>', N'<path of the ERP client program>');
+--   VALUES (N'<ERP name>', N'<ERP caption>', N'<ERP folder, holding WX\D7APRUN.exe and Images\; on this machine the full path of 003_Pelroto/erp>');
 --   INSERT INTO COMPANIES (CompanyName, CompanyCaption, Status, PhoneNumber, FaxNumber, Address,
 --                          EMail, WebSite, ApplicationPath, ERPId, Logo)
 --   SELECT N'<company name>', N'<company caption>', 1, N'', N'', N'', N'', N'',

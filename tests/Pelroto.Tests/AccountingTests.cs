@@ -170,6 +170,33 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { "T7-OLD" }, previous);
         }
 
+        /// <summary>
+        /// The current extract's "Belgeyi Aç" and "Cari Hesap Kartı" start the ERP client from the
+        /// share the code names (\\203.0.113.10\dinamo), where the start script lays the ERP folder's
+        /// client stand-in.
+        /// </summary>
+        [Fact]
+        public void TheCurrentExtractOpensTheDocumentAndTheAccountCardInTheErpClientOnItsShare()
+        {
+            string document = null, card = null;
+            FromNavBar("DIZAYN", "DIZAYN_CurrentExtract", form =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueCurrent").EditValue = "T7-C1";
+                Ui.Field<DateEdit>(form, "deDate").EditValue = new DateTime(Convert.ToInt32(Y), 12, 31);
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                var gv = Ui.Field<GridView>(form, "gvDIZAYN_CurrentExtract");
+                gv.FocusedRowHandle = 0;
+                TestEnvironment.WithErpClientOn(@"\\203.0.113.10\dinamo", () =>
+                {
+                    document = ErpClientLine(() => Click(RowMenu(form, gv, "Belge No"), "Belgeyi Aç"));
+                    card = ErpClientLine(() => Click(RowMenu(form, gv, "Belge No"), "Cari Hesap Kartı"));
+                });
+            });
+            Assert.DoesNotContain(Ui.Messages, m => m.Contains("ERP Modülü Açılamadı"));
+            Assert.Contains("module=STOK70\trecord=T7-F1\tdb=_DIZAYN_" + Y, document);
+            Assert.Contains("module=CARI00\trecord=T7-C1", card);
+        }
+
         [Fact]
         public void TheGaldatraCurrentExtractRefusesAnEmptyAccountAndShowsTheRunningBalance()
         {

@@ -76,8 +76,9 @@ namespace Pelroto.Tests
             (string, double[])[] rows = null;
             string[] documents = null;
             string caption = null, shown = null;
-            // The sales invoice T8-F2's e-invoice T8EF2, where the ERP keeps its PDF.
-            string folder = System.IO.Path.Combine(System.IO.Path.Combine(TestEnvironment.Root, "stubs", "ErpModule", "bin"), "_DIZAYN_" + Y, "EFatura", "SatisGorsel");
+            // The sales invoice T8-F2's e-invoice T8EF2, where the ERP keeps its PDF (in the ERP folder, removed after).
+            string period = System.IO.Path.Combine(TestEnvironment.Root, "003_Pelroto", "erp", "_DIZAYN_" + Y);
+            string folder = System.IO.Path.Combine(period, "EFatura", "SatisGorsel");
             System.IO.Directory.CreateDirectory(folder);
             System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "T8EF2.pdf"), "%PDF-1.4\n1 0 obj << /Type /Page >> endobj\n%%EOF");
             FromNavBar("DIZAYN", "DIZAYN_CustomerBalanceAging", form =>
@@ -94,6 +95,7 @@ namespace Pelroto.Tests
                 Ui.Call(form, "gvDIZAYN_CustomerBalanceAging_Detail_FocusedRowChanged", detail, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, f2));
                 shown = Ui.Field<DevExpress.XtraPdfViewer.PdfViewer>(form, "pvDocument").DocumentFilePath;
             });
+            System.IO.Directory.Delete(period, true);
             Assert.EndsWith("T8EF2.pdf", shown);
             Refused();
             Assert.Equal("Geçmiş Bakiye", caption);

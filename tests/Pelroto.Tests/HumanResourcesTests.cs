@@ -266,11 +266,7 @@ namespace Pelroto.Tests
                 Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
                 Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty);
                 System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(template));
-                using (var package = new OfficeOpenXml.ExcelPackage())
-                {
-                    package.Workbook.Worksheets.Add("REV05");
-                    package.SaveAs(new System.IO.FileInfo(template));
-                }
+                System.IO.File.Copy(System.IO.Path.Combine(TestEnvironment.Root, "003_Pelroto", "erp", "Images", System.IO.Path.GetFileName(template)), template);
                 try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
                 catch (System.ComponentModel.Win32Exception) { }
                 finally { System.IO.Directory.Delete(share, true); }

@@ -56,38 +56,6 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
-        /// The workbooks the ERP keeps under its Images folder, in their plainest form; the ERP's
-        /// application path points at them while <paramref name="act"/> runs.
-        /// </summary>
-        private void WithTemplates(Action act)
-        {
-            string dir = Path.Combine(env.DataFolder, "erp-templates");
-            Directory.CreateDirectory(Path.Combine(dir, "Images"));
-            void Book(string name, params string[] sheets)
-            {
-                using (var package = new ExcelPackage())
-                {
-                    foreach (string sheet in sheets)
-                    {
-                        ExcelWorksheet ws = package.Workbook.Worksheets.Add(sheet);
-                        ws.Cells[2, 4].Value = ws.Cells[2, 7].Value = "SİPARİŞ BAKİYE LİSTESİ";
-                        if (sheet == "FOTOLU") ws.Cells[2, 6].Value = "SATIŞ SİPARİŞ BAKİYE LİSTESİ";
-                        ws.Cells[4, 15].Value = "Müşteri Sipariş No";
-                    }
-                    package.SaveAs(new FileInfo(Path.Combine(dir, "Images", name)));
-                }
-            }
-            Book("Bakiye_Hafta_Raporu.xlsx", "Sayfa1");
-            Book("Sipariş Bakiye Listesi.xlsx", "FOTOLU", "GEÇMİŞ_SİPARİŞ_VERI");
-            Book("SATIŞ SİPARİŞİ BAKİYE KALANLAR.xlsx", "Sayfa 1");
-            Book("Sevkiyat Planı.xlsx", "Sayfa1");
-            object before = env.Execute("Pelroto", "SELECT ApplicationPath FROM ERPS WHERE ERPName = 'NETSIS'");
-            env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", dir);
-            try { act(); }
-            finally { env.Execute("Pelroto", "UPDATE ERPS SET ApplicationPath = @p WHERE ERPName = 'NETSIS'", "@p", before); }
-        }
-
-        /// <summary>
         /// Runs an export handler (Process.Start of the workbook throws here, once it is written)
         /// and reads the sheet of the workbook it wrote.
         /// </summary>
@@ -104,7 +72,7 @@ namespace Pelroto.Tests
         [System.Runtime.InteropServices.DllImport("libc")] private static extern int unlink(string path);
 
         /// <summary>
-        /// Runs <paramref name="act"/> with the templates and a picture of the test's stock on the
+        /// Runs <paramref name="act"/> with a picture of the test's stock on the
         /// company's share (as MONO_IOMAP maps it on this machine).
         /// </summary>
         private void WithPicture(Action act)
@@ -117,7 +85,7 @@ namespace Pelroto.Tests
             // libgdiplus opens a picture by the name it is given, without MONO_IOMAP: that name,
             // relative to the working folder, links to the picture.
             symlink(picture, shared);
-            try { WithTemplates(act); }
+            try { act(); }
             finally { unlink(shared); Directory.Delete(share, true); }
         }
 
@@ -221,7 +189,7 @@ namespace Pelroto.Tests
             Directory.CreateDirectory(drafts);
             Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
             object[] weekly = null;
-            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user4", (main, form) =>
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user4", (main, form) =>
             {
                 Filter(form, "");
                 Ui.Call(form, "btnMailBudgetList_Click", null, EventArgs.Empty);
@@ -241,7 +209,7 @@ namespace Pelroto.Tests
                     try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
                     catch (Exception e) { Ui.Messages.Add("EXC " + e); }
                 return DialogResult.OK;
-            }));
+            });
             Assert.Contains(Ui.Messages, m => m.Contains("Birden Fazla Müşteri"));
             Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
             Assert.Equal(new object[] { "Müşteri Bir|110|60", "Müşteri İki|10|" }, weekly);
@@ -260,7 +228,7 @@ namespace Pelroto.Tests
             SeedOrders();
             object[] customers = null, totals = null;
             string[] balance = null;
-            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user9", (main, form) =>
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user9", (main, form) =>
             {
                 Filter(form, "");
                 Ui.Call(form, "btnCustomerSummary_Click", null, EventArgs.Empty);
@@ -281,7 +249,7 @@ namespace Pelroto.Tests
                     totals = NavBar.Column(view, "TL Bakiye Tutar");
                 }
                 return DialogResult.OK;
-            }));
+            });
             Assert.Equal(new object[] { "OR-M1", "OR-M2" }, customers.OrderBy(c => c).ToArray());
             Assert.Equal(14400.0, totals.Sum(t => Convert.ToDouble(t)));
             Assert.Equal(new[] { "OR-S1" + Environment.NewLine + "MK-1", "60", "BAKİYE", "" }, balance);
@@ -300,7 +268,7 @@ namespace Pelroto.Tests
                   INSERT INTO BOMU01E (EVRAKNO, MAMULCODE, AKTIF_PASIF) VALUES ('OR-B1', 'OR-S1', '*');
                   INSERT INTO BOMU01T (EVRAKNO, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE) VALUES ('OR-B1', 'H', 'OR-H1')");
             string[] plan = null;
-            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user10", (main, form) =>
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user10", (main, form) =>
             {
                 Filter(form, "OR-M1");
                 try { Ui.Call(form, "btnShipmentPlan_Click", null, EventArgs.Empty); }
@@ -311,7 +279,7 @@ namespace Pelroto.Tests
                     ExcelWorksheet ws = package.Workbook.Worksheets["Sayfa1"];
                     plan = new[] { 3, 8, 10, 11, 15, 16 }.Select(c => ws.Cells[2, c].Text).ToArray();
                 }
-            }));
+            });
             Assert.Equal(new[] { "OR-S1", "60", "30", "5", "OR-H1", "500" }, plan);
         }
 
@@ -406,7 +374,7 @@ namespace Pelroto.Tests
             Directory.CreateDirectory(drafts);
             Environment.SetEnvironmentVariable("OUTLOOK_DRAFTS", drafts);
             string[] weekly = null;
-            WithTemplates(() => NavBar.InForm<Forms.Sections.Purchase.GALDATRA_PurchaseOrders>(env, "Purchase", "GALDATRA_PurchaseOrders", "or_user8", (main, form) =>
+            NavBar.InForm<Forms.Sections.Purchase.GALDATRA_PurchaseOrders>(env, "Purchase", "GALDATRA_PurchaseOrders", "or_user8", (main, form) =>
             {
                 Filter(form, "");
                 weekly = Export(form, "btnExcelWeekly_Click", "Sayfa1", ws => Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 5].Text + "|" + ws.Cells[r, 7].Text).ToArray());
@@ -419,7 +387,7 @@ namespace Pelroto.Tests
                     try { LoginTests.Nested(() => Ui.Call(mail, "btnSendMail_Click", null, EventArgs.Empty)); }
                     catch (Exception e) { Ui.Messages.Add("EXC " + e); }
                 return Ui.AllText(dialog).Contains("Öncelikli") ? DialogResult.No : DialogResult.OK;
-            }));
+            });
             Assert.Equal(new[] { "Tedarikçi Bir|400|", "Tedarikçi İki|20|20" }, weekly);
             Assert.Contains(Ui.Messages, m => m.Contains("Birden Fazla"));
             Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("EXC"));
@@ -438,7 +406,7 @@ namespace Pelroto.Tests
             SeedOrders();
             object[] stocks = null, balances = null, shares = null;
             string[] detail = null;
-            WithTemplates(() => NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user11", (main, form) =>
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user11", (main, form) =>
             {
                 Filter(form, "");
                 Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
@@ -454,7 +422,7 @@ namespace Pelroto.Tests
                     shares = NavBar.Column(view, "TL Toplam Tutar Oran (%)");
                 }
                 return DialogResult.OK;
-            }));
+            });
             Assert.Equal(new object[] { "OR-S1" }, stocks);
             Assert.Equal(new object[] { 120.0 }, balances);
             Assert.Equal(new object[] { 100.0 }, shares);
@@ -545,11 +513,11 @@ namespace Pelroto.Tests
         {
             SeedOrders();
             string[] weekly = null;
-            WithTemplates(() => NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseOrders>(env, "Purchase", "DIZAYN_PurchaseOrders", "or_user13", (main, form) =>
+            NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseOrders>(env, "Purchase", "DIZAYN_PurchaseOrders", "or_user13", (main, form) =>
             {
                 Filter(form, "");
                 weekly = Export(form, "btnExcelWeekly_Click", "Sayfa1", ws => new[] { ws.Cells[2, 4].Text }.Concat(Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 5].Text + "|" + ws.Cells[r, 7].Text)).ToArray());
-            }, dialog => Ui.AllText(dialog).Contains("Öncelikli") ? DialogResult.Yes : DialogResult.OK));
+            }, dialog => Ui.AllText(dialog).Contains("Öncelikli") ? DialogResult.Yes : DialogResult.OK);
             Assert.Equal(new[] { "SATINALMA SİPARİŞ BAKİYE LİSTESİ", "Tedarikçi İki|20|20", "Tedarikçi Bir|400|" }, weekly);
         }
 

@@ -144,6 +144,36 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
+        /// The board's weekly Excel fills the ERP folder's template (Images\Bakiye_Hafta_Raporu_Kırılımlı.xlsx):
+        /// each product with its raw material indented below it, this week's demand less the work
+        /// order and the week after next's.
+        /// </summary>
+        [Fact]
+        public void PlanningBoardWeeklyExcelFillsTheErpFoldersTemplate()
+        {
+            string p = "PX";
+            SeedProducts(p);
+            string[] rows = null;
+            NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "px_user", (main, form) =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = p + "-1";
+                Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = p + "-1";
+                Ui.Field<CheckEdit>(form, "ceIsWorkordersIncluded").Checked = true;
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                try { Ui.Call(form, "btnExcelWeekly_Click", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception) { }
+                var workbook = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First();
+                using (var package = new OfficeOpenXml.ExcelPackage(workbook))
+                {
+                    var ws = package.Workbook.Worksheets["Sayfa1"];
+                    rows = Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 8].Text + "|" + ws.Cells[r, 10].Text).ToArray();
+                }
+            });
+            Assert.DoesNotContain(Ui.Messages, m => m.Contains("Şablon Dosya Bulunamadı"));
+            Assert.Equal(new[] { p + "-1|300|500", " " + p + "-H|6|10" }, rows);
+        }
+
+        /// <summary>
         /// The work-order editor, opened from the board for the focused product, refuses a save with
         /// no operation row, then saves the work order through the ERP service and closes it.
         /// </summary>

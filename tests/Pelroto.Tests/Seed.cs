@@ -7,14 +7,14 @@ namespace Pelroto.Tests
     {
         public static string Period => DateTime.Now.Year.ToString();
 
-        /// <summary>An ERP, a company with its connection for this year, and returns the company id.</summary>
+        /// <summary>An ERP (its folder the one that ships), a company with its connection for this year, and returns the company id.</summary>
         public static int Company(TestEnvironment env, string name)
         {
             object existing = env.Execute("Pelroto", "SELECT Id FROM COMPANIES WHERE CompanyName = @n", "@n", name);
             if (existing != null) return Convert.ToInt32(existing);
             if (env.Execute("Pelroto", "SELECT Id FROM ERPS WHERE ERPName = 'NETSIS'") == null)
                 env.Execute("Pelroto", "INSERT INTO ERPS (ERPName, ERPCaption, ApplicationPath) VALUES ('NETSIS', 'Netsis', @p)",
-                    "@p", System.IO.Path.Combine(TestEnvironment.Root, "stubs", "ErpModule", "bin"));
+                    "@p", System.IO.Path.Combine(TestEnvironment.Root, "003_Pelroto", "erp"));
             env.Execute("Pelroto", @"INSERT INTO COMPANIES (CompanyName, CompanyCaption, Status, PhoneNumber, FaxNumber, Address, EMail, WebSite, ApplicationPath, ERPId, Logo)
                 SELECT @n, @n + ' A.Ş.', 1, '0224 000 00 00', '0224 000 00 01', 'Bursa', 'info@firma.example', 'www.firma.example', @a, Id, NULL FROM ERPS WHERE ERPName = 'NETSIS'",
                 "@n", name, "@a", env.DataFolder);

@@ -65,6 +65,26 @@ namespace Pelroto.Tests
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")] private static extern int symlink(string target, string link);
+        [System.Runtime.InteropServices.DllImport("libc")] private static extern int unlink(string path);
+        [System.Runtime.InteropServices.DllImport("libc")] private static extern int chmod(string path, int mode);
+
+        /// <summary>
+        /// Runs <paramref name="act"/> with the ERP folder's client stand-in on a share the code names,
+        /// as stubs/run-pelroto.sh lays it: mono finds "\\host\share\WX\D7APRUN.exe" under that literal
+        /// name in the working folder, then starts /host/share/WX/D7APRUN.exe.
+        /// </summary>
+        public static void WithErpClientOn(string share, Action act)
+        {
+            string wx = Path.Combine(Root, "003_Pelroto", "erp", "WX"), program = share + @"\WX\D7APRUN.exe", shared = Path.GetFullPath(share);
+            chmod(Path.Combine(wx, "D7APRUN.exe"), Convert.ToInt32("755", 8));
+            Directory.CreateDirectory(shared);
+            symlink(wx, Path.Combine(shared, "WX"));
+            symlink(Path.Combine(wx, "D7APRUN.exe"), program);
+            try { act(); }
+            finally { unlink(program); unlink(Path.Combine(shared, "WX")); Directory.Delete("/" + share.Split('\\')[2], true); }
+        }
+
         /// <summary>Writes an appSettings key into this test assembly's configuration file.</summary>
         public static void SetHost(string address, string value)
         {
