@@ -316,12 +316,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             selected.Clear();
             autoFilter.Clear();
             initialFocus = false;
+            focusedWithoutGrid = GridControl.InvalidRowHandle;
             if (props != null)
             {
                 if (Columns.Count == 0) PopulateColumns();
                 else foreach (var c in Columns) BindColumn(c);
             }
             DataChanged();
+            // New rows focus their first row and raise FocusedRowChanged, once the code that bound
+            // them has run, so that a master grid's handler finds its detail grids bound.
+            if (!focusPosted && GridControl != null && GridControl.IsHandleCreated) { focusPosted = true; GridControl.BeginInvoke((Action)NewRowsFocused); }
+        }
+        bool focusPosted;
+        void NewRowsFocused()
+        {
+            focusPosted = false;
+            int now = FocusedRowHandle, prev = lastFocused;
+            if (now >= 0 && !IsDataRow(now)) now = GridControl.InvalidRowHandle;
+            lastFocused = now;
+            if (now != GridControl.InvalidRowHandle || prev != now) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
         }
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
@@ -342,7 +355,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (props == null) return;
             foreach (PropertyDescriptor p in props)
             {
-                if (Columns.ColumnByFieldName(p.Name) != null) continue;
+                // A collection property is a detail level, not a column.
+                if (Columns.ColumnByFieldName(p.Name) != null || (typeof(IList).IsAssignableFrom(p.PropertyType) && !p.PropertyType.IsArray)) continue;
                 var c = Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name });
                 // Model properties name their caption with [Display(Name, ResourceType)].
                 var display = p.Attributes.OfType<System.ComponentModel.DataAnnotations.DisplayAttribute>().FirstOrDefault();
@@ -485,7 +499,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
 
-        static Type GridColumnClass(GridColumn c) => c.ColumnType == typeof(bool) ? typeof(DataGridViewCheckBoxColumn) : c.ColumnEdit is RepositoryItemGridLookUpEdit ? typeof(DataGridViewComboBoxColumn) : typeof(DataGridViewTextBoxColumn);
+        static Type GridColumnClass(GridColumn c) => c.ColumnType == typeof(bool) ? typeof(DataGridViewCheckBoxColumn) : c.ColumnEdit is RepositoryItemGridLookUpEdit ? typeof(DataGridViewComboBoxColumn)
+            : typeof(Image).IsAssignableFrom(c.ColumnType) ? typeof(DataGridViewImageColumn) : typeof(DataGridViewTextBoxColumn);
 
         internal static string DisplayText(GridColumn column, object value)
         {
@@ -950,6 +965,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                         var items = Enumerable.Range(0, lu.RowCount).Select(i => new KeyValuePair<object, string>(lu.GetRowValue(i, lu.ValueMember), Convert.ToString(lu.GetRowValue(i, lu.DisplayMember)))).ToList();
                         col = new DataGridViewComboBoxColumn { HeaderText = c.Caption, Width = c.Width, DataSource = items, ValueMember = "Key", DisplayMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
                     }
+                    // A picture is drawn, fitted to its cell; an empty one draws nothing.
+                    else if (GridColumnClass(c) == typeof(DataGridViewImageColumn)) col = new DataGridViewImageColumn { HeaderText = c.Caption, Width = c.Width, ImageLayout = DataGridViewImageCellLayout.Zoom, DefaultCellStyle = { NullValue = null } };
                     else col = new DataGridViewTextBoxColumn { HeaderText = c.Caption, Width = c.Width };
                     col.Tag = c;
                     col.SortMode = c == null ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
@@ -989,7 +1006,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void ApplyRows()
         {
             if (boundGrid == null) return;
-            int focused = lastFocused;
+            int focused = focusPosted ? GridControl.InvalidRowHandle : lastFocused;
             int rows = display.Count + FilterRows + (NewItemRowShown ? 1 : 0);
             if (boundGrid.RowCount != rows)
             {
@@ -1018,7 +1035,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.RowPrePaint += Dgv_RowPrePaint;
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
             dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            dgv.CurrentCellChanged += (s, e) => RaiseFocusedRowChanged();
+            dgv.CurrentCellChanged += (s, e) => { if (!focusPosted) RaiseFocusedRowChanged(); };
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
             dgv.CellMouseClick += Dgv_CellMouseClick;
             dgv.MouseDoubleClick += (s, e) => DoubleClick?.Invoke(this, ToControlArgs(e));
@@ -1080,7 +1097,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             int h = HandleAt(e.RowIndex);
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null) { e.Cancel = h == GridControl.AutoFilterRowHandle; return; }
+            // A group row's box is its own (Dgv_CellMouseClick), not the selector cell under it.
+            if (c == null) { e.Cancel = h == GridControl.AutoFilterRowHandle || IsGroupRow(h); return; }
             if (h == GridControl.AutoFilterRowHandle) { e.Cancel = c.ColumnType == typeof(bool); return; }
             e.Cancel = (h < 0 && h != GridControl.NewItemRowHandle) || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
@@ -1092,7 +1110,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
             if (c == null || h < 0) return;
             var value = GetRowCellValue(h, c);
-            if (!(boundGrid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (!(boundGrid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(boundGrid.Columns[e.ColumnIndex] is DataGridViewImageColumn))
             {
                 e.Value = DisplayText(c, value);
                 e.FormattingApplied = true;

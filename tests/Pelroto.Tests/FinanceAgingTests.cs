@@ -103,6 +103,25 @@ namespace Pelroto.Tests
             Assert.Equal(new[] { "T8-F1", "T8-F2", "T8-F3", "T8-T1" }, documents.OrderBy(d => d));
         }
 
+        /// <summary>Each filter focuses the first customer, whose documents the detail grid then shows, with no row clicked.</summary>
+        [Fact]
+        public void TheDizaynCustomerAgingShowsTheFirstCustomersDocumentsAfterEachFilter()
+        {
+            var shown = new System.Collections.Generic.List<string[]>();
+            FromNavBar("DIZAYN", "DIZAYN_CustomerBalanceAging", form =>
+            {
+                var detail = Ui.Field<GridView>(form, "gvDIZAYN_CustomerBalanceAging_Detail");
+                foreach (string first in new[] { "120.T8A", "120.T8B" })
+                {
+                    Aging(form, first, "120.T8B", "Aylık");
+                    Ui.Pump();
+                    shown.Add(Enumerable.Range(0, detail.DataRowCount).Select(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No"))).OrderBy(d => d).ToArray());
+                }
+            });
+            Assert.Equal(new[] { "T8-F1", "T8-F2", "T8-F3", "T8-T1" }, shown[0]);
+            Assert.Equal(new[] { "T8-F4" }, shown[1]);
+        }
+
         [Fact]
         public void TheDizaynSupplierAgingSplitsByWeek()
         {

@@ -141,8 +141,8 @@ namespace Pelroto.Tests
                 balances = NavBar.Column(view, "TL Bakiye Tutar");
                 late = Ui.Field<LabelControl>(form, "lblLateAmountTL").Text;
                 total = Ui.Field<LabelControl>(form, "lblTotalBudgetAmountTL").Text;
-                view.FocusedRowHandle = 1;
-                view.FocusedRowHandle = 0;
+                // The first line is focused with the rows, no line clicked.
+                Ui.Pump();
                 dispatches = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_SalesOrdersShipments"), "İrsaliye No");
                 purchases = NavBar.Column(Ui.Field<GridView>(form, "gvDIZAYN_SalesOrdersPurchaseOrders"), "Sipariş No");
             });
