@@ -66,6 +66,31 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int a = (int)TextAlign;
+            Caption.Paint(this, e, Padding.Vertical, (a & 0x111) != 0 ? TextFormatFlags.Left : (a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Right, base.OnPaint);
+        }
+    }
+
+    /// <summary>
+    /// Mono draws no line of a label's or button's caption that the control's height does not hold in
+    /// full; DevExpress draws it, clipped and centred vertically. Such a caption is drawn here, and the
+    /// control paints the rest without it.
+    /// </summary>
+    static class Caption
+    {
+        static readonly System.Reflection.FieldInfo text = typeof(Control).GetField("text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        /// <param name="inset">The height the control's own drawing leaves out of the caption's.</param>
+        internal static void Paint(Control c, PaintEventArgs e, int inset, TextFormatFlags align, Action<PaintEventArgs> paint)
+        {
+            string caption = c.Text;
+            if (text == null || string.IsNullOrEmpty(caption) || TextRenderer.MeasureText(e.Graphics, caption, c.Font).Height <= c.ClientSize.Height - inset) { paint(e); return; }
+            text.SetValue(c, "");
+            try { paint(e); } finally { text.SetValue(c, caption); }
+            var r = new Rectangle(c.Padding.Left + 2, 0, c.ClientSize.Width - c.Padding.Horizontal - 4, c.ClientSize.Height);
+            TextRenderer.DrawText(e.Graphics, caption, c.Font, r, c.Enabled ? c.ForeColor : SystemColors.GrayText, align | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     /// <summary>A label drawn as a link; Click is raised as for any label.</summary>
@@ -130,7 +155,8 @@ namespace DevExpress.XtraEditors
                     : a == ImageAlignToText.RightCenter ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
                 ImageAlign = a == ImageAlignToText.TopCenter || a == ImageAlignToText.BottomCenter ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             }
-            base.OnPaint(pevent);
+            if (Image == null) Caption.Paint(this, pevent, 8, TextFormatFlags.HorizontalCenter, base.OnPaint);
+            else base.OnPaint(pevent);
         }
     }
 
@@ -256,7 +282,7 @@ namespace DevExpress.XtraEditors
             textBox.GotFocus += (s, e) => UpdatePrompt();
             textBox.LostFocus += (s, e) => UpdatePrompt();
             prompt = new Label { ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window, AutoSize = false, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
-            prompt.Click += (s, e) => textBox.Focus();
+            prompt.MouseClick += (s, e) => { textBox.Focus(); OnMouseClick(e); };
             buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
             // A child of the text box, so it always lies over it.
             textBox.Controls.Add(prompt);
@@ -406,6 +432,12 @@ namespace DevExpress.XtraEditors
         protected override void OnEditorKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); e.Handled = true; }
+        }
+        /// <summary>A click in an edit box whose text cannot be typed (a lookup's DisableTextEditor) opens the popup (ShowDropDown's SingleClick).</summary>
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (e.Button == MouseButtons.Left && Properties.TextEditStyle != TextEditStyles.Standard && !IsPopupOpen) ShowPopup();
         }
         public void ShowPopup()
         {

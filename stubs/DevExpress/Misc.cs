@@ -73,7 +73,7 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         TabControl hiddenFrom;
-        public XtraTabPage() { Appearance.PageClient.Changed += (s, e) => { if (!Appearance.PageClient.BackColor.IsEmpty) BackColor = Appearance.PageClient.BackColor; }; }
+        // Pelroto paints with skins, where the page's BackColor (Appearance.PageClient) is not in effect: the page keeps the skin's colour.
         public XtraTabPageAppearance Appearance { get; } = new XtraTabPageAppearance();
         public bool AllowTouchScroll { get; set; }
         public bool FireScrollEventOnMouseWheel { get; set; }

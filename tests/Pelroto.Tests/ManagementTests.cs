@@ -79,6 +79,15 @@ namespace Pelroto.Tests
             Ui.Call(form, view + "_DoubleClick", gv, new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, grid.Left + r.X + 2, grid.Top + r.Y + 2, 0));
         }
 
+        /// <summary>A left click at the point, on the control the mouse meets there (the innermost visible child).</summary>
+        private static void ClickAt(Control control, Point p)
+        {
+            for (Control child; (child = control.GetChildAtPoint(p)) != null; control = child) p = child.PointToClient(control.PointToScreen(p));
+            var e = new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnClick", "OnMouseClick", "OnMouseUp" })
+                typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
         private int Id(string table, string column, string value) =>
             Convert.ToInt32(env.Execute("Pelroto", $"SELECT Id FROM {table} WHERE {column} = @v", "@v", value) ?? 0);
 
@@ -178,6 +187,102 @@ namespace Pelroto.Tests
             Assert.Equal(new[] { "nbgCRM/nbiDIZAYN_LiveClientStatus", "nbgCRM/nbiDIZAYN_PastInventoryCost" }, seen["elif"]);
             Assert.Equal(new[] { "nbgLab/nbiDIZAYN_NoncosumedMaterialsProduction" }, seen["kerem"]);
             LoginTests.ForgetRegistry();
+        }
+
+        /// <summary>The Add Form page's section and company lookups, which have only a clear button, drop down on a click in their box.</summary>
+        [Fact]
+        public void TheAddFormPageOpensItsSectionAndCompanyLookupsOnAClick()
+        {
+            int dizayn = Seed.Company(env, "DIZAYN");
+            Seed.User(env, dizayn, "acilanyonetici", "a1", "Admin");
+            bool[] opened = null;
+            ManagerLogin("acilanyonetici", "a1",
+                On<Dashboard>(d => Click(d, "btnFormManagement_Click")),
+                On<DashboardFormManagement>(m => Click(m, "btnSectionAdd_Click")),
+                On<FormAdd>(f => opened = new[] { "glueSectionId", "glueCompanyId" }.Select(name =>
+                {
+                    var lookup = Ui.Field<GridLookUpEdit>(f, name);
+                    ClickAt(lookup, new Point(20, lookup.Height / 2));
+                    bool open = lookup.IsPopupOpen;
+                    lookup.ClosePopup();
+                    return open;
+                }).ToArray()));
+            Assert.Equal(new[] { true, true }, opened);
+        }
+
+        /// <summary>In the company's form rights, ticking one section's group box and then another's keeps both sections ticked.</summary>
+        [Fact]
+        public void TwoSectionsTickedByTheirGroupBoxesStayTickedInTheCompanyFormRights()
+        {
+            int dizayn = Seed.Company(env, "DIZAYN");
+            Seed.User(env, dizayn, "grupyonetici", "g1", "Admin");
+            LoginTests.Section(env, dizayn, "GrupA", "GrupA_Form");
+            LoginTests.Section(env, dizayn, "GrupB", "GrupB_Form");
+            bool[] ticked = null;
+            ManagerLogin("grupyonetici", "g1",
+                On<Dashboard>(d => Click(d, "btnCompanyManagement_Click")),
+                On<DashboardCompanyManagement>(m => Click(m, "btnCompanyAdd_Click")),
+                On<CompanyAdd>(f =>
+                {
+                    Ui.Pump();
+                    var gv = Ui.Field<GridView>(f, "gvSectionFormList");
+                    var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(f, "gcSectionFormList").Controls.OfType<DataGridView>().Single();
+                    var groups = Enumerable.Range(0, grid.RowCount).Select(r => grid.GetRowDisplayRectangle(r, false)).Where(r => r.Height > 0)
+                        .Select(r => (Row: r, Hit: gv.CalcHitInfo(new Point(grid.Left + r.X + r.Width / 2, grid.Top + r.Y + r.Height / 2)))).Where(g => g.Hit.InGroupRow).Take(2).ToList();
+                    // The group row's box, at its left.
+                    foreach (var g in groups) ClickAt(grid, new Point(grid.RowHeadersWidth + 10, g.Row.Y + g.Row.Height / 2));
+                    ticked = groups.Select(g => gv.IsRowSelected(g.Hit.RowHandle)).ToArray();
+                }));
+            Assert.Equal(new[] { true, true }, ticked);
+        }
+
+        /// <summary>The company list shows no column for the companies' collections, and their logo as a picture.</summary>
+        [Fact]
+        public void TheCompanyListShowsTheLogoAsAPictureAndNoCollectionColumns()
+        {
+            int logo = Seed.Company(env, "LOGOLU");
+            Seed.User(env, logo, "logoyonetici", "l1", "Admin");
+            using (var bitmap = new Bitmap(8, 8))
+            using (var png = new System.IO.MemoryStream())
+            {
+                bitmap.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                env.Execute("Pelroto", "UPDATE COMPANIES SET Logo = @l WHERE Id = @c", "@l", png.ToArray(), "@c", logo);
+            }
+            string[] headers = null;
+            object shown = null;
+            ManagerLogin("logoyonetici", "l1",
+                On<Dashboard>(d => Click(d, "btnCompanyManagement_Click")),
+                On<DashboardCompanyManagement>(m => Click(m, "btnCompanyUpdate_Click")),
+                On<CompanyList>(l =>
+                {
+                    Ui.Pump();
+                    var gv = Ui.Field<GridView>(l, "gvCompanyList");
+                    var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(l, "gcCompanyList").Controls.OfType<DataGridView>().Single();
+                    headers = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+                    int name = headers.ToList().IndexOf(gv.Columns["CompanyName"].Caption), picture = headers.ToList().IndexOf(gv.Columns["Logo"].Caption);
+                    shown = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[name].FormattedValue, "LOGOLU")).Cells[picture].FormattedValue;
+                }));
+            Assert.DoesNotContain(headers, h => h.StartsWith("System.") || h == "SectionFormList" || h == "SubCompanies");
+            Assert.IsAssignableFrom<Image>(shown);
+        }
+
+        /// <summary>The Add User page keeps the skin's page colour, on which its labels show.</summary>
+        [Fact]
+        public void TheAddUserPageIsNotBlackOnBlack()
+        {
+            int dizayn = Seed.Company(env, "DIZAYN");
+            Seed.User(env, dizayn, "renkyonetici", "r1", "Admin");
+            Color page = Color.Empty, label = Color.Empty;
+            ManagerLogin("renkyonetici", "r1",
+                On<Dashboard>(d => Click(d, "btnUserManagement_Click")),
+                On<DashBoardUserManagement>(m => Click(m, "btnUserAdd_Click")),
+                On<UserAdd>(f =>
+                {
+                    page = Ui.Field<DevExpress.XtraTab.XtraTabPage>(f, "xtpMain").BackColor;
+                    label = Ui.Field<LabelControl>(f, "labelUsername").ForeColor;
+                }));
+            Assert.NotEqual(Color.Black.ToArgb(), page.ToArgb());
+            Assert.NotEqual(label.ToArgb(), page.ToArgb());
         }
 
         [Fact]

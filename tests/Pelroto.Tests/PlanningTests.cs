@@ -144,6 +144,38 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
+        /// The board's work-order and order buttons, lower than their captions' line, draw their
+        /// captions (clipped), as DevExpress does: each paints pixels of its caption colour.
+        /// </summary>
+        [Fact]
+        public void PlanningBoardButtonsDrawTheirCaptions()
+        {
+            int[] inked = null;
+            NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pc_user", (main, form) =>
+                inked = new[] { "btnCreateWorkorder", "btnUpdateWorkorder", "btnCloseWorkorder", "btnPrintWorkorder", "btnSalesTransactions", "btnSalesOrders", "btnPurchaseTransactions", "btnPurchaseOrders" }
+                    .Select(name => Inked(Ui.Field<SimpleButton>(form, name))).ToArray());
+            Assert.All(inked, n => Assert.True(n > 10, string.Join(", ", inked)));
+        }
+
+        /// <summary>The pixels near the control's caption colour that it draws inside its border.</summary>
+        private static int Inked(Control control)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, control.Width, control.Height));
+                System.Drawing.Color ink = control.ForeColor;
+                int n = 0;
+                for (int x = 3; x < bitmap.Width - 3; x++)
+                    for (int y = 3; y < bitmap.Height - 3; y++)
+                    {
+                        System.Drawing.Color c = bitmap.GetPixel(x, y);
+                        if (Math.Abs(c.R - ink.R) + Math.Abs(c.G - ink.G) + Math.Abs(c.B - ink.B) < 120) n++;
+                    }
+                return n;
+            }
+        }
+
+        /// <summary>
         /// The work-order editor, opened from the board for the focused product, refuses a save with
         /// no operation row, then saves the work order through the ERP service and closes it.
         /// </summary>
