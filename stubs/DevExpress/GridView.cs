@@ -965,8 +965,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                         var items = Enumerable.Range(0, lu.RowCount).Select(i => new KeyValuePair<object, string>(lu.GetRowValue(i, lu.ValueMember), Convert.ToString(lu.GetRowValue(i, lu.DisplayMember)))).ToList();
                         col = new DataGridViewComboBoxColumn { HeaderText = c.Caption, Width = c.Width, DataSource = items, ValueMember = "Key", DisplayMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
                     }
-                    // A picture is drawn, fitted to its cell; an empty one draws nothing.
-                    else if (GridColumnClass(c) == typeof(DataGridViewImageColumn)) col = new DataGridViewImageColumn { HeaderText = c.Caption, Width = c.Width, ImageLayout = DataGridViewImageCellLayout.Zoom, DefaultCellStyle = { NullValue = null } };
+                    // A picture is drawn, fitted to its cell.
+                    else if (GridColumnClass(c) == typeof(DataGridViewImageColumn)) col = new DataGridViewImageColumn { HeaderText = c.Caption, Width = c.Width, ImageLayout = DataGridViewImageCellLayout.Zoom };
                     else col = new DataGridViewTextBoxColumn { HeaderText = c.Caption, Width = c.Width };
                     col.Tag = c;
                     col.SortMode = c == null ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
@@ -1103,10 +1103,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Cancel = (h < 0 && h != GridControl.NewItemRowHandle) || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
 
+        static readonly Image NoImage = new Bitmap(1, 1);
         void Dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             int h = HandleAt(e.RowIndex);
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            // An empty picture cell draws nothing (Mono would draw its error image).
+            if (boundGrid.Columns[e.ColumnIndex] is DataGridViewImageColumn && !(e.Value is Image)) { e.Value = NoImage; e.FormattingApplied = true; }
             if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
             if (c == null || h < 0) return;
             var value = GetRowCellValue(h, c);

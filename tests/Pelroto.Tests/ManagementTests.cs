@@ -263,7 +263,7 @@ namespace Pelroto.Tests
                     shown = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[name].FormattedValue, "LOGOLU")).Cells[picture].FormattedValue;
                 }));
             Assert.DoesNotContain(headers, h => h.StartsWith("System.") || h == "SectionFormList" || h == "SubCompanies");
-            Assert.IsAssignableFrom<Image>(shown);
+            Assert.Equal(new Size(8, 8), Assert.IsAssignableFrom<Image>(shown).Size);
         }
 
         /// <summary>The Add User page keeps the skin's page colour, on which its labels show.</summary>
