@@ -330,6 +330,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool focusPosted;
         void NewRowsFocused()
         {
+            if (!focusPosted) return;
             focusPosted = false;
             int now = FocusedRowHandle, prev = lastFocused;
             if (now >= 0 && !IsDataRow(now)) now = GridControl.InvalidRowHandle;
@@ -750,6 +751,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 EnsureData();
+                // A row that the code focuses after binding new rows is focused instead of their first.
+                if (focusPosted) { focusPosted = false; lastFocused = GridControl.InvalidRowHandle; }
                 if (value >= 0 && value < dataOrder.Count && groups.Count > 0 && display.IndexOf(value) < 0)
                 {
                     // A row inside collapsed groups is shown by expanding them.
