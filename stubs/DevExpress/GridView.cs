@@ -316,12 +316,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             selected.Clear();
             autoFilter.Clear();
             initialFocus = false;
+            focusedWithoutGrid = GridControl.InvalidRowHandle;
             if (props != null)
             {
                 if (Columns.Count == 0) PopulateColumns();
                 else foreach (var c in Columns) BindColumn(c);
             }
             DataChanged();
+            // New rows focus their first row and raise FocusedRowChanged, once the code that bound
+            // them has run, so that a master grid's handler finds its detail grids bound.
+            if (!focusPosted && GridControl != null && GridControl.IsHandleCreated) { focusPosted = true; GridControl.BeginInvoke((Action)NewRowsFocused); }
+        }
+        bool focusPosted;
+        void NewRowsFocused()
+        {
+            if (!focusPosted) return;
+            focusPosted = false;
+            int now = FocusedRowHandle, prev = lastFocused;
+            if (now >= 0 && !IsDataRow(now)) now = GridControl.InvalidRowHandle;
+            lastFocused = now;
+            if (now != GridControl.InvalidRowHandle || prev != now) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
         }
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
@@ -342,7 +356,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (props == null) return;
             foreach (PropertyDescriptor p in props)
             {
-                if (Columns.ColumnByFieldName(p.Name) != null) continue;
+                // A collection property is a detail level, not a column.
+                if (Columns.ColumnByFieldName(p.Name) != null || (typeof(IList).IsAssignableFrom(p.PropertyType) && !p.PropertyType.IsArray)) continue;
                 // Model properties name their caption with [Display(Name, ResourceType)]; AutoGenerateField = false
                 // makes no column, [Editable(false)] a read-only one.
                 var display = p.Attributes.OfType<System.ComponentModel.DataAnnotations.DisplayAttribute>().FirstOrDefault();
@@ -488,7 +503,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
 
-        static Type GridColumnClass(GridColumn c) => c.ColumnType == typeof(bool) ? typeof(DataGridViewCheckBoxColumn) : c.ColumnEdit is RepositoryItemGridLookUpEdit ? typeof(DataGridViewComboBoxColumn) : typeof(DataGridViewTextBoxColumn);
+        static Type GridColumnClass(GridColumn c) => c.ColumnType == typeof(bool) ? typeof(DataGridViewCheckBoxColumn) : c.ColumnEdit is RepositoryItemGridLookUpEdit ? typeof(DataGridViewComboBoxColumn)
+            : typeof(Image).IsAssignableFrom(c.ColumnType) ? typeof(DataGridViewImageColumn) : typeof(DataGridViewTextBoxColumn);
 
         internal static string DisplayText(GridColumn column, object value)
         {
@@ -738,6 +754,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 EnsureData();
+                // A row that the code focuses after binding new rows is focused instead of their first.
+                if (focusPosted) { focusPosted = false; lastFocused = GridControl.InvalidRowHandle; }
                 if (value >= 0 && value < dataOrder.Count && groups.Count > 0 && display.IndexOf(value) < 0)
                 {
                     // A row inside collapsed groups is shown by expanding them.
@@ -953,6 +971,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                         var items = Enumerable.Range(0, lu.RowCount).Select(i => new KeyValuePair<object, string>(lu.GetRowValue(i, lu.ValueMember), Convert.ToString(lu.GetRowValue(i, lu.DisplayMember)))).ToList();
                         col = new DataGridViewComboBoxColumn { HeaderText = c.Caption, Width = c.Width, DataSource = items, ValueMember = "Key", DisplayMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
                     }
+                    // A picture is drawn, fitted to its cell.
+                    else if (GridColumnClass(c) == typeof(DataGridViewImageColumn)) col = new DataGridViewImageColumn { HeaderText = c.Caption, Width = c.Width, ImageLayout = DataGridViewImageCellLayout.Zoom };
                     else col = new DataGridViewTextBoxColumn { HeaderText = c.Caption, Width = c.Width };
                     col.Tag = c;
                     col.SortMode = c == null ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
@@ -992,7 +1012,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void ApplyRows()
         {
             if (boundGrid == null) return;
-            int focused = lastFocused;
+            int focused = focusPosted ? GridControl.InvalidRowHandle : lastFocused;
             int rows = display.Count + FilterRows + (NewItemRowShown ? 1 : 0);
             if (boundGrid.RowCount != rows)
             {
@@ -1021,7 +1041,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.RowPrePaint += Dgv_RowPrePaint;
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
             dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            dgv.CurrentCellChanged += (s, e) => RaiseFocusedRowChanged();
+            dgv.CurrentCellChanged += (s, e) => { if (!focusPosted) RaiseFocusedRowChanged(); };
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
             dgv.CellMouseClick += Dgv_CellMouseClick;
             dgv.MouseDoubleClick += (s, e) => DoubleClick?.Invoke(this, ToControlArgs(e));
@@ -1086,19 +1106,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             int h = HandleAt(e.RowIndex);
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null) { e.Cancel = h == GridControl.AutoFilterRowHandle; return; }
+            // A group row's box is its own (Dgv_CellMouseClick), not the selector cell under it.
+            if (c == null) { e.Cancel = h == GridControl.AutoFilterRowHandle || IsGroupRow(h); return; }
             if (h == GridControl.AutoFilterRowHandle) { e.Cancel = c.ColumnType == typeof(bool); return; }
             e.Cancel = (h < 0 && h != GridControl.NewItemRowHandle) || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
         }
 
+        static readonly Image NoImage = new Bitmap(1, 1);
         void Dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             int h = HandleAt(e.RowIndex);
             var c = boundGrid.Columns[e.ColumnIndex].Tag as GridColumn;
+            // An empty picture cell draws nothing (Mono would draw its error image).
+            if (boundGrid.Columns[e.ColumnIndex] is DataGridViewImageColumn && !(e.Value is Image)) { e.Value = NoImage; e.FormattingApplied = true; }
             if (h == GridControl.AutoFilterRowHandle) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
             if (c == null || h < 0) return;
             var value = GetRowCellValue(h, c);
-            if (!(boundGrid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (!(boundGrid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(boundGrid.Columns[e.ColumnIndex] is DataGridViewImageColumn))
             {
                 e.Value = DisplayText(c, value);
                 e.FormattingApplied = true;
