@@ -141,8 +141,9 @@ namespace Pelroto.Tests
         {
             foreach (var (company, name, currency) in new[] { ("DIZAYN", "DIZAYN_SupplierBalanceAging", (string)null), ("IXRARIA", "DIZAYN_SupplierBalanceAgingCurrency", "TL"), ("GALDATRA", "GALDATRA_SupplierBalanceAgingCurrency", "TL") })
             {
-                // The purchase invoice T8-A1's e-invoice T8EA1, where the ERP keeps its PDF.
-                string folder = System.IO.Path.Combine(TestEnvironment.Root, "stubs", "ErpModule", "bin", "_" + company + "_" + Y, "EFatura", "Alis", "pdf");
+                // The purchase invoice T8-A1's e-invoice T8EA1, where the ERP keeps its PDF (in the ERP folder, removed after).
+                string period = System.IO.Path.Combine(TestEnvironment.Root, "003_Pelroto", "erp", "_" + company + "_" + Y);
+                string folder = System.IO.Path.Combine(period, "EFatura", "Alis", "pdf");
                 System.IO.Directory.CreateDirectory(folder);
                 System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "T8EA1.pdf"), "%PDF-1.4\n1 0 obj << /Type /Page >> endobj\n%%EOF");
                 string shown = null;
@@ -155,6 +156,7 @@ namespace Pelroto.Tests
                     Ui.Call(form, "gv" + name + "_Detail_FocusedRowChanged", detail, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, a1));
                     shown = Ui.Field<DevExpress.XtraPdfViewer.PdfViewer>(form, "pvDocument").DocumentFilePath;
                 });
+                System.IO.Directory.Delete(period, true);
                 Assert.EndsWith("T8EA1.pdf", shown);
             }
         }
