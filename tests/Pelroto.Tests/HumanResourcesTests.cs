@@ -257,6 +257,8 @@ namespace Pelroto.Tests
             object[] names = null;
             string template = System.IO.Path.GetFullPath(@"\\203.0.113.254\shared\Images\FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx");
             string share = System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(template)));
+            // The start script links the template onto the share; here the share starts without it.
+            if (System.IO.Directory.Exists(share)) System.IO.Directory.Delete(share, true);
             NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Polyvalence_InternalAuditor>(env, "HumanResources", "DIZAYN_Polyvalence_InternalAuditor", "hr_audit", (main, form) =>
             {
                 GridView view = Ui.Field<GridView>(form, "gvIXRARIA_Polyvalence_InternalAuditor");
