@@ -64,7 +64,7 @@ namespace Pelroto.Tests
             NavBar.FromNavBar(env, company, form.Contains("_AccountExtract") ? "Accounting" : "Finance", form, inForm, onDialog);
 
         /// <summary>Right-clicks the focused row on the column and returns the menu the form's handler built.</summary>
-        private static DXPopupMenu RowMenu(Form form, GridView view, string column)
+        internal static DXPopupMenu RowMenu(Form form, GridView view, string column)
         {
             view.FocusedColumn = view.Columns[column];
             var hit = new GridHitInfo();
@@ -75,15 +75,15 @@ namespace Pelroto.Tests
             return e.Menu;
         }
 
-        private static void Click(DXPopupMenu menu, string caption) => menu.Items.Single(i => i.Caption == caption).OnClick();
+        internal static void Click(DXPopupMenu menu, string caption) => menu.Items.Single(i => i.Caption == caption).OnClick();
 
         private static object[] Column(GridView view, string column) =>
             Enumerable.Range(0, view.DataRowCount).Select(h => view.GetRowCellValue(h, column)).ToArray();
 
         /// <summary>Runs the ERP client stand-in through the action and returns the line it logged.</summary>
-        private string ErpClientLine(Action action)
+        internal static string ErpClientLine(Action action)
         {
-            string log = Path.Combine(env.DataFolder, "D7APRUN-" + Guid.NewGuid().ToString("N") + ".log");
+            string log = Path.Combine(Path.GetTempPath(), "D7APRUN-" + Guid.NewGuid().ToString("N") + ".log");
             Environment.SetEnvironmentVariable("D7APRUN_LOG", log);
             try
             {

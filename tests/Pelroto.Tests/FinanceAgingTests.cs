@@ -161,6 +161,22 @@ namespace Pelroto.Tests
             }
         }
 
+        /// <summary>The DIZAYN currency supplier aging opens the supplier's account card in DIZAYN's database, from its share.</summary>
+        [Fact]
+        public void TheDizaynCurrencySupplierAgingOpensTheAccountCardInDizaynsDatabase()
+        {
+            string card = null;
+            FromNavBar("DIZAYN", "DIZAYN_SupplierBalanceAgingCurrency", form =>
+            {
+                Aging(form, "320.T8S", "320.T8S", "Aylık", "TL");
+                var gv = Ui.Field<GridView>(form, "gvDIZAYN_SupplierBalanceAgingCurrency");
+                gv.FocusedRowHandle = 0;
+                TestEnvironment.WithErpClientOn(@"\\203.0.113.10\d7000\d7s", () =>
+                    card = AccountingTests.ErpClientLine(() => AccountingTests.Click(AccountingTests.RowMenu(form, gv, "Cari Hesap Kodu"), "Cari Hesap Kartı")));
+            });
+            Assert.Contains("module=CARI00\trecord=320.T8S\tdb=_DIZAYN_" + Y, card);
+        }
+
         [Fact]
         public void TheGaldatraCustomerAgingPutsDuesAfterEightWeeksInTheLastPeriod()
         {

@@ -96,7 +96,8 @@ namespace Pelroto.Tests
         /// order, by day (D0-D13) and by week (H1-H50), its raw material below it; a workstation
         /// picked narrows it to the products running there, and the material's purchase need goes
         /// to the ERP as an internal purchase requisition. A product whose tree has a second mould
-        /// line (a third press) counts once.
+        /// line (a third press), that has a second active tree, or two productions, sales or
+        /// purchases on its last date, counts once.
         /// </summary>
         [Fact]
         public void PlanningBoardShowsDemandByDayAndWeekAndRequestsPurchase()
@@ -105,6 +106,12 @@ namespace Pelroto.Tests
             SeedProducts(p);
             Erp("INSERT INTO BOMU01T (EVRAKNO, SRNUM, BOMREC_SIRANO, BOMREC_OPERASYON, BOMREC_CODE, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE, BOMREC_KAYNAK0, KALIPKODU, AKTIF_PASIF) VALUES (@t, 3, '20', 'OP20', @a, 'I', @c, 0.01, 'K-2', '*')",
                 "@t", p + "-UA1", "@a", p + "-1", "@c", p + "-P3");
+            // A second active tree, and two presses, two sales lines and two purchase lines on the product's last date.
+            Erp("INSERT INTO BOMU01E (EVRAKNO, MAMULCODE, MAMULMIKTAR, AKTIF_PASIF) VALUES (@t, @a, 1, '*')", "@t", p + "-UA3", "@a", p + "-1");
+            Erp("INSERT INTO BOMU01T (EVRAKNO, SRNUM, BOMREC_SIRANO, BOMREC_OPERASYON, BOMREC_CODE, BOMREC_INPUTTYPE, BOMREC_KAYNAKCODE, BOMREC_KAYNAK0, KALIPKODU, AKTIF_PASIF) VALUES (@t, 1, '10', 'OP10', @a, 'H', @h, 0.02, '', '*')",
+                "@t", p + "-UA3", "@a", p + "-1", "@h", p + "-H");
+            foreach (string table in new[] { "SFDC32E (EVRAKNO, TARIH, STOK_CODE, SF_MIKTAR)", "STOK63T (EVRAKNO, TARIH, KOD, SF_MIKTAR)", "STOK68T (EVRAKNO, TARIH, KOD, SF_MIKTAR)" })
+                Erp($"INSERT INTO {table} VALUES (@e1, '2026/11/20', @a, 100), (@e2, '2026/11/20', @a, 200)", "@e1", p + "-E1", "@e2", p + "-E2", "@a", p + "-1");
             int today = ((int)DateTime.Today.DayOfWeek + 6) % 7;
             object[] codes = null, narrowed = null;
             object day = null, week = null, past = null, material = null;
@@ -248,7 +255,12 @@ namespace Pelroto.Tests
                             customerStock = NavBar.Column(Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_SalesOrders"), "Müşteri Stok Kodu");
                             Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
                             Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations").SelectRow(0);
-                            reachable = new[] { "glueOperatorCode", "deStartDate", "deEndDate", "teGroupVoucherNo" }.All(n => Reachable(editor, Ui.Field<Control>(editor, n)));
+                            // Maximized on this 1600×1000 screen (as a window manager lays it out), each field scrolls into view in its group.
+                            editor.Bounds = Screen.PrimaryScreen.WorkingArea;
+                            Ui.Pump();
+                            var fields = Ui.Field<ScrollableControl>(editor, "groupControl3");
+                            reachable = editor.Width <= 1600 && Reachable(editor, Ui.Field<Control>(editor, "btnSave")) && new[] { "glueOperatorCode", "deStartDate", "deEndDate", "teGroupVoucherNo" }
+                                .All(n => { fields.ScrollControlIntoView(Ui.Field<Control>(editor, n)); return Reachable(editor, Ui.Field<Control>(editor, n)); });
                             Ui.Field<GridLookUpEdit>(editor, "glueOperatorCode").EditValue = p + "-OP";
                             Ui.Field<DateEdit>(editor, "deStartDate").EditValue = start;
                             Ui.Field<DateEdit>(editor, "deEndDate").EditValue = end;
@@ -283,7 +295,9 @@ namespace Pelroto.Tests
         {
             string p = "PM";
             SeedProducts(p);
-            Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711')", "@m", p + "-M", "@a", p + "-1");
+            // A second customer's code sorts after and its stock code before the first's: one customer's row is shown.
+            Erp("INSERT INTO CARI00 (KOD, AD) VALUES (@n, 'Müşteri B')", "@n", p + "-N");
+            Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711'), (@n, 2, @a, 'MS-0001')", "@m", p + "-M", "@n", p + "-N", "@a", p + "-1");
             object[] tree = null, usedIn = null;
             string name = null, customer = null;
             NavBar.InForm<DIZAYN_ProductManagement>(env, "Project", "DIZAYN_ProductManagement", "pm_user", (main, form) =>

@@ -265,7 +265,7 @@ namespace Pelroto.Forms.Sections.Finance
                         // the row that was focused at that moment.
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Cari Hesap Kodu").ToString();
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Ekstre", (object subsender, EventArgs sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, false)));
-                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (object subsender, EventArgs sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", @"\\10.0.63.110\d7000\d7s\WX\D7APRUN.exe", "IXRARIA", Pelroto.Classes.DBTasks.ERPConnectionInformations.Period)));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Cari Hesap Kartı", (object subsender, EventArgs sube) => uf.RunERPModule(subsender, sube, view, "Cari Hesap Kodu", "CARI00", @"\\203.0.113.10\d7000\d7s\WX\D7APRUN.exe", "DIZAYN", Pelroto.Classes.DBTasks.ERPConnectionInformations.Period)));
                         e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Önceki Yıl Cari Hesap Ekstresi", (object subsender, EventArgs sube) => uf.IXRARIA_CurrentExtract(subsender, sube, Current, true)));
                     }
                 }
