@@ -92,7 +92,7 @@ namespace Pelroto.Tests
                 while (!File.Exists(log) && watch.Elapsed < TimeSpan.FromSeconds(30)) Thread.Sleep(100);
                 return File.ReadAllText(log);
             }
-            finally { Environment.SetEnvironmentVariable("D7APRUN_LOG", null); }
+            finally { Environment.SetEnvironmentVariable("D7APRUN_LOG", null); File.Delete(log); }
         }
 
         [Fact]

@@ -255,12 +255,15 @@ namespace Pelroto.Tests
                             customerStock = NavBar.Column(Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_SalesOrders"), "Müşteri Stok Kodu");
                             Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
                             Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations").SelectRow(0);
-                            // Maximized on this 1600×1000 screen (as a window manager lays it out), each field scrolls into view in its group.
+                            // On this 1600×1000 screen, as it opens (no window manager maximizes it here) and maximized, the
+                            // window fits and each field scrolls into view in its group.
+                            var fields = Ui.Field<ScrollableControl>(editor, "groupControl3");
+                            Func<bool> all = () => Screen.PrimaryScreen.WorkingArea.Contains(editor.Bounds) && Reachable(editor, Ui.Field<Control>(editor, "btnSave"))
+                                && new[] { "glueOperatorCode", "deStartDate", "deEndDate", "teGroupVoucherNo" }.All(n => { fields.ScrollControlIntoView(Ui.Field<Control>(editor, n)); return Reachable(editor, Ui.Field<Control>(editor, n)); });
+                            reachable = all();
                             editor.Bounds = Screen.PrimaryScreen.WorkingArea;
                             Ui.Pump();
-                            var fields = Ui.Field<ScrollableControl>(editor, "groupControl3");
-                            reachable = editor.Width <= 1600 && Reachable(editor, Ui.Field<Control>(editor, "btnSave")) && new[] { "glueOperatorCode", "deStartDate", "deEndDate", "teGroupVoucherNo" }
-                                .All(n => { fields.ScrollControlIntoView(Ui.Field<Control>(editor, n)); return Reachable(editor, Ui.Field<Control>(editor, n)); });
+                            reachable &= all();
                             Ui.Field<GridLookUpEdit>(editor, "glueOperatorCode").EditValue = p + "-OP";
                             Ui.Field<DateEdit>(editor, "deStartDate").EditValue = start;
                             Ui.Field<DateEdit>(editor, "deEndDate").EditValue = end;

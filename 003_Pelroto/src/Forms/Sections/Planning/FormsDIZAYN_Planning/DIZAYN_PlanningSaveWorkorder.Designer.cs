@@ -201,7 +201,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
             this.groupControl1.Location = new System.Drawing.Point(0, 0);
             this.groupControl1.Name = "groupControl1";
             this.groupControl1.ShowCaption = false;
-            this.groupControl1.Size = new System.Drawing.Size(1400, 270);
+            this.groupControl1.Size = new System.Drawing.Size(1360, 270);
             this.groupControl1.TabIndex = 0;
             // 
             // groupControl3
@@ -1000,7 +1000,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1400, 800);
+            this.ClientSize = new System.Drawing.Size(1360, 800);
             this.Controls.Add(this.groupControl2);
             this.Controls.Add(this.groupControl1);
             this.Name = "DIZAYN_PlanningSaveWorkorder";
