@@ -418,7 +418,17 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor that drops down a control under itself (ToolStripDropDown).</summary>
     public abstract class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown dropDown;
+        /// <summary>
+        /// Holds the keyboard while shown (mono: the application's keyboard capture) and gives its keys to the
+        /// focused content, Escape aside. It closes as Escape closes it: mono's Close() keeps the capture,
+        /// which then drops every key typed into the form's editors.
+        /// </summary>
+        sealed class PopupDropDown : ToolStripDropDown
+        {
+            internal void Dismiss() { if (!ProcessDialogKey(Keys.Escape)) Close(); }
+            protected override bool IsInputKey(Keys keyData) => keyData != Keys.Escape;
+        }
+        PopupDropDown dropDown;
         protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.Combo;
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Closed;
@@ -456,15 +466,16 @@ namespace DevExpress.XtraEditors
                 popupHost = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
                 // Mono's host finalizer disposes the hosted control; the drop-down is disposed with the editor instead.
                 GC.SuppressFinalize(popupHost);
-                dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
+                dropDown = new PopupDropDown { Padding = Padding.Empty, AutoSize = true };
                 dropDown.Items.Add(popupHost);
-                dropDown.Closed += (s, e) => { OnPopupClosed(); Closed?.Invoke(this, EventArgs.Empty); };
+                dropDown.Closed += (s, e) => { if (popupHost.Control.ContainsFocus) Focus(); OnPopupClosed(); Closed?.Invoke(this, EventArgs.Empty); };
             }
             popupHost.Size = content.Size;
             dropDown.Show(this, new Point(0, Height));
+            content.Focus();
         }
         ToolStripControlHost popupHost;
-        public void ClosePopup() { if (IsPopupOpen) dropDown.Close(); }
+        public void ClosePopup() { if (IsPopupOpen) dropDown.Dismiss(); }
         protected override void Dispose(bool disposing)
         {
             if (disposing) { dropDown?.Dispose(); dropDown = null; }
@@ -622,6 +633,7 @@ namespace DevExpress.XtraEditors
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime d) cal.SetDate(d);
             cal.DateSelected += (s, e) => { EditValue = e.Start.Date; ClosePopup(); };
+            cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { EditValue = cal.SelectionStart.Date; ClosePopup(); } };
             cal.Size = cal.PreferredSize;
             return cal;
         }
