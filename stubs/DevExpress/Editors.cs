@@ -472,6 +472,10 @@ namespace DevExpress.XtraEditors
             }
             popupHost.Size = content.Size;
             dropDown.Show(this, new Point(0, Height));
+            // Shown, the content takes the drop-down's font (a calendar grows with it) and keeps its own
+            // Location: the host is fitted to it again and the content put at the host's corner.
+            popupHost.Size = content.Size;
+            content.Location = popupHost.Bounds.Location;
             content.Focus();
         }
         ToolStripControlHost popupHost;

@@ -1040,7 +1040,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.CellPainting += Dgv_CellPainting;
             dgv.RowPrePaint += Dgv_RowPrePaint;
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
-            dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // A tick is taken at once (mono's check box cell keeps it until the current cell moves on).
+            dgv.CellContentClick += (s, e) => { if (dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.EndEdit(); };
             dgv.CurrentCellChanged += (s, e) => { if (!focusPosted) RaiseFocusedRowChanged(); };
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
             dgv.CellMouseClick += Dgv_CellMouseClick;
