@@ -43,8 +43,15 @@ for share in '\\192.168.1.254\dinamo' '\\203.0.113.10\dinamo' '\\203.0.113.10\d7
   mkdir -p "$dir" && ln -sfn "$root/003_Pelroto/erp/WX" "$dir/WX"
   ln -sf "$root/003_Pelroto/erp/WX/D7APRUN.exe" "003_Pelroto/bin/Debug/net48/$share\\WX\\D7APRUN.exe"
 done
-mkdir -p /203.0.113.254/shared/Images
+mkdir -p /203.0.113.254/shared/Images "/192.168.1.254/dinamo/TEDARİKÇİ DEĞERLENDİRME"
 ln -sf "$root/003_Pelroto/erp/Images/FRM.068 İç Tetkikçi Nitelik Tablosu_R05.xlsx" /203.0.113.254/shared/Images/
+# libgdiplus opens a picture "\\host\share\x.jpg" by that literal name too: each file on a share is linked under it.
+for share in 192.168.1.254/dinamo 192.168.1.254/paylasim 203.0.113.10/dinamo 203.0.113.10/images 203.0.113.10/products \
+    203.0.113.10/paylasim 203.0.113.254/paylasim fileserver.example/images fileserver.example/share; do
+  [ -d "/$share" ] && find "/$share" -type f | while IFS= read -r f; do
+    ln -sf "$f" "003_Pelroto/bin/Debug/net48/\\\\$(echo "${f#/}" | tr / '\\')"
+  done
+done
 (cd 003_Pelroto/bin/Debug/net48 && exec mono Pelroto.exe) &
 pids+=($!)
 wait $!
