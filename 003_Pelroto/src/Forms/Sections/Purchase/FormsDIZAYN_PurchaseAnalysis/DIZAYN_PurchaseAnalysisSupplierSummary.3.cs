@@ -321,12 +321,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             string text = e.Info.DisplayText;
 
             // For the two supplier columns, the footer shows that row's own supplier value instead
-            // of a summary. The row handle must resolve to a DataRowView.
+            // of a summary. A handle that does not resolve to a DataRowView keeps the summary text.
             if (e.Column.FieldName == "Tedarikçi Cari Hesap Kodu" || e.Column.FieldName == "Tedarikçi Cari Hesap Adı")
             {
                 DataRowView row = gvDIZAYN_PurchaseAnalysisSupplierSummary.GetRow(e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                text = row.Row[e.Column.FieldName].ToString();
+                if (row != null)
+                    text = row.Row[e.Column.FieldName].ToString();
             }
 
             e.Appearance.ForeColor = Color.Black;
