@@ -157,11 +157,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
             string _Caption = e.Info.DisplayText;
             if (e.Column.FieldName == "Stok Kodu" || e.Column.FieldName == "Stok Adı")
             {
-                // rowView is used without a null check, so this relies on the row handle mapping
-                // to a DataRowView.
+                // A row handle that does not map to a DataRowView, such as a group row, keeps the
+                // summary text.
                 DataRowView rowView = gvGALDATRA_PurchaseAnalysisStockSummary.GetRow(e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
-                _Caption = rowView.Row[e.Column.FieldName].ToString();
+                if (rowView != null)
+                    _Caption = rowView.Row[e.Column.FieldName].ToString();
             }
 
             e.Appearance.ForeColor = Color.Black;
@@ -280,7 +281,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                                     // The cast to double assumes the column holds double values; a
                                     // null cell adds nothing, so empty rows do not lower the
                                     // average.
-                                    if (e.FieldValue != null)
+                                    if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                         sumitem += (double)e.FieldValue;
                                     else
                                         sumitem += 0;
