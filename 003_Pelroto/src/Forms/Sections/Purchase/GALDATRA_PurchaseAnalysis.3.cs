@@ -240,7 +240,7 @@ namespace Pelroto.Forms.Sections.Purchase
                         case CustomSummaryProcess.Calculate:
                             // A null field value adds nothing, so empty months still count toward
                             // the day-based divisor in Finalize.
-                            if (e.FieldValue != null) sumitem += (double)e.FieldValue;
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value) sumitem += (double)e.FieldValue;
                             else sumitem += 0;
                             break;
                         case CustomSummaryProcess.Finalize:

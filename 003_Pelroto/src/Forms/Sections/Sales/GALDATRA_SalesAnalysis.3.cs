@@ -214,7 +214,7 @@ namespace Pelroto.Forms.Sections.Sales {
                             case CustomSummaryProcess.Calculate:
                                 // The cast assumes the column holds double values; a null cell
                                 // adds nothing.
-                                if (e.FieldValue != null) sumitem += (double)e.FieldValue; else sumitem += 0;
+                                if (e.FieldValue != null && e.FieldValue != DBNull.Value) sumitem += (double)e.FieldValue; else sumitem += 0;
                                 break;
                             case CustomSummaryProcess.Finalize:
                                 // The footer's second item (Index 1) shows a 30-day average, not a

@@ -260,7 +260,7 @@ namespace Pelroto.Forms.Sections.Sales
                             break;
                         case DevExpress.Data.CustomSummaryProcess.Calculate:
                             // Null cells add nothing, so an empty column keeps a zero total.
-                            if (e.FieldValue != null)
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                 sumitem += (double)e.FieldValue;
                             else
                                 sumitem += 0;

@@ -219,7 +219,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                             break;
                         case DevExpress.Data.CustomSummaryProcess.Calculate:
                             // A null cell adds nothing to the sum.
-                            if (e.FieldValue != null) sumitem += (double)e.FieldValue; else sumitem += 0;
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value) sumitem += (double)e.FieldValue; else sumitem += 0;
                             break;
                         case DevExpress.Data.CustomSummaryProcess.Finalize:
                             // When the day count is not positive, TotalValue is left unset.

@@ -258,7 +258,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                             break;
                         case DevExpress.Data.CustomSummaryProcess.Calculate:
 
-                            if (e.FieldValue != null)
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                 sumitem += (double)e.FieldValue;
                             else
                                 sumitem += 0;

@@ -332,11 +332,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
             if (e.Column.FieldName == "Tedarikçi Cari Hesap Kodu" || e.Column.FieldName == "Tedarikçi Cari Hesap Adı")
             {
-                // This line assumes the footer's row handle resolves to a DataRowView. Any other
-                // row object gives null here, and the next access then fails.
+                // A footer row handle that does not resolve to a DataRowView, such as a group row,
+                // keeps the summary text.
                 DataRowView row = gvGALDATRA_PurchaseAnalysisSupplierSummary.GetRow(e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                s = row.Row[e.Column.FieldName].ToString();
+                if (row != null)
+                    s = row.Row[e.Column.FieldName].ToString();
             }
 
             e.Appearance.ForeColor = Color.Black;

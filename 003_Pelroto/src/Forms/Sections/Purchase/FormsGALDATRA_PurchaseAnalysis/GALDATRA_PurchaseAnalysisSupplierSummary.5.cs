@@ -350,7 +350,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                                 }
                             case DevExpress.Data.CustomSummaryProcess.Calculate:
                                 {
-                                    if (e.FieldValue != null) sumitem += (double)e.FieldValue;
+                                    if (e.FieldValue != null && e.FieldValue != DBNull.Value) sumitem += (double)e.FieldValue;
                                     else sumitem += 0;
                                     break;
                                 }

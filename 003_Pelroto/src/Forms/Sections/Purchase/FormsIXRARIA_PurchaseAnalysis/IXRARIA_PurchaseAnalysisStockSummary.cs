@@ -253,7 +253,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                             break;
                         case DevExpress.Data.CustomSummaryProcess.Calculate:
                             // Null cells contribute nothing to the running sum.
-                            if (e.FieldValue != null)
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                 sumitem += (double)e.FieldValue;
                             else
                                 sumitem += 0.0;

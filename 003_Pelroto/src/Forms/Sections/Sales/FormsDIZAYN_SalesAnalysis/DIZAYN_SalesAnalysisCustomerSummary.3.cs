@@ -287,12 +287,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             string stValue = e.Info.DisplayText;
 
             // For the customer code and name columns, the footer shows the underlying row's own
-            // value, left aligned, instead of the summary display text.
+            // value, left aligned, instead of the summary display text; a handle with no DataRowView
+            // behind it, such as a group row, keeps the summary text.
             if (e.Column.FieldName == "Müşteri Cari Hesap Kodu" || e.Column.FieldName == "Müşteri Cari Hesap Adı")
             {
                 DataRowView rv = gvDIZAYN_SalesAnalysisCustomerSummary.GetRow(e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-                stValue = rv.Row[e.Column.FieldName].ToString();
+                if (rv != null)
+                    stValue = rv.Row[e.Column.FieldName].ToString();
             }
 
             e.Appearance.ForeColor = Color.Black;

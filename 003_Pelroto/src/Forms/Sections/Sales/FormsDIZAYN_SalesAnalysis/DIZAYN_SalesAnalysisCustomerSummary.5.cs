@@ -326,7 +326,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                             break;
                         case CustomSummaryProcess.Calculate:
                             // A null value contributes nothing to the running sum.
-                            if (e.FieldValue != null) sumitem = sumitem + (double)e.FieldValue; else sumitem = sumitem + 0;
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value) sumitem = sumitem + (double)e.FieldValue; else sumitem = sumitem + 0;
                             break;
                         case CustomSummaryProcess.Finalize:
                             // When the matching day count is zero or less, TotalValue is left

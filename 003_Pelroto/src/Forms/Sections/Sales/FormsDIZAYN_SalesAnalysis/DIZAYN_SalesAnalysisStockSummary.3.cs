@@ -152,10 +152,11 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             if (e.Column.FieldName == "Stok Kodu" || e.Column.FieldName == "Stok Adı")
             {
                 // Stock code and name footers show the value from the row itself, not the summary
-                // text.
+                // text; a handle with no DataRowView behind it, such as a group row, keeps the summary.
                 System.Data.DataRowView rowview = gvDIZAYN_SalesAnalysisStockSummary.GetRow(e.RowHandle) as System.Data.DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                text = rowview.Row[e.Column.FieldName].ToString();
+                if (rowview != null)
+                    text = rowview.Row[e.Column.FieldName].ToString();
             }
 
             e.Appearance.ForeColor = System.Drawing.Color.Black;
@@ -262,7 +263,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                         case DevExpress.Data.CustomSummaryProcess.Calculate:
                             // Null cells count as zero. The cast assumes every non-null Amount
                             // value is boxed as a double, and any other numeric type throws.
-                            if (e.FieldValue != null) sumitem += (double)e.FieldValue; else sumitem += 0;
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value) sumitem += (double)e.FieldValue; else sumitem += 0;
                             break;
                         case DevExpress.Data.CustomSummaryProcess.Finalize:
                             // Only the total summary item at index 1 is rewritten, so any other

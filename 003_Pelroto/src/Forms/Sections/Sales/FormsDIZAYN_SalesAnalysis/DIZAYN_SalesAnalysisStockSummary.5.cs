@@ -239,7 +239,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                             {
                                 // Null cells add nothing, so a column with only nulls finalizes to
                                 // 0.
-                                if (e.FieldValue != null)
+                                if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                     sumitem = Convert.ToDouble(e.FieldValue) + sumitem;
                                 else
                                     sumitem = 0 + sumitem;

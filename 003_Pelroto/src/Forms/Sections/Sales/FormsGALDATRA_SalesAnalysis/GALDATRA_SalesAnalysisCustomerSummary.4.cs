@@ -193,9 +193,10 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             {
                 DataRowView dw = gvGALDATRA_SalesAnalysisCustomerSummary.GetRow(e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
-                // Uses the DataRowView behind the footer's row handle, so the grid's data source
-                // must be a DataView or DataTable.
-                txt = dw.Row[e.Column.FieldName].ToString();
+                // Uses the DataRowView behind the footer's row handle; a handle with none behind it,
+                // such as a group row, keeps the summary text.
+                if (dw != null)
+                    txt = dw.Row[e.Column.FieldName].ToString();
             }
 
             e.Appearance.ForeColor = Color.Black;

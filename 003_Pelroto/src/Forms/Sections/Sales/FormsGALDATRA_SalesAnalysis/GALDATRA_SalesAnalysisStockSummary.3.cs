@@ -172,10 +172,12 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             if (e.Column.FieldName == "Stok Kodu" || e.Column.FieldName == "Stok Adı")
             {
                 // The footer cell of the code and name columns shows that row's value instead of
-                // the summary text.
+                // the summary text; a handle with no DataRowView behind it, such as a group row,
+                // keeps the summary text.
                 DataRowView[] views = new DataRowView[] { gvGALDATRA_SalesAnalysisStockSummary.GetRow(e.RowHandle) as DataRowView };
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                DisplayText = views[0].Row[e.Column.FieldName].ToString();
+                if (views[0] != null)
+                    DisplayText = views[0].Row[e.Column.FieldName].ToString();
             }
             e.Appearance.ForeColor = Color.Black;
             e.Appearance.Font = new Font("Tahoma", 9, FontStyle.Bold);
@@ -281,7 +283,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                         case DevExpress.Data.CustomSummaryProcess.Calculate:
                             // A null cell adds nothing; non-null values are cast straight to
                             // double, so the column must hold double values.
-                            if (e.FieldValue != null)
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                 sumitem += (double)e.FieldValue;
                             else sumitem += 0;
                             break;

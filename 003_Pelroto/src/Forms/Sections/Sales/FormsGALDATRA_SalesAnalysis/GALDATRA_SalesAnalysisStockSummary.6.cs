@@ -222,7 +222,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                         case CustomSummaryProcess.Calculate:
                             // Null cells add nothing, so they still count toward the period's days
                             // without lowering the sum.
-                            if (e.FieldValue != null)
+                            if (e.FieldValue != null && e.FieldValue != DBNull.Value)
                                 sumitem += (double)e.FieldValue;
                             else
                                 sumitem += 0;
