@@ -862,8 +862,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 for (int h = first; h <= last && !e.TotalValueReady; h++)
                 {
                     e.RowHandle = h;
-                    // An empty cell reaches the handler as null, as the forms' "FieldValue != null" checks take it.
-                    e.FieldValue = GetListValue(dataOrder[h], field) is var v && v == DBNull.Value ? null : v;
+                    e.FieldValue = GetListValue(dataOrder[h], field);
                     CustomSummaryCalculate?.Invoke(this, e);
                 }
                 e.SummaryProcess = CustomSummaryProcess.Finalize;
