@@ -17,7 +17,7 @@ using Xunit;
 namespace Pelroto.Tests
 {
     /// <summary>
-    /// Issue 7: the ledger and current-account statements, the cheque movements and the
+    /// The ledger and current-account statements, the cheque movements and the
     /// current-account menus, each opened from Main's nav bar and driven through its handlers.
     /// </summary>
     [Collection("Pelroto")]

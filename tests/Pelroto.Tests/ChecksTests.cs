@@ -11,7 +11,7 @@ using Xunit;
 namespace Pelroto.Tests
 {
     /// <summary>
-    /// Issue 9: the cheque screens (received and given cheque balance aging, received and given
+    /// The cheque screens (received and given cheque balance aging, received and given
     /// cheques side by side, and their detail screens), opened from Main's nav bar and driven
     /// through their handlers.
     /// </summary>

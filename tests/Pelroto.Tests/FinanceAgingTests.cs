@@ -12,7 +12,7 @@ using Xunit;
 namespace Pelroto.Tests
 {
     /// <summary>
-    /// Issue 8: customer and supplier balance aging, in TL and in a chosen currency, each opened
+    /// Customer and supplier balance aging, in TL and in a chosen currency, each opened
     /// from Main's nav bar, refusing an empty report type and aging the movements of two customers
     /// (120 accounts) and a supplier (320 account) by due date from 1 March.
     /// </summary>

@@ -749,8 +749,8 @@ CREATE TABLE _RECETE (
 );
 GO
 
--- The monthly supplier-evaluation entries of the quality and purchase departments (issue 11,
--- db/erp/45_supplierevaluation.sql): quantities returned at incoming inspection and from the line,
+-- The monthly supplier-evaluation entries of the quality and purchase departments
+-- (db/erp/45_supplierevaluation.sql): quantities returned at incoming inspection and from the line,
 -- DÖF and extra-freight counts, missing documents.
 IF OBJECT_ID('_TEDARIKCI_DEGERLENDIRME') IS NULL
 CREATE TABLE _TEDARIKCI_DEGERLENDIRME (

@@ -1,4 +1,4 @@
--- Sales (issue 10): procedures of the sales screens, run in each ERP database.
+-- Sales: procedures of the sales screens, run in each ERP database.
 
 -- Sales invoice lines (STOK63T) of the stock, customer and date ranges (dates as 'yyyy/MM/dd'),
 -- priced at the stock's price-list price (STOK48T) valid on the invoice date, in TL and EURO at the

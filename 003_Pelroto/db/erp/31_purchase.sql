@@ -1,4 +1,4 @@
--- Purchase (issue 11): procedures of the purchase screens, run in each ERP database.
+-- Purchase: procedures of the purchase screens, run in each ERP database.
 
 -- Purchase receipts (STOK68T) of the stock, supplier and date ranges (dates as 'yyyy/MM/dd'), priced
 -- at the stock's price-list price (STOK48T) valid on the receipt date, in TL and EURO at the rates

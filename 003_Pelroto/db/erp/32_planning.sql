@@ -1,4 +1,4 @@
--- ERP-side procedures of the planning and product screens (issue 12): the planning board,
+-- ERP-side procedures of the planning and product screens: the planning board,
 -- where-used, the product cockpit and its not-working machines, the final-control and
 -- production-fullness lists the screens open in GridForm. Run in each ERP database after
 -- 10_tables.sql. Dates are 'yyyy/MM/dd' text as the ERP keeps them.

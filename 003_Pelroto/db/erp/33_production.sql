@@ -1,4 +1,4 @@
--- Production screens (issue 13): procedures the Production section calls that the ERP base lacks.
+-- Production screens: procedures the Production section calls that the ERP base lacks.
 -- ERP-side: runs in each ERP database.
 
 -- The live workstation board (DIZAYN_LiveClientStatus; the product cockpit colours its live-status

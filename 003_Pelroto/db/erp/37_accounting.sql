@@ -1,4 +1,4 @@
--- Accounting and Finance report procedures (issue 7): ledger and current-account statements,
+-- Accounting and Finance report procedures: ledger and current-account statements,
 -- cheque movements, the current-account balance behind "Cari Özet" and the incoming inspections
 -- behind "Giriş Kontrol". ERP side: run in each ERP database as it is (no CREATE DATABASE / USE),
 -- e.g. sqlcmd -d DIZAYN2026 -i 37_accounting.sql. Each company has its own procedure name

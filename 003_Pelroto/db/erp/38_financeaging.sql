@@ -1,4 +1,4 @@
--- Finance balance-aging procedures (issue 8): customer receivables and supplier payables aged by
+-- Finance balance-aging procedures: customer receivables and supplier payables aged by
 -- due date into the period before the chosen date (BAKIYE) and nine periods from it (DONEM0 ..
 -- DONEM8, weekly or monthly; DONEM8 is open-ended), with the documents behind them. ERP side: run
 -- in each ERP database as it is (no CREATE DATABASE / USE), e.g. sqlcmd -d DIZAYN2026 -i

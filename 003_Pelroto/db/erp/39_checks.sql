@@ -1,4 +1,4 @@
--- Cheque procedures (issue 9): received and given cheques by maturity and risk per account, for each
+-- Cheque procedures: received and given cheques by maturity and risk per account, for each
 -- company (MC_ + the DBTasks method's name; the companies' bodies are the same). ERP side: run in each ERP
 -- database as it is (no CREATE DATABASE / USE). Cheque cards are CKSN02E, their movements CKSN02T
 -- (the card passes from VERENKOD to ALANKOD), accounts CARI00 with movements CARI01T.

@@ -1,4 +1,4 @@
--- Sales analysis (issue 10): the three-period sales analysis of DIZAYN_SalesAnalysis, run in each ERP database.
+-- Sales analysis: the three-period sales analysis of DIZAYN_SalesAnalysis, run in each ERP database.
 
 -- Sales invoice lines (STOK63T) of the stock and customer ranges, priced as MC_Sales_IXRARIA_SalesTransactions
 -- prices them (the STOK48T price valid on the invoice date, in TL and EURO at the EXCRATT rates of

@@ -1,4 +1,4 @@
--- Sales analysis (issue 10): the three-period sales analysis of GALDATRA_SalesAnalysis, run in each ERP database.
+-- Sales analysis: the three-period sales analysis of GALDATRA_SalesAnalysis, run in each ERP database.
 
 -- The same report as MC_Sales_DIZAYN_SalesAnalysis (40_salesanalysis.sql), on this company's own ERP
 -- database (GALDATRA's ERP database has the same tables): the invoice lines of the ranges counted in

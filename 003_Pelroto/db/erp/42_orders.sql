@@ -1,4 +1,4 @@
--- Orders (issues 10, 11): procedures of the sales-order and purchase-order screens, run in each
+-- Orders: procedures of the sales-order and purchase-order screens, run in each
 -- ERP database.
 
 -- Sales-order lines of the ranges for DIZAYN_SalesOrders (the IXRARIA name is the DIZAYN screen's

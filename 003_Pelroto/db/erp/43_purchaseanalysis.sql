@@ -1,4 +1,4 @@
--- Purchase (issue 11): the three-period purchase analysis of DIZAYN_PurchaseAnalysis, run in each ERP database.
+-- Purchase: the three-period purchase analysis of DIZAYN_PurchaseAnalysis, run in each ERP database.
 
 -- Purchase receipts (STOK68T) of the stock and supplier ranges in three periods (dates as
 -- 'yyyy/MM/dd', '' for an unchecked period), in the ten result sets DIZAYN_PurchaseAnalysis (the

@@ -1,4 +1,4 @@
--- Purchase (issue 11): the three-period purchase analysis of GALDATRA_PurchaseAnalysis, run in each ERP database.
+-- Purchase: the three-period purchase analysis of GALDATRA_PurchaseAnalysis, run in each ERP database.
 
 -- Purchase receipts (STOK68T) of the stock and supplier ranges in three periods (dates as
 -- 'yyyy/MM/dd'): Year0 is period 0 (the ERP year), Year1 and Year2 the periods before it; an

@@ -1,4 +1,4 @@
--- Supplier evaluation (issue 11): the procedures of DIZAYN_SupplierEvaluation (the screen's file is
+-- Supplier evaluation: the procedures of DIZAYN_SupplierEvaluation (the screen's file is
 -- IXRARIA_SupplierEvaluation.cs), run in each ERP database. The year is the ERP database's own (its
 -- name ends with it); a supplier is a CARI00 account of type 'D', active (AP10 = 1), coded 320...
 --

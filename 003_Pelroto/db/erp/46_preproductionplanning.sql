@@ -1,4 +1,4 @@
--- ERP-side procedures of the pre-production plan (DIZAYN_PreProductionPlanning, issue 12): a
+-- ERP-side procedures of the pre-production plan (DIZAYN_PreProductionPlanning): a
 -- week's saved plan (Pelroto's PRE_PRODUCTION_PLAN_MAIN / _DETAIL) with the ERP names and figures
 -- the plan grid fills in as a row is typed, and the open sales-order pool. Run in each ERP database
 -- after 10_tables.sql. Dates are 'yyyy/MM/dd' text as the ERP keeps them.

@@ -1,4 +1,4 @@
--- The production notification terminal (issue 13): procedures DIZAYN_ProductionNotification and its
+-- The production notification terminal: procedures DIZAYN_ProductionNotification and its
 -- dialogs call that the ERP base lacks. ERP-side: runs in each ERP database.
 
 -- The work order figures of a job (MMPS10T.JOBNO) as the terminal's work order box shows them:

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Pelroto.Classes
 {
     /// <summary>
-    /// The production notification terminal's calls (issue 13).
+    /// The production notification terminal's calls.
     /// </summary>
     public partial class DBTasks
     {

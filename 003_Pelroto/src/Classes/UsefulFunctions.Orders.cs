@@ -3,7 +3,7 @@ using System;
 namespace Pelroto.Classes
 {
     /// <summary>
-    /// Menus of the order screens (issues 10, 11) that the other UsefulFunctions pieces lack. GALDATRA
+    /// Menus of the order screens that the other UsefulFunctions pieces lack. GALDATRA
     /// has no final-control, warehouse-holdings or planning screen of its own: they read the current
     /// company's ERP database, so they open the DIZAYN ones on GALDATRA's data.
     /// </summary>

@@ -4,7 +4,7 @@ using System;
 namespace Pelroto.Classes
 {
     /// <summary>
-    /// The Production screens' helpers (issue 13).
+    /// The Production screens' helpers.
     /// </summary>
     public partial class UsefulFunctions
     {

@@ -4,7 +4,7 @@ using System;
 namespace Pelroto.Classes
 {
     /// <summary>
-    /// Menus of the sales screens (issue 10) that the other UsefulFunctions pieces lack. GALDATRA has
+    /// Menus of the sales screens that the other UsefulFunctions pieces lack. GALDATRA has
     /// no product-management screen or where-used procedure of its own: both read the current
     /// company's ERP database, so they open the DIZAYN ones on GALDATRA's data.
     /// </summary>

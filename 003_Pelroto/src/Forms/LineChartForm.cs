@@ -8,7 +8,7 @@ namespace Pelroto.Forms
     /// <summary>
     /// A line chart of a table's rows over ChartForm (its print menu, size and skin): one line per
     /// value column, one point per row at the argument column. Written from its callers, the
-    /// customer-and-supplier aging screens (issue 8), which pass the receivable and payable sums per
+    /// customer-and-supplier aging screens, which pass the receivable and payable sums per
     /// aging period.
     /// </summary>
     public class LineChartForm : ChartForm

@@ -8,7 +8,7 @@ namespace Pelroto.Forms
     /// <summary>
     /// A pie chart of a table's rows over ChartForm (its print menu, size and skin): one slice per
     /// row, the argument column naming the slice and the first value column sizing it. Written from
-    /// its callers, the customer-and-supplier aging screens (issue 8), which pass the totals of
+    /// its callers, the customer-and-supplier aging screens, which pass the totals of
     /// customer receivables and supplier payables.
     /// </summary>
     public class PieChartForm : ChartForm
