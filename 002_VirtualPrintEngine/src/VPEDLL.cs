@@ -40,14 +40,14 @@ namespace VirtualPrintEngine
 		public static extern void SetPageWidth(IntPtr hDoc, double width);
 
 		[DllImport("vpep3273.dll", EntryPoint = "VpeSetPageHeight")]
-		public static extern void SetPageHeight(IntPtr hDoc, double width);
+		public static extern void SetPageHeight(IntPtr hDoc, double height);
 
 		/// <summary>
 		/// The first parameter takes a parent window handle, not a document handle. The return
 		/// value is the new document handle used by every other call.
 		/// </summary>
 		[DllImport("vpep3273.dll", EntryPoint = "VpeOpenDoc")]
-		public static extern IntPtr OpenDoc(IntPtr hDoc, string docName, int flags);
+		public static extern IntPtr OpenDoc(IntPtr hWndParent, string docName, int flags);
 
 		[DllImport("vpep3273.dll", EntryPoint = "VpeCloseDoc")]
 		public static extern void CloseDoc(IntPtr hDoc);
