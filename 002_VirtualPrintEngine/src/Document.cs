@@ -36,10 +36,10 @@ namespace VirtualPrintEngine
 			VPEDLL.SetScaleMode(docHandle, 0);
 			// These four ids are the same ones SetLeftMargin, SetRightMargin, SetTopMargin and
 			// SetBottomMargin write, so all margins start at zero.
-			VPEDLL.Set(docHandle, -2147483552, 0); // -2 147 483 552
-			VPEDLL.Set(docHandle, -2147483553, 0); // -2 147 483 553
-			VPEDLL.Set(docHandle, -2147483556, 0); // -2 147 483 556
-			VPEDLL.Set(docHandle, -2147483557, 0); // -2 147 483 557
+			VPEDLL.Set(docHandle, VpeCord.VLEFTMARGIN, 0);
+			VPEDLL.Set(docHandle, VpeCord.VRIGHTMARGIN, 0);
+			VPEDLL.Set(docHandle, VpeCord.VTOPMARGIN, 0);
+			VPEDLL.Set(docHandle, VpeCord.VBOTTOMMARGIN, 0);
 			// Page height, page width and the output rectangle below are set after this call, so
 			// they are given in the transformed unit.
 			VPEDLL.SetUnitTransformation(docHandle, 10000);
@@ -255,19 +255,19 @@ namespace VirtualPrintEngine
 		}
 		public double GetTop()
 		{
-			return VPEDLL.Get(docHandle, -2147483554); // -2 147 483 554
+			return VPEDLL.Get(docHandle, VpeCord.VTOP);
 		}
 		public double GetBottom()
 		{
-			return VPEDLL.Get(docHandle, -2147483555); // -2 147 483 555
+			return VPEDLL.Get(docHandle, VpeCord.VBOTTOM);
 		}
 		public double GetLeft()
 		{
-			return VPEDLL.Get(docHandle, -2147483550); // -2 147 483 550
+			return VPEDLL.Get(docHandle, VpeCord.VLEFT);
 		}
 		public double GetRight()
 		{
-			return VPEDLL.Get(docHandle, -2147483551); // -2 147 483 551
+			return VPEDLL.Get(docHandle, VpeCord.VRIGHT);
 		}
 		public void SetRotation(int angle)
 		{
@@ -297,19 +297,19 @@ namespace VirtualPrintEngine
 		}
 		public void SetLeftMargin(double margin)
 		{
-			VPEDLL.Set(docHandle, -2147483552, margin); // -2 147 483 552
+			VPEDLL.Set(docHandle, VpeCord.VLEFTMARGIN, margin);
 		}
 		public void SetRightMargin(double margin)
 		{
-			VPEDLL.Set(docHandle, -2147483553, margin); // -2 147 483 553
+			VPEDLL.Set(docHandle, VpeCord.VRIGHTMARGIN, margin);
 		}
 		public void SetTopMargin(double margin)
 		{
-			VPEDLL.Set(docHandle, -2147483556, margin); // -2 147 483 556
+			VPEDLL.Set(docHandle, VpeCord.VTOPMARGIN, margin);
 		}
 		public void SetBottomMargin(double margin)
 		{
-			VPEDLL.Set(docHandle, -2147483557, margin); // -2 147 483 557
+			VPEDLL.Set(docHandle, VpeCord.VBOTTOMMARGIN, margin);
 		}
 		public void SetOutRect(double top, double left, double height, double width)
 		{
@@ -384,13 +384,13 @@ namespace VirtualPrintEngine
 			{
 				VPEDLL.RenderWrite(docHandle, x, y, x2, y2, data);
 			});
-			// The ids -103 and -102 read the height and width that RenderWrite just measured. This
-			// read must come after the render call.
-			var ah = VPEDLL.Get(docHandle, -103);
-			var aw = VPEDLL.Get(docHandle, -102);
+			// The ids VRENDERHEIGHT and VRENDERWIDTH read the height and width that RenderWrite just
+			// measured. This read must come after the render call.
+			var renderHeight = VPEDLL.Get(docHandle, VpeCord.VRENDERHEIGHT);
+			var renderWidth = VPEDLL.Get(docHandle, VpeCord.VRENDERWIDTH);
 
 			// For example, top 10, height 20 and measured height 6 write at y = 10 + 10 - 3 = 17.
-			Calc(left, top + (height / 2) - (ah / 2), width, height, (x, y, x2, y2) =>
+			Calc(left, top + (height / 2) - (renderHeight / 2), width, height, (x, y, x2, y2) =>
 			{
 				VPEDLL.Write(docHandle, x, y, x2, y2, data);
 			});
