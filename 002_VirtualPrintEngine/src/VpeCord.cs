@@ -8,7 +8,7 @@ namespace VirtualPrintEngine
         /// Edge markers sit just above Int32.MinValue, far outside real coordinates; VLEFT is
         /// -2147483550, and each marker below stays distinct.
         /// </summary>
-        public const double VLEFT = Int32.MinValue + (Double)98;
+        public const double VLEFT = Int32.MinValue + 98;
         public const double VRIGHT = VLEFT - 1;
         public const double VTOP = VRIGHT - 3;
         public const double VBOTTOM = VTOP - 1;
