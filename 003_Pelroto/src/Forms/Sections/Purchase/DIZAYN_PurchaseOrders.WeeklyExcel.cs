@@ -49,17 +49,17 @@ namespace Pelroto.Forms.Sections.Purchase
             // These are date-only copies of today and of 7, 14 ... 42 days ahead. Each is used
             // only for its ISO week number and year, so any day inside the target week would give
             // the same result.
-            DateTime SwgbStart = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-            DateTime LwgbStart = new DateTime(DateTime.Now.AddDays(7).Year, DateTime.Now.AddDays(7).Month, DateTime.Now.AddDays(7).Day);
-            DateTime OwgbStart = new DateTime(DateTime.Now.AddDays(14).Year, DateTime.Now.AddDays(14).Month, DateTime.Now.AddDays(14).Day);
-            DateTime ThwgbStart = new DateTime(DateTime.Now.AddDays(21).Year, DateTime.Now.AddDays(21).Month, DateTime.Now.AddDays(21).Day);
-            DateTime DwgbStart = new DateTime(DateTime.Now.AddDays(28).Year, DateTime.Now.AddDays(28).Month, DateTime.Now.AddDays(28).Day);
-            DateTime DofwgbStart = new DateTime(DateTime.Now.AddDays(35).Year, DateTime.Now.AddDays(35).Month, DateTime.Now.AddDays(35).Day);
-            DateTime DosfwgbStart = new DateTime(DateTime.Now.AddDays(42).Year, DateTime.Now.AddDays(42).Month, DateTime.Now.AddDays(42).Day);
+            DateTime thisWeek = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+            DateTime nextWeek = new DateTime(DateTime.Now.AddDays(7).Year, DateTime.Now.AddDays(7).Month, DateTime.Now.AddDays(7).Day);
+            DateTime secondWeek = new DateTime(DateTime.Now.AddDays(14).Year, DateTime.Now.AddDays(14).Month, DateTime.Now.AddDays(14).Day);
+            DateTime thirdWeek = new DateTime(DateTime.Now.AddDays(21).Year, DateTime.Now.AddDays(21).Month, DateTime.Now.AddDays(21).Day);
+            DateTime fourthWeek = new DateTime(DateTime.Now.AddDays(28).Year, DateTime.Now.AddDays(28).Month, DateTime.Now.AddDays(28).Day);
+            DateTime fifthWeek = new DateTime(DateTime.Now.AddDays(35).Year, DateTime.Now.AddDays(35).Month, DateTime.Now.AddDays(35).Day);
+            DateTime sixthWeek = new DateTime(DateTime.Now.AddDays(42).Year, DateTime.Now.AddDays(42).Month, DateTime.Now.AddDays(42).Day);
 
             // The header labels are built from this Monday. The buckets are keyed by ISO week,
             // which also starts on Monday, so the labels and the buckets cover the same weeks.
-            DateTime firstDayofThisWeek = SwgbStart.StartOfWeek(DayOfWeek.Monday);
+            DateTime firstDayofThisWeek = thisWeek.StartOfWeek(DayOfWeek.Monday);
 
             foreach (DataRow r in dttemp.Rows)
             {
@@ -68,22 +68,22 @@ namespace Pelroto.Forms.Sections.Purchase
                 // else goes to Sonrası. The week check also compares calendar years, so a date in
                 // ISO week 1 that falls in the other calendar year from its reference date does
                 // not match that week. Such a date falls through to a later bucket or to Sonrası.
-                DateTime ddtt = Convert.ToDateTime(r["Revize Teslim Tarihi"]);
+                DateTime tarih = Convert.ToDateTime(r["Revize Teslim Tarihi"]);
 
-                if (ddtt < SwgbStart) r["Dönem"] = "Geçmiş Bakiye";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(SwgbStart) && (ddtt.Year == SwgbStart.Year))
+                if (tarih < thisWeek) r["Dönem"] = "Geçmiş Bakiye";
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thisWeek) && (tarih.Year == thisWeek.Year))
                     r["Dönem"] = "H0";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(LwgbStart) && (ddtt.Year == LwgbStart.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(nextWeek) && (tarih.Year == nextWeek.Year))
                     r["Dönem"] = "H1";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(OwgbStart) && (ddtt.Year == OwgbStart.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(secondWeek) && (tarih.Year == secondWeek.Year))
                     r["Dönem"] = "H2";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(ThwgbStart) && (ddtt.Year == ThwgbStart.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thirdWeek) && (tarih.Year == thirdWeek.Year))
                     r["Dönem"] = "H3";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(DwgbStart) && (ddtt.Year == DwgbStart.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fourthWeek) && (tarih.Year == fourthWeek.Year))
                     r["Dönem"] = "H4";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(DofwgbStart) && (ddtt.Year == DofwgbStart.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fifthWeek) && (tarih.Year == fifthWeek.Year))
                     r["Dönem"] = "H5";
-                else if (uf.GetIso8601WeekOfYear(ddtt) == uf.GetIso8601WeekOfYear(DosfwgbStart) && (ddtt.Year == DosfwgbStart.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(sixthWeek) && (tarih.Year == sixthWeek.Year))
                     r["Dönem"] = "H6";
                 else
                     r["Dönem"] = "Sonrası";
@@ -139,18 +139,18 @@ namespace Pelroto.Forms.Sections.Purchase
 
             foreach (DataRow r in dttemp.Rows)
             {
-                DataRow tmpr = dtExcel.NewRow();
+                DataRow rowExcel = dtExcel.NewRow();
 
-                tmpr["Tedarikçi Cari Hesap Adı"] = r["Tedarikçi Cari Hesap Adı"];
-                tmpr["Stok Kodu"] = r["Stok Kodu"];
-                tmpr["Stok Adı"] = r["Stok Adı"];
-                tmpr["Birim"] = r["Birim"];
+                rowExcel["Tedarikçi Cari Hesap Adı"] = r["Tedarikçi Cari Hesap Adı"];
+                rowExcel["Stok Kodu"] = r["Stok Kodu"];
+                rowExcel["Stok Adı"] = r["Stok Adı"];
+                rowExcel["Birim"] = r["Birim"];
                 // The period label is used as the column name, so each row fills exactly one
                 // bucket column and leaves the other buckets null. The labels set in the period
                 // loop must match the dtExcel column names exactly, or this indexer throws.
-                tmpr[r["Dönem"].ToString()] = r["Bakiye Miktar"];
+                rowExcel[r["Dönem"].ToString()] = r["Bakiye Miktar"];
 
-                dtExcel.Rows.Add(tmpr);
+                dtExcel.Rows.Add(rowExcel);
             }
             // This second grouping merges the one-bucket rows of an item into a single row that
             // has every bucket filled. Example: 5 past due in one row and 3 in H2 in another give
