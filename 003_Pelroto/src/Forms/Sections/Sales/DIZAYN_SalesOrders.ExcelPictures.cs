@@ -51,7 +51,7 @@ namespace Pelroto.Forms.Sections.Sales
                 return;
             }
 
-            IOverlaySplashScreenHandle ProgressPanel = SplashScreenManager.ShowOverlayForm((Control)this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
+            IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
 
 
 
@@ -253,7 +253,7 @@ namespace Pelroto.Forms.Sections.Sales
             Pck.Dispose();
 
 
-            SplashScreenManager.CloseOverlayForm(ProgressPanel);
+            SplashScreenManager.CloseOverlayForm(handle);
             Process.Start(_filePath);
         }
 
@@ -368,7 +368,7 @@ namespace Pelroto.Forms.Sections.Sales
             dtDate.DefaultView.Sort = "[Revize Teslim Tarihi]";
             dtDate = dtDate.DefaultView.ToTable();
 
-            IOverlaySplashScreenHandle ProgressPanel = SplashScreenManager.ShowOverlayForm((Control)this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
+            IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
 
             ExcelPackage Pck = new ExcelPackage(new System.IO.FileInfo(fileTemplate));
             ExcelWorksheet ExcelWorksheetMain = Pck.Workbook.Worksheets["Sayfa1"];
@@ -469,7 +469,7 @@ namespace Pelroto.Forms.Sections.Sales
 
 
 
-            SplashScreenManager.CloseOverlayForm(ProgressPanel);
+            SplashScreenManager.CloseOverlayForm(handle);
             Process.Start(_filePath);
         }
 

@@ -317,7 +317,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
                 XtraMessageBox.Show(fullfilename1 + "\n\nYukarıda Belirtilen Yoldaki Şablon Dosya Bulunamadı.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            var owi1 = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            var handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
 
 
             // In the plain list each sort also orders by revised delivery date, so the orders of
@@ -429,7 +429,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
             workbook1.ExportAsFixedFormat(Microsoft.Office.Interop.Excel.XlFixedFormatType.xlTypePDF, pdfpath1);
             workbook1.Close(0);
             excelApp1.Quit();
-            SplashScreenManager.CloseOverlayForm(owi1);
+            SplashScreenManager.CloseOverlayForm(handle);
 
             System.Data.DataTable dt_mails1 = dbt.Run_RunSQLQueryERP(@"select ltrim(rtrim(SIRKET_EMAIL_1)) as 'EMail' from KONTAKT0 WHERE AP10 = 1 AND SIRKET_CH_KODU = '" + curMusteri1.Replace("'", "''") + "' and MESLEK = 'SATINALMA' AND SIRKET_EMAIL_1 <> '' GROUP BY SIRKET_EMAIL_1", true);
 

@@ -41,7 +41,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                 FocusedStockCode = gvGALDATRA_SalesAnalysisStockSummary.GetRowCellValue(gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
             }
 
-            IOverlaySplashScreenHandle ovrhwmpw = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions
+            IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions
             {
                 BackColor = Color.Black
             });
@@ -188,7 +188,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                 }
             }
             // The overlay is closed only on this path. An exception above would leave it open.
-            SplashScreenManager.CloseOverlayForm(ovrhwmpw);
+            SplashScreenManager.CloseOverlayForm(handle);
             if (!string.IsNullOrWhiteSpace(FocusedStockCode))
             {
                 // LocateByValue returns a negative handle when the item is no longer present, so
