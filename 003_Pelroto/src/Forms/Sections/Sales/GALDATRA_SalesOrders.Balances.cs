@@ -92,22 +92,22 @@ namespace Pelroto.Forms.Sections.Sales
                 {
                     uf.ExcelCellBackColor(worksheet.Cells[rno, tkc * 5 + 2, rno, tkc * 5 + 5], Color.FromArgb(255, 255, 255, 0));
                 }
-                string bddluc = "";
+                string stkkod = "";
                 // The stock code is read before the customer code is appended, so the picture file
                 // name uses the stock code alone.
-                if (row["Stok Kodu"] != DBNull.Value) bddluc = row["Stok Kodu"].ToString();
-                if (!string.IsNullOrWhiteSpace(bddluc))
+                if (row["Stok Kodu"] != DBNull.Value) stkkod = row["Stok Kodu"].ToString();
+                if (!string.IsNullOrWhiteSpace(stkkod))
                 {
-                    if (File.Exists(@"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\" + bddluc + ".jpg"))
+                    if (File.Exists(@"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\" + stkkod + ".jpg"))
                     {
-                        using (Bitmap bm = new Bitmap(@"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\" + bddluc + ".jpg"))
+                        using (Bitmap bm = new Bitmap(@"\\192.168.1.254\dinamo\MAMUL RESİMLERİ\" + stkkod + ".jpg"))
                         {
                             ExcelPicture pic = null;
                             if (bm != null)
                             {
                                 // Drawing names must be unique in a sheet. fno is added because
                                 // the same stock code can occur under both statuses.
-                                pic = worksheet.Drawings.AddPicture(bddluc + fno.ToString(), bm);
+                                pic = worksheet.Drawings.AddPicture(stkkod + fno.ToString(), bm);
                                 // From.Column and From.Row are zero-based, so rno - 1 is the same
                                 // sheet row, and tkc * 5 + 2 is the block's second column.
                                 pic.From.Column = tkc * 5 + 2;
@@ -121,11 +121,11 @@ namespace Pelroto.Forms.Sections.Sales
                         }
                     }
                 }
-                if (row["Müşteri Stok Kodu"] != DBNull.Value) bddluc += Environment.NewLine + row["Müşteri Stok Kodu"].ToString();
+                if (row["Müşteri Stok Kodu"] != DBNull.Value) stkkod += Environment.NewLine + row["Müşteri Stok Kodu"].ToString();
 
                 // The stock code is on the first line and the customer code, when present, on the
                 // second.
-                worksheet.Cells[rno, tkc * 5 + 2].Value = bddluc;
+                worksheet.Cells[rno, tkc * 5 + 2].Value = stkkod;
 
 
                 if (row["Bakiye Miktar"] != DBNull.Value) worksheet.Cells[rno, tkc * 5 + 4].Value = Convert.ToDouble(row["Bakiye Miktar"]);

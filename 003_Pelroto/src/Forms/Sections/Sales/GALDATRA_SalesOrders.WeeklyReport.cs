@@ -430,8 +430,8 @@ namespace Pelroto.Forms.Sections.Sales
 
             // The returned path has no extension. The mail form gets it along with the grid data.
             string filePath = Excel(true);
-            GALDATRA_SalesOrdersSendMail fgotss = new GALDATRA_SalesOrdersSendMail(filePath, dttemp, false);
-            fgotss.ShowDialog();
+            GALDATRA_SalesOrdersSendMail sendMail = new GALDATRA_SalesOrdersSendMail(filePath, dttemp, false);
+            sendMail.ShowDialog();
         }
         #endregion
     }
