@@ -63,10 +63,10 @@ namespace Pelroto.Forms.Sections.Purchase
             if (endPeriod0DateTime > DateTime.Now) endPeriod0DateTime = DateTime.Now;
 
 
-            GALDATRA_PurchaseAnalysisSupplierSummary galdaTra_PurchaseAnalysisSupplierSummary = new GALDATRA_PurchaseAnalysisSupplierSummary(dtSummaryCurrentStock, dtSummaryMonthEURO, dtSummaryMonthTL, dtSummaryCurrentStockMonthTL,
+            GALDATRA_PurchaseAnalysisSupplierSummary frm = new GALDATRA_PurchaseAnalysisSupplierSummary(dtSummaryCurrentStock, dtSummaryMonthEURO, dtSummaryMonthTL, dtSummaryCurrentStockMonthTL,
                 dtSummaryCurrentStockMonthEURO, dtSummaryCurrentStockMonthQuantity, startPeriod2DateTime, startPeriod1DateTime, startPeriod0DateTime, endPeriod2DateTime, endPeriod1DateTime, endPeriod0DateTime, cePeriod2.Checked, cePeriod1.Checked, cePeriod0.Checked);
 
-            galdaTra_PurchaseAnalysisSupplierSummary.ShowDialog();
+            frm.ShowDialog();
         }
         private void gvGALDATRA_PurchaseAnalysis_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {

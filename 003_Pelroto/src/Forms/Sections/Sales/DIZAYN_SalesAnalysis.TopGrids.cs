@@ -310,12 +310,12 @@ namespace Pelroto.Forms.Sections.Sales
 
             // The checkboxes tell the dialog which of the three periods to include. The dialog is
             // modal, so this form waits until it closes.
-            DIZAYN_SalesAnalysisStockSummary dZYN_SalesAnalysisStockSummary = new DIZAYN_SalesAnalysisStockSummary(dtSummaryStockCurrent, dtSummaryMonthEURO, dtSummaryMonthTL
+            DIZAYN_SalesAnalysisStockSummary dIZAYN_SalesAnalysisStockSummary = new DIZAYN_SalesAnalysisStockSummary(dtSummaryStockCurrent, dtSummaryMonthEURO, dtSummaryMonthTL
                                                                                                                     , dtSummaryCurrentStockMonthTL, dtSummaryCurrentStockMonthEURO, dtSummaryCurrentStockMonthQuantity
                                                                                                                     , DateStartPeriod2, DateStartPeriod1, DateStartPeriod0
                                                                                                                     , DateEndPeriod2, DateEndPeriod1, DateEndPeriod0
                                                                                                                     , cePeriod2.Checked, cePeriod1.Checked, cePeriod0.Checked);
-            dZYN_SalesAnalysisStockSummary.ShowDialog();
+            dIZAYN_SalesAnalysisStockSummary.ShowDialog();
         }
 
         /// <summary>
