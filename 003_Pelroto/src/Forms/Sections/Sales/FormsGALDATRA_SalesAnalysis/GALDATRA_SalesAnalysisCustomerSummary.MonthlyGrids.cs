@@ -100,18 +100,18 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 							} into g
 							select g).Select(g =>
 						{
-							System.Data.DataRow dataRow = dtSummaryCurrentStockMonthTL.NewRow();
-							dataRow["Ayno"] = g.Key.Col3;
-							dataRow["Ay"] = g.Key.Col4;
-							dataRow["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
-							dataRow["Müşteri Cari Hesap Adı"] = g.Key.Col2;
+							System.Data.DataRow row = dtSummaryCurrentStockMonthTL.NewRow();
+							row["Ayno"] = g.Key.Col3;
+							row["Ay"] = g.Key.Col4;
+							row["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
+							row["Müşteri Cari Hesap Adı"] = g.Key.Col2;
 							// Sum over double? skips nulls and yields 0 when every value is null.
 							// A month with no sales therefore becomes 0 here, and the
 							// zero-to-DBNull pass below turns it back into a blank cell.
-							dataRow["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
-							dataRow["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
-							dataRow["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
-							return dataRow;
+							row["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
+							row["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
+							row["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
+							return row;
 						}).CopyToDataTable();
 						dtEURO = (from r in dtSummaryCurrentStockMonthEURO.AsEnumerable().Where((System.Data.DataRow r) => r.Field<string>("Müşteri Cari Hesap Kodu") == CurrentCode)
 							group r by new
@@ -123,15 +123,15 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 							} into g
 							select g).Select(g =>
 						{
-							System.Data.DataRow dataRow3 = dtSummaryCurrentStockMonthEURO.NewRow();
-							dataRow3["Ayno"] = g.Key.Col3;
-							dataRow3["Ay"] = g.Key.Col4;
-							dataRow3["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
-							dataRow3["Müşteri Cari Hesap Adı"] = g.Key.Col2;
-							dataRow3["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
-							dataRow3["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
-							dataRow3["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
-							return dataRow3;
+							System.Data.DataRow row = dtSummaryCurrentStockMonthEURO.NewRow();
+							row["Ayno"] = g.Key.Col3;
+							row["Ay"] = g.Key.Col4;
+							row["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
+							row["Müşteri Cari Hesap Adı"] = g.Key.Col2;
+							row["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
+							row["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
+							row["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
+							return row;
 						}).CopyToDataTable();
 						dtQuantity = (from r in dtSummaryCurrentStockMonthQuantity.AsEnumerable().Where((System.Data.DataRow r) => r.Field<string>("Müşteri Cari Hesap Kodu") == CurrentCode)
 							group r by new
@@ -143,15 +143,15 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 							} into g
 							select g).Select(g =>
 						{
-							System.Data.DataRow dataRow2 = dtSummaryCurrentStockMonthQuantity.NewRow();
-							dataRow2["Ayno"] = g.Key.Col3;
-							dataRow2["Ay"] = g.Key.Col4;
-							dataRow2["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
-							dataRow2["Müşteri Cari Hesap Adı"] = g.Key.Col2;
-							dataRow2["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
-							dataRow2["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
-							dataRow2["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
-							return dataRow2;
+							System.Data.DataRow row = dtSummaryCurrentStockMonthQuantity.NewRow();
+							row["Ayno"] = g.Key.Col3;
+							row["Ay"] = g.Key.Col4;
+							row["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
+							row["Müşteri Cari Hesap Adı"] = g.Key.Col2;
+							row["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
+							row["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
+							row["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
+							return row;
 						}).CopyToDataTable();
 						// Yearly totals are the denominators for the Rate columns. Sum over
 						// double? returns 0, not null, when nothing matches, so each total always
@@ -255,15 +255,15 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 						} into g
 						select g).Select(g =>
 					{
-						System.Data.DataRow dataRow5 = dtSummaryCurrentStockMonthTL.NewRow();
-						dataRow5["Ayno"] = g.Key.Col3;
-						dataRow5["Ay"] = g.Key.Col4;
-						dataRow5["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
-						dataRow5["Müşteri Cari Hesap Adı"] = g.Key.Col2;
-						dataRow5["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
-						dataRow5["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
-						dataRow5["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
-						return dataRow5;
+						System.Data.DataRow row = dtSummaryCurrentStockMonthTL.NewRow();
+						row["Ayno"] = g.Key.Col3;
+						row["Ay"] = g.Key.Col4;
+						row["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
+						row["Müşteri Cari Hesap Adı"] = g.Key.Col2;
+						row["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
+						row["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
+						row["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
+						return row;
 					}).CopyToDataTable();
 					dtEURO = (from r in dtSummaryCurrentStockMonthEURO.AsEnumerable().Where((System.Data.DataRow r) => r.Field<string>("Müşteri Cari Hesap Kodu") == CurrentCode)
 						group r by new
@@ -275,15 +275,15 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 						} into g
 						select g).Select(g =>
 					{
-						System.Data.DataRow dataRow4 = dtSummaryCurrentStockMonthEURO.NewRow();
-						dataRow4["Ayno"] = g.Key.Col3;
-						dataRow4["Ay"] = g.Key.Col4;
-						dataRow4["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
-						dataRow4["Müşteri Cari Hesap Adı"] = g.Key.Col2;
-						dataRow4["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
-						dataRow4["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
-						dataRow4["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
-						return dataRow4;
+						System.Data.DataRow row = dtSummaryCurrentStockMonthEURO.NewRow();
+						row["Ayno"] = g.Key.Col3;
+						row["Ay"] = g.Key.Col4;
+						row["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
+						row["Müşteri Cari Hesap Adı"] = g.Key.Col2;
+						row["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
+						row["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
+						row["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
+						return row;
 					}).CopyToDataTable();
 					dtQuantity = (from r in dtSummaryCurrentStockMonthQuantity.AsEnumerable().Where((System.Data.DataRow r) => r.Field<string>("Müşteri Cari Hesap Kodu") == CurrentCode)
 						group r by new
@@ -295,15 +295,15 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 						} into g
 						select g).Select(g =>
 					{
-						System.Data.DataRow dataRow = dtSummaryCurrentStockMonthQuantity.NewRow();
-						dataRow["Ayno"] = g.Key.Col3;
-						dataRow["Ay"] = g.Key.Col4;
-						dataRow["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
-						dataRow["Müşteri Cari Hesap Adı"] = g.Key.Col2;
-						dataRow["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
-						dataRow["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
-						dataRow["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
-						return dataRow;
+						System.Data.DataRow row = dtSummaryCurrentStockMonthQuantity.NewRow();
+						row["Ayno"] = g.Key.Col3;
+						row["Ay"] = g.Key.Col4;
+						row["Müşteri Cari Hesap Kodu"] = g.Key.Col1;
+						row["Müşteri Cari Hesap Adı"] = g.Key.Col2;
+						row["Year2Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year2Amount"));
+						row["Year1Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year1Amount"));
+						row["Year0Amount"] = g.Sum((System.Data.DataRow r) => r.Field<double?>("Year0Amount"));
+						return row;
 					}).CopyToDataTable();
 					TLTotalY2 = dtTL.AsEnumerable().Where((System.Data.DataRow row) => row.Field<string>("Müşteri Cari Hesap Kodu") == CurrentCode).Sum((System.Data.DataRow row) => row.Field<double?>("Year2Amount"));
 					TLTotalY1 = dtTL.AsEnumerable().Where((System.Data.DataRow row) => row.Field<string>("Müşteri Cari Hesap Kodu") == CurrentCode).Sum((System.Data.DataRow row) => row.Field<double?>("Year1Amount"));
@@ -322,102 +322,102 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 				{
 					column.ReadOnly = false;
 				}
-				foreach (System.Data.DataColumn column2 in dtEURO.Columns)
+				foreach (System.Data.DataColumn column in dtEURO.Columns)
 				{
-					column2.ReadOnly = false;
+					column.ReadOnly = false;
 				}
-				foreach (System.Data.DataColumn column3 in dtQuantity.Columns)
+				foreach (System.Data.DataColumn column in dtQuantity.Columns)
 				{
-					column3.ReadOnly = false;
+					column.ReadOnly = false;
 				}
 				// Zero amounts become DBNull so they show as blank cells and get no Rate. Each
 				// Rate is that month's percentage of the yearly total. For example, 250 out of
 				// 1000 gives 25.0, and the twelve months of a year add up to 100.
-				foreach (System.Data.DataRow row2 in dtTL.Rows)
+				foreach (System.Data.DataRow row in dtTL.Rows)
 				{
-					if (row2["Year2Amount"] != System.DBNull.Value && Convert.ToDouble(row2["Year2Amount"]) == 0.0)
+					if (row["Year2Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year2Amount"]) == 0.0)
 					{
-						row2["Year2Amount"] = System.DBNull.Value;
+						row["Year2Amount"] = System.DBNull.Value;
 					}
-					if (row2["Year1Amount"] != System.DBNull.Value && Convert.ToDouble(row2["Year1Amount"]) == 0.0)
+					if (row["Year1Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year1Amount"]) == 0.0)
 					{
-						row2["Year1Amount"] = System.DBNull.Value;
+						row["Year1Amount"] = System.DBNull.Value;
 					}
-					if (row2["Year0Amount"] != System.DBNull.Value && Convert.ToDouble(row2["Year0Amount"]) == 0.0)
+					if (row["Year0Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year0Amount"]) == 0.0)
 					{
-						row2["Year0Amount"] = System.DBNull.Value;
+						row["Year0Amount"] = System.DBNull.Value;
 					}
 					// The "> 0" test prevents division by zero. It also leaves Rate blank when a
 					// year's total is zero or negative, for example when returns outweigh sales.
 					// The amount itself is still shown.
-					if (row2["Year2Amount"] != System.DBNull.Value && TLTotalY2.GetValueOrDefault() > 0.0 && TLTotalY2.HasValue)
+					if (row["Year2Amount"] != System.DBNull.Value && TLTotalY2.GetValueOrDefault() > 0.0 && TLTotalY2.HasValue)
 					{
-						row2["Year2Rate"] = Convert.ToDouble(row2["Year2Amount"]) / TLTotalY2 * 100;
+						row["Year2Rate"] = Convert.ToDouble(row["Year2Amount"]) / TLTotalY2 * 100;
 					}
-					if (row2["Year1Amount"] != System.DBNull.Value && TLTotalY1.GetValueOrDefault() > 0.0 && TLTotalY1.HasValue)
+					if (row["Year1Amount"] != System.DBNull.Value && TLTotalY1.GetValueOrDefault() > 0.0 && TLTotalY1.HasValue)
 					{
-						row2["Year1Rate"] = Convert.ToDouble(row2["Year1Amount"]) / TLTotalY1 * 100;
+						row["Year1Rate"] = Convert.ToDouble(row["Year1Amount"]) / TLTotalY1 * 100;
 					}
-					if (row2["Year0Amount"] != System.DBNull.Value && TLTotalY0.GetValueOrDefault() > 0.0 && TLTotalY0.HasValue)
+					if (row["Year0Amount"] != System.DBNull.Value && TLTotalY0.GetValueOrDefault() > 0.0 && TLTotalY0.HasValue)
 					{
-						row2["Year0Rate"] = Convert.ToDouble(row2["Year0Amount"]) / TLTotalY0 * 100;
+						row["Year0Rate"] = Convert.ToDouble(row["Year0Amount"]) / TLTotalY0 * 100;
 					}
 				}
 				// Same rules as the TL table, applied against the EURO totals.
-				foreach (System.Data.DataRow row3 in dtEURO.Rows)
+				foreach (System.Data.DataRow row in dtEURO.Rows)
 				{
-					if (row3["Year2Amount"] != System.DBNull.Value && Convert.ToDouble(row3["Year2Amount"]) == 0.0)
+					if (row["Year2Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year2Amount"]) == 0.0)
 					{
-						row3["Year2Amount"] = System.DBNull.Value;
+						row["Year2Amount"] = System.DBNull.Value;
 					}
-					if (row3["Year1Amount"] != System.DBNull.Value && Convert.ToDouble(row3["Year1Amount"]) == 0.0)
+					if (row["Year1Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year1Amount"]) == 0.0)
 					{
-						row3["Year1Amount"] = System.DBNull.Value;
+						row["Year1Amount"] = System.DBNull.Value;
 					}
-					if (row3["Year0Amount"] != System.DBNull.Value && Convert.ToDouble(row3["Year0Amount"]) == 0.0)
+					if (row["Year0Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year0Amount"]) == 0.0)
 					{
-						row3["Year0Amount"] = System.DBNull.Value;
+						row["Year0Amount"] = System.DBNull.Value;
 					}
-					if (row3["Year2Amount"] != System.DBNull.Value && EUROTotalY2.GetValueOrDefault() > 0.0 && EUROTotalY2.HasValue)
+					if (row["Year2Amount"] != System.DBNull.Value && EUROTotalY2.GetValueOrDefault() > 0.0 && EUROTotalY2.HasValue)
 					{
-						row3["Year2Rate"] = Convert.ToDouble(row3["Year2Amount"]) / EUROTotalY2 * 100;
+						row["Year2Rate"] = Convert.ToDouble(row["Year2Amount"]) / EUROTotalY2 * 100;
 					}
-					if (row3["Year1Amount"] != System.DBNull.Value && EUROTotalY1.GetValueOrDefault() > 0.0 && EUROTotalY1.HasValue)
+					if (row["Year1Amount"] != System.DBNull.Value && EUROTotalY1.GetValueOrDefault() > 0.0 && EUROTotalY1.HasValue)
 					{
-						row3["Year1Rate"] = Convert.ToDouble(row3["Year1Amount"]) / EUROTotalY1 * 100;
+						row["Year1Rate"] = Convert.ToDouble(row["Year1Amount"]) / EUROTotalY1 * 100;
 					}
-					if (row3["Year0Amount"] != System.DBNull.Value && EUROTotalY0.GetValueOrDefault() > 0.0 && EUROTotalY0.HasValue)
+					if (row["Year0Amount"] != System.DBNull.Value && EUROTotalY0.GetValueOrDefault() > 0.0 && EUROTotalY0.HasValue)
 					{
-						row3["Year0Rate"] = Convert.ToDouble(row3["Year0Amount"]) / EUROTotalY0 * 100;
+						row["Year0Rate"] = Convert.ToDouble(row["Year0Amount"]) / EUROTotalY0 * 100;
 					}
 				}
 				// Same rules again, against the quantity totals, so a quantity Rate is a share of
 				// units rather than of money.
-				foreach (System.Data.DataRow row4 in dtQuantity.Rows)
+				foreach (System.Data.DataRow row in dtQuantity.Rows)
 				{
-					if (row4["Year2Amount"] != System.DBNull.Value && Convert.ToDouble(row4["Year2Amount"]) == 0.0)
+					if (row["Year2Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year2Amount"]) == 0.0)
 					{
-						row4["Year2Amount"] = System.DBNull.Value;
+						row["Year2Amount"] = System.DBNull.Value;
 					}
-					if (row4["Year1Amount"] != System.DBNull.Value && Convert.ToDouble(row4["Year1Amount"]) == 0.0)
+					if (row["Year1Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year1Amount"]) == 0.0)
 					{
-						row4["Year1Amount"] = System.DBNull.Value;
+						row["Year1Amount"] = System.DBNull.Value;
 					}
-					if (row4["Year0Amount"] != System.DBNull.Value && Convert.ToDouble(row4["Year0Amount"]) == 0.0)
+					if (row["Year0Amount"] != System.DBNull.Value && Convert.ToDouble(row["Year0Amount"]) == 0.0)
 					{
-						row4["Year0Amount"] = System.DBNull.Value;
+						row["Year0Amount"] = System.DBNull.Value;
 					}
-					if (row4["Year2Amount"] != System.DBNull.Value && QuantityTotalY2.GetValueOrDefault() > 0.0 && QuantityTotalY2.HasValue)
+					if (row["Year2Amount"] != System.DBNull.Value && QuantityTotalY2.GetValueOrDefault() > 0.0 && QuantityTotalY2.HasValue)
 					{
-						row4["Year2Rate"] = Convert.ToDouble(row4["Year2Amount"]) / QuantityTotalY2 * 100;
+						row["Year2Rate"] = Convert.ToDouble(row["Year2Amount"]) / QuantityTotalY2 * 100;
 					}
-					if (row4["Year1Amount"] != System.DBNull.Value && QuantityTotalY1.GetValueOrDefault() > 0.0 && QuantityTotalY1.HasValue)
+					if (row["Year1Amount"] != System.DBNull.Value && QuantityTotalY1.GetValueOrDefault() > 0.0 && QuantityTotalY1.HasValue)
 					{
-						row4["Year1Rate"] = Convert.ToDouble(row4["Year1Amount"]) / QuantityTotalY1 * 100;
+						row["Year1Rate"] = Convert.ToDouble(row["Year1Amount"]) / QuantityTotalY1 * 100;
 					}
-					if (row4["Year0Amount"] != System.DBNull.Value && QuantityTotalY0.GetValueOrDefault() > 0.0 && QuantityTotalY0.HasValue)
+					if (row["Year0Amount"] != System.DBNull.Value && QuantityTotalY0.GetValueOrDefault() > 0.0 && QuantityTotalY0.HasValue)
 					{
-						row4["Year0Rate"] = Convert.ToDouble(row4["Year0Amount"]) / QuantityTotalY0 * 100;
+						row["Year0Rate"] = Convert.ToDouble(row["Year0Amount"]) / QuantityTotalY0 * 100;
 					}
 				}
 				// Captions label the relative Year2, Year1 and Year0 fields with real years taken
@@ -484,42 +484,42 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 				// summarise.
 				if (gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.DataRowCount > 0)
 				{
-                int num = 0;
-					while (num < gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns.Count)
+                int i = 0;
+					while (i < gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns.Count)
 					{
 						// Only double columns get numeric formatting. The comparison uses the
 						// runtime type name, so a column of any other numeric type falls through
 						// to the non-numeric branch.
-						if (gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].ColumnType.ToString() == "System.Double")
+						if (gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].ColumnType.ToString() == "System.Double")
 						{
 							// Rate columns show one decimal and receive only custom summaries,
 							// because summing percentages would be meaningless. Amount columns
 							// show whole numbers with a Sum footer.
-							if (gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName.Contains("Rate"))
+							if (gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName.Contains("Rate"))
 							{
-								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "{0:n1}");
-								gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "");
-							gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "");
+								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "{0:n1}");
+								gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "");
+							gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "");
 							}
 							else
 							{
-								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "{0:n0}");
-								uf.NumericColumnSummary(gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "{0:n0}", SummaryItemType.Sum);
-							gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "{0:n0}");
+								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "{0:n0}");
+								uf.NumericColumnSummary(gvGALDATRA_SalesAnalysisCustomerSummaryTLItem, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
+							gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "{0:n0}");
 							}
 						}
 						else
 						{
 							// Non-double columns, such as the month name, receive custom summary
 							// items only, which the custom summary handler evaluates.
-							gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "");
-						gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[num].FieldName, "");
+							gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "");
+						gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryTLItem.Columns[i].FieldName, "");
 						}
 						// The increment is checked, so it throws on overflow rather than wrapping.
 						// The index stays below Columns.Count in any case.
 						checked
 						{
-							num++;
+							i++;
 						}
 					}
 				}
@@ -536,32 +536,32 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 				gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.CustomSummaryCalculate += gvGALDATRA_SalesAnalysisCustomerSummaryItem_CustomSummaryCalculate;
 				if (gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.DataRowCount > 0)
 				{
-				int num2 = 0;
-					while (num2 < gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns.Count)
+				int i = 0;
+					while (i < gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns.Count)
 					{
-						if (gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].ColumnType.ToString() == "System.Double")
+						if (gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].ColumnType.ToString() == "System.Double")
 						{
-							if (gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName.Contains("Rate"))
+							if (gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName.Contains("Rate"))
 							{
-								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "{0:n1}");
-								gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "");
-							gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "");
+								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "{0:n1}");
+								gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "");
+							gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "");
 							}
 							else
 							{
-								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "{0:n0}");
-								uf.NumericColumnSummary(gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "{0:n0}", SummaryItemType.Sum);
-							gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "{0:n0}");
+								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "{0:n0}");
+								uf.NumericColumnSummary(gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
+							gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "{0:n0}");
 							}
 						}
 						else
 						{
-							gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "");
-						gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[num2].FieldName, "");
+							gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "");
+						gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryEUROItem.Columns[i].FieldName, "");
 						}
 						checked
 						{
-							num2++;
+							i++;
 						}
 					}
 				}
@@ -578,32 +578,32 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 				gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.CustomSummaryCalculate += gvGALDATRA_SalesAnalysisCustomerSummaryItem_CustomSummaryCalculate;
 				if (gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.DataRowCount > 0)
 				{
-				int num3 = 0;
-					while (num3 < gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns.Count)
+				int i = 0;
+					while (i < gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns.Count)
 					{
-						if (gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].ColumnType.ToString() == "System.Double")
+						if (gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].ColumnType.ToString() == "System.Double")
 						{
-							if (gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName.Contains("Rate"))
+							if (gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName.Contains("Rate"))
 							{
-								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "{0:n1}");
-								gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "");
-							gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "");
+								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "{0:n1}");
+								gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "");
+							gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "");
 							}
 							else
 							{
-								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "{0:n0}");
-								uf.NumericColumnSummary(gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "{0:n0}", SummaryItemType.Sum);
-							gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "{0:n0}");
+								uf.NumericColumn(gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "{0:n0}");
+								uf.NumericColumnSummary(gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "{0:n0}", SummaryItemType.Sum);
+							gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "{0:n0}");
 							}
 						}
 						else
 						{
-							gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "");
-						gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[num3].FieldName, "");
+							gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "");
+						gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].Summary.Add(SummaryItemType.Custom, gvGALDATRA_SalesAnalysisCustomerSummaryQuantityItem.Columns[i].FieldName, "");
 						}
 						checked
 						{
-							num3++;
+							i++;
 						}
 					}
 				}

@@ -24,7 +24,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
         {
             // The yearly chart is built as a new two-column table with one row per year, oldest
             // first. The grid's own table is only read here, never renamed.
-            System.Data.DataTable dataTable1 = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryEUROGeneral);
+            System.Data.DataTable dt = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryEUROGeneral);
             var dataTable = new DataTable();
             dataTable.Columns.Add("Yıl");
             dataTable.Columns.Add("Tutar", typeof(double));
@@ -33,9 +33,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             // cell is null, so each year row always gets a number. Field<double?> throws
             // InvalidCastException if Year2Amount holds any type other than double. The labels
             // read as in "[2022]" for a Period of 2024.
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
-            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
+            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
             string YatayEksenAdi = "Yıl";
             string[] dikeyEksenAdi = new string[] { "Tutar" };
             string[] Title = new string[] { "Genel Ciro (EURO) - (Yıl)" };
@@ -109,14 +109,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
         /// </summary>
         private void btnTLGeneralYear_Click(object sender, EventArgs e)
         {
-            System.Data.DataTable dataTable1 = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryTLGeneral);
+            System.Data.DataTable dt = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryTLGeneral);
             var dataTable = new DataTable();
             dataTable.Columns.Add("Yıl");
             dataTable.Columns.Add("Tutar", typeof(double));
 
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
-            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
+            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
             string YatayEksenAdi = "Yıl";
             string[] dikeyEksenAdi = new string[] { "Tutar" };
             string[] Title = new string[] { "Genel Ciro (TL) - (Yıl)" };
@@ -175,14 +175,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
         /// </summary>
         private void btnTLItemYear_Click(object sender, EventArgs e)
         {
-            System.Data.DataTable dataTable1 = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryTLItem);
+            System.Data.DataTable dt = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryTLItem);
             var dataTable = new DataTable();
             dataTable.Columns.Add("Yıl");
             dataTable.Columns.Add("Tutar", typeof(double));
 
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
-            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
+            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
             string YatayEksenAdi = "Yıl";
             string[] dikeyEksenAdi = new string[] { "Tutar" };
             string[] Title = new string[] { lblTitleTLItem.Text + " - (Yıl)" };
@@ -239,14 +239,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
         /// </summary>
         private void btnEUROItemYear_Click(object sender, EventArgs e)
         {
-            System.Data.DataTable dataTable1 = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryEUROItem);
+            System.Data.DataTable dt = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryEUROItem);
             var dataTable = new DataTable();
             dataTable.Columns.Add("Yıl");
             dataTable.Columns.Add("Tutar", typeof(double));
 
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
-            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
+            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
             string YatayEksenAdi = "Yıl";
             string[] dikeyEksenAdi = new string[] { "Tutar" };
             string[] Title = new string[] { lblTitleEUROItem.Text + " - (Yıl)" };
@@ -303,14 +303,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
         /// </summary>
         private void btnQuantityItemYear_Click(object sender, EventArgs e)
         {
-            System.Data.DataTable dataTable1 = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryQuantityItem);
+            System.Data.DataTable dt = uf.GetDataTable(gvGALDATRA_SalesAnalysisStockSummaryQuantityItem);
             var dataTable = new DataTable();
             dataTable.Columns.Add("Yıl");
             dataTable.Columns.Add("Tutar", typeof(double));
 
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
-            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
-            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dataTable1.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 2).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year2Amount")));
+            dataTable.Rows.Add("[" + (Convert.ToInt32(ERPConnectionInformations.Period) - 1).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year1Amount")));
+            dataTable.Rows.Add("[" + Convert.ToInt32(ERPConnectionInformations.Period).ToString() + "]", dt.AsEnumerable().Sum(row => row.Field<double?>("Year0Amount")));
             string YatayEksenAdi = "Yıl";
             string[] dikeyEksenAdi = new string[] { "Tutar" };
             string[] Title = new string[] { lblTitleQuantityItem.Text + " - (Yıl)" };
