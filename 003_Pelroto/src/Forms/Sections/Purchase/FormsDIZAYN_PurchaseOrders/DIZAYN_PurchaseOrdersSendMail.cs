@@ -245,8 +245,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
                       XtraMessageBox.Show(CurrentName + " Kodlu Cari Hesaba Ait SATIŞ Mail Grubuna Tanımlı Kontakt Kartı Bulunamadı.", "UYARI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                   }
 
-                  Outlook.Application app128 = new Outlook.Application();
-                  Outlook._MailItem mailItem = (Outlook._MailItem)app128.CreateItem(Outlook.OlItemType.olMailItem);
+                  Outlook.Application oApp = new Outlook.Application();
+                  Outlook._MailItem mailItem = (Outlook._MailItem)oApp.CreateItem(Outlook.OlItemType.olMailItem);
 
                   mailItem.To = email128;
                   mailItem.Attachments.Add(fileNameRaw);
@@ -398,8 +398,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
                     XtraMessageBox.Show(CurrentName + " Kodlu Cari Hesaba Ait SATIŞ Mail Grubuna Tanımlı Kontakt Kartı Bulunamadı.", "UYARI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
 
-                Outlook.Application app128 = new Outlook.Application();
-                Outlook._MailItem mailItem = (Outlook._MailItem)app128.CreateItem(Outlook.OlItemType.olMailItem);
+                Outlook.Application oApp = new Outlook.Application();
+                Outlook._MailItem mailItem = (Outlook._MailItem)oApp.CreateItem(Outlook.OlItemType.olMailItem);
 
                 mailItem.To = email128;
                 mailItem.Attachments.Add(fileNameRaw);
