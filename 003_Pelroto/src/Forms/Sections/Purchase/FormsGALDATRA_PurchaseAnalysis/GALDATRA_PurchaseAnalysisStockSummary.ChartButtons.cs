@@ -49,7 +49,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -91,7 +91,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -134,7 +134,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -167,7 +167,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -209,7 +209,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -240,7 +240,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -281,7 +281,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -314,7 +314,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }
@@ -355,7 +355,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     {
                         if (row[column.ColumnName] == DBNull.Value)
                         {
-                            row[column.ColumnName] = (object)0;
+                            row[column.ColumnName] = 0;
                         }
                     }
                 }

@@ -51,18 +51,18 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                     row["Tedarikçi Cari Hesap Adı"] = g.Key.Col2;
                     // Sum over double? skips nulls and returns 0 when every value is null, so a
                     // supplier with no purchases in a year gets 0 rather than DBNull.
-                    row["Year2Quantity"] = (object)g.Sum(r => r.Field<double?>("Year2Quantity"));
-                    row["Year2TLAmount"] = (object)g.Sum(r => r.Field<double?>("Year2TLAmount"));
-                    row["Year2EUROAmount"] = (object)g.Sum(r => r.Field<double?>("Year2EUROAmount"));
-                    row["Year1Quantity"] = (object)g.Sum(r => r.Field<double?>("Year1Quantity"));
-                    row["Year1TLAmount"] = (object)g.Sum(r => r.Field<double?>("Year1TLAmount"));
-                    row["Year1EUROAmount"] = (object)g.Sum(r => r.Field<double?>("Year1EUROAmount"));
-                    row["Year0Quantity"] = (object)g.Sum(r => r.Field<double?>("Year0Quantity"));
-                    row["Year0TLAmount"] = (object)g.Sum(r => r.Field<double?>("Year0TLAmount"));
-                    row["Year0EUROAmount"] = (object)g.Sum(r => r.Field<double?>("Year0EUROAmount"));
-                    row["Toplam Miktar"] = (object)g.Sum(r => r.Field<double?>("Toplam Miktar"));
-                    row["Toplam TL Tutar"] = (object)g.Sum(r => r.Field<double?>("Toplam TL Tutar"));
-                    row["Toplam EURO Tutar"] = (object)g.Sum(r => r.Field<double?>("Toplam EURO Tutar"));
+                    row["Year2Quantity"] = g.Sum(r => r.Field<double?>("Year2Quantity"));
+                    row["Year2TLAmount"] = g.Sum(r => r.Field<double?>("Year2TLAmount"));
+                    row["Year2EUROAmount"] = g.Sum(r => r.Field<double?>("Year2EUROAmount"));
+                    row["Year1Quantity"] = g.Sum(r => r.Field<double?>("Year1Quantity"));
+                    row["Year1TLAmount"] = g.Sum(r => r.Field<double?>("Year1TLAmount"));
+                    row["Year1EUROAmount"] = g.Sum(r => r.Field<double?>("Year1EUROAmount"));
+                    row["Year0Quantity"] = g.Sum(r => r.Field<double?>("Year0Quantity"));
+                    row["Year0TLAmount"] = g.Sum(r => r.Field<double?>("Year0TLAmount"));
+                    row["Year0EUROAmount"] = g.Sum(r => r.Field<double?>("Year0EUROAmount"));
+                    row["Toplam Miktar"] = g.Sum(r => r.Field<double?>("Toplam Miktar"));
+                    row["Toplam TL Tutar"] = g.Sum(r => r.Field<double?>("Toplam TL Tutar"));
+                    row["Toplam EURO Tutar"] = g.Sum(r => r.Field<double?>("Toplam EURO Tutar"));
                     return row;
                 }).CopyToDataTable();
 
