@@ -236,7 +236,7 @@ namespace Pelroto.Forms.Sections.Planning
 			GridView grdview = sender as GridView;
 			// Handles data rows and DevExpress's new-item row handle (-2147483647), so a job being
 			// typed into the new row is filled in before it is committed.
-			if (e.RowHandle > -1 || e.RowHandle == -2147483647)
+			if (e.RowHandle > -1 || e.RowHandle == DevExpress.XtraGrid.GridControl.NewItemRowHandle)
 			{
 				if (e.Column.FieldName == "Stok Kodu")
 				{
@@ -306,8 +306,8 @@ namespace Pelroto.Forms.Sections.Planning
 						// Codes starting with D are looked up as "DK" plus the code from its third
 						// character on, e.g. D05001 → DK5001. Other codes are used unchanged. The
 						// first match by KOD, SRNUM wins.
-						string qqyyx = $"select * from STOK0GT WHERE  STOKCODE = CASE WHEN '{EscapeSqlLiteral(stok_kodu)}' LIKE 'D%' THEN 'DK'+SUBSTRING('{EscapeSqlLiteral(stok_kodu)}', 3, 24) ELSE '{EscapeSqlLiteral(stok_kodu)}' END  ORDER BY KOD,SRNUM";
-						DataTable cari_erp_sorgu_yx = dbt.Run_RunSQLQueryERP(qqyyx, true);
+						string customerLookupQuery = $"select * from STOK0GT WHERE  STOKCODE = CASE WHEN '{EscapeSqlLiteral(stok_kodu)}' LIKE 'D%' THEN 'DK'+SUBSTRING('{EscapeSqlLiteral(stok_kodu)}', 3, 24) ELSE '{EscapeSqlLiteral(stok_kodu)}' END  ORDER BY KOD,SRNUM";
+						DataTable cari_erp_sorgu_yx = dbt.Run_RunSQLQueryERP(customerLookupQuery, true);
 						if (cari_erp_sorgu_yx.Rows.Count > 0)
 						{
 							// This re-enters the customer branch, which also fills the customer
@@ -320,8 +320,8 @@ namespace Pelroto.Forms.Sections.Planning
 						}
 					}
 					// If no customer was found, KOD is compared with an empty value.
-					string qqyy = $"select * from STOK0GT WHERE KOD = '{EscapeSqlLiteral(musteri_cari_hesap)}' and STOKCODE = CASE WHEN '{EscapeSqlLiteral(stok_kodu)}' LIKE 'D%' THEN 'DK'+SUBSTRING('{EscapeSqlLiteral(stok_kodu)}', 3, 24) ELSE '{EscapeSqlLiteral(stok_kodu)}' END  ORDER BY KOD,SRNUM";
-					DataTable musterikodu = dbt.Run_RunSQLQueryERP(qqyy, true);
+					string customerStockCodeQuery = $"select * from STOK0GT WHERE KOD = '{EscapeSqlLiteral(musteri_cari_hesap)}' and STOKCODE = CASE WHEN '{EscapeSqlLiteral(stok_kodu)}' LIKE 'D%' THEN 'DK'+SUBSTRING('{EscapeSqlLiteral(stok_kodu)}', 3, 24) ELSE '{EscapeSqlLiteral(stok_kodu)}' END  ORDER BY KOD,SRNUM";
+					DataTable musterikodu = dbt.Run_RunSQLQueryERP(customerStockCodeQuery, true);
 					if (musterikodu.Rows.Count > 0)
 					{
 						grdview.SetRowCellValue(e.RowHandle, "Müşteri Stok Kodu", musterikodu.Rows[0]["MSTOKCODE"].ToString().Trim());

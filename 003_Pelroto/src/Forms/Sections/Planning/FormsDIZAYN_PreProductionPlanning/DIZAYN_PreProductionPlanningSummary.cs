@@ -369,8 +369,8 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
 
             foreach (DataRow row in dtClients.Rows)
             {
-                GridControl gv = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
-                gv.Width = flpMain.Width / 3 - 12;
+                GridControl gc = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
+                gc.Width = flpMain.Width / 3 - 12;
             }
 
 
@@ -384,25 +384,25 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
             //Contains special characters
             foreach (DataRow row in dtClients.Rows)
             {
-                GridControl gv = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
-                GridView View = gv.MainView as GridView;
+                GridControl gc = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
+                GridView View = gc.MainView as GridView;
                 // Quoting the text makes the find filter search for it as one phrase, not as
                 // separate words. The same filter is applied to every machine grid.
                 View.ApplyFindFilter("\"" + teSearch.Text.Trim() + "\"");
             }
             foreach (DataRow row in dtClients.Rows)
             {
-                GridControl gv = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
-                GridView View = gv.MainView as GridView;
+                GridControl gc = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
+                GridView View = gc.MainView as GridView;
                 // A grid with no matching rows is hidden, so the flow panel closes up around the
                 // grids that still match.
                 if (View.DataRowCount == 0)
                 {
-                    gv.Visible = false;
+                    gc.Visible = false;
                 }
                 else
                 {
-                    gv.Visible = true;
+                    gc.Visible = true;
                 }
             }
         }
@@ -415,8 +415,8 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
         {
             foreach (DataRow row in dtClients.Rows)
             {
-                GridControl gv = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
-                gv.Width = flpMain.Width / 3 - 12;
+                GridControl gc = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + row["No"].ToString(), false)[0];
+                gc.Width = flpMain.Width / 3 - 12;
             }
         }
         #endregion
@@ -503,8 +503,8 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
 
                 //DATA
                 cell = workSheet.Cells[(r * 14) + 3, (c * 11) + 1, (r * 14) + 12, (c * 11) + 10]; uf.ExcelCellBorderAllAround(cell); cell.Style.Font.Size = 8; cell.Style.Font.Color.SetColor(Color.Black);
-                GridControl gv = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + dtClients.Rows[i]["No"].ToString(), false)[0];
-                GridView View = gv.MainView as GridView;
+                GridControl gc = (GridControl)flpMain.Controls.Find("gcDIZAYN_PreProductionPlanningSummary_Client" + dtClients.Rows[i]["No"].ToString(), false)[0];
+                GridView View = gc.MainView as GridView;
                 // The rows are read from the grid view, not from dtClientFullness, so the current
                 // search filter and sort carry into the file.
                 DataTable dtClient = uf.GetDataTable(View);
