@@ -217,13 +217,13 @@ namespace Pelroto.Forms.Sections.Finance
                 gvGALDATRA_CustomerBalanceAging_Detail.ViewCaption = "";
                 gvGALDATRA_CustomerBalanceAging_Detail.OptionsView.ShowViewCaption = false;
                 gvGALDATRA_CustomerBalanceAging_Detail.OptionsView.ShowFilterPanelMode = ShowFilterPanelMode.Never;
-                // -2147483646 is the grid's auto-filter row handle. Writing a customer code into
+                // AutoFilterRowHandle is the grid's auto-filter row. Writing a customer code into
                 // that row's "Cari Hesap Kodu" cell filters the detail grid to that customer, and
                 // a single space shows nothing until a main row is focused. The column's filter
                 // condition is set to Equals just above so that one code does not also match
                 // longer codes that start with it.
-                gvGALDATRA_CustomerBalanceAging_Detail.SetRowCellValue(-2147483646, "Cari Hesap Kodu", " ");
-                gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = -2147483646;
+                gvGALDATRA_CustomerBalanceAging_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", " ");
+                gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = GridControl.AutoFilterRowHandle;
                 if (gvGALDATRA_CustomerBalanceAging_Detail.DataRowCount > 0)
                     gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = 0;
             }
@@ -304,10 +304,10 @@ namespace Pelroto.Forms.Sections.Finance
             // The detail filter and caption are cleared first, so a focus move to a group row, a
             // new-item row or nothing leaves the detail grid empty rather than showing the
             // previous customer's items.
-            gvGALDATRA_CustomerBalanceAging_Detail.SetRowCellValue(-2147483646, "Cari Hesap Kodu", " ");
+            gvGALDATRA_CustomerBalanceAging_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", " ");
             gvGALDATRA_CustomerBalanceAging_Detail.ViewCaption = "";
             gvGALDATRA_CustomerBalanceAging_Detail.OptionsView.ShowViewCaption = false;
-            gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = -2147483646;
+            gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = GridControl.AutoFilterRowHandle;
             var view = sender as GridView;
             if (e.FocusedRowHandle > -1)
             {
@@ -325,7 +325,7 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         // The filter is applied only for a non-blank code. A blank or DBNull code
                         // keeps the single-space filter, so no detail rows appear.
-                        gvGALDATRA_CustomerBalanceAging_Detail.SetRowCellValue(-2147483646, "Cari Hesap Kodu", Current);
+                        gvGALDATRA_CustomerBalanceAging_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", Current);
                         if (gvGALDATRA_CustomerBalanceAging_Detail.DataRowCount > 0)
                             gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = 0;
                     }

@@ -127,7 +127,7 @@ namespace Pelroto.Forms.Sections.Project
         {
             GridView view = sender as GridView;
             //-2147483647 = Yeni Satır Ekleme
-            if (e.RowHandle > -1 || e.RowHandle == -2147483647)
+            if (e.RowHandle > -1 || e.RowHandle == DevExpress.XtraGrid.GridControl.NewItemRowHandle)
             {
                 if (e.Column.FieldName == "Tezgah Kodu")
                 {
