@@ -40,7 +40,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             this.teCapacityRate = new Pelroto.Classes.CustomTextEdit();
             this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
             this.teProductionQuantity = new Pelroto.Classes.CustomTextEdit();
-            this.fasfsa = new DevExpress.XtraEditors.LabelControl();
+            this.lblProductionQuantity = new DevExpress.XtraEditors.LabelControl();
             this.teScrapQuantity = new Pelroto.Classes.CustomTextEdit();
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
             this.teCoarseness = new Pelroto.Classes.CustomTextEdit();
@@ -284,13 +284,13 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             this.teProductionQuantity.Size = new System.Drawing.Size(68, 20);
             this.teProductionQuantity.TabIndex = 27;
             // 
-            // fasfsa
+            // lblProductionQuantity
             // 
-            this.fasfsa.Location = new System.Drawing.Point(477, 107);
-            this.fasfsa.Name = "fasfsa";
-            this.fasfsa.Size = new System.Drawing.Size(106, 13);
-            this.fasfsa.TabIndex = 26;
-            this.fasfsa.Text = "Toplam Üretilen Miktar";
+            this.lblProductionQuantity.Location = new System.Drawing.Point(477, 107);
+            this.lblProductionQuantity.Name = "lblProductionQuantity";
+            this.lblProductionQuantity.Size = new System.Drawing.Size(106, 13);
+            this.lblProductionQuantity.TabIndex = 26;
+            this.lblProductionQuantity.Text = "Toplam Üretilen Miktar";
             // 
             // teScrapQuantity
             // 
@@ -348,7 +348,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             this.groupControl1.Controls.Add(this.teStockCode);
             this.groupControl1.Controls.Add(this.teProductionQuantity);
             this.groupControl1.Controls.Add(this.teStockName);
-            this.groupControl1.Controls.Add(this.fasfsa);
+            this.groupControl1.Controls.Add(this.lblProductionQuantity);
             this.groupControl1.Controls.Add(this.labelControl5);
             this.groupControl1.Controls.Add(this.teCapacityRate);
             this.groupControl1.Controls.Add(this.teClientName);
@@ -550,7 +550,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
         private Pelroto.Classes.CustomTextEdit teCapacityRate;
         private DevExpress.XtraEditors.LabelControl labelControl13;
         private Pelroto.Classes.CustomTextEdit teProductionQuantity;
-        private DevExpress.XtraEditors.LabelControl fasfsa;
+        private DevExpress.XtraEditors.LabelControl lblProductionQuantity;
         private Pelroto.Classes.CustomTextEdit teScrapQuantity;
         private DevExpress.XtraEditors.LabelControl labelControl15;
         private Pelroto.Classes.CustomTextEdit teCoarseness;

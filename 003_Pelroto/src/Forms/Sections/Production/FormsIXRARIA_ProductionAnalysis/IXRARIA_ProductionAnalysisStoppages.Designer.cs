@@ -42,7 +42,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             this.teWorkDuration = new Pelroto.Classes.CustomTextEdit();
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
             this.teTotalDuration = new Pelroto.Classes.CustomTextEdit();
-            this.fasfsa = new DevExpress.XtraEditors.LabelControl();
+            this.lblTotalDuration = new DevExpress.XtraEditors.LabelControl();
             this.gvDIZAYN_ProductionAnalysisStoppages = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDIZAYN_ProductionAnalysisStoppages = new DevExpress.XtraGrid.GridControl();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
@@ -73,7 +73,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             this.groupControl1.Controls.Add(this.teWorkDuration);
             this.groupControl1.Controls.Add(this.labelControl15);
             this.groupControl1.Controls.Add(this.teTotalDuration);
-            this.groupControl1.Controls.Add(this.fasfsa);
+            this.groupControl1.Controls.Add(this.lblTotalDuration);
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupControl1.Location = new System.Drawing.Point(0, 0);
             this.groupControl1.Name = "groupControl1";
@@ -245,15 +245,15 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             this.teTotalDuration.Size = new System.Drawing.Size(110, 20);
             this.teTotalDuration.TabIndex = 33;
             // 
-            // fasfsa
+            // lblTotalDuration
             // 
-            this.fasfsa.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.fasfsa.Appearance.Options.UseFont = true;
-            this.fasfsa.Location = new System.Drawing.Point(12, 26);
-            this.fasfsa.Name = "fasfsa";
-            this.fasfsa.Size = new System.Drawing.Size(110, 13);
-            this.fasfsa.TabIndex = 32;
-            this.fasfsa.Text = "Toplam Süre (Saat)";
+            this.lblTotalDuration.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblTotalDuration.Appearance.Options.UseFont = true;
+            this.lblTotalDuration.Location = new System.Drawing.Point(12, 26);
+            this.lblTotalDuration.Name = "lblTotalDuration";
+            this.lblTotalDuration.Size = new System.Drawing.Size(110, 13);
+            this.lblTotalDuration.TabIndex = 32;
+            this.lblTotalDuration.Text = "Toplam Süre (Saat)";
             // 
             // gvDIZAYN_ProductionAnalysisStoppages
             // 
@@ -316,7 +316,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
         private Pelroto.Classes.CustomTextEdit teWorkDuration;
         private DevExpress.XtraEditors.LabelControl labelControl15;
         private Pelroto.Classes.CustomTextEdit teTotalDuration;
-        private DevExpress.XtraEditors.LabelControl fasfsa;
+        private DevExpress.XtraEditors.LabelControl lblTotalDuration;
         private DevExpress.XtraGrid.Views.Grid.GridView gvDIZAYN_ProductionAnalysisStoppages;
         private DevExpress.XtraGrid.GridControl gcDIZAYN_ProductionAnalysisStoppages;
         private Pelroto.Classes.CustomTextEdit teCapacityStoppageDuration;
