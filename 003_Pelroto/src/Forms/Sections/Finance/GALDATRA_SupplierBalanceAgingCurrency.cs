@@ -82,7 +82,7 @@ namespace Pelroto.Forms.Sections.Finance
                 return;
             }
 
-            IOverlaySplashScreenHandle ssfh = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
 
             string currDate = "";
             string currentFirst = "";
@@ -234,7 +234,7 @@ namespace Pelroto.Forms.Sections.Finance
                 if (gvGALDATRA_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0) gvGALDATRA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
             }
 
-            SplashScreenManager.CloseOverlayForm(ssfh);
+            SplashScreenManager.CloseOverlayForm(handle);
         }
 
         private void gvGALDATRA_SupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)

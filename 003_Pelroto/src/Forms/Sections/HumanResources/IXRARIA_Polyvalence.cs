@@ -281,7 +281,7 @@ namespace Pelroto.Forms.Sections.HumanResources
         {
             // A black overlay covers the form while the query runs on the UI thread. It is closed
             // at the end of this method.
-            IOverlaySplashScreenHandle showOverlayForm = SplashScreenManager.ShowOverlayForm((Control)this, new OverlayWindowOptions()
+            IOverlaySplashScreenHandle showOverlayForm = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions()
             {
                 BackColor = Color.Black
             });

@@ -35,7 +35,7 @@ namespace Pelroto.Forms.Sections.MouldMaintenance.FormsDIZAYN_MouldAcceptance
             // Clear() has just replaced dtQuestions with an empty table, so this check always
             // passes and every call reloads from the database, ordered by RowNumber.
             if (dtQuestions.Rows.Count == 0) dtQuestions = dbt.Run_RunSQLQueryPelroto("SELECT RowNumber AS 'Satır No', Question AS 'Soru' FROM MOULDMAINTENANCE_MOULD_ACCEPTANCE_QUESTIONS ORDER BY RowNumber; ", true);
-            DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle ndc = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
+            DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
             // Columns from the query can arrive read-only; clearing the flag lets the grid write
             // edits and new rows back into the table.
             foreach (DataColumn col in dtQuestions.Columns) col.ReadOnly = false;
@@ -78,7 +78,7 @@ namespace Pelroto.Forms.Sections.MouldMaintenance.FormsDIZAYN_MouldAcceptance
             {
                 gvDIZAYN_MouldAcceptance_Questions.Columns["Satır No"].Visible = false;
             }
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(ndc);
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
         }
         private void gv_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
@@ -128,7 +128,7 @@ namespace Pelroto.Forms.Sections.MouldMaintenance.FormsDIZAYN_MouldAcceptance
         }
         private bool Save()
         {
-            DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle ndc = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
+            DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
 
             try
             {
@@ -139,16 +139,16 @@ namespace Pelroto.Forms.Sections.MouldMaintenance.FormsDIZAYN_MouldAcceptance
                 {
                     // The overlay is closed on every path before returning, and before any message
                     // box so the box is not hidden behind it.
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(ndc);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
                     return true;
                 }
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(ndc);
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Kayıt İşlemi Gerçekleşmedi.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             catch (Exception ex)
             {
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(ndc);
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
