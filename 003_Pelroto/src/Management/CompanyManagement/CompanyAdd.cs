@@ -59,12 +59,12 @@ namespace Pelroto.Management.CompanyManagement
                 }
                 else
                 {
-                    DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle IOverlay;
+                    DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle;
                     DevExpress.XtraSplashScreen.OverlayWindowOptions Overlay = new DevExpress.XtraSplashScreen.OverlayWindowOptions()
                     {
                         BackColor = System.Drawing.Color.Black
                     };
-                    IOverlay = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, Overlay);
+                    handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, Overlay);
 
                     CompanyModel ProcessAdd = new CompanyModel();
                     ProcessAdd.CompanyName = txtCompanyName.Text;
@@ -114,7 +114,7 @@ namespace Pelroto.Management.CompanyManagement
                     // The overlay is closed before either message box so the box is not hidden
                     // behind the black cover. An exception thrown by CompanyAdd skips this line
                     // and leaves the overlay up.
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(IOverlay);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
                     if (ProcessAddResult.ResultBit)
                     {
                         XtraMessageBox.Show(strings.MSG_COMPANYADD_00003, strings.MSG_INFORMATION, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -160,12 +160,12 @@ namespace Pelroto.Management.CompanyManagement
 
             glueERPId.EditValue = ManagementLogin.Manager.Company.ERP.ERPId;
 
-            DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle IOverlay;
+            DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle;
             DevExpress.XtraSplashScreen.OverlayWindowOptions Overlay = new DevExpress.XtraSplashScreen.OverlayWindowOptions()
             {
                 BackColor = System.Drawing.Color.Black
             };
-            IOverlay = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, Overlay);
+            handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, Overlay);
 
             SectionFormList = dbt.GetSectionFormList();
             // Captions are set after the data load but before grid setup, so the view caption is
@@ -201,7 +201,7 @@ namespace Pelroto.Management.CompanyManagement
             gvSectionFormList.OptionsView.ColumnAutoWidth = true;
             gvSectionFormList.OptionsView.ShowFooter = false;
             gvSectionFormList.ColumnPanelRowHeight = 25;
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(IOverlay);
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
         }
 
         private void bwGetSectionFormList_DoWork(object sender, DoWorkEventArgs e)

@@ -340,7 +340,7 @@ namespace Pelroto.Management.UserManagement
             CompanyModel selectedCompany = dbt.GetCompany(Convert.ToInt32(glueCompanyId.EditValue));
             // The sub-company grid appears only for this ERPId; for any other value it is hidden
             // and nothing is loaded.
-            if (selectedCompany.ERP.ERPId == 2)
+            if (selectedCompany.ERP.ERPId == (int)ENT.SIMINT)
             {
                 gcSubCompanies.Visible = true;
                 // Connection details are looked up for the current calendar year, passed as a

@@ -218,7 +218,7 @@ namespace Pelroto.Management.UserManagement
 
         private void UserUpdate_Load(System.Object sender, System.EventArgs e)
         {
-            IOverlaySplashScreenHandle getmoviestypesHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
 
             User = dbt.GetUser(UserId);
@@ -354,7 +354,7 @@ namespace Pelroto.Management.UserManagement
                 glueCompanyId.Enabled = false;
             }
             DefineCaptions();
-            SplashScreenManager.CloseOverlayForm(getmoviestypesHandle);
+            SplashScreenManager.CloseOverlayForm(handle);
         }
 
         private void gvSectionFormList_CustomDrawGroupRow(object sender, RowObjectCustomDrawEventArgs e)
@@ -414,7 +414,7 @@ namespace Pelroto.Management.UserManagement
             gvSectionFormList.ColumnPanelRowHeight = 25;
 
             CompanyModel Company = dbt.GetCompany(Convert.ToInt32(glueCompanyId.EditValue));
-            if (Company.ERP.ERPId==2)
+            if (Company.ERP.ERPId==(int)ENT.SIMINT)
             {
                 gcSubCompanies.Visible = true;
                 CompanyConnectionModel CurrentCompanyConnection = dbt.GetCompanyConnectionInformation(Company.CompanyId, DateTime.Now.Year.ToString());
