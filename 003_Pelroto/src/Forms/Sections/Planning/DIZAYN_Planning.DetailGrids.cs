@@ -149,10 +149,10 @@ namespace Pelroto.Forms.Sections.Planning {
             uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_Planning_Workorders);
             gvDIZAYN_Planning_Workorders.OptionsView.ShowFooter = false;
 
-            gvDIZAYN_Planning_Workorders.Appearance.HeaderPanel.Font = new Font("Tahoma", (float)8, FontStyle.Bold);
+            gvDIZAYN_Planning_Workorders.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);
             // Only this second assignment has an effect; the font set just above is replaced right
             // away.
-            gvDIZAYN_Planning_Workorders.Appearance.HeaderPanel.Font = new Font("Tahoma", (float)9, FontStyle.Bold);
+            gvDIZAYN_Planning_Workorders.Appearance.HeaderPanel.Font = new Font("Tahoma", 9, FontStyle.Bold);
             gvDIZAYN_Planning_Workorders.ColumnPanelRowHeight = 40;
 
             // The filter must be an exact match because stock codes can be prefixes of one
@@ -215,8 +215,8 @@ namespace Pelroto.Forms.Sections.Planning {
             uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_Planning_PurchaseOrdersDetails);
             gvDIZAYN_Planning_PurchaseOrdersDetails.OptionsView.ShowFooter = false;
 
-            gvDIZAYN_Planning_PurchaseOrdersDetails.Appearance.HeaderPanel.Font = new Font("Tahoma", (float)8, FontStyle.Bold);
-            gvDIZAYN_Planning_PurchaseOrdersDetails.Appearance.HeaderPanel.Font = new Font("Tahoma", (float)9, FontStyle.Bold);
+            gvDIZAYN_Planning_PurchaseOrdersDetails.Appearance.HeaderPanel.Font = new Font("Tahoma", 8, FontStyle.Bold);
+            gvDIZAYN_Planning_PurchaseOrdersDetails.Appearance.HeaderPanel.Font = new Font("Tahoma", 9, FontStyle.Bold);
             gvDIZAYN_Planning_PurchaseOrdersDetails.ColumnPanelRowHeight = 40;
 
             // Exact match keeps component rows of other products whose codes share a prefix out of

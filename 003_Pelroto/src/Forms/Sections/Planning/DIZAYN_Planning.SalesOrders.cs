@@ -64,12 +64,12 @@ namespace Pelroto.Forms.Sections.Planning
             // Every detail grid's auto-filter is reset to a single space before the early return
             // below. This keeps them from still showing the previous stock's rows when no data row
             // is focused.
-            gvDIZAYN_Planning_SalesOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)" ");
-            gvDIZAYN_Planning_PurchaseOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)" ");
-            gvDIZAYN_Planning_Workorders.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)" ");
-            gvDIZAYN_Planning_RawMaterials.SetRowCellValue(GridControl.AutoFilterRowHandle, "Mamul Stok Kodu", (object)" ");
-            gvDIZAYN_Planning_SalesTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)" ");
-            gvDIZAYN_Planning_PurchaseTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)" ");
+            gvDIZAYN_Planning_SalesOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
+            gvDIZAYN_Planning_PurchaseOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
+            gvDIZAYN_Planning_Workorders.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
+            gvDIZAYN_Planning_RawMaterials.SetRowCellValue(GridControl.AutoFilterRowHandle, "Mamul Stok Kodu", " ");
+            gvDIZAYN_Planning_SalesTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
+            gvDIZAYN_Planning_PurchaseTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", " ");
             // Negative handles belong to group rows, the auto-filter row or an invalid focus, so
             // no cell is read from them. The labels, pictures and filters stay as just cleared.
             if (e.FocusedRowHandle <= -1)
@@ -83,7 +83,7 @@ namespace Pelroto.Forms.Sections.Planning
             // "n0" rounds to whole numbers with culture group separators, for example 12500.6
             // shows as "12,501" under an invariant-style culture.
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Üretim Miktarı") != DBNull.Value)
-                lblProductionQuantity.Text = string.Format("{0:n0}", (object)Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Son Üretim Miktarı")));
+                lblProductionQuantity.Text = string.Format("{0:n0}", Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Son Üretim Miktarı")));
             // The unit label is filled only when a last production quantity exists, so a unit
             // never appears without a quantity. The same rule applies to sales and purchases
             // below.
@@ -96,7 +96,7 @@ namespace Pelroto.Forms.Sections.Planning
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Satış Cari Hesap Adı") != DBNull.Value)
                 lblSalesCurrentName.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Son Satış Cari Hesap Adı").ToString();
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Satış Miktarı") != DBNull.Value)
-                lblSalesQuantity.Text = string.Format("{0:n0}", (object)Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Son Satış Miktarı")));
+                lblSalesQuantity.Text = string.Format("{0:n0}", Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Son Satış Miktarı")));
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Satış Miktarı") != DBNull.Value)
                 lblSalesUnit.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Birim").ToString();
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Tarihi") != DBNull.Value)
@@ -106,7 +106,7 @@ namespace Pelroto.Forms.Sections.Planning
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Cari Hesap Adı") != DBNull.Value)
                 lblPurchaseCurrentName.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Cari Hesap Adı").ToString();
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Miktarı") != DBNull.Value)
-                lblPurchaseQuantity.Text = string.Format("{0:n0}", (object)Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Miktarı")));
+                lblPurchaseQuantity.Text = string.Format("{0:n0}", Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Miktarı")));
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Son Alış Miktarı") != DBNull.Value)
                 lblPurchaseUnit.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Birim").ToString();
             // The stock code is trimmed because it also feeds the picture file name and the filter
@@ -119,17 +119,17 @@ namespace Pelroto.Forms.Sections.Planning
                 lcSector.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Sektör").ToString();
             // The warranty period is shown as whole days, for example 365 becomes "365 Gün".
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Ürün Garanti Süresi") != DBNull.Value)
-                lcExpirationDate.Text = string.Format("{0:n0} Gün", (object)Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Ürün Garanti Süresi")));
+                lcExpirationDate.Text = string.Format("{0:n0} Gün", Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Ürün Garanti Süresi")));
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Malzeme Cinsi") != DBNull.Value)
                 lcMaterialType.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Malzeme Cinsi").ToString();
-            string str1 = "";
+            string mouldLocation = "";
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Kalıp Lokasyonu") != DBNull.Value)
-                str1 = sender1.GetRowCellValue(e.FocusedRowHandle, "Kalıp Lokasyonu").ToString();
+                mouldLocation = sender1.GetRowCellValue(e.FocusedRowHandle, "Kalıp Lokasyonu").ToString();
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Kalıp Lokasyonu") != DBNull.Value)
-                lcMouldLocation.Text = str1;
+                lcMouldLocation.Text = mouldLocation;
             // The net weight keeps two decimals, for example 12.5 shows as "12.50 gr".
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Net Ağırlık (gr)") != DBNull.Value)
-                lcNetWeight.Text = string.Format("{0:n2} gr", (object)Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Net Ağırlık (gr)")));
+                lcNetWeight.Text = string.Format("{0:n2} gr", Convert.ToDouble(sender1.GetRowCellValue(e.FocusedRowHandle, "Net Ağırlık (gr)")));
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Shore") != DBNull.Value)
                 lcShore.Text = sender1.GetRowCellValue(e.FocusedRowHandle, "Shore").ToString();
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Gramaj Onaylı mı?") != DBNull.Value)
@@ -140,19 +140,19 @@ namespace Pelroto.Forms.Sections.Planning
                 else
                     lcWeightConfirm.Text = "HAYIR";
             }
-            string str2 = "";
+            string witnessSample = "";
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Şahit Numune Lokasyonu") != DBNull.Value)
-                str2 += sender1.GetRowCellValue(e.FocusedRowHandle, "Şahit Numune Lokasyonu").ToString();
+                witnessSample += sender1.GetRowCellValue(e.FocusedRowHandle, "Şahit Numune Lokasyonu").ToString();
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Şahit Numune Tarihi") != DBNull.Value)
             {
                 // The " / " separator is added only when a location was written first. Location
                 // and date give "A-12 / dd.MM.yyyy", a date alone gives just the date, and neither
                 // gives an empty label.
-                if (!string.IsNullOrWhiteSpace(str2))
-                    str2 += " / ";
-                str2 += Convert.ToDateTime(sender1.GetRowCellValue(e.FocusedRowHandle, "Şahit Numune Tarihi")).ToString("dd.MM.yyyy");
+                if (!string.IsNullOrWhiteSpace(witnessSample))
+                    witnessSample += " / ";
+                witnessSample += Convert.ToDateTime(sender1.GetRowCellValue(e.FocusedRowHandle, "Şahit Numune Tarihi")).ToString("dd.MM.yyyy");
             }
-            lcWittnessSampleLocationDate.Text = str2;
+            lcWittnessSampleLocationDate.Text = witnessSample;
             if (sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu") != DBNull.Value)
             {
                 string text = sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim();
@@ -166,7 +166,7 @@ namespace Pelroto.Forms.Sections.Planning
                         peStock.Image = new Bitmap((Image)src);
                         // Tag keeps the stock code whose picture is shown, and the double-click
                         // handler rebuilds the file path from it.
-                        peStock.Tag = (object)text;
+                        peStock.Tag = text;
                     }
                 }
             }
@@ -181,7 +181,7 @@ namespace Pelroto.Forms.Sections.Planning
                     using (var src = new Bitmap("\\\\203.0.113.10\\images\\MAMUL RESİMLERİ\\" + text + ".jpg"))
                     {
                         peStock.Image = new Bitmap((Image)src);
-                        peStock.Tag = (object)text;
+                        peStock.Tag = text;
                     }
                 }
             }
@@ -189,12 +189,12 @@ namespace Pelroto.Forms.Sections.Planning
             // Sales order details are filtered only for rows whose "Seviye" is 0. The other grids
             // below are filtered by the focused stock code at every level.
             if (Convert.ToInt32(sender1.GetRowCellValue(e.FocusedRowHandle, "Seviye")) == 0)
-                gvDIZAYN_Planning_SalesOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
-            gvDIZAYN_Planning_PurchaseOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
-            gvDIZAYN_Planning_Workorders.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
-            gvDIZAYN_Planning_RawMaterials.SetRowCellValue(GridControl.AutoFilterRowHandle, "Mamul Stok Kodu", (object)sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
-            gvDIZAYN_Planning_SalesTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
-            gvDIZAYN_Planning_PurchaseTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", (object)sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
+                gvDIZAYN_Planning_SalesOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
+            gvDIZAYN_Planning_PurchaseOrdersDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
+            gvDIZAYN_Planning_Workorders.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
+            gvDIZAYN_Planning_RawMaterials.SetRowCellValue(GridControl.AutoFilterRowHandle, "Mamul Stok Kodu", sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
+            gvDIZAYN_Planning_SalesTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
+            gvDIZAYN_Planning_PurchaseTransactions.SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", sender1.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString().Trim());
         }
         private void peStock_MouseDoubleClick(object sender, MouseEventArgs e)
         {

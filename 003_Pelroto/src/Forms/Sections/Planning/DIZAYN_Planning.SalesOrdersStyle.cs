@@ -107,7 +107,7 @@ namespace Pelroto.Forms.Sections.Planning
                     #endregion
                     #region Hücre Font Stili
                     // A new Font object is created for every styled cell on every paint.
-                    e.Appearance.Font = new Font("Tahoma", (float)8, FontStyle.Bold);
+                    e.Appearance.Font = new Font("Tahoma", 8, FontStyle.Bold);
                     #endregion
                 }
                 else if (e.Column.FieldName == "U/S/O")
