@@ -107,14 +107,14 @@ namespace Pelroto.Forms
                 cbePeriod.Properties.Items.Add(i);
             }
             cbePeriod.Text = System.DateTime.Now.Year.ToString();            
-            object obj1 = registryKey.GetValue("Username") ?? "";
-            object str = registryKey.GetValue("Password") ?? "";
+            object savedUsername = registryKey.GetValue("Username") ?? "";
+            object savedPassword = registryKey.GetValue("Password") ?? "";
             // Saved values fill the form only when both a username and a password are stored.
             // Focus then moves to the login button so Enter logs in at once.
-            if (!string.IsNullOrWhiteSpace((obj1 ?? "").ToString()) && !string.IsNullOrWhiteSpace(str.ToString()))
+            if (!string.IsNullOrWhiteSpace((savedUsername ?? "").ToString()) && !string.IsNullOrWhiteSpace(savedPassword.ToString()))
             {
-                txtUsername.Text = (obj1 ?? "").ToString();
-                txtPassword.Text = UnprotectPassword((str ?? "").ToString());
+                txtUsername.Text = (savedUsername ?? "").ToString();
+                txtPassword.Text = UnprotectPassword((savedPassword ?? "").ToString());
                 ceRememberMe.Checked = registryKey.GetValue("RememberMe").ToString() == null ? false : Convert.ToBoolean(registryKey.GetValue("RememberMe").ToString());
                 cbeLanguage.Text = (registryKey.GetValue("Language") ?? "").ToString();
                 ActiveControl = (Control)btnLogin;
