@@ -469,7 +469,7 @@ namespace Pelroto.Classes
         {
             try
             {
-                var dataSet = new DataTable();
+                var dt = new DataTable();
 
                 var ds = SqlHelper.ExecuteDataset(GetConnectionStringERP(),
                     CommandType.StoredProcedure,
@@ -477,9 +477,9 @@ namespace Pelroto.Classes
                 );
 
                 if (DataSetHasATableAndOneOrMoreRows(ds))
-                    dataSet = ds.Tables[0];
+                    dt = ds.Tables[0];
 
-                return dataSet;
+                return dt;
             }
             catch (Exception ex)
             {

@@ -444,8 +444,7 @@ namespace Pelroto.Classes
                         SectionFormList.Add(SectionForm);
                     }
                 }
-                SectionFormList = SectionFormList.AsEnumerable().OrderBy(x => x.SectionCaption).ToList();
-                return SectionFormList;
+                return SectionFormList.AsEnumerable().OrderBy(x => x.SectionCaption).ToList();
             }
             catch (Exception ex)
             {
