@@ -56,7 +56,7 @@ namespace Pelroto.Classes
                 return new List<T> { baseModel };
             else return new List<T>();
         }
-        public static string ToTurkish(this string str)
+        public static string ToAsciiLetters(this string str)
         {
             str = str.Replace("ı", "i");
             str = str.Replace("ö", "o");

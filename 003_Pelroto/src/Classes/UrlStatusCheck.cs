@@ -6,7 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace Pelroto.Classes
 {
-    public class USC
+    public class UrlStatusCheck
     {
         /// <summary>
         /// Returns "OK", "NOK" or "BAKIM". A malformed or relative url makes new Uri throw before
