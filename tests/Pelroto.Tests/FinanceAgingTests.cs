@@ -152,8 +152,8 @@ namespace Pelroto.Tests
                     Aging(form, "320.T8S", "320.T8S", "Aylık", currency);
                     Ui.Call(form, "gv" + name + "_FocusedRowChanged", Ui.Field<GridView>(form, "gv" + name), new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, 0));
                     var detail = Ui.Field<GridView>(form, "gv" + name + "_Detail");
-                    int a1 = Enumerable.Range(0, detail.DataRowCount).First(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No")) == "T8-A1");
-                    Ui.Call(form, "gv" + name + "_Detail_FocusedRowChanged", detail, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, a1));
+                    int invoiceRow = Enumerable.Range(0, detail.DataRowCount).First(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No")) == "T8-A1");
+                    Ui.Call(form, "gv" + name + "_Detail_FocusedRowChanged", detail, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(-1, invoiceRow));
                     shown = Ui.Field<DevExpress.XtraPdfViewer.PdfViewer>(form, "pvDocument").DocumentFilePath;
                 });
                 System.IO.Directory.Delete(period, true);

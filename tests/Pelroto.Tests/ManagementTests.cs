@@ -259,8 +259,8 @@ namespace Pelroto.Tests
                     var gv = Ui.Field<GridView>(l, "gvCompanyList");
                     var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(l, "gcCompanyList").Controls.OfType<DataGridView>().Single();
                     headers = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
-                    int name = headers.ToList().IndexOf(gv.Columns["CompanyName"].Caption), picture = headers.ToList().IndexOf(gv.Columns["Logo"].Caption);
-                    shown = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[name].FormattedValue, "LOGOLU")).Cells[picture].FormattedValue;
+                    int nameColumn = headers.ToList().IndexOf(gv.Columns["CompanyName"].Caption), pictureColumn = headers.ToList().IndexOf(gv.Columns["Logo"].Caption);
+                    shown = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[nameColumn].FormattedValue, "LOGOLU")).Cells[pictureColumn].FormattedValue;
                 }));
             Assert.DoesNotContain(headers, h => h.StartsWith("System.") || h == "SectionFormList" || h == "SubCompanies");
             Assert.Equal(new Size(8, 8), Assert.IsAssignableFrom<Image>(shown).Size);
