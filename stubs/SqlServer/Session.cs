@@ -469,12 +469,12 @@ sealed partial class Session : IDisposable
         if (v == null) return true;
         switch (t.Kind)
         {
-            case TK.Int: return v is long l ? t.Size == 8 || t.Size == 4 && l is >= int.MinValue and <= int.MaxValue || t.Size == 2 && l is >= short.MinValue and <= short.MaxValue || t.Size == 1 && l is >= 0 and <= 255 : v is double d ? d == Math.Truncate(d) && Math.Abs(d) < 2e9 : v is string s && long.TryParse(s.Trim(), out _);
-            case TK.Bit: return v is long or double || v is string s2 && (long.TryParse(s2, out _) || bool.TryParse(s2, out _));
-            case TK.Float: case TK.Decimal: return v is long or double || v is string s3 && Values.TryNumber(s3, out _);
-            case TK.DateTime: case TK.Date: return v is string && Values.ToDate(v) != null;
-            case TK.Time: return v is string && Values.ToTime(v) != null;
-            case TK.Binary: return true;
+            case TypeKind.Int: return v is long l ? t.Size == 8 || t.Size == 4 && l is >= int.MinValue and <= int.MaxValue || t.Size == 2 && l is >= short.MinValue and <= short.MaxValue || t.Size == 1 && l is >= 0 and <= 255 : v is double d ? d == Math.Truncate(d) && Math.Abs(d) < 2e9 : v is string s && long.TryParse(s.Trim(), out _);
+            case TypeKind.Bit: return v is long or double || v is string s2 && (long.TryParse(s2, out _) || bool.TryParse(s2, out _));
+            case TypeKind.Float: case TypeKind.Decimal: return v is long or double || v is string s3 && Values.TryNumber(s3, out _);
+            case TypeKind.DateTime: case TypeKind.Date: return v is string && Values.ToDate(v) != null;
+            case TypeKind.Time: return v is string && Values.ToTime(v) != null;
+            case TypeKind.Binary: return true;
             default: return true;
         }
     }

@@ -35,7 +35,7 @@ sealed partial class Session
                     var name = "@" + Interlocked.Increment(ref tempSeq) + s.Body.VariableName.Value;
                     CreateTable("temp", name, s.Body.Definition, f);
                     f.Temps.Add(name);
-                    f.Vars[s.Body.VariableName.Value] = new Var { Type = new SqlType(TK.Table), TableName = name };
+                    f.Vars[s.Body.VariableName.Value] = new Var { Type = new SqlType(TypeKind.Table), TableName = name };
                     break;
                 }
             case SetVariableStatement s:
@@ -187,10 +187,10 @@ sealed partial class Session
         {
             if (v.Value == null || val == null) return null;
             if (k == AssignmentKind.AddEquals)
-                val = v.Type.IsString ? Values.ToText(v.Value) + Values.ToText(val) : v.Type.Kind == TK.Int ? (object)(Values.ToLong(v.Value) + Values.ToLong(val)) : Values.ToDouble(v.Value) + Values.ToDouble(val);
-            else if (k == AssignmentKind.SubtractEquals) val = v.Type.Kind == TK.Int ? (object)(Values.ToLong(v.Value) - Values.ToLong(val)) : Values.ToDouble(v.Value) - Values.ToDouble(val);
-            else if (k == AssignmentKind.MultiplyEquals) val = v.Type.Kind == TK.Int ? (object)(Values.ToLong(v.Value) * Values.ToLong(val)) : Values.ToDouble(v.Value) * Values.ToDouble(val);
-            else if (k == AssignmentKind.DivideEquals) val = v.Type.Kind == TK.Int ? (object)(Values.ToLong(v.Value) / Values.ToLong(val)) : Values.ToDouble(v.Value) / Values.ToDouble(val);
+                val = v.Type.IsString ? Values.ToText(v.Value) + Values.ToText(val) : v.Type.Kind == TypeKind.Int ? (object)(Values.ToLong(v.Value) + Values.ToLong(val)) : Values.ToDouble(v.Value) + Values.ToDouble(val);
+            else if (k == AssignmentKind.SubtractEquals) val = v.Type.Kind == TypeKind.Int ? (object)(Values.ToLong(v.Value) - Values.ToLong(val)) : Values.ToDouble(v.Value) - Values.ToDouble(val);
+            else if (k == AssignmentKind.MultiplyEquals) val = v.Type.Kind == TypeKind.Int ? (object)(Values.ToLong(v.Value) * Values.ToLong(val)) : Values.ToDouble(v.Value) * Values.ToDouble(val);
+            else if (k == AssignmentKind.DivideEquals) val = v.Type.Kind == TypeKind.Int ? (object)(Values.ToLong(v.Value) / Values.ToLong(val)) : Values.ToDouble(v.Value) / Values.ToDouble(val);
         }
         return Values.Coerce(val, v.Type, 0, et);
     }
@@ -310,8 +310,8 @@ sealed partial class Session
 
     static string DeclOf(SqlType t) => t.Kind switch
     {
-        TK.Int => t.Size == 8 ? "BIGINT" : "INT", TK.Bit => "BIT", TK.Float => "FLOAT", TK.Decimal => $"DECIMAL({t.Prec},{t.Scale})", TK.DateTime => "DATETIME",
-        TK.Date => "DATE", TK.Time => "TIME", TK.Binary => "VARBINARY(-1)", _ => "NVARCHAR(-1) COLLATE SSCI"
+        TypeKind.Int => t.Size == 8 ? "BIGINT" : "INT", TypeKind.Bit => "BIT", TypeKind.Float => "FLOAT", TypeKind.Decimal => $"DECIMAL({t.Prec},{t.Scale})", TypeKind.DateTime => "DATETIME",
+        TypeKind.Date => "DATE", TypeKind.Time => "TIME", TypeKind.Binary => "VARBINARY(-1)", _ => "NVARCHAR(-1) COLLATE SSCI"
     };
 
     // ---- INSERT ----

@@ -243,14 +243,14 @@ sealed class TdsConnection : IResultSink
             w.Write(0); w.Write((short)0x0009); // user type; flags: nullable, updatable unknown
             switch (c.Type.Kind)
             {
-                case TK.Int: w.Write((byte)0x26); w.Write((byte)c.Type.Size); break;
-                case TK.Bit: w.Write((byte)0x68); w.Write((byte)1); break;
-                case TK.Float: w.Write((byte)0x6D); w.Write((byte)8); break;
-                case TK.Decimal: w.Write((byte)0x6A); w.Write((byte)17); w.Write((byte)38); w.Write((byte)c.Type.Scale); break;
-                case TK.DateTime: w.Write((byte)0x6F); w.Write((byte)8); break;
-                case TK.Date: w.Write((byte)0x28); break;
-                case TK.Time: w.Write((byte)0x29); w.Write((byte)7); break;
-                case TK.Binary:
+                case TypeKind.Int: w.Write((byte)0x26); w.Write((byte)c.Type.Size); break;
+                case TypeKind.Bit: w.Write((byte)0x68); w.Write((byte)1); break;
+                case TypeKind.Float: w.Write((byte)0x6D); w.Write((byte)8); break;
+                case TypeKind.Decimal: w.Write((byte)0x6A); w.Write((byte)17); w.Write((byte)38); w.Write((byte)c.Type.Scale); break;
+                case TypeKind.DateTime: w.Write((byte)0x6F); w.Write((byte)8); break;
+                case TypeKind.Date: w.Write((byte)0x28); break;
+                case TypeKind.Time: w.Write((byte)0x29); w.Write((byte)7); break;
+                case TypeKind.Binary:
                     plp[i] = rows.Any(r => r[i] is byte[] b && b.Length > 8000);
                     w.Write((byte)0xA5); w.Write((ushort)(plp[i] ? 0xFFFF : 8000)); break;
                 default:
@@ -271,19 +271,19 @@ sealed class TdsConnection : IResultSink
     {
         switch (t.Kind)
         {
-            case TK.Int:
+            case TypeKind.Int:
                 if (v == null) { w.Write((byte)0); break; }
                 long l = Values.ToLong(v);
                 w.Write((byte)t.Size);
                 if (t.Size == 1) w.Write((byte)l); else if (t.Size == 2) w.Write((short)l); else if (t.Size == 4) w.Write((int)l); else w.Write(l);
                 break;
-            case TK.Bit:
+            case TypeKind.Bit:
                 if (v == null) { w.Write((byte)0); break; }
                 w.Write((byte)1); w.Write((byte)(Values.ToLong(v) != 0 ? 1 : 0)); break;
-            case TK.Float:
+            case TypeKind.Float:
                 if (v == null) { w.Write((byte)0); break; }
                 w.Write((byte)8); w.Write(Values.ToDouble(v)); break;
-            case TK.Decimal:
+            case TypeKind.Decimal:
                 {
                     if (v == null) { w.Write((byte)0); break; }
                     decimal d = Math.Round(Values.ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero);
@@ -292,7 +292,7 @@ sealed class TdsConnection : IResultSink
                     w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1)); w.Write(bytes);
                     break;
                 }
-            case TK.DateTime:
+            case TypeKind.DateTime:
                 {
                     if (v == null || Values.ToDate(v) is not DateTime dt) { w.Write((byte)0); break; }
                     int days = (dt.Date - new DateTime(1900, 1, 1)).Days;
@@ -301,21 +301,21 @@ sealed class TdsConnection : IResultSink
                     w.Write((byte)8); w.Write(days); w.Write((uint)ticks);
                     break;
                 }
-            case TK.Date:
+            case TypeKind.Date:
                 {
                     if (v == null || Values.ToDate(v) is not DateTime dt) { w.Write((byte)0); break; }
                     int days = (dt.Date - DateTime.MinValue).Days;
                     w.Write((byte)3); w.Write((byte)days); w.Write((byte)(days >> 8)); w.Write((byte)(days >> 16));
                     break;
                 }
-            case TK.Time:
+            case TypeKind.Time:
                 {
                     if (v == null || Values.ToTime(v) is not TimeSpan ts) { w.Write((byte)0); break; }
                     long u = ts.Ticks % TimeSpan.TicksPerDay;
                     w.Write((byte)5); for (int k = 0; k < 5; k++) w.Write((byte)(u >> (8 * k)));
                     break;
                 }
-            case TK.Binary:
+            case TypeKind.Binary:
                 {
                     byte[] b = v == null ? null : v as byte[] ?? Encoding.UTF8.GetBytes(Values.ToText(v));
                     WriteBytes(b, plp); break;
@@ -415,21 +415,21 @@ sealed class TdsReader
         byte tt = U8();
         switch (tt)
         {
-            case 0x26: { int n = U8(); var k = n == 8 ? SqlType.BigInt : n == 2 ? new SqlType(TK.Int, 2) : n == 1 ? new SqlType(TK.Int, 1) : SqlType.Int;
+            case 0x26: { int n = U8(); var k = n == 8 ? SqlType.BigInt : n == 2 ? new SqlType(TypeKind.Int, 2) : n == 1 ? new SqlType(TypeKind.Int, 1) : SqlType.Int;
                     return (k, () => { int l = U8(); return l == 0 ? null : l == 1 ? (object)(long)U8() : l == 2 ? (long)(short)U16() : l == 4 ? (long)I32() : I64(); }); }
             case 0x68: U8(); return (SqlType.Bit, () => U8() == 0 ? null : (object)(long)U8());
             case 0x6D: U8(); return (SqlType.Float, () => { int l = U8(); if (l == 0) return null; if (l == 4) { var f = BitConverter.ToSingle(m, Pos); Pos += 4; return (double)f; } var d = BitConverter.ToDouble(m, Pos); Pos += 8; return d; });
             case 0x6A: case 0x6C:
                 {
                     U8(); int prec = U8(), scale = U8();
-                    return (new SqlType(TK.Decimal, 0, prec, scale), () =>
+                    return (new SqlType(TypeKind.Decimal, 0, prec, scale), () =>
                     {
                         int l = U8(); if (l == 0) return null;
                         int sign = U8(); var mag = new BigInteger(Bytes(l - 1).Concat(new byte[] { 0 }).ToArray());
                         double d = (double)mag / Math.Pow(10, scale); return sign == 0 ? -d : d;
                     });
                 }
-            case 0x6E: { U8(); return (new SqlType(TK.Decimal, 0, 19, 4), () => { int l = U8(); if (l == 0) return null; long v = l == 4 ? I32() : ((long)I32() << 32) | (uint)I32(); return v / 10000.0; }); }
+            case 0x6E: { U8(); return (new SqlType(TypeKind.Decimal, 0, 19, 4), () => { int l = U8(); if (l == 0) return null; long v = l == 4 ? I32() : ((long)I32() << 32) | (uint)I32(); return v / 10000.0; }); }
             case 0x6F:
                 U8(); return (SqlType.DateTime, () =>
                 {
@@ -486,7 +486,7 @@ sealed class TdsReader
                             Chars(U8());
                         }
                     while (true) { byte tok = U8(); if (tok == 0) break; if (tok == 0x10) Bytes(U16() * 2); else if (tok == 0x11) Bytes(U16() * 3); }
-                    return (new SqlType(TK.Table), () =>
+                    return (new SqlType(TypeKind.Table), () =>
                     {
                         while (U8() == 0x01) tv.Rows.Add(readers.Select(r => r()).ToArray());
                         return tv;

@@ -426,7 +426,7 @@ sealed class Translator
     /// <summary>Implicit conversion for comparisons: text against a date or a number is converted to that type.</summary>
     static (string l, string r) Reconcile((string sql, SqlType t) a, (string sql, SqlType t) b)
     {
-        if (a.t.IsDate && b.t.IsDate && a.t.Kind != b.t.Kind && a.t.Kind != TK.Time && b.t.Kind != TK.Time) return ($"ss_dt({a.sql})", $"ss_dt({b.sql})");
+        if (a.t.IsDate && b.t.IsDate && a.t.Kind != b.t.Kind && a.t.Kind != TypeKind.Time && b.t.Kind != TypeKind.Time) return ($"ss_dt({a.sql})", $"ss_dt({b.sql})");
         if (a.t.IsDate && (b.t.IsString || !b.t.Known)) return (a.sql, Conv(b.sql, a.t));
         if (b.t.IsDate && (a.t.IsString || !a.t.Known)) return (Conv(a.sql, b.t), b.sql);
         if (a.t.IsNumber && b.t.IsString) return (a.sql, $"CAST({b.sql} AS NUMERIC)");
@@ -438,8 +438,8 @@ sealed class Translator
 
     static string TypeName(SqlType t) => t.Kind switch
     {
-        TK.Int => t.Size == 8 ? "bigint" : t.Size == 2 ? "smallint" : t.Size == 1 ? "tinyint" : "int", TK.Bit => "bit", TK.Float => "float", TK.Decimal => $"decimal({t.Prec},{t.Scale})",
-        TK.DateTime => "datetime", TK.Date => "date", TK.Time => "time", TK.Binary => "varbinary", TK.String => "nvarchar", _ => ""
+        TypeKind.Int => t.Size == 8 ? "bigint" : t.Size == 2 ? "smallint" : t.Size == 1 ? "tinyint" : "int", TypeKind.Bit => "bit", TypeKind.Float => "float", TypeKind.Decimal => $"decimal({t.Prec},{t.Scale})",
+        TypeKind.DateTime => "datetime", TypeKind.Date => "date", TypeKind.Time => "time", TypeKind.Binary => "varbinary", TypeKind.String => "nvarchar", _ => ""
     };
 
     // ================= scalar =================
@@ -450,10 +450,10 @@ sealed class Translator
         switch (e)
         {
             case null: return ("NULL", SqlType.Unknown);
-            case IntegerLiteral i: return (i.Value, long.TryParse(i.Value, out var iv) && iv is >= int.MinValue and <= int.MaxValue ? SqlType.Int : new SqlType(TK.Decimal, 0, 38, 0));
-            case NumericLiteral n: { int dot = n.Value.IndexOf('.'); int sc = dot < 0 ? 0 : n.Value.Length - dot - 1; return (n.Value.StartsWith(".") ? "0" + n.Value : n.Value, new SqlType(TK.Decimal, 0, 38, sc)); }
+            case IntegerLiteral i: return (i.Value, long.TryParse(i.Value, out var iv) && iv is >= int.MinValue and <= int.MaxValue ? SqlType.Int : new SqlType(TypeKind.Decimal, 0, 38, 0));
+            case NumericLiteral n: { int dot = n.Value.IndexOf('.'); int sc = dot < 0 ? 0 : n.Value.Length - dot - 1; return (n.Value.StartsWith(".") ? "0" + n.Value : n.Value, new SqlType(TypeKind.Decimal, 0, 38, sc)); }
             case RealLiteral r: return (r.Value, SqlType.Float);
-            case MoneyLiteral m: return (m.Value.TrimStart('$'), new SqlType(TK.Decimal, 0, 19, 4));
+            case MoneyLiteral m: return (m.Value.TrimStart('$'), new SqlType(TypeKind.Decimal, 0, 19, 4));
             case StringLiteral sl: return (Lit(sl.Value), SqlType.NVarChar);
             case NullLiteral: return ("NULL", SqlType.Unknown);
             case BinaryLiteral bl: return ("X'" + bl.Value.Substring(2) + (bl.Value.Length % 2 == 1 ? "0" : "") + "'", SqlType.VarBinary);
@@ -601,18 +601,18 @@ sealed class Translator
         {
             case BinaryExpressionType.Add:
                 if (l.t.IsString && (r.t.IsString || !r.t.Known) || r.t.IsString && !l.t.Known) return ($"({l.sql} || {r.sql})", SqlType.NVarChar);
-                if (l.t.Kind is TK.DateTime or TK.Date && (r.t.IsNumber)) return ($"ss_dateadd('day', {r.sql}, {l.sql}, '{TypeName(l.t)}')", l.t);
-                if (r.t.Kind is TK.DateTime or TK.Date && l.t.IsNumber) return ($"ss_dateadd('day', {l.sql}, {r.sql}, '{TypeName(r.t)}')", r.t);
+                if (l.t.Kind is TypeKind.DateTime or TypeKind.Date && (r.t.IsNumber)) return ($"ss_dateadd('day', {r.sql}, {l.sql}, '{TypeName(l.t)}')", l.t);
+                if (r.t.Kind is TypeKind.DateTime or TypeKind.Date && l.t.IsNumber) return ($"ss_dateadd('day', {l.sql}, {r.sql}, '{TypeName(r.t)}')", r.t);
                 if (l.t.IsNumber && r.t.IsNumber) return ($"({l.sql} + {r.sql})", SqlType.Higher(l.t, r.t));
                 return ($"ss_add({l.sql}, {r.sql})", SqlType.Higher(l.t, r.t));
             case BinaryExpressionType.Subtract:
-                if (l.t.Kind is TK.DateTime or TK.Date && r.t.IsNumber) return ($"ss_dateadd('day', -({r.sql}), {l.sql}, '{TypeName(l.t)}')", l.t);
+                if (l.t.Kind is TypeKind.DateTime or TypeKind.Date && r.t.IsNumber) return ($"ss_dateadd('day', -({r.sql}), {l.sql}, '{TypeName(l.t)}')", l.t);
                 return ($"({l.sql} - {r.sql})", SqlType.Higher(l.t, r.t));
             case BinaryExpressionType.Multiply: return ($"({l.sql} * {r.sql})", SqlType.Higher(l.t, r.t));
             case BinaryExpressionType.Divide:
                 {
                     var t = SqlType.Higher(l.t, r.t);
-                    if (t.Kind is TK.Float or TK.Decimal) return ($"(CAST({l.sql} AS REAL) / {r.sql})", t.Kind == TK.Decimal ? new SqlType(TK.Decimal, 0, 38, Math.Max(6, t.Scale)) : t);
+                    if (t.Kind is TypeKind.Float or TypeKind.Decimal) return ($"(CAST({l.sql} AS REAL) / {r.sql})", t.Kind == TypeKind.Decimal ? new SqlType(TypeKind.Decimal, 0, 38, Math.Max(6, t.Scale)) : t);
                     return ($"({l.sql} / {r.sql})", t);
                 }
             case BinaryExpressionType.Modulo: return ($"({l.sql} % {r.sql})", SqlType.Higher(l.t, r.t));
@@ -662,8 +662,8 @@ sealed class Translator
         {
             case "COUNT": case "COUNT_BIG":
                 return (ps.Count == 1 && ps[0] is ColumnReferenceExpression { ColumnType: ColumnType.Wildcard } ? "count(*)" : $"count({distinct}{A(0)})", name == "COUNT" ? SqlType.Int : SqlType.BigInt);
-            case "SUM": { var x = P(0); return ($"sum({distinct}{x.sql})", x.t.Kind == TK.Decimal ? new SqlType(TK.Decimal, 0, 38, x.t.Scale) : x.t.Kind is TK.Bit ? SqlType.Int : x.t); }
-            case "AVG": { var x = P(0); return x.t.Kind == TK.Int ? ($"CAST(avg({distinct}{x.sql}) AS INTEGER)", x.t) : ($"avg({distinct}{x.sql})", x.t.Known ? x.t : SqlType.Float); }
+            case "SUM": { var x = P(0); return ($"sum({distinct}{x.sql})", x.t.Kind == TypeKind.Decimal ? new SqlType(TypeKind.Decimal, 0, 38, x.t.Scale) : x.t.Kind is TypeKind.Bit ? SqlType.Int : x.t); }
+            case "AVG": { var x = P(0); return x.t.Kind == TypeKind.Int ? ($"CAST(avg({distinct}{x.sql}) AS INTEGER)", x.t) : ($"avg({distinct}{x.sql})", x.t.Known ? x.t : SqlType.Float); }
             case "MIN": case "MAX": { var x = P(0); return ($"{name.ToLowerInvariant()}({x.sql})", x.t); }
             case "STDEV": case "STDEVP": case "VAR": case "VARP": throw new NotSupportedException(name);
             case "STRING_AGG": return ($"group_concat({A(0)}, {A(1)})", SqlType.NVarChar);
@@ -697,7 +697,7 @@ sealed class Translator
             case "FLOOR": { var x = P(0); return ($"ss_floor({x.sql})", x.t); }
             case "ABS": { var x = P(0); return ($"abs({x.sql})", x.t); }
             case "SIGN": { var x = P(0); return ($"sign({x.sql})", x.t); }
-            case "POWER": { var x = P(0); return ($"ss_power({x.sql}, {A(1)})", x.t.Kind == TK.Int ? SqlType.Int : SqlType.Float); }
+            case "POWER": { var x = P(0); return ($"ss_power({x.sql}, {A(1)})", x.t.Kind == TypeKind.Int ? SqlType.Int : SqlType.Float); }
             case "SQRT": return ($"ss_sqrt({A(0)})", SqlType.Float);
             case "GETDATE": case "SYSDATETIME": case "CURRENT_TIMESTAMP": case "GETUTCDATE": return ("ss_getdate()", SqlType.DateTime);
             case "DATEADD": { var d = P(2); var t = d.t.IsDate ? d.t : SqlType.DateTime; return ($"ss_dateadd({Lit(Part())}, {A(1)}, {d.sql}, '{TypeName(t)}')", t); }
@@ -714,7 +714,7 @@ sealed class Translator
             case "DB_NAME": return (ps.Count == 0 ? Lit(f.Db) : $"(SELECT name FROM ({Catalog(f.Db, "sys", "databases").Item1}) WHERE database_id = {A(0)})", SqlType.NVarChar);
             case "DB_ID": return (ps.Count == 0 ? $"ss_db_id({Lit(f.Db)})" : $"ss_db_id({A(0)})", SqlType.Int);
             case "OBJECT_ID": return ($"ss_object_id({A(0)}, {(ps.Count > 1 ? A(1) : "NULL")})", SqlType.Int);
-            case "XACT_STATE": return (s.TranCount > 0 ? "1" : "0", new SqlType(TK.Int, 2));
+            case "XACT_STATE": return (s.TranCount > 0 ? "1" : "0", new SqlType(TypeKind.Int, 2));
             case "TYPE_ID": return ($"ss_object_id({A(0)}, 'TT')", SqlType.Int);
             case "SCOPE_IDENTITY": case "IDENT_CURRENT": return (Param(s.LastIdentity), SqlType.Numeric38);
             case "NEWID": return ("ss_newid()", SqlType.NVarChar);

@@ -9,20 +9,20 @@ using Microsoft.Data.Sqlite;
 
 namespace SqlServerStandIn;
 
-enum TK { Unknown, String, Int, Bit, Float, Decimal, DateTime, Date, Time, Binary, Table }
+enum TypeKind { Unknown, String, Int, Bit, Float, Decimal, DateTime, Date, Time, Binary, Table }
 
 sealed class SqlType
 {
-    public readonly TK Kind; public readonly int Size, Prec, Scale;
+    public readonly TypeKind Kind; public readonly int Size, Prec, Scale;
     public bool Fixed; // CHAR(n)/NCHAR(n): values are padded to Size
-    public SqlType(TK k, int size = 0, int prec = 0, int scale = 0) { Kind = k; Size = size; Prec = prec; Scale = scale; }
-    public static readonly SqlType Unknown = new(TK.Unknown), NVarChar = new(TK.String), Int = new(TK.Int, 4), BigInt = new(TK.Int, 8),
-        Bit = new(TK.Bit), Float = new(TK.Float), DateTime = new(TK.DateTime), Date = new(TK.Date), Time = new(TK.Time), VarBinary = new(TK.Binary),
-        Numeric38 = new(TK.Decimal, 0, 38, 0);
-    public bool IsString => Kind == TK.String;
-    public bool IsNumber => Kind is TK.Int or TK.Bit or TK.Float or TK.Decimal;
-    public bool IsDate => Kind is TK.DateTime or TK.Date or TK.Time;
-    public bool Known => Kind != TK.Unknown;
+    public SqlType(TypeKind k, int size = 0, int prec = 0, int scale = 0) { Kind = k; Size = size; Prec = prec; Scale = scale; }
+    public static readonly SqlType Unknown = new(TypeKind.Unknown), NVarChar = new(TypeKind.String), Int = new(TypeKind.Int, 4), BigInt = new(TypeKind.Int, 8),
+        Bit = new(TypeKind.Bit), Float = new(TypeKind.Float), DateTime = new(TypeKind.DateTime), Date = new(TypeKind.Date), Time = new(TypeKind.Time), VarBinary = new(TypeKind.Binary),
+        Numeric38 = new(TypeKind.Decimal, 0, 38, 0);
+    public bool IsString => Kind == TypeKind.String;
+    public bool IsNumber => Kind is TypeKind.Int or TypeKind.Bit or TypeKind.Float or TypeKind.Decimal;
+    public bool IsDate => Kind is TypeKind.DateTime or TypeKind.Date or TypeKind.Time;
+    public bool Known => Kind != TypeKind.Unknown;
 
     /// <summary>Parses a SQL Server type name such as "nvarchar(50)", "decimal(18,2)", "datetime".</summary>
     public static SqlType Parse(string text)
@@ -35,18 +35,18 @@ sealed class SqlType
         {
             case "int": case "integer": return Int;
             case "bigint": return BigInt;
-            case "smallint": return new SqlType(TK.Int, 2);
-            case "tinyint": return new SqlType(TK.Int, 1);
+            case "smallint": return new SqlType(TypeKind.Int, 2);
+            case "tinyint": return new SqlType(TypeKind.Int, 1);
             case "bit": return Bit;
             case "float": case "real": case "double": return Float;
-            case "decimal": case "numeric": return new SqlType(TK.Decimal, 0, a == 0 ? 18 : a, b);
-            case "money": case "smallmoney": return new SqlType(TK.Decimal, 0, 19, 4);
+            case "decimal": case "numeric": return new SqlType(TypeKind.Decimal, 0, a == 0 ? 18 : a, b);
+            case "money": case "smallmoney": return new SqlType(TypeKind.Decimal, 0, 19, 4);
             case "datetime": case "datetime2": case "smalldatetime": case "datetimeoffset": return DateTime;
             case "date": return Date;
             case "time": return Time;
             case "varbinary": case "binary": case "image": case "blob": case "timestamp": case "rowversion": return VarBinary;
-            case "nchar": case "char": return a > 0 ? new SqlType(TK.String, a) { Fixed = true } : NVarChar;
-            case "nvarchar": case "varchar": return a > 0 ? new SqlType(TK.String, a) : NVarChar;
+            case "nchar": case "char": return a > 0 ? new SqlType(TypeKind.String, a) { Fixed = true } : NVarChar;
+            case "nvarchar": case "varchar": return a > 0 ? new SqlType(TypeKind.String, a) : NVarChar;
             case "text": case "ntext": case "sysname": case "xml": case "uniqueidentifier": case "sql_variant":
                 return NVarChar;
             default: return Unknown;
@@ -54,12 +54,12 @@ sealed class SqlType
     }
 
     /// <summary>Rank for the result type of mixed expressions (SQL Server data type precedence, simplified).</summary>
-    public int Precedence => Kind switch { TK.DateTime => 9, TK.Date => 8, TK.Time => 7, TK.Float => 6, TK.Decimal => 5, TK.Int => 4, TK.Bit => 3, TK.String => 2, TK.Binary => 1, _ => 0 };
+    public int Precedence => Kind switch { TypeKind.DateTime => 9, TypeKind.Date => 8, TypeKind.Time => 7, TypeKind.Float => 6, TypeKind.Decimal => 5, TypeKind.Int => 4, TypeKind.Bit => 3, TypeKind.String => 2, TypeKind.Binary => 1, _ => 0 };
 
     public static SqlType Higher(SqlType a, SqlType b)
     {
         if (!a.Known) return b; if (!b.Known) return a;
-        if (a.Kind == TK.Int && b.Kind == TK.Int) return a.Size >= b.Size ? a : b;
+        if (a.Kind == TypeKind.Int && b.Kind == TypeKind.Int) return a.Size >= b.Size ? a : b;
         return a.Precedence >= b.Precedence ? a : b;
     }
 }
@@ -160,22 +160,22 @@ static class Values
         if (v == null || t == null) return v;
         switch (t.Kind)
         {
-            case TK.String:
+            case TypeKind.String:
                 {
                     string p = from != null && from.IsDate ? FormatDateStyle(v, from, style) : v is string s ? s : v is double d && style == 0 ? FloatText(d) : ToText(v);
                     if (t.Size > 0 && p != null && p.Length > t.Size) p = p.Substring(0, t.Size);
                     return t.Fixed && p != null && p.Length < t.Size ? p.PadRight(t.Size) : p;
                 }
-            case TK.Int: return v is string s0 && s0.Trim().Length == 0 ? 0L : ToLong(v is double dd ? Math.Truncate(dd) : v);
-            case TK.Bit:
+            case TypeKind.Int: return v is string s0 && s0.Trim().Length == 0 ? 0L : ToLong(v is double dd ? Math.Truncate(dd) : v);
+            case TypeKind.Bit:
                 if (v is string s1) { s1 = s1.Trim(); if (s1.Equals("true", StringComparison.OrdinalIgnoreCase)) return 1L; if (s1.Equals("false", StringComparison.OrdinalIgnoreCase)) return 0L; }
                 return ToDouble(v) != 0 ? 1L : 0L;
-            case TK.Float: return v is string s2 && s2.Trim().Length == 0 ? 0.0 : ToDouble(v);
-            case TK.Decimal: return Math.Round(ToDouble(v), t.Scale, MidpointRounding.AwayFromZero);
-            case TK.DateTime: return FormatDateTime(DateOrFail(v, style));
-            case TK.Date: return FormatDate(DateOrFail(v, style));
-            case TK.Time: return FormatTime((from?.Kind == TK.Time && v is string ts && TimeSpan.TryParse(ts, Inv, out var tt)) ? tt : DateOrFail(v, style).TimeOfDay);
-            case TK.Binary: return v is byte[] ? v : v is string s3 ? Encoding.Unicode.GetBytes(s3) : BitConverter.GetBytes(ToLong(v)).Reverse().ToArray();
+            case TypeKind.Float: return v is string s2 && s2.Trim().Length == 0 ? 0.0 : ToDouble(v);
+            case TypeKind.Decimal: return Math.Round(ToDouble(v), t.Scale, MidpointRounding.AwayFromZero);
+            case TypeKind.DateTime: return FormatDateTime(DateOrFail(v, style));
+            case TypeKind.Date: return FormatDate(DateOrFail(v, style));
+            case TypeKind.Time: return FormatTime((from?.Kind == TypeKind.Time && v is string ts && TimeSpan.TryParse(ts, Inv, out var tt)) ? tt : DateOrFail(v, style).TimeOfDay);
+            case TypeKind.Binary: return v is byte[] ? v : v is string s3 ? Encoding.Unicode.GetBytes(s3) : BitConverter.GetBytes(ToLong(v)).Reverse().ToArray();
         }
         return v;
     }
@@ -190,7 +190,7 @@ static class Values
 
     static string FormatDateStyle(object v, SqlType from, int style)
     {
-        if (from.Kind == TK.Time) { var t = ToTime(v); return t == null ? null : style == 0 ? FormatTime(t.Value) : new DateTime(t.Value.Ticks).ToString("HH:mm:ss", Inv); }
+        if (from.Kind == TypeKind.Time) { var t = ToTime(v); return t == null ? null : style == 0 ? FormatTime(t.Value) : new DateTime(t.Value.Ticks).ToString("HH:mm:ss", Inv); }
         var d = ToDate(v);
         if (d == null) return ToText(v);
         var x = d.Value;
@@ -199,7 +199,7 @@ static class Values
             1 => "MM/dd/yy", 101 => "MM/dd/yyyy", 3 => "dd/MM/yy", 103 => "dd/MM/yyyy", 4 => "dd.MM.yy", 104 => "dd.MM.yyyy", 5 => "dd-MM-yy", 105 => "dd-MM-yyyy",
             11 => "yy/MM/dd", 111 => "yyyy/MM/dd", 12 => "yyMMdd", 112 => "yyyyMMdd", 8 or 108 or 24 => "HH:mm:ss", 20 or 120 => "yyyy-MM-dd HH:mm:ss",
             21 or 121 or 25 => "yyyy-MM-dd HH:mm:ss.fff", 23 => "yyyy-MM-dd", 126 or 127 => "yyyy-MM-ddTHH:mm:ss.fff", 106 => "dd MMM yyyy", 6 => "dd MMM yy",
-            _ => from.Kind == TK.Date ? "yyyy-MM-dd" : null
+            _ => from.Kind == TypeKind.Date ? "yyyy-MM-dd" : null
         };
         if (f == null) return x.ToString("MMM ", Inv) + x.Day.ToString(Inv).PadLeft(2) + x.ToString(" yyyy h:mmtt", Inv);
         return x.ToString(f, Inv);
@@ -260,7 +260,7 @@ static class SqlFunctions
             if (n == null || d == null) return null;
             var t = SqlType.Parse(type); var x = Values.DateOrFail(d); double k = Values.ToDouble(n); int i = (int)Math.Truncate(k);
             x = Part(part) switch { "year" => x.AddYears(i), "quarter" => x.AddMonths(3 * i), "month" => x.AddMonths(i), "week" => x.AddDays(7 * i), "hour" => x.AddHours(i), "minute" => x.AddMinutes(i), "second" => x.AddSeconds(i), "millisecond" => x.AddMilliseconds(i), _ => x.AddDays(i) };
-            return t.Kind == TK.Date ? Values.FormatDate(x) : t.Kind == TK.Time ? Values.FormatTime(x.TimeOfDay) : Values.FormatDateTime(x);
+            return t.Kind == TypeKind.Date ? Values.FormatDate(x) : t.Kind == TypeKind.Time ? Values.FormatTime(x.TimeOfDay) : Values.FormatDateTime(x);
         }, true);
         c.CreateFunction("ss_datediff", (string part, object a, object b) =>
         {
