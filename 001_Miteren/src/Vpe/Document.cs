@@ -62,9 +62,9 @@ namespace Miteren.Vpe
             // Releases engine documents whose wrappers were finalized without Dispose, but only
             // those created on this thread.
             FreeAbandonedDocuments();
-            // Every document starts in Relative mode, so the width and height given to drawing
-            // calls are added to left and top to get the right and bottom edges.
-            CoordinateMode = CoordinateMode.Relative;
+            // The document starts in the given mode. In any mode but Neutral, the width and height
+            // given to drawing calls are added to left and top to get the right and bottom edges.
+            CoordinateMode = coordinateMode;
 
             this.docName = docName ?? string.Empty;
             jobName = this.docName;
