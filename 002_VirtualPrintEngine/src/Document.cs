@@ -21,8 +21,7 @@ namespace VirtualPrintEngine
 		public const double VFREE = -2147483549;
 
 		/// <summary>
-		/// The constructor's coordinateMode argument is not stored. CoordinateMode keeps its
-		/// initializer (Relative) until the property is set.
+		/// The document starts in the given coordinateMode; the property can change it later.
 		/// </summary>
 		public Document(string documentTitle, double pageHeight, double pageWidth, PageOrientation pageOrientation = PageOrientation.Portrait, CoordinateMode coordinateMode = CoordinateMode.Custom)
 		{
@@ -54,6 +53,7 @@ namespace VirtualPrintEngine
 			// PDF, WriteDoc produces a PDF.
 			VPEDLL.SetSaveFileName(docHandle, $"{documentTitle}.pdf");
 			VPEDLL.SetDocExportType(docHandle, (int)DocType.PDF);
+			CoordinateMode = coordinateMode;
 		}
 
 		/// <summary>
@@ -293,7 +293,7 @@ namespace VirtualPrintEngine
 		public void SetAutoPageBreak(PageBreakMode mode) => SetAutoPageBreak((int)mode);
 		public void Close()
 		{
-			VPEDLL.CloseDoc(docHandle);
+			Dispose();
 		}
 		public void SetLeftMargin(double margin)
 		{
@@ -407,12 +407,17 @@ namespace VirtualPrintEngine
 		);
 
 		/// <summary>
-		/// Does not suppress finalization, so the finalizer closes the same handle again after an
-		/// explicit Dispose or Close.
+		/// Closes the handle once and suppresses finalization, so the finalizer does not close the
+		/// same handle again after an explicit Dispose or Close.
 		/// </summary>
 		public void Dispose()
         {
-			VPEDLL.CloseDoc(docHandle);
+			if (docHandle != IntPtr.Zero)
+			{
+				VPEDLL.CloseDoc(docHandle);
+				docHandle = IntPtr.Zero;
+			}
+			GC.SuppressFinalize(this);
         }
 
 		~Document()
