@@ -170,7 +170,10 @@ namespace Pelroto.Classes
                 {
                     if (!string.IsNullOrEmpty(i))
                     {
-                        int rh = gridView.LocateByValue(this.LocatFieldName, i.Trim());
+                        string v = i.Trim();
+                        if (SquareBrackets && v.Length >= 2 && v.StartsWith("[") && v.EndsWith("]"))
+                            v = v.Substring(1, v.Length - 2);
+                        int rh = gridView.LocateByValue(this.LocatFieldName, v);
                         gridView.SelectRow(rh);
                     }
                 }
