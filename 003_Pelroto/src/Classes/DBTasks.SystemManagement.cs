@@ -221,9 +221,19 @@ namespace Pelroto.Classes
                 using (Socket v = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
                 {
                     IAsyncResult result = v.BeginConnect(server, port, null, null);
-                    // The wait is in milliseconds, so with timeout 10 only a server answering
-                    // within 10 ms counts as reachable.
-                    bool success = result.AsyncWaitHandle.WaitOne(timeout, true);
+                    // The timeout is in seconds.
+                    bool success = result.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(timeout), true);
+                    if (success)
+                    {
+                        try
+                        {
+                            v.EndConnect(result);
+                        }
+                        catch (SocketException)
+                        {
+                            success = false;
+                        }
+                    }
 
                     // Closing the socket also abandons a connect still pending after the wait.
                     v.Close();
