@@ -125,15 +125,19 @@ namespace Pelroto.Classes
             int fullWeekCount = businessDays / 7;
             if (businessDays > fullWeekCount * 7)
             {
-                int firstDayOfWeek = (int)firstDay.DayOfWeek;
-                int lastDayOfWeek = (int)lastDay.DayOfWeek;
+                int firstDayOfWeek = firstDay.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)firstDay.DayOfWeek;
+                int lastDayOfWeek = lastDay.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)lastDay.DayOfWeek;
                 if (lastDayOfWeek < firstDayOfWeek)
                     lastDayOfWeek += 7;
                 if (firstDayOfWeek <= 6)
                 {
                     if (lastDayOfWeek >= 7)
+                        businessDays -= 2;
+                    else if (lastDayOfWeek >= 6)
                         businessDays -= 1;
                 }
+                else if (firstDayOfWeek <= 7 && lastDayOfWeek >= 7)
+                    businessDays -= 1;
             }
             // Each full seven-day block removes two days: 16 days hold 2 blocks, removing 4.
             businessDays -= fullWeekCount + fullWeekCount;
