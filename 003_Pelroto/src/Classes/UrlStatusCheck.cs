@@ -22,9 +22,10 @@ namespace Pelroto.Classes
                 return "NOK";
             if (!await CanResolveAsync(host))
                 return "NOK";
-            // Only the scheme picks the port: a port written in the url is not used, and non-https
+            // A port written in the url is used; otherwise the scheme picks the port, and non-https
             // uses 80.
-            int port = uri.Scheme.Equals("https", StringComparison.OrdinalIgnoreCase) ? 443 : 80;
+            int port = !uri.IsDefaultPort ? uri.Port
+                : uri.Scheme.Equals("https", StringComparison.OrdinalIgnoreCase) ? 443 : 80;
             if (!await CanConnectTcpAsync(host, port))
                 return "NOK";
             return await EvaluateHttpStatusAsync(url);
