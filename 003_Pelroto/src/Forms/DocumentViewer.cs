@@ -68,7 +68,7 @@ namespace Pelroto.Forms
         {
             // Upper-casing makes the match case-insensitive. A file with no extension gives an
             // empty string, matches no list, and leaves every viewer hidden.
-            string extension = Path.GetExtension(file).ToUpper();
+            string extension = Path.GetExtension(file).ToUpperInvariant();
             string[] pdfFormat = { ".PDF" };
             string[] excelFormat = { ".XLS", ".XLSX" };
             string[] picFormat = { ".JPG", ".JPEG", ".PNG", ".BMP", ".GIF", ".TIFF", ".PSD", ".EPS", ".CDR", ".AI", ".INDD", ".RAW" };
@@ -81,7 +81,7 @@ namespace Pelroto.Forms
                 if (!uf.IsFileLocked(new FileInfo(file)))
                 {
                     pvDocument.Visible = true;
-                    using (var fs = new FileStream(file, FileMode.Open))
+                    using (var fs = new FileStream(file, FileMode.Open, FileAccess.Read))
                     {
                         // Set before loading, so the viewer keeps no hold on the stream once
                         // loading completes and the stream can be closed.
@@ -102,7 +102,7 @@ namespace Pelroto.Forms
                 if (!uf.IsFileLocked(new FileInfo(file)))
                 {
                     sscDocument.Visible = true;
-                    using (var fs = new FileStream(file, FileMode.Open))
+                    using (var fs = new FileStream(file, FileMode.Open, FileAccess.Read))
                     {
                         sscDocument.LoadDocument(fs);
                         sscDocument.Refresh();
@@ -119,11 +119,13 @@ namespace Pelroto.Forms
                 if (!uf.IsFileLocked(new FileInfo(file)))
                 {
                     recDocument.Visible = true;
-                    using (var fs = new FileStream(file, FileMode.Open))
+                    using (var fs = new FileStream(file, FileMode.Open, FileAccess.Read))
                     {
                         // The stream carries no file name, so the format has to be stated
                         // explicitly for the control to parse it.
-                        recDocument.LoadDocument(fs, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+                        recDocument.LoadDocument(fs, extension == ".TXT" ? DevExpress.XtraRichEdit.DocumentFormat.PlainText
+                            : extension == ".DOC" ? DevExpress.XtraRichEdit.DocumentFormat.Doc
+                            : DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
                         recDocument.Refresh();
                         fs.Dispose();
                     }
@@ -132,16 +134,22 @@ namespace Pelroto.Forms
                 {
                     XtraMessageBox.Show(file + " Yolundaki Dosya Başka Bir Kullanıcı Tarafından Kullanılıyor.");
                 }
-                recDocument.LoadDocument(file);
             }
             else if (picFormat.Contains(extension))
             {
                 peDocument.Visible = true;
                 // The bitmap is copied and the original disposed, because a GDI+ bitmap built from
                 // a path keeps the file open for as long as it lives.
-                using (Bitmap b = new Bitmap(file))
+                try
                 {
-                    peDocument.Image = new Bitmap(b);
+                    using (Bitmap b = new Bitmap(file))
+                    {
+                        peDocument.Image = new Bitmap(b);
+                    }
+                }
+                catch (ArgumentException)
+                {
+                    peDocument.Visible = false;
                 }
             }
         }
