@@ -234,7 +234,14 @@ namespace Pelroto.Forms
                         else
                         {
                             GridGroupSummaryItem newGroupItem = new GridGroupSummaryItem() { FieldName = item.FieldName, ShowInGroupColumnFooter = item, SummaryType = SummaryItemType.Sum, DisplayFormat = "{0:n2}" };
-                            gv.GroupSummary.Add(newGroupItem);
+                            bool exists = false;
+                            foreach (GridGroupSummaryItem summary in gv.GroupSummary)
+                            {
+                                if (summary.FieldName == item.FieldName && summary.ShowInGroupColumnFooter == item && summary.SummaryType == SummaryItemType.Sum)
+                                    exists = true;
+                            }
+                            if (!exists)
+                                gv.GroupSummary.Add(newGroupItem);
                         }
                     }
                 }
