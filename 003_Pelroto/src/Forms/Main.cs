@@ -267,11 +267,12 @@ namespace Pelroto.Forms
             if (Form.FormName.Contains("MRPAnalysis"))
                 IsFRMOpen = false;
 
+            IOverlaySplashScreenHandle overlayScreenhandle = null;
             try
             {
                 if (IsFRMOpen == false)
                 {
-                    var overlayScreenhandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+                    overlayScreenhandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
 
                     // The opening is logged before the form is created, so a failed creation is
                     // still logged.
@@ -307,6 +308,8 @@ namespace Pelroto.Forms
             }
             catch (Exception)
             {
+                if (overlayScreenhandle != null)
+                    SplashScreenManager.CloseOverlayForm(overlayScreenhandle);
                 throw;
             }
         }
