@@ -72,6 +72,8 @@ namespace Pelroto.Forms.Sections.Accounting
             }
 
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             string Date = "";
 
@@ -167,9 +169,13 @@ namespace Pelroto.Forms.Sections.Accounting
             gvGALDATRA_AccountExtract.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8, System.Drawing.FontStyle.Bold);
             gvGALDATRA_AccountExtract.Appearance.GroupRow.ForeColor = System.Drawing.Color.Red;
 
-            // The overlay is closed only on this path. An exception anywhere above leaves it open
-            // over the form.
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                // The overlay is closed on every path, including when an exception is thrown
+                // above.
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         private void GALDATRA_AccountExtract_Load(object sender, EventArgs e)
