@@ -80,6 +80,8 @@ namespace Pelroto.Forms.Sections.Finance
             }
 
             DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle ssHandle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
             string Date = "";
 
             if (glueCurrent.EditValue != null)
@@ -130,10 +132,11 @@ namespace Pelroto.Forms.Sections.Finance
             // is kept.
             gcDIZAYN_CurrentExtract.DataSource = null;
             gvDIZAYN_CurrentExtract.Columns.Clear();
+            gvDIZAYN_CurrentExtract.GroupSummary.Clear();
             gcDIZAYN_CurrentExtract.DataSource = dt;
 
-            // Number formats and summaries are added only when rows came back. Each run adds new
-            // group summary items to GroupSummary without removing earlier ones.
+            // Number formats and summaries are added only when rows came back. Group summary
+            // items from an earlier run are cleared above before new ones are added.
             if (gvDIZAYN_CurrentExtract.DataRowCount > 0)
             {
                 for (int i = 0; i < gvDIZAYN_CurrentExtract.Columns.Count; i++)
@@ -171,7 +174,11 @@ namespace Pelroto.Forms.Sections.Finance
             gvDIZAYN_CurrentExtract.ExpandAllGroups();
             gvDIZAYN_CurrentExtract.Appearance.GroupFooter.Font = new Font("Tahoma", 8, FontStyle.Bold);
             gvDIZAYN_CurrentExtract.Appearance.GroupRow.ForeColor = Color.Red;
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(ssHandle);
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(ssHandle);
+            }
         }
 
         private void DIZAYN_CurrentExtract_Load(object sender, EventArgs e)
