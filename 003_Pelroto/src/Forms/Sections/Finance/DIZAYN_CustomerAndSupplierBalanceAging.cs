@@ -75,6 +75,8 @@ namespace Pelroto.Forms.Sections.Finance
 
             // The overlay covers the form while both queries and the grid rebuild run.
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
             string pdate = "";
             string current1 = "";
@@ -236,7 +238,11 @@ namespace Pelroto.Forms.Sections.Finance
             CalculateSummary();
 
 
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
 
 
         }
