@@ -87,6 +87,8 @@ namespace Pelroto.Forms.Sections.Finance
             // The overlay blocks the form while the query and grid setup run. It is closed at the
             // end of this method.
             IOverlaySplashScreenHandle OverlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
             string DocumentDateS1 = "";
             string CurrentCode1 = "";
@@ -256,7 +258,11 @@ namespace Pelroto.Forms.Sections.Finance
                     gvDIZAYN_CustomerBalanceAging_Detail.FocusedRowHandle = 0;
             }
 
-            SplashScreenManager.CloseOverlayForm(OverlaySplashScreenHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(OverlaySplashScreenHandle);
+            }
         }
 
         private void gvDIZAYN_CustomerBalanceAging_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
@@ -484,7 +490,7 @@ namespace Pelroto.Forms.Sections.Finance
             GridView view = gvDIZAYN_CustomerBalanceAging_Detail;
             // This reads the detail grid's focused row, not the click position, so it opens the
             // file for whichever document is previewed.
-            if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
+            if (Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu")) == "STOK70")
             {
                 if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                 {
@@ -512,7 +518,7 @@ namespace Pelroto.Forms.Sections.Finance
             FileShow.ItemClick += (o, args) =>
             {
                 GridView view = gvDIZAYN_CustomerBalanceAging_Detail;
-                if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
+                if (Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu")) == "STOK70")
                 {
                     if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                     {
