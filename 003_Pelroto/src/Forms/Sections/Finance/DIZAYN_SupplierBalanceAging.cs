@@ -93,6 +93,8 @@ namespace Pelroto.Forms.Sections.Finance
             // The overlay covers the form while the query runs and the grids are rebuilt. It is
             // closed only at the end of this method.
             IOverlaySplashScreenHandle _overlayHandle = SplashScreenManager.ShowOverlayForm(this,new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
 
 
@@ -275,7 +277,11 @@ namespace Pelroto.Forms.Sections.Finance
 
 
             #endregion DETAIL
-            SplashScreenManager.CloseOverlayForm(_overlayHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(_overlayHandle);
+            }
         }
 
         #endregion Filter
