@@ -73,6 +73,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedAndGivenChecks
         private void GALDATRA_ReceivedAndGivenChecks_AllDetails_Load(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle Handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+            try
+            {
             // The data source is detached and the columns cleared before binding, so the grid
             // builds its columns fresh from the DataTable passed in.
             gcGALDATRA_ReceivedAndGivenChecks_AllDetails.DataSource = null;
@@ -183,9 +185,13 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedAndGivenChecks
                     if (gvGALDATRA_ReceivedAndGivenChecks_AllDetails.DataRowCount > 0) gvGALDATRA_ReceivedAndGivenChecks_AllDetails.FocusedRowHandle = 0;
                 }
             }
-            // The overlay is closed only on this path; an exception earlier in Load would leave it
-            // showing.
-            SplashScreenManager.CloseOverlayForm(Handle);
+            // The overlay is closed on every path, also when an exception is thrown earlier in
+            // Load.
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(Handle);
+            }
             // The form stops following the default look and feel and uses the current user's
             // sub-skin, falling back to "DevExpress Style" when that setting is blank.
             LookAndFeel.UseDefaultLookAndFeel = false;
