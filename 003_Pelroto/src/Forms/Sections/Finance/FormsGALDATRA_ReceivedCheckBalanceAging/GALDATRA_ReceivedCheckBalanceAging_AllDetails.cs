@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -75,6 +76,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
         private void GALDATRA_ReceivedCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle splash = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
             gcGALDATRA_ReceivedCheckBalanceAging_AllDetails.DataSource = null;
             gvGALDATRA_ReceivedCheckBalanceAging_AllDetails.Columns.Clear();
@@ -209,7 +212,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
 
             // The overlay closes even when dt is null or empty, because the close call sits
             // outside both checks.
-            SplashScreenManager.CloseOverlayForm(splash);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(splash);
+            }
 
             LookAndFeel.UseDefaultLookAndFeel = false;
             // The user's own skin is used when one is set, otherwise the default "DevExpress
@@ -384,6 +391,21 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
         {
         }
 
+        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
+            }
+        }
+
         /// <summary>
         /// Custom summary for "Fark (gün)" that returns an amount-weighted average of the day
         /// difference, not a plain mean. Each row adds Fark × TL Tutar to Total and TL Tutar to
@@ -401,11 +423,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
                     int Result = 0;
                     if (view.DataRowCount > 0)
                     {
-                        // The group's key is read from its last child row, then every row in the
-                        // view whose GroupVal text equals that key is collected. The GroupVal
-                        // column must therefore hold strings for Field<String> to read it.
-                        string groupvalue = view.GetRowCellValue(view.GetChildRowHandle(e.GroupRowHandle, view.GetChildRowCount(e.GroupRowHandle) - 1), GroupVal).ToString();
-                        DataTable dt = uf.GetDataTable(view).AsEnumerable().Where(x => x.Field<String>(GroupVal) == groupvalue).CopyToDataTable();
+                        // The data rows of this group, including those inside nested groups, are
+                        // weighted together.
+                        List<DataRow> groupRows = new List<DataRow>();
+                        CollectGroupDataRows(view, e.GroupRowHandle, groupRows);
+                        DataTable dt = groupRows.CopyToDataTable();
                         double Total = 0;
                         double Amount = 0;
                         foreach (DataRow r in dt.Rows)
