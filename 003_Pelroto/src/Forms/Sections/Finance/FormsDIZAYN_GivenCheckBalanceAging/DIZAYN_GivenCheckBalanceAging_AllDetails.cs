@@ -113,6 +113,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
         private void DIZAYN_GivenCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
         {
             var splashScreenManager = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             // The source is unbound and the columns are cleared before rebinding. This makes the
             // grid build its columns fresh from the table's schema.
@@ -244,7 +246,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
                         gvDIZAYN_GivenCheckBalanceAging_AllDetails.FocusedRowHandle = 0;
                 }
             }
-            SplashScreenManager.CloseOverlayForm(splashScreenManager);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(splashScreenManager);
+            }
             // The skin is applied after the overlay is closed. The user's sub-style is used, or
             // "DevExpress Style" when that is blank.
             LookAndFeel.UseDefaultLookAndFeel = false;
@@ -462,11 +468,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
                     int Day = 0;
                     if (view.DataRowCount > 0)
                     {
-                        // The group's period is read from its last child row. All rows with that
-                        // "Dönem" value are then weighted together.
-                        string groupvalue = view.GetRowCellValue(view.GetChildRowHandle(e.GroupRowHandle, view.GetChildRowCount(e.GroupRowHandle) - 1), "Dönem").ToString();
-                        DataTable dt = uf.GetDataTable(view);
-                        DataTable dt2 = dt.AsEnumerable().Where(x => x.Field<string>("Dönem") == groupvalue).CopyToDataTable();
+                        // The data rows of this group, including those inside nested groups, are
+                        // weighted together.
+                        List<DataRow> groupRows = new List<DataRow>();
+                        CollectGroupDataRows(view, e.GroupRowHandle, groupRows);
+                        DataTable dt2 = groupRows.CopyToDataTable();
                         double TLValue = 0;
                         double TotalTLValue = 0;
                         foreach (DataRow row in dt2.Rows)
@@ -532,6 +538,21 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
                     e.TotalValue = Day;
                     e.TotalValueReady = true;
                 }
+            }
+        }
+
+        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
             }
         }
 
