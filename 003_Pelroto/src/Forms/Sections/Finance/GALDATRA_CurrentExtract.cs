@@ -91,9 +91,11 @@ namespace Pelroto.Forms.Sections.Finance
                 return;
             }
 
-            // The overlay covers the form until the grid is ready; it is closed only at the end of
-            // this method, so an exception before then leaves it open.
+            // The overlay covers the form until the grid is ready; it is closed at the end of
+            // this method, even when an exception occurs before then.
             IOverlaySplashScreenHandle splash = SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             string EDate = "";
 
@@ -141,6 +143,7 @@ namespace Pelroto.Forms.Sections.Finance
             // previous account's result are not kept when the new table has a different layout.
             gcGALDATRA_CurrentExtract.DataSource = null;
             gvGALDATRA_CurrentExtract.Columns.Clear();
+            gvGALDATRA_CurrentExtract.GroupSummary.Clear();
             gcGALDATRA_CurrentExtract.DataSource = dt;
 
             // Column formats and footer totals are only set up when rows came back; an empty
@@ -157,8 +160,8 @@ namespace Pelroto.Forms.Sections.Finance
                         // balances or exchange rates would give a meaningless figure.
                         if (!gvGALDATRA_CurrentExtract.Columns[i].FieldName.Contains("Bakiye") && !gvGALDATRA_CurrentExtract.Columns[i].FieldName.Contains("Kur"))
                         {
-                            // Group summaries are only ever added here, never removed, so each
-                            // filter run adds another set for every summed column.
+                            // Group summaries are cleared before this loop, so each filter run
+                            // holds one set for every summed column.
                             GridGroupSummaryItem item = new GridGroupSummaryItem();
                             item.FieldName = gvGALDATRA_CurrentExtract.Columns[i].FieldName;
                             item.ShowInGroupColumnFooter = gvGALDATRA_CurrentExtract.Columns[i];
@@ -188,8 +191,11 @@ namespace Pelroto.Forms.Sections.Finance
 
             gvGALDATRA_CurrentExtract.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
             gvGALDATRA_CurrentExtract.Appearance.GroupRow.ForeColor = System.Drawing.Color.Red;
-
-            SplashScreenManager.CloseOverlayForm(splash);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(splash);
+            }
         }
 
         private void GALDATRA_CurrentExtract_Load(object sender, EventArgs e)
