@@ -65,6 +65,8 @@ namespace Pelroto.Forms.Sections.Finance
             else
             {
                 var setWaitFrom = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+                try
+                {
                 string Date = "";
                 string BeginningCurrents = "";
                 string EndingCurrents = "";
@@ -160,8 +162,8 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         if (ReportType == "Haftalık")
                         {
-                            gvGALDATRA_CustomerAndSupplierBalanceAging.Columns["ALACAKBAKIYE"].Caption = "(Borç) -1. Hafta [" + new DateTime(BeginningDate.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + BeginningDate.AddDays(-1).ToString("dd-MM-yyyy") + "]";
-                            gvGALDATRA_CustomerAndSupplierBalanceAging.Columns["BORCBAKIYE"].Caption = "(Alacak) -1. Hafta [" + new DateTime(BeginningDate.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + BeginningDate.AddDays(-1).ToString("dd-MM-yyyy") + "]";
+                            gvGALDATRA_CustomerAndSupplierBalanceAging.Columns["BORCBAKIYE"].Caption = "(Borç) -1. Hafta [" + new DateTime(BeginningDate.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + BeginningDate.AddDays(-1).ToString("dd-MM-yyyy") + "]";
+                            gvGALDATRA_CustomerAndSupplierBalanceAging.Columns["ALACAKBAKIYE"].Caption = "(Alacak) -1. Hafta [" + new DateTime(BeginningDate.Year, 1, 1).ToString("dd-MM-yyyy") + " - " + BeginningDate.AddDays(-1).ToString("dd-MM-yyyy") + "]";
                             gvGALDATRA_CustomerAndSupplierBalanceAging.Columns["DONEM0"].Caption = "Başlangıç [" + BeginningDate.ToString("dd-MM-yyyy") + " - " + BeginningDate.AddDays(6).ToString("dd-MM-yyyy") + "]";
                             int i = 1;
                             for (i = 1; i < PeriodCount; i++)
@@ -209,7 +211,11 @@ namespace Pelroto.Forms.Sections.Finance
                     }
                 }
                 CalculateSummary();
-                SplashScreenManager.CloseOverlayForm(setWaitFrom);
+                }
+                finally
+                {
+                    SplashScreenManager.CloseOverlayForm(setWaitFrom);
+                }
             }
         }
         /// <summary>
@@ -348,6 +354,10 @@ namespace Pelroto.Forms.Sections.Finance
         /// </summary>
         private void btnPieChart_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(lblTotalDebt.Text) || string.IsNullOrWhiteSpace(lblTotalReceive.Text))
+            {
+                return;
+            }
             DataTable dt = new DataTable();
             dt.Columns.Add("Tür");
             dt.Columns.Add("Tutar", typeof(double));
