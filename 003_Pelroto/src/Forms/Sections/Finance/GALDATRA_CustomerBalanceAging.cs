@@ -79,9 +79,11 @@ namespace Pelroto.Forms.Sections.Finance
                 XtraMessageBox.Show("Rapor Türü Seçin.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // The overlay is closed only at the end of the method. An exception from the query or
-            // column setup leaves it open.
+            // The overlay is closed at the end of the method, also when the query or column setup
+            // throws.
             IOverlaySplashScreenHandle ossHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
             string myCurrent = "";
             string myCurrent1 = "";
             string myDate = "";
@@ -228,7 +230,11 @@ namespace Pelroto.Forms.Sections.Finance
                     gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = 0;
             }
             #endregion
-            SplashScreenManager.CloseOverlayForm(ossHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(ossHandle);
+            }
         }
 
         #region Main Grid Events
