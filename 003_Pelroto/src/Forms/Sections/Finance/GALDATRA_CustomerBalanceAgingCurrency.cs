@@ -68,6 +68,8 @@ namespace Pelroto.Forms.Sections.Finance
             else
             {
                 IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+                try
+                {
 
                 string Date = "";
                 string Current1 = "";
@@ -244,7 +246,11 @@ namespace Pelroto.Forms.Sections.Finance
                         gvGALDATRA_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
                 }
 
-                SplashScreenManager.CloseOverlayForm(handle);
+                }
+                finally
+                {
+                    SplashScreenManager.CloseOverlayForm(handle);
+                }
             }
         }
 
@@ -529,7 +535,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             // Double-clicking acts on the row focused in the detail grid, not on anything stored
             // in the viewer. It rebuilds the same path as the preview.
-            if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
+            if (view.FocusedRowHandle > -1 && view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
             {
                 if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                 {
@@ -563,7 +569,7 @@ namespace Pelroto.Forms.Sections.Finance
 
                 // The path is rebuilt from the focused row when the item is clicked, not when the
                 // menu opens.
-                if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
+                if (view.FocusedRowHandle > -1 && view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
                 {
                     if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                     {
