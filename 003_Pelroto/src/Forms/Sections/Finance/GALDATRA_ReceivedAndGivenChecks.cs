@@ -84,6 +84,8 @@ namespace Pelroto.Forms.Sections.Finance
                 .XtraSplashScreen.SplashScreenManager
                 .ShowOverlayForm(this, new DevExpress
                 .XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
             DateTime currentTime = DateTime.Now;
 
@@ -305,6 +307,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             gcGALDATRA_ReceivedAndGivenChecksDetails.DataSource = null;
             gvGALDATRA_ReceivedAndGivenChecksDetails.Columns.Clear();
+            gvGALDATRA_ReceivedAndGivenChecksDetails.GroupSummary.Clear();
             gcGALDATRA_ReceivedAndGivenChecksDetails.DataSource = dtDetails;
 
             // GRİD ALTTAKİ BÖLÜM
@@ -353,9 +356,12 @@ namespace Pelroto.Forms.Sections.Finance
                 if (gvGALDATRA_ReceivedAndGivenChecks.DataRowCount > 0) gvGALDATRA_ReceivedAndGivenChecks.FocusedRowHandle = 0;
             }
 
-            // The overlay shown at the start is closed only here, after every grid has been
-            // rebuilt.
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(control);
+            // The overlay shown at the start is closed here, also when rebuilding a grid throws.
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(control);
+            }
         }
 
         /// <summary>
@@ -606,10 +612,10 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraEditors.PictureEdit pic = sender as DevExpress.XtraEditors.PictureEdit;
             if (pic.Image == null) return;
 
-            string Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecks.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            string Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecksDetails.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
             if (File.Exists(Path) == false)
             {
-                Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecks.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+                Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecksDetails.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
             }
             if (File.Exists(Path)) Process.Start(Path);
         }
@@ -619,10 +625,10 @@ namespace Pelroto.Forms.Sections.Finance
             DevExpress.XtraEditors.PictureEdit pic = sender as DevExpress.XtraEditors.PictureEdit;
             if (pic.Image == null) return;
 
-            string Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecks.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            string Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecksDetails.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
             if (File.Exists(Path) == false)
             {
-                Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecks.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+                Path = "\\\\192.168.1.254\\paylasim\\ortak\\FİNANS\\ÇEK GÖRSELLERİ\\" + gvGALDATRA_ReceivedAndGivenChecksDetails.GetRowCellValue(gvGALDATRA_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
             }
             if (File.Exists(Path)) Process.Start(Path);
         }
