@@ -73,7 +73,7 @@ namespace Pelroto.Forms.Sections.Finance
         /// <summary>
         /// Runs the report: queries the main and detail tables, computes each account's share and
         /// total risk, captions the period columns by report type, and binds the three grids. The
-        /// overlay opened below is closed only at the end of this method.
+        /// overlay opened below is closed at the end of this method, on every path.
         /// </summary>
         private void btnFilter_Click(object sender, EventArgs e)
         {
@@ -85,6 +85,8 @@ namespace Pelroto.Forms.Sections.Finance
             // Stops before the overlay is shown, so an early return leaves no overlay to close.
             if (String.IsNullOrWhiteSpace(reportType)) { XtraMessageBox.Show("Rapor Türü Seçin.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Hand); return; }
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
             // One timestamp is taken so that every period caption is built from the same "today".
             DateTime DateTimeNow = DateTime.Now;
 
@@ -268,6 +270,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             gcGALDATRA_ReceivedCheckBalanceAgingDetails.DataSource = null;
             gvGALDATRA_ReceivedCheckBalanceAgingDetails.Columns.Clear();
+            gvGALDATRA_ReceivedCheckBalanceAgingDetails.GroupSummary.Clear();
             gcGALDATRA_ReceivedCheckBalanceAgingDetails.DataSource = dtDetails;
             if (dtDetails != null)
             {
@@ -322,7 +325,11 @@ namespace Pelroto.Forms.Sections.Finance
                 if (gvGALDATRA_ReceivedCheckBalanceAging.DataRowCount > 0) { gvGALDATRA_ReceivedCheckBalanceAging.FocusedRowHandle = 0; }
             }
 
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
 
         }
 
