@@ -83,6 +83,8 @@ namespace Pelroto.Forms.Sections.Finance
             }
 
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             string currDate = "";
             string currentFirst = "";
@@ -234,7 +236,11 @@ namespace Pelroto.Forms.Sections.Finance
                 if (gvGALDATRA_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0) gvGALDATRA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
             }
 
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         private void gvGALDATRA_SupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
@@ -437,7 +443,7 @@ namespace Pelroto.Forms.Sections.Finance
             GridView view = gvGALDATRA_SupplierBalanceAgingCurrency_Detail;
             // Here the detail grid's focused row is read rather than an event row, so
             // double-clicking opens the same file that the preview shows.
-            if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK74")
+            if (Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu")) == "STOK74")
             {
                 if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                 {
@@ -463,7 +469,7 @@ namespace Pelroto.Forms.Sections.Finance
             btn.ItemClick += (o, args) =>
             {
                 GridView view = gvGALDATRA_SupplierBalanceAgingCurrency_Detail;
-                if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK74")
+                if (Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu")) == "STOK74")
                 {
                     if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                     {
