@@ -96,6 +96,8 @@ namespace Pelroto.Forms.Sections.Finance
             }
 
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
             string date = "";
             string glEx1 = "";
@@ -256,7 +258,11 @@ namespace Pelroto.Forms.Sections.Finance
 
             CalculateSummary();
 
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         /// <summary>
