@@ -163,17 +163,15 @@ namespace Pelroto.Forms.Sections.HumanResources.FormsIXRARIA_Educations
             {
                 if (e.Column.FieldName == "Alınan Puan")
                 {
-                    int Current = 0;
-                    int Target = 0;
+                    double Current = 0;
+                    double Target = 0;
                     if (!(view.GetRowCellValue(e.RowHandle, "Hedef Puan") == DBNull.Value))
-                        Target = Convert.ToInt32(view.GetRowCellValue(e.RowHandle, "Hedef Puan"));
+                        Target = Convert.ToDouble(view.GetRowCellValue(e.RowHandle, "Hedef Puan"));
                     if (!(view.GetRowCellValue(e.RowHandle, "Alınan Puan") == DBNull.Value))
-                        Current = Convert.ToInt32(view.GetRowCellValue(e.RowHandle, "Alınan Puan"));
-                    // Green when the score reaches or passes the target, red when below. Both
-                    // values are truncated to int first, so 79.9 against a target of 80 becomes 79
-                    // against 80 and shows red, while 80.4 against 80.9 becomes 80 against 80 and
-                    // shows green. A missing value counts as 0, so a row with no target always
-                    // shows green.
+                        Current = Convert.ToDouble(view.GetRowCellValue(e.RowHandle, "Alınan Puan"));
+                    // Green when the score reaches or passes the target, red when below. The
+                    // values are compared unrounded, so 79.9 against a target of 80 shows red.
+                    // A missing value counts as 0, so a row with no target always shows green.
                     if (!(Current < Target))
                         e.Appearance.BackColor = Color.FromArgb(255, 100, 255, 100);
                     else
