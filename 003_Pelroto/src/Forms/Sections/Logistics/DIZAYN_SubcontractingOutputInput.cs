@@ -258,7 +258,7 @@ namespace Pelroto.Forms.Sections.Logistics
                     // on FileMode.Open.
                     if (!uf.IsFileLocked(new FileInfo(FileName2)))
                     {
-                        using (var fs = new FileStream(FileName2, FileMode.Open))
+                        using (var fs = new FileStream(FileName2, FileMode.Open, FileAccess.Read))
                         {
                             // With DetachStreamAfterLoadComplete set, the viewer stops using the
                             // stream once loading is done, so disposing it when the using block
