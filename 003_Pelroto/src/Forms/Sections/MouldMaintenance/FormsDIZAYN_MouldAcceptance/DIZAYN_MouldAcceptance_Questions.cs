@@ -102,10 +102,12 @@ namespace Pelroto.Forms.Sections.MouldMaintenance.FormsDIZAYN_MouldAcceptance
                     if (view.GetRowCellValue(e.RowHandle, gc) == DBNull.Value)
                         view.SetRowCellValue(e.RowHandle, gc, false);
             }
-            // New row numbers come from the current row count. With 5 questions, a new row gets
-            // RowCount, which may count the new-item row as well. After deletions, numbers can
-            // repeat or leave gaps.
-            view.SetRowCellValue(e.RowHandle, view.Columns["Satır No"], view.RowCount);
+            // New row numbers follow the highest row number still in the table, so rows removed
+            // before saving do not cause a number to repeat.
+            int maxNo = 0;
+            foreach (DataRow r in dtQuestions.Rows)
+                if (r.RowState != DataRowState.Deleted && r["Satır No"] != DBNull.Value) maxNo = Math.Max(maxNo, Convert.ToInt32(r["Satır No"]));
+            view.SetRowCellValue(e.RowHandle, view.Columns["Satır No"], maxNo + 1);
 
         }
         private void gv_KeyDown(object sender, KeyEventArgs e)
