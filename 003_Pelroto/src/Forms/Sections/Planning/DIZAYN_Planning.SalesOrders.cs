@@ -229,9 +229,8 @@ namespace Pelroto.Forms.Sections.Planning
             if (!e.HitInfo.InRow)
                 return;
             GridMenuType menuType = e.MenuType;
-            // The menu is extended only for right-clicks on a data row while some data row is
-            // focused.
-            if (menuType != GridMenuType.Row || view.FocusedRowHandle <= -1)
+            // The menu is extended only for right-clicks on a data row.
+            if (menuType != GridMenuType.Row || e.HitInfo.RowHandle <= -1)
                 return;
             string empty = string.Empty;
             // The stock code comes from the row under the mouse (HitInfo.RowHandle), not the
