@@ -422,9 +422,9 @@ namespace Pelroto.Forms.Sections.Planning
                     {
                         string Current = view.GetRowCellValue(e.HitInfo.RowHandle, "Müşteri Cari Hesap Kodu").ToString().Trim();
                         string Stock = view.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString().Trim();
-                        // The order number comes from the focused row and is not trimmed, unlike
+                        // The order number comes from the right-clicked row and is not trimmed, unlike
                         // the other values.
-                        string OrderNo = view.GetRowCellValue(view.FocusedRowHandle, "Sipariş No").ToString();
+                        string OrderNo = view.GetRowCellValue(e.HitInfo.RowHandle, "Sipariş No").ToString();
 
                         DevExpress.Utils.Menu.DXMenuItem ITEM_OrderCustomer = new DevExpress.Utils.Menu.DXMenuItem("Satış Siparişi");
                         ITEM_OrderCustomer.Click += new EventHandler((object subsender, EventArgs sube) => uf.DIZAYN_SalesOrdersInput(subsender, sube, OrderNo));
