@@ -23,7 +23,7 @@ namespace Pelroto.Forms.Sections.Planning {
             // descending. For each order one routing line is picked, preferring the one whose
             // machine group is 'D-02' and otherwise the lowest SRNUM with resource type 'I', and
             // that line supplies the machine, operation and cycle time. If more than one routing
-            // line matches 'D-02', the scalar subquery raises a SQL error. Empty date and time
+            // line matches 'D-02', the one with the lowest SRNUM is used. Empty date and time
             // strings and zero quantities or cycle times come back as NULL so the grid shows
             // blanks rather than zeros.
             dtWorkorders = dbt.Run_RunSQLQueryERP("SELECT " +
@@ -60,12 +60,13 @@ namespace Pelroto.Forms.Sections.Planning {
                                                   "		ISNULL " +
                                                   "		( " +
                                                   "			( " +
-                                                  "				SELECT M10T.JOBNO " +
+                                                  "				SELECT TOP 1 M10T.JOBNO " +
                                                   "				FROM MMPS10T M10T " +
                                                   "					LEFT JOIN IMLT00 I0 ON I0.KOD = M10T.R_KAYNAKKODU " +
                                                   "				WHERE M10T.EVRAKNO = M10E.EVRAKNO " +
                                                   "				AND M10T.R_KAYNAKTYPE = 'I' " +
                                                   "				AND LTRIM(RTRIM(I0.GK_6)) = 'D-02' " +
+                                                  "				ORDER BY M10T.SRNUM " +
                                                   "			), " +
                                                   "			( " +
                                                   "				SELECT TOP 1 JOBNO " +
@@ -98,12 +99,13 @@ namespace Pelroto.Forms.Sections.Planning {
                                                   "		ISNULL " +
                                                   "		( " +
                                                   "			( " +
-                                                  "				SELECT M10T.JOBNO " +
+                                                  "				SELECT TOP 1 M10T.JOBNO " +
                                                   "				FROM MMPS10T M10T " +
                                                   "					LEFT JOIN IMLT00 I0 ON I0.KOD = M10T.R_KAYNAKKODU " +
                                                   "				WHERE M10T.EVRAKNO = M10E.EVRAKNO " +
                                                   "				AND M10T.R_KAYNAKTYPE = 'I' " +
                                                   "				AND LTRIM(RTRIM(I0.GK_6)) = 'D-02' " +
+                                                  "				ORDER BY M10T.SRNUM " +
                                                   "			), " +
                                                   "			( " +
                                                   "				SELECT TOP 1 JOBNO " +
