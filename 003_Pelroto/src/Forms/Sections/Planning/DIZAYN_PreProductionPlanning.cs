@@ -485,7 +485,7 @@ namespace Pelroto.Forms.Sections.Planning
 					}
 					// Rejecting the edit clears only the column just changed. That re-enters with
 					// an empty date, so no overlap check runs.
-					if (StartDate != null && FinishDate != null && FinishDate < StartDate)
+					if (e.Column.FieldName == "Bitiş Tarihi" && StartDate != null && FinishDate != null && FinishDate < StartDate)
 					{
 						XtraMessageBox.Show("Başlangıç Tarihi Bitiş Tarihinden Büyük Olamaz", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						grdview.SetRowCellValue(e.RowHandle, e.Column.FieldName, DBNull.Value);
