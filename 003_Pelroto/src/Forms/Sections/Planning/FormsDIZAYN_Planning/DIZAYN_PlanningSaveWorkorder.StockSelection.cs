@@ -77,7 +77,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning {
                         string newRawmaterialGroupVoucherNo = dtNewRawmaterialGroupVoucherNo.Rows.Count > 0 ? dtNewRawmaterialGroupVoucherNo.Rows[0]["NewRawmaterialGroupVoucherNo"].ToString().Trim() : "";
 
                         if (string.IsNullOrWhiteSpace(newRawmaterialGroupVoucherNo)) {
-                            teGroupVoucherNo.EditValue = newRawmaterialGroupVoucherNo + "-00";
+                            teGroupVoucherNo.EditValue = batchNo + "-00";
                         } else {
                             if (newRawmaterialGroupVoucherNo.IndexOf("-") > -1) {
                                 // Increments the number after the first dash and pads it to two
