@@ -139,8 +139,8 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
                 rowWorkOrder["GroupVoucherNo"] = teGroupVoucherNo.EditValue.ToString();
             rowWorkOrder["ClientCode"] = teClientCode.EditValue.ToString();
             rowWorkOrder["OperationCode"] = teOperationCode.EditValue.ToString();
-            rowWorkOrder["ProductTreeNo"] = teProductTreeNo.EditValue.ToString();
-            rowWorkOrder["OrderNo"] = teOrderNo.EditValue.ToString();
+            rowWorkOrder["ProductTreeNo"] = Convert.ToString(teProductTreeNo.EditValue);
+            rowWorkOrder["OrderNo"] = Convert.ToString(teOrderNo.EditValue);
             dtWorkorder.Rows.Add(rowWorkOrder);
 
             string result;
