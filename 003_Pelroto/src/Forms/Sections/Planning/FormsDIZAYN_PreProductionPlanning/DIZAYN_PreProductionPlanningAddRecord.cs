@@ -199,6 +199,13 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
         {
             // A new stock code invalidates everything derived from the old one: pictures, ERP
             // values, dates and shift figures are cleared before they are reloaded.
+            DateTime? StartDate = null;
+            DateTime? LatestDate = null;
+            if (!string.IsNullOrWhiteSpace(deStartDate.Text) && deStartDate.EditValue != null)
+                StartDate = deStartDate.DateTime;
+            if (!string.IsNullOrWhiteSpace(deEndDate.Text) && deEndDate.EditValue != null)
+                LatestDate = deEndDate.DateTime;
+
             peTechnicalDrawing.Image = null;
             peStock.Image = null;
 
@@ -211,13 +218,6 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
             deEndDate.EditValue = null;
             teShiftProductionQuantity.EditValue = null;
             teShiftCount.EditValue = null;
-
-            DateTime? StartDate = null;
-            DateTime? LatestDate = null;
-            if (!string.IsNullOrWhiteSpace(deStartDate.Text) && deStartDate.EditValue != null)
-                StartDate = deStartDate.DateTime;
-            if (!string.IsNullOrWhiteSpace(deEndDate.Text) && deEndDate.EditValue != null)
-                LatestDate = deEndDate.DateTime;
 
             string StockCode = "";
             string ClientCode = "";
@@ -476,11 +476,12 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
             GridView View = sender as GridView;
             if (e.RowHandle > -1)
             {
-                if (Convert.ToDouble(View.GetRowCellValue(e.RowHandle, "Hedef (%)")) >= 90)
+                double Target = View.GetRowCellValue(e.RowHandle, "Hedef (%)") is DBNull ? 0 : Convert.ToDouble(View.GetRowCellValue(e.RowHandle, "Hedef (%)"));
+                if (Target >= 90)
                 {
                     e.Appearance.BackColor = Color.FromArgb(255, 204, 255, 204);
                 }
-                else if (Convert.ToDouble(View.GetRowCellValue(e.RowHandle, "Hedef (%)")) >= 80)
+                else if (Target >= 80)
                 {
                     e.Appearance.BackColor = Color.FromArgb(255, 255, 255, 204);
                 }
