@@ -65,7 +65,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
         {
             // Saving before the lock is released means the next user opens the file already
             // written.
-            sscNotesExcel.SaveDocument(FilePath);                                                                  //notesexcel document save ediyo
+            if (IsLocked) sscNotesExcel.SaveDocument(FilePath);                                                    //notesexcel document save ediyo
             if (IsLocked)
             {
                 DeleteLock();                                                                                       //lockları siliyo
