@@ -21,9 +21,9 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
 			GridView gridView = sender as GridView;
 			if (e.HitInfo.InRow && e.MenuType == GridMenuType.Row && gridView.FocusedRowHandle > -1)
 			{
-				string Stock = gridView.GetRowCellValue(gridView.FocusedRowHandle, "Ürün Ağacı No").ToString();
-				string Stock2 = gridView.GetRowCellValue(gridView.FocusedRowHandle, "Stok Kodu").ToString();
-				string Current = gridView.GetRowCellValue(gridView.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
+				string Stock = gridView.GetRowCellValue(e.HitInfo.RowHandle, "Ürün Ağacı No").ToString();
+				string Stock2 = gridView.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString();
+				string Current = gridView.GetRowCellValue(e.HitInfo.RowHandle, "Müşteri Cari Hesap Kodu").ToString();
 				string EInvoiceNo = gridView.GetRowCellValue(e.HitInfo.RowHandle, "E-Fatura No").ToString();
 				// The invoice's own year is used instead of the current period so that older
 				// invoices open in their own year. It drives both the STOK70 period and the folder
