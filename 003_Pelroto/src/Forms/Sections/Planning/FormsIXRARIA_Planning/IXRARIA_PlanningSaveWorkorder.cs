@@ -51,7 +51,7 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
                                                                                                 "ROUND(ISNULL(T.FIYAT, 0), 2) AS 'Ortalama Birim Fiyat (TL)', " +
                                                                                                 "ROUND(ISNULL(T.FIYAT, 0) * T.FIREMIKTAR, 2) AS 'Fire Tutarı (TL)', " +
                                                                                                 "ISNULL(T.PLANLANANMIKTAR, 0) AS 'Planlanan Miktar', " +
-                                                                                                "ISNULL((T.SF_MIKTAR + T.FIREMIKTAR) / NULLIF(T.PLANLANANMIKTAR, 0), 0) * 100 AS 'Hedef (%)', " +
+                                                                                                "ISNULL(T.SF_MIKTAR / NULLIF(T.PLANLANANMIKTAR, 0), 0) * 100 AS 'Hedef (%)', " +
                                                                                                 "LTRIM(RTRIM(ISNULL(T.BIRIM, ''))) AS 'Birim', " +
                                                                                                 "ISNULL(T.SURE, 0) * 60 AS 'Toplam Süre (Dakika)', " +
                                                                                                 "ISNULL(T.DURUSSURE, 0) * 60 AS 'Toplam Duruş Süresi (Dakika)', " +
