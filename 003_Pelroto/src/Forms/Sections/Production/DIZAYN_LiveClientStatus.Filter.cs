@@ -24,6 +24,8 @@ namespace Pelroto.Forms.Sections.Production
         private void btnFilter_Click(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle splasScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             string pWorkOrderNo1 = "";
             string pWorkOrderNo2 = "";
@@ -179,6 +181,9 @@ namespace Pelroto.Forms.Sections.Production
                 Clients[i].RowNumber = i + 1;
                 FillBox(Clients[i]);
             }
+            }
+            finally
+            {
             // The timer is stopped before its interval changes, so the countdown restarts from the
             // full interval instead of continuing an old cycle.
             tmrRefresh.Stop();
@@ -196,8 +201,9 @@ namespace Pelroto.Forms.Sections.Production
             // sn".
             lblRemainingSecond.Text = (tmrRefresh.Interval / 1000).ToString() + " sn";
             tmrRefresh.Start();
-            // Both timers start only after the overlay is closed and the boxes are filled.
+            // Both timers start only after the overlay is closed.
             tmrRemainingSecond.Start();
+            }
         }
     }
 }
