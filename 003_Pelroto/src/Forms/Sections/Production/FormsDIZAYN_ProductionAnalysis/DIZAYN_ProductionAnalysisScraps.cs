@@ -52,9 +52,9 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             DataTable dt = new DataTable();
             dt.Columns.Add("Çalışma Bildirimi No");
 
-            // Keeps one row per distinct non-empty work report number. CopyToDataTable throws if
-            // nothing is left, so input whose report numbers are all empty fails here.
-            dt = dttemp.AsEnumerable().Where(r => r.Field<string>("Çalışma Bildirimi No") != "")
+            // Keeps one row per distinct non-empty work report number. An empty table with the
+            // same column is used if nothing is left.
+            var rows = dttemp.AsEnumerable().Where(r => r.Field<string>("Çalışma Bildirimi No") != "")
             .GroupBy(r => new { Col1 = r["Çalışma Bildirimi No"] })
             .Select(g =>
             {
@@ -62,7 +62,8 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
                 row["Çalışma Bildirimi No"] = g.Key.Col1;
                 return row;
 
-            }).CopyToDataTable();
+            }).ToList();
+            dt = rows.Count > 0 ? rows.CopyToDataTable() : dt.Clone();
             
 
             // The data source is cleared and the columns removed before rebinding, so the grid
