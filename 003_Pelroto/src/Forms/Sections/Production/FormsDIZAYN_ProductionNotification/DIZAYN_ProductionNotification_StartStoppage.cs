@@ -187,6 +187,8 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
             // to a button of another level, the wrong code is picked.
             var index = Convert.ToInt32(btn.Name.Replace("btnLevel1StoppageCauseCode", "")) - 1;
             SelectedStopapgeCauseCode1 = dtStoppagesLevel1.Rows[index]["Duruş Kodu"].ToString();
+            SelectedStopapgeCauseCode2 = "";
+            SelectedStopapgeCauseCode3 = "";
 
 
             //DURUM KODLARIN GETIRILMESI
