@@ -58,8 +58,10 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionAnalysis
             // number is passed once, however many rows share it.
             var query = from r in dttemp.AsEnumerable() where r.Field<string>("Çalışma Bildirimi No") != "" group r by new { col1 = r["Çalışma Bildirimi No"] } into g select g;
             // CopyToDataTable throws InvalidOperationException when the query yields no rows, so
-            // input with every work report number empty makes the constructor fail here.
-            dt = query.Select(g => { var row = dt.NewRow(); row["Çalışma Bildirimi No"] = g.Key.col1; return row; }).CopyToDataTable();
+            // it is only called when rows exist; otherwise the empty table with its column is kept.
+            var rows = query.Select(g => { var row = dt.NewRow(); row["Çalışma Bildirimi No"] = g.Key.col1; return row; }).ToList();
+            if (rows.Count > 0)
+                dt = rows.CopyToDataTable();
             gcDIZAYN_ProductionAnalysisStoppages.DataSource = null;
             gvDIZAYN_ProductionAnalysisStoppages.Columns.Clear();
             gcDIZAYN_ProductionAnalysisStoppages.DataSource = dbt.Production_IXRARIA_ProductionAnalysis_Stoppages(dt, dblStoppageDuration);
