@@ -89,12 +89,14 @@ namespace Pelroto.Forms.Sections.Project
             // These product tree handlers are detached while the grid is rebound, so they do not
             // fire once for each row the new data source produces. They are attached again at the
             // end of the method, after the overlay closes. Any early return placed between the two
-            // points would leave them detached.
+            // points, before the try block, would leave them detached.
             gvDIZAYN_ProductManagementProductTree.FocusedRowChanged -= gvDIZAYN_ProductManagementProductTree_FocusedRowChanged;
             gvDIZAYN_ProductManagementProductTree.PopupMenuShowing -= gvDIZAYN_ProductManagementProductTree_PopupMenuShowing;
             gvDIZAYN_ProductManagementProductTree.RowCellStyle -= gvDIZAYN_ProductManagementProductTree_RowCellStyle;
 
             IOverlaySplashScreenHandle ovr = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             DataSet ds = dbt.Project_DIZAYN_ProductManagement(value);
 
@@ -525,7 +527,9 @@ namespace Pelroto.Forms.Sections.Project
             // This runs even when the stock returned no info rows, so the change question is
             // always cleared once a selection has been processed.
             ischangequestion = false;
-
+            }
+            finally
+            {
             SplashScreenManager.CloseOverlayForm(ovr);
 
             // The handlers are reattached only after all grids are filled. Because of that, the
@@ -534,6 +538,7 @@ namespace Pelroto.Forms.Sections.Project
             gvDIZAYN_ProductManagementProductTree.FocusedRowChanged += gvDIZAYN_ProductManagementProductTree_FocusedRowChanged;
             gvDIZAYN_ProductManagementProductTree.PopupMenuShowing += gvDIZAYN_ProductManagementProductTree_PopupMenuShowing;
             gvDIZAYN_ProductManagementProductTree.RowCellStyle += gvDIZAYN_ProductManagementProductTree_RowCellStyle;
+            }
 
             // A handle of -1 or lower means no data row is focused, for example when the product
             // tree is empty, so no picture is loaded.
