@@ -307,7 +307,10 @@ namespace Pelroto.Forms.Sections.Project
                 // stock code.
                 resultModel = dbt.Project_DIZAYN_ProductManagement_NotWorkingClients_Save(glueStock.Text.Trim(), dtNotWorkingClients);
                 if (resultModel.ResultBit == false)
+                {
                     XtraMessageBox.Show(resultModel.ResultStr, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // Once any tree row matches a dtChanged entry, all of dtChanged is cleared. After
                 // that, no later row can match, so the loop has no further effect. RefreshRow
