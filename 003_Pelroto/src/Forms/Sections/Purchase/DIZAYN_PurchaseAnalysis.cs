@@ -32,11 +32,12 @@ namespace Pelroto.Forms.Sections.Purchase
         {
             DateTime d1 = DateTime.Now;
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
             // Each period defaults to a full calendar year counted back from the ERP period year:
             // period 0 is that year, period 1 the year before and period 2 two years before. For a
             // period of 2024 the defaults are 2022-01-01..2022-12-31, 2023-01-01..2023-12-31 and
-            // 2024-01-01..2024-12-31. A Period that is not numeric makes Convert.ToInt32 throw
-            // before the overlay is closed.
+            // 2024-01-01..2024-12-31. A Period that is not numeric makes Convert.ToInt32 throw.
             DateTime startDate2 = new DateTime(Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 2, 1, 1);
             DateTime startDate1 = new DateTime(Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - 1, 1, 1);
             DateTime startDate0 = new DateTime(Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period), 1, 1);
@@ -483,9 +484,12 @@ namespace Pelroto.Forms.Sections.Purchase
                 gvDIZAYN_PurchaseAnalysisTopStocks.Columns["Main Sıra No"].Visible = false;
             }
 
-            // The overlay is closed only on this normal path. An exception anywhere above leaves
-            // it covering the form.
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                // The overlay is closed on every path, including when an exception is thrown above.
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
 
             DateTime d2 = DateTime.Now;
         }
