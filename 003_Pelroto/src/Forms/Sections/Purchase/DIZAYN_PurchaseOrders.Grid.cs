@@ -59,12 +59,12 @@ namespace Pelroto.Forms.Sections.Purchase
                 {
                 if (e.MenuType == GridMenuType.Row)
                     {
-                    // Stock and supplier codes come from the focused row, while the dates come
-                    // from the row that was clicked.
-                    if (view.FocusedRowHandle > -1)
+                    // Stock and supplier codes and the dates all come from the row that was
+                    // clicked.
+                    if (e.HitInfo.RowHandle > -1)
                         {
-                        string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
-                        string CurrentAccount = view.GetRowCellValue(view.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
+                        string Stock = view.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString();
+                        string CurrentAccount = view.GetRowCellValue(e.HitInfo.RowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
 
                         // A year of 0 means the date is DBNull, and the delivery note or invoice
                         // item is not offered.
