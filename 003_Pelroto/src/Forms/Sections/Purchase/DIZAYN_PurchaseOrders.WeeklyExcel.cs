@@ -39,9 +39,10 @@ namespace Pelroto.Forms.Sections.Purchase
 
             if (!File.Exists(ExcelFile)) { XtraMessageBox.Show(ExcelFile + "\n\nYukarıda Belirtilen Yoldaki Şablon Dosya Bulunamadı.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error); return ""; }
 
-            // The overlay is closed only at the end of the method. An exception thrown before that
-            // point leaves it open.
+            // The overlay is closed when the method leaves, whether it returns or throws.
             IOverlaySplashScreenHandle splash = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             dttemp = uf.GetDataTable(gvDIZAYN_PurchaseOrders).AsEnumerable().CopyToDataTable();
 
@@ -65,25 +66,25 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 // The first matching branch wins, in order: anything before today is past due,
                 // then the ISO week of today and of each date 7 to 42 days ahead, and everything
-                // else goes to Sonrası. The week check also compares calendar years, so a date in
-                // ISO week 1 that falls in the other calendar year from its reference date does
-                // not match that week. Such a date falls through to a later bucket or to Sonrası.
+                // else goes to Sonrası. The week check also needs the date within seven days of
+                // the reference date, so a date in the same ISO week but in the other calendar
+                // year, around New Year, still matches that week.
                 DateTime tarih = Convert.ToDateTime(r["Revize Teslim Tarihi"]);
 
                 if (tarih < thisWeek) r["Dönem"] = "Geçmiş Bakiye";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thisWeek) && (tarih.Year == thisWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thisWeek) && Math.Abs((tarih - thisWeek).TotalDays) < 7)
                     r["Dönem"] = "H0";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(nextWeek) && (tarih.Year == nextWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(nextWeek) && Math.Abs((tarih - nextWeek).TotalDays) < 7)
                     r["Dönem"] = "H1";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(secondWeek) && (tarih.Year == secondWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(secondWeek) && Math.Abs((tarih - secondWeek).TotalDays) < 7)
                     r["Dönem"] = "H2";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thirdWeek) && (tarih.Year == thirdWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thirdWeek) && Math.Abs((tarih - thirdWeek).TotalDays) < 7)
                     r["Dönem"] = "H3";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fourthWeek) && (tarih.Year == fourthWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fourthWeek) && Math.Abs((tarih - fourthWeek).TotalDays) < 7)
                     r["Dönem"] = "H4";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fifthWeek) && (tarih.Year == fifthWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fifthWeek) && Math.Abs((tarih - fifthWeek).TotalDays) < 7)
                     r["Dönem"] = "H5";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(sixthWeek) && (tarih.Year == sixthWeek.Year))
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(sixthWeek) && Math.Abs((tarih - sixthWeek).TotalDays) < 7)
                     r["Dönem"] = "H6";
                 else
                     r["Dönem"] = "Sonrası";
@@ -342,8 +343,12 @@ namespace Pelroto.Forms.Sections.Purchase
                 Process.Start(TempFile);
             }
 
-            SplashScreenManager.CloseOverlayForm(splash);
             return TempFileName;
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(splash);
+            }
         }
 
         private void btnExcelWeekly_Click(object sender, EventArgs e)
