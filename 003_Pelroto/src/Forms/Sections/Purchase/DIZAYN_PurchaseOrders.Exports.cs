@@ -261,7 +261,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
                 // Collects the individual orders behind this tile, matched on supplier code and
                 // stock code, and sorts them by revised delivery date so the earliest comes first.
-                DataTable dtsemi = dttemp.AsEnumerable().Where(x => x.Field<string>("Tedarikçi Cari Hesap Kodu") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
+                DataTable dtsemi = dttemp.AsEnumerable().Where(x => (x.Field<string>("Tedarikçi Cari Hesap Kodu") ?? "") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && (x.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
                 dtsemi.DefaultView.Sort = "[Revize Teslim Tarihi]";
                 dtsemi = dtsemi.DefaultView.ToTable();
 
@@ -275,9 +275,9 @@ namespace Pelroto.Forms.Sections.Purchase
 
                     rn++;
 
-                    // At most 11 order lines (rn 0 to 10) are written per tile. Any further orders
+                    // At most 10 order lines (rn 0 to 9) are written per tile. Any further orders
                     // are covered only by the summed balance.
-                    if (rn > 10)
+                    if (rn > 9)
                         break;
                 }
 
