@@ -358,6 +358,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             for (int i = 0; i < dtTempSummary.Rows.Count; i++)
             {
+                if (!dtSummary.Columns.Contains("Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Year).ToString() + "TL")) continue;
                 DataRow dr = dtSummary.NewRow();
                 // The key is "MM-dd" with the year dropped, so the same day in different years
                 // lands on one row and the year only survives in which YearN column holds the
@@ -378,13 +379,15 @@ namespace Pelroto.Forms.Sections.Purchase
                 else if (Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Month == 12) dr["Ay"] = "Aralık";
                 // The column name is built from how many years the date lies before the ERP
                 // period: period 2024 and a date in 2023 give "Year1TL". Only offsets 0, 1 and 2
-                // have columns, so a date outside that three-year window makes the indexer throw
-                // because the column does not exist.
+                // have columns, so a date outside that three-year window is skipped at the start
+                // of the loop.
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Year).ToString() + "TL"] = dtTempSummary.Rows[i]["TL"];
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Year).ToString() + "EURO"] = dtTempSummary.Rows[i]["EURO"];
                 dtSummary.Rows.Add(dr);
             }
 
+            // With every date outside the three-year window no row is left, and no summary opens.
+            if (dtSummary.Rows.Count == 0) return;
             // Rows sharing a day-of-year are merged here; each row carries a value in only one
             // YearN pair, so summing fills the three year columns side by side.
             dtSummary = dtSummary.AsEnumerable()
@@ -474,6 +477,7 @@ namespace Pelroto.Forms.Sections.Purchase
             for (int i = 0; i < dtTempSummary.Rows.Count; i++)
             {
                 
+                if (!dtSummary.Columns.Contains("Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Year).ToString() + "TL")) continue;
                 DataRow dr = dtSummary.NewRow();
                 dr["Ay No"] = Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Month;
                 if (Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Month == 1) dr["Ay"] = "Ocak";
@@ -493,6 +497,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 dtSummary.Rows.Add(dr);
             }
 
+            if (dtSummary.Rows.Count == 0) return;
             // Grouping by month number merges every day of that month across all three years into
             // one row, with each year's amount in its own column.
             dtSummary = dtSummary.AsEnumerable()
@@ -592,6 +597,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             for (int i = 0; i < dtTempSummary.Rows.Count; i++)
             {
+                if (!dtSummary.Columns.Contains("Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dtTempSummary.Rows[i]["Tarih"]).Year).ToString() + "TL")) continue;
                 DataRow dr = dtSummary.NewRow();
                 dr["Stok Kodu"] = dtTempSummary.Rows[i]["Stok Kodu"];
                 dr["Stok Adı"] = dtTempSummary.Rows[i]["Stok Adı"];
@@ -604,6 +610,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 dtSummary.Rows.Add(dr);
             }
 
+            if (dtSummary.Rows.Count == 0) return;
             dtSummary = dtSummary.AsEnumerable()
              .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"], Col3 = r["Birim"]})
              .Select(g =>
