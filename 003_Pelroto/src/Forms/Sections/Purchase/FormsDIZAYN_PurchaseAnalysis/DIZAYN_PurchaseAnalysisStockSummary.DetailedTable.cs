@@ -22,6 +22,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             // Stays empty when no data row is focused, so the refocus step at the end is skipped.
             string productCode = "";
             IOverlaySplashScreenHandle iOverlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            try
+            {
             // Group rows have negative handles, so only a focused data row supplies a code to
             // restore.
             if (gvDIZAYN_PurchaseAnalysisStockSummary.FocusedRowHandle > -1)
@@ -30,7 +32,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             // One row per distinct code and name pair. Rows are built from
             // dtSummaryCurrentStock.NewRow() and never added to it, so CopyToDataTable gives a
             // separate table with the same schema.
-            var aggregatedTable = dtSummaryCurrentStock.AsEnumerable()
+            var aggregatedTable = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable()
                .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"] })
                .Select(g =>
                {
@@ -148,8 +150,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                     }
                 }
 
-                // Custom summaries on the code and name columns leave their values to a
-                // CustomSummaryCalculate handler. Without one, these footer cells stay empty.
+                // Custom summaries on the code and name columns get no value from CustomSummaryCalculate;
+                // CustomDrawRowFooterCell draws the group's first code and name there.
                 DevExpress.XtraGrid.GridGroupSummaryItem item2 = new DevExpress.XtraGrid.GridGroupSummaryItem();
                 item2.FieldName = "Stok Kodu";
                 item2.ShowInGroupColumnFooter = gvDIZAYN_PurchaseAnalysisStockSummary.Columns["Stok Kodu"];
@@ -163,9 +165,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                 gvDIZAYN_PurchaseAnalysisStockSummary.GroupSummary.Add(item2);
             }
 
-            // Closed before the focus is restored. An exception earlier in the method would leave
-            // the overlay open.
-            SplashScreenManager.CloseOverlayForm(iOverlaySplashScreenHandle);
+            }
+            finally
+            {
+                // Closed before the focus is restored, also when an exception is thrown above.
+                SplashScreenManager.CloseOverlayForm(iOverlaySplashScreenHandle);
+            }
             if (!string.IsNullOrWhiteSpace(productCode))
             {
                 // LocateByValue returns a negative handle when the code is no longer present, so
