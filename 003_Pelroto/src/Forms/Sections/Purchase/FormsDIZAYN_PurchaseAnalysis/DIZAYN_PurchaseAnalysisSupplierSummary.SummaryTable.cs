@@ -23,12 +23,15 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                 previousSelection = gvDIZAYN_PurchaseAnalysisSupplierSummary.GetRowCellValue(gvDIZAYN_PurchaseAnalysisSupplierSummary.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
             }
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             // One output row per supplier code and name pair. NewRow is taken from the source
             // table, so each summary row has the full source schema, including the rate columns
-            // filled below and the item columns removed later. CopyToDataTable throws when the
-            // sequence is empty, so this step relies on the source table having at least one row.
-            DataTable summaryTable = dtSummaryCurrentStock.AsEnumerable()
+            // filled below and the item columns removed later. The rows are loaded into a clone of
+            // the source schema, so a source table with no rows gives an empty summary table.
+            DataTable summaryTable = dtSummaryCurrentStock.Clone();
+            dtSummaryCurrentStock.AsEnumerable()
                .GroupBy(r => new { Col1 = r["Tedarikçi Cari Hesap Kodu"], Col2 = r["Tedarikçi Cari Hesap Adı"] })
                .Select(g =>
                {
@@ -51,7 +54,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                    row["Toplam EURO Tutar"] = g.Sum(r => r.Field<double?>("Toplam EURO Tutar"));
                    return row;
                })
-               .CopyToDataTable();
+               .CopyToDataTable(summaryTable, LoadOption.OverwriteChanges);
 
             // Grand totals per year and currency are the denominators for each supplier's share.
             // Blanking zero cells afterwards does not change these sums.
@@ -152,9 +155,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                 }
             }
 
-            // The overlay is closed before focus is restored, so the restored row is scrolled into
-            // view on a visible grid.
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                // The overlay is closed before focus is restored, so the restored row is scrolled into
+                // view on a visible grid.
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
             if (!string.IsNullOrWhiteSpace(previousSelection))
             {
                 // If the supplier is no longer in the result, no row matches and focus does not
