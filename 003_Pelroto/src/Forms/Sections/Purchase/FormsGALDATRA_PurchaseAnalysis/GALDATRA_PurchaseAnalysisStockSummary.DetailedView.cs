@@ -21,6 +21,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
         {
             string selectedStockCodeID = "";
             IOverlaySplashScreenHandle ovr = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
             // Group rows have negative handles, so only a data row's stock code is captured. It
             // must be read before the data source is reset, which loses the focus.
             if (gvGALDATRA_PurchaseAnalysisStockSummary.FocusedRowHandle > -1)
@@ -30,8 +32,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
             // Totals per stock code and name, one row per pair. The rows come from NewRow, so they
             // share the source schema but are never added to it. CopyToDataTable throws when the
-            // source table has no rows.
-            DataTable dt = dtSummaryCurrentStock.AsEnumerable()
+            // source table has no rows, so an empty source gives an empty copy of its schema.
+            DataTable dt = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable()
                                                 .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"] })
                                                 .Select(g =>
                                                 {
@@ -189,9 +191,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                 gvGALDATRA_PurchaseAnalysisStockSummary.GroupSummary.Add(itemStockName);
             }
 
-            // The overlay is closed before refocusing so that scrolling to the row is not hidden
-            // behind it.
-            SplashScreenManager.CloseOverlayForm(ovr);
+            }
+            finally
+            {
+                // The overlay is closed before refocusing so that scrolling to the row is not hidden
+                // behind it.
+                SplashScreenManager.CloseOverlayForm(ovr);
+            }
             if (!string.IsNullOrWhiteSpace(selectedStockCodeID))
             {
                 // The row is found again by stock code, not by handle, because handles change
