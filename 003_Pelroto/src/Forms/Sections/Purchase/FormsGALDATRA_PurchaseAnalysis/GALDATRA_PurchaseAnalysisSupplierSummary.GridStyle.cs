@@ -41,16 +41,17 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
 
-                    // XtraGrid gives group rows negative handles, so this check limits the menu to
-                    // a focused data row.
+                    // The clicked row is focused first. XtraGrid gives group rows negative
+                    // handles, so this check limits the menu to a data row.
                     if (view.FocusedRowHandle > -1)
                     {
                         string ProductNumber = "";
                         string Stock = "";
                         // The supplier code is read once, when the menu opens, and the report
                         // lambdas below capture it. A report therefore opens for the row that was
-                        // focused when the menu appeared. The column must exist and hold a
+                        // clicked when the menu appeared. The column must exist and hold a
                         // non-null value, or ToString throws before any item is added.
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
 
@@ -66,10 +67,10 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                                 Login.CurrentCompany.ERP.ApplicationPath + @"\WX\" + "D7APRUN.exe", Login.CurrentCompany.CompanyName, ERPConnectionInformations.Period))));
                             e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Ürün Ağacı", new EventHandler((subsender, sube) => uf.RunERPModule(subsender, sube, view, "Ürün Ağacı No", "BOMU01",
                                 Login.CurrentCompany.ERP.ApplicationPath + @"\WX\" + "D7APRUN.exe", Login.CurrentCompany.CompanyName, ERPConnectionInformations.Period))));
-                            // Both reads need their columns to be present and non-null, which
-                            // holds only in the detailed layout.
-                            Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
-                            ProductNumber = view.GetRowCellValue(view.FocusedRowHandle, "Ürün Ağacı No").ToString();
+                            // Both columns exist only in the detailed layout. A null cell
+                            // leaves the value empty.
+                            Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu")?.ToString() ?? "";
+                            ProductNumber = view.GetRowCellValue(view.FocusedRowHandle, "Ürün Ağacı No")?.ToString() ?? "";
 
                         }
                         // This item and the report items below appear in both views, since the
