@@ -24,6 +24,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
             // nothing.
             string selectedValue = "";
             IOverlaySplashScreenHandle ovfrm = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
             if (gvGALDATRA_PurchaseAnalysisSupplierSummary.FocusedRowHandle > -1)
             {
                 selectedValue = gvGALDATRA_PurchaseAnalysisSupplierSummary.GetRowCellValue(gvGALDATRA_PurchaseAnalysisSupplierSummary.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
@@ -31,7 +33,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
             // Rows are grouped by both supplier code and name, so one code with two different
             // names yields two grouped rows. Both have the same code, so the lookups below add
             // them back into one supplier total.
-            DataTable groupedTable = dtSummaryCurrentStock.AsEnumerable().GroupBy(r => new { Col1 = r["Tedarikçi Cari Hesap Kodu"], Col2 = r["Tedarikçi Cari Hesap Adı"] }).Select(g =>
+            DataTable groupedTable = dtSummaryCurrentStock.Clone();
+            dtSummaryCurrentStock.AsEnumerable().GroupBy(r => new { Col1 = r["Tedarikçi Cari Hesap Kodu"], Col2 = r["Tedarikçi Cari Hesap Adı"] }).Select(g =>
             {
                 var row = dtSummaryCurrentStock.NewRow();
                 row["Tedarikçi Cari Hesap Kodu"] = g.Key.Col1;
@@ -52,7 +55,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                 row["Toplam TL Tutar"] = g.Sum(r => r.Field<double?>("Toplam TL Tutar"));
                 row["Toplam EURO Tutar"] = g.Sum(r => r.Field<double?>("Toplam EURO Tutar"));
                 return row;
-            }).CopyToDataTable();
+            }).CopyToDataTable(groupedTable, LoadOption.OverwriteChanges);
             // Rates are written into the source rows, not the grouped ones, so every detail row
             // gets its share within its supplier.
             foreach (DataRow row in dtSummaryCurrentStock.Rows)
@@ -189,9 +192,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     SummaryType = DevExpress.Data.SummaryItemType.Custom
                 });
             }
-            // The overlay is closed before focus is restored. If anything above throws, the
-            // overlay stays open, since no finally is used.
-            SplashScreenManager.CloseOverlayForm(ovfrm);
+            }
+            finally
+            {
+                // The overlay is closed before focus is restored, also when anything above throws.
+                SplashScreenManager.CloseOverlayForm(ovfrm);
+            }
             if (!string.IsNullOrWhiteSpace(selectedValue))
             {
                 // If the code is no longer present, LocateByValue returns an invalid handle and
