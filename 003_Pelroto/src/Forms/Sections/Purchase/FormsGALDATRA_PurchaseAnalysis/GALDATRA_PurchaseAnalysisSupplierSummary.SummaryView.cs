@@ -28,14 +28,17 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                 // ToString is called on it directly.
                 focusedrow = gvGALDATRA_PurchaseAnalysisSupplierSummary.GetRowCellValue(gvGALDATRA_PurchaseAnalysisSupplierSummary.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
             }
-            // The overlay is closed only at the end of the method, so an exception anywhere in
-            // between leaves it shown.
+            // The overlay is closed in the finally block, so an exception in between does not
+            // leave it shown.
             var handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             // Collapses the per-stock rows into one row per supplier code and name pair, so a code
             // that appears with two different names yields two rows. Sum over double? skips nulls
             // and returns 0 for an all-null group, never null.
-            DataTable joinedTable = dtSummaryCurrentStock.AsEnumerable()
+            DataTable joinedTable = dtSummaryCurrentStock.Clone();
+            dtSummaryCurrentStock.AsEnumerable()
     .GroupBy(r => new { Col1 = r["Tedarikçi Cari Hesap Kodu"], Col2 = r["Tedarikçi Cari Hesap Adı"] }) // Group by both keys
     .Select(g =>
     {
@@ -64,7 +67,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
         return row;
     })
-    .CopyToDataTable(); // Copy grouped results to a DataTable
+    .CopyToDataTable(joinedTable, LoadOption.OverwriteChanges); // Copy grouped results to a DataTable
 
 
             // Column totals are taken before zeros are turned into DBNull. The zeros add nothing
@@ -174,7 +177,11 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                     }
                 }
             }
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
 
             // The previously focused supplier is refocused only when there was one. If that
             // supplier is no longer present, LocateByValue yields an invalid handle.
