@@ -180,7 +180,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
                     // by revised delivery date. The match is on string values, so the card's key
                     // must equal the rows' text exactly.
                     DataTable stokGruptest = dt.AsEnumerable().Where(x =>
-                    x.Field<string>("Tedarikçi Cari Hesap Kodu") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString()
+                    (x.Field<string>("Tedarikçi Cari Hesap Kodu") ?? "") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && (x.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString()
                     ).CopyToDataTable();
                     stokGruptest.DefaultView.Sort = "[Revize Teslim Tarihi]";
                     stokGruptest = stokGruptest.DefaultView.ToTable();
@@ -197,9 +197,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseOrders
 
                         joinrow++;
 
-                        // At most 11 order lines (joinrow 0 to 10) are written per card, and the
+                        // At most 10 order lines (joinrow 0 to 9) are written per card, and the
                         // rest are dropped.
-                        if (joinrow > 10)
+                        if (joinrow > 9)
                         {
                             break;
                         }
