@@ -41,6 +41,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             {
                 BackColor = System.Drawing.Color.Black
             });
+            try
+            {
             // The grouping key holds all three columns. Rows that share a stock code but differ in
             // name or tree number stay as separate lines.
             var groupedData = dtSummaryCurrentStock.AsEnumerable()
@@ -70,9 +72,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                                 row["Toplam EURO Tutar"] = g.Sum(r => r.Field<double?>("Toplam EURO Tutar"));
                                 return row;
                             });
-            // CopyToDataTable needs at least one row. It throws on an empty sequence, so the
-            // source table must not be empty here.
-            DataTable dtSummarygroupedData = groupedData.CopyToDataTable();
+            // CopyToDataTable needs at least one row. It throws on an empty sequence, so an
+            // empty result uses an empty copy of the source schema instead.
+            DataTable dtSummarygroupedData = groupedData.Any() ? groupedData.CopyToDataTable() : dtSummaryCurrentStock.Clone();
             // These totals are taken before zeros are set to DBNull. That is harmless, since zeros
             // add nothing to a sum.
             var TotalYear2TLAmount = dtSummarygroupedData.AsEnumerable().Sum(row => row.Field<double?>("Year2TLAmount"));
@@ -216,9 +218,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                 }
             }
 
-            // The overlay is closed before refocusing, so the restored row is shown once loading
-            // has finished.
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(SplashHandle);
+            }
+            finally
+            {
+                // The overlay is closed before refocusing, so the restored row is shown once loading
+                // has finished.
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(SplashHandle);
+            }
 
             // Focus is restored by stock code rather than row handle, because handles change after
             // the rebind.
