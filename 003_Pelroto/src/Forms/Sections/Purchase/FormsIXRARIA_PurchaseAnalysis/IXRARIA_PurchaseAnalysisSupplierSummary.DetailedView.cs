@@ -31,6 +31,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             var rowHandle = "";
             var formSplash = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions()
             { BackColor = Color.Black });
+            try
+            {
 
             // Group rows have negative handles, so only a focused data row yields a supplier code
             // to restore.
@@ -40,9 +42,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             }
 
             // One row per code/name pair holding that supplier's totals; these are the
-            // denominators for the share columns below. CopyToDataTable throws when the source
-            // table has no rows.
-            DataTable grouptedTable = dtSummaryCurrentStock.AsEnumerable()
+            // denominators for the share columns below. An empty source table yields an empty
+            // table with the same columns.
+            DataTable grouptedTable = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable()
                 .GroupBy(r => new { Col1 = r["Tedarikçi Cari Hesap Kodu"], Col2 = r["Tedarikçi Cari Hesap Adı"] })
                 .Select(g =>
                 {
@@ -180,8 +182,12 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                 item2.SummaryType = SummaryItemType.Custom;
                 gvDIZAYN_PurchaseAnalysisSupplierSummary.GroupSummary.Add(item2);
             }
-            // The overlay is closed before refocusing; if anything above throws, it stays open.
-            SplashScreenManager.CloseOverlayForm(formSplash);
+            }
+            finally
+            {
+                // The overlay is closed before refocusing, also when anything above throws.
+                SplashScreenManager.CloseOverlayForm(formSplash);
+            }
 
             if (!string.IsNullOrWhiteSpace(rowHandle))
             {
