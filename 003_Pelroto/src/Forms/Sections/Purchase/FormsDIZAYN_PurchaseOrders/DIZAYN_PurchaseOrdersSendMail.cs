@@ -166,7 +166,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
                     // The grouping key's rows are fetched again from the ungrouped table to list
                     // each order under its card, earliest revised delivery first.
                     DataTable tempDt128 = dt.AsEnumerable()
-                        .Where(x => x.Field<string>("Tedarikçi Cari Hesap Kodu") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
+                        .Where(x => (x.Field<string>("Tedarikçi Cari Hesap Kodu") ?? "") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && (x.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
                     tempDt128.DefaultView.Sort = "[Revize Teslim Tarihi]";
                     tempDt128 = tempDt128.DefaultView.ToTable();
 
@@ -179,9 +179,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseOrders
                         if (row["Bakiye Miktar"] != DBNull.Value) worksheetFinal.Cells[(kHeight * 13 + 7 + CmConfirmRows), (kWidth * 7 + 8)].Value = Convert.ToDouble(row["Bakiye Miktar"]);
 
                         CmConfirmRows++;
-                        // The count reaches 11 before the loop stops, so at most 11 order lines
+                        // The count reaches 10 before the loop stops, so at most 10 order lines
                         // are written per card.
-                        if (CmConfirmRows > 10)
+                        if (CmConfirmRows > 9)
                         {
                             break;
                         }
