@@ -93,7 +93,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseTransactions
                 {
                     if (e.Column.ColumnType == typeof(double))
                     {
-                        int period = Convert.ToInt32(ERPConnectionInformations.Period) - Convert.ToInt32(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""));
+                        if (!int.TryParse(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""), out int yearOffset))
+                            return;
+                        int period = Convert.ToInt32(ERPConnectionInformations.Period) - yearOffset;
                         if (DateTime.TryParse(period.ToString() + "-" + view.GetRowCellValue(e.RowHandle, "Tarih").ToString(), out DateTime d))
                         {
                             DateTime date = Convert.ToDateTime(period.ToString() + "-" + view.GetRowCellValue(e.RowHandle, "Tarih").ToString());
