@@ -43,6 +43,8 @@ namespace Pelroto.Forms.Sections.Purchase
             DateTime dtx_start = DateTime.Now;
 
             var ssh_Fileter = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             DateTime StartDateTime0 = new DateTime(Convert.ToInt32(ERPConnectionInformations.Period) - 2, 1, 1);
             DateTime StartDateTime1 = new DateTime(Convert.ToInt32(ERPConnectionInformations.Period) - 1, 1, 1);
@@ -472,9 +474,13 @@ namespace Pelroto.Forms.Sections.Purchase
                 gvGALDATRA_PurchaseAnalysisTopStocks.Columns["Main Sıra No"].Visible = false;
             }
 
-            // The overlay is closed only when the whole method succeeds. If an exception is thrown
-            // earlier, the overlay stays on the form.
-            SplashScreenManager.CloseOverlayForm(ssh_Fileter);
+            }
+            finally
+            {
+                // The overlay is closed when the method ends, whether it succeeds or an exception is
+                // thrown.
+                SplashScreenManager.CloseOverlayForm(ssh_Fileter);
+            }
 
             DateTime dtx_End = DateTime.Now;
         }
