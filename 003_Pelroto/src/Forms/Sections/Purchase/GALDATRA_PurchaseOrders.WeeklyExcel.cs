@@ -39,9 +39,10 @@ namespace Pelroto.Forms.Sections.Purchase
                 return "";
             }
 
-            // The overlay is closed only at the end, so an exception between here and there leaves
-            // it showing.
+            // The overlay is closed when the method leaves, whether it returns or throws.
             IOverlaySplashScreenHandle overlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
 
             DataTable dttemp = uf.GetDataTable(gvGALDATRA_PurchaseOrders).AsEnumerable().CopyToDataTable();
@@ -71,23 +72,23 @@ namespace Pelroto.Forms.Sections.Purchase
                 // H0 therefore holds today through the end of this ISO week.
                 if (dm < H0) { row["Dönem"] = "Geçmiş Bakiye"; continue; }
 
-                // A date matches a week only when both its ISO week number and its calendar year
-                // equal those of the reference day. A delivery in the same ISO week but in the
-                // other calendar year, around New Year, skips this bucket and falls through to the
-                // next checks.
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H0) && dm.Year == H0.Year) { row["Dönem"] = "H0"; continue; }
+                // A date matches a week only when its ISO week number equals that of the reference
+                // day and it lies within seven days of it. A delivery
+                // in the same ISO week but in the other calendar year, around New Year, still
+                // matches this bucket.
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H0) && Math.Abs((dm - H0).TotalDays) < 7) { row["Dönem"] = "H0"; continue; }
 
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H1) && dm.Year == H1.Year) { row["Dönem"] = "H1"; continue; }
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H1) && Math.Abs((dm - H1).TotalDays) < 7) { row["Dönem"] = "H1"; continue; }
 
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H2) && dm.Year == H2.Year) { row["Dönem"] = "H2"; continue; }
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H2) && Math.Abs((dm - H2).TotalDays) < 7) { row["Dönem"] = "H2"; continue; }
 
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H3) && dm.Year == H3.Year) { row["Dönem"] = "H3"; continue; }
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H3) && Math.Abs((dm - H3).TotalDays) < 7) { row["Dönem"] = "H3"; continue; }
 
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H4) && dm.Year == H4.Year) { row["Dönem"] = "H4"; continue; }
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H4) && Math.Abs((dm - H4).TotalDays) < 7) { row["Dönem"] = "H4"; continue; }
 
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H5) && dm.Year == H5.Year) { row["Dönem"] = "H5"; continue; }
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H5) && Math.Abs((dm - H5).TotalDays) < 7) { row["Dönem"] = "H5"; continue; }
                 
-                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H6) && dm.Year == H6.Year) { row["Dönem"] = "H6"; continue; }
+                if (uf.GetIso8601WeekOfYear(dm) == uf.GetIso8601WeekOfYear(H6) && Math.Abs((dm - H6).TotalDays) < 7) { row["Dönem"] = "H6"; continue; }
 
                 row["Dönem"] = "Sonrası";                
 
@@ -372,10 +373,12 @@ namespace Pelroto.Forms.Sections.Purchase
             }            
             
 
-            SplashScreenManager.CloseOverlayForm(overlayHandle);
-
             return tempPath;
-
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
         }
 
         private void btnExcelWeekly_Click(object sender, EventArgs e)
