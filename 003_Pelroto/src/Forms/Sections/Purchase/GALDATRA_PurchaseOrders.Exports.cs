@@ -290,7 +290,7 @@ namespace Pelroto.Forms.Sections.Purchase
                     // Reselects the detail orders for this card by matching supplier and stock
                     // code as strings, so those columns must be string typed for Field<string> to
                     // work.
-                    DataTable dtnew = dttemp.AsEnumerable().Where(x => x.Field<string>("Tedarikçi Cari Hesap Kodu") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
+                    DataTable dtnew = dttemp.AsEnumerable().Where(x => (x.Field<string>("Tedarikçi Cari Hesap Kodu") ?? "") == rowMain["Tedarikçi Cari Hesap Kodu"].ToString() && (x.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
                     // Orders on a card are listed by revised delivery date, earliest first.
                     dtnew.DefaultView.Sort = "[Revize Teslim Tarihi]";
                     dtnew = dtnew.DefaultView.ToTable();
@@ -308,9 +308,9 @@ namespace Pelroto.Forms.Sections.Purchase
                         
                         mainLong++;
 
-                        // At most 11 order lines fit in a card (rows +7 to +17 of its block);
+                        // At most 10 order lines fit in a card (rows +7 to +16 of its block);
                         // further orders for the same item are not shown.
-                        if (mainLong > 10) break;
+                        if (mainLong > 9) break;
                     }
 
                     collong++;
