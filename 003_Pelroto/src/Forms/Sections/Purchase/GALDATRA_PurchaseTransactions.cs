@@ -435,6 +435,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 // The year offset is Period minus the row's year. With Period 2024, a 2023 date
                 // fills Year1TL. Only offsets 0 to 2 have columns, which matches the default
                 // three-year window.
+                if (!dtSummary.Columns.Contains("Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "TL")) continue;
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "TL"] = r["TL"];
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "EURO"] = r["EURO"];
 
@@ -443,6 +444,8 @@ namespace Pelroto.Forms.Sections.Purchase
             }
             #endregion
 
+            // With every date outside the three-year window no row is left, and no summary opens.
+            if (dtSummary.Rows.Count == 0) return;
             #region "Aynı Satırları Gruplayarak Toplar"
             // Each row from the pass above holds one year's values and nulls elsewhere. Grouping
             // by day merges them into a single row with all years filled. The nullable sums keep
@@ -555,6 +558,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 else if (Convert.ToDateTime(r["Tarih"]).Month == 11) dr["Ay"] = "Kasım";
                 else if (Convert.ToDateTime(r["Tarih"]).Month == 12) dr["Ay"] = "Aralık";
 
+                if (!dtSummary.Columns.Contains("Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "TL")) continue;
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "TL"] = r["TL"];
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "EURO"] = r["EURO"];
 
@@ -563,6 +567,7 @@ namespace Pelroto.Forms.Sections.Purchase
             }
             #endregion
 
+            if (dtSummary.Rows.Count == 0) return;
             #region "Aynı Satırları Gruplayarak Toplar"
             dtSummary = dtSummary.AsEnumerable().GroupBy(
                         r => new { Col1 = r["Ay No"], Col2 = r["Ay"] }).Select(
@@ -670,6 +675,7 @@ namespace Pelroto.Forms.Sections.Purchase
                 dr["Stok Kodu"] = r["Stok Kodu"];
                 dr["Stok Adı"] = r["Stok Adı"];
                 dr["Birim"] = r["Birim"];
+                if (!dtSummary.Columns.Contains("Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "TL")) continue;
 
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "TL"] = r["TL"];
                 dr["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(r["Tarih"]).Year).ToString() + "EURO"] = r["EURO"];
@@ -681,6 +687,7 @@ namespace Pelroto.Forms.Sections.Purchase
             }
             #endregion
 
+            if (dtSummary.Rows.Count == 0) return;
             #region "Aynı Satırları Gruplayarak Toplar"
             dtSummary = dtSummary.AsEnumerable().GroupBy(
                         r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"], Col3 = r["Birim"] }).Select(
