@@ -205,11 +205,11 @@ namespace Pelroto.Forms.Sections.Sales
         {
             GridView view = sender as GridView;
 
-            // The menu is only added for a right-click on a data row. The values are taken from
-            // the focused row, not from the hit row, so both must match for the menu to act on the
-            // clicked row.
+            // The menu is only added for a right-click on a data row. The hit row is focused
+            // first, so the values read from the focused row belong to the clicked row.
             if (e.HitInfo.InRow)
             {
+                view.FocusedRowHandle = e.HitInfo.RowHandle;
                 if (e.MenuType == GridMenuType.Row)
                 {
                     if (view.FocusedRowHandle > -1)
@@ -239,6 +239,7 @@ namespace Pelroto.Forms.Sections.Sales
 
             if (e.HitInfo.InRow)
             {
+                view.FocusedRowHandle = e.HitInfo.RowHandle;
                 if (e.MenuType == GridMenuType.Row)
                 {
                     if (view.FocusedRowHandle > -1)
