@@ -116,9 +116,11 @@ namespace Pelroto.Forms.Sections.Sales
             dtSummary.Columns.Add("EURO Bakiye Tutar", typeof(double));
             dtSummary.Columns.Add("EURO Bakiye Tutar Oran (%)", typeof(double));
             // dtSummary is reassigned to the copied table, whose columns come from the rows'
-            // source table built above. With no rows in the grid, CopyToDataTable throws an
-            // InvalidOperationException.
-            dtSummary = uf.GetDataTable(gvDIZAYN_SalesOrders)
+            // source table built above. With no rows in the grid, the empty table built above
+            // is kept.
+            DataTable dtGrid = uf.GetDataTable(gvDIZAYN_SalesOrders);
+            if (dtGrid.Rows.Count > 0)
+            dtSummary = dtGrid
                 .AsEnumerable()
                 .GroupBy(r => new
                 {
