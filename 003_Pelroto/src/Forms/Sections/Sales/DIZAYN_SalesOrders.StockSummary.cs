@@ -22,7 +22,7 @@ namespace Pelroto.Forms.Sections.Sales
         private void btnStockSummary_Click(object sender, EventArgs e)
         {
             // This schema table must exist before the query. Select is deferred and only runs
-            // inside CopyToDataTable, before the reassignment, so NewRow in the lambda still sees
+            // inside ToList, before the reassignment, so NewRow in the lambda still sees
             // these columns.
             DataTable dtSummary = new DataTable();
             dtSummary.Columns.Add("Stok Kodu");
@@ -47,9 +47,8 @@ namespace Pelroto.Forms.Sections.Sales
             dtSummary.Columns.Add("EURO Bakiye Tutar Oran (%)", typeof(double));
 
             // Groups on both code and name, so one code with two different names yields two
-            // summary rows. CopyToDataTable throws InvalidOperationException when the grid has no
-            // rows.
-            dtSummary = uf.GetDataTable(gvDIZAYN_SalesOrders).AsEnumerable()
+            // summary rows. When the grid has no rows, an empty table with the same schema is used.
+            var summaryRows = uf.GetDataTable(gvDIZAYN_SalesOrders).AsEnumerable()
                 .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"] })
                 .Select(g =>
                 {
@@ -84,7 +83,8 @@ namespace Pelroto.Forms.Sections.Sales
                     row["EURO Sevk Edilen Tutar Oran (%)"] = 0;
 
                     return row;
-                }).CopyToDataTable();
+                }).ToList();
+            dtSummary = summaryRows.Count > 0 ? summaryRows.CopyToDataTable() : dtSummary.Clone();
 
             // Grand totals are taken from the grouped rows, which gives the same result as summing
             // the grid rows directly.
