@@ -103,14 +103,16 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
+
                     // A negative focused handle means no data row has focus, so no cell values can
                     // be read for the menu.
                     if (view.FocusedRowHandle > -1)
                     {
 
                         // Stock and customer codes come from the focused row, while the dates and
-                        // e-invoice number are read from the row under the mouse. The two can
-                        // differ when the right-click lands on an unfocused row.
+                        // e-invoice number are read from the row under the mouse. The clicked row
+                        // is focused above, so both refer to the same row.
                         string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
 
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
