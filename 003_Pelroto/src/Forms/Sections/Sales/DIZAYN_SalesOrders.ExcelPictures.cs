@@ -196,10 +196,9 @@ namespace Pelroto.Forms.Sections.Sales
 
                 // Gets the individual order lines behind this grouped row so their order numbers
                 // and due dates can be listed. The match uses only customer and stock code, so
-                // lines for other raw materials with the same pair are included too. If the
-                // customer or stock code is null, ToString gives an empty string and no line
-                // matches; CopyToDataTable then throws on an empty sequence.
-                DataTable _dt = dttemp.AsEnumerable().Where(x => x.Field<string>("Müşteri Cari Hesap Kodu") == rowMain["Müşteri Cari Hesap Kodu"].ToString() && x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
+                // lines for other raw materials with the same pair are included too. A null
+                // customer or stock code is compared as an empty string on both sides.
+                DataTable _dt = dttemp.AsEnumerable().Where(x => (x.Field<string>("Müşteri Cari Hesap Kodu") ?? "") == rowMain["Müşteri Cari Hesap Kodu"].ToString() && (x.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString()).CopyToDataTable();
 
                 // Sorted by revised due date so the oldest deliveries are listed first and are the
                 // ones kept when the list is cut off.
@@ -212,9 +211,8 @@ namespace Pelroto.Forms.Sections.Sales
                 {
 
                     // A line whose due date is before today is late, and its three cells are
-                    // filled red with white text. If the date is null, Convert.ToDateTime returns
-                    // DateTime.MinValue, so the line is also marked late.
-                    if (Convert.ToDateTime(row["Revize Teslim Tarihi"]) < DateTime.Now.Date)
+                    // filled red with white text. A line without a date is not marked late.
+                    if (row["Revize Teslim Tarihi"] != DBNull.Value && Convert.ToDateTime(row["Revize Teslim Tarihi"]) < DateTime.Now.Date)
                     {
                         uf.ExcelCellBackColor(ExcelWorksheetFOTOLU.Cells[topla * 13 + 7 + j, i * 7 + 6, topla * 13 + 7 + j, i * 7 + 8], Color.Red);
                         ExcelWorksheetFOTOLU.Cells[topla * 13 + 7 + j, i * 7 + 6, topla * 13 + 7 + j, i * 7 + 8].Style.Font.Color.SetColor(Color.White);
@@ -230,9 +228,9 @@ namespace Pelroto.Forms.Sections.Sales
                         ExcelWorksheetFOTOLU.Cells[topla * 13 + 7 + j, i * 7 + 8].Value = Convert.ToDouble(row["Bakiye Miktar"]);
 
                     j++;
-                    // Each block has room for 11 order lines (block rows 7 to 17 from its start),
+                    // Each block has room for 10 order lines (3 to 12 rows below its start row),
                     // and later lines are left out.
-                    if (j > 10)
+                    if (j > 9)
                     {
                         break;
                     }
@@ -392,9 +390,8 @@ namespace Pelroto.Forms.Sections.Sales
                     row += 1;
                 }
 
-                // Field<DateTime> throws if the date is null, so every line must have a revised
-                // due date.
-                DataTable _dt = dttemp.AsEnumerable().Where(x => x.Field<DateTime>("Revize Teslim Tarihi") == Convert.ToDateTime(rowDate["Revize Teslim Tarihi"])).CopyToDataTable();
+                // Lines without a revised due date are listed together in their own section.
+                DataTable _dt = dttemp.AsEnumerable().Where(x => x.Field<DateTime?>("Revize Teslim Tarihi") == rowDate.Field<DateTime?>("Revize Teslim Tarihi")).CopyToDataTable();
                 // Within one date, lines are listed by stock code.
                 _dt.DefaultView.Sort = "[Stok Kodu]";
                 _dt = _dt.DefaultView.ToTable();
