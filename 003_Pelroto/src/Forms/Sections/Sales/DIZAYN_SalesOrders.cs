@@ -264,6 +264,14 @@ namespace Pelroto.Forms.Sections.Sales
             uf.PrepareGridLookUpEdit(glueOpenClose, "Durum", "Durum");
             glueOpenClose.EditValue = "Açık";
 
+            DataTable free2 = new DataTable(); free2.Columns.Add("Kod");
+            free2.Rows.Add("Kesin Sipariş");
+            free2.Rows.Add("Öngörü Sipariş");
+
+            glueOrderForesight.Properties.DataSource = null;
+            glueOrderForesight.Properties.DataSource = free2;
+            uf.PrepareGridLookUpEdit(glueOrderForesight, "Kod", "Kod");
+
             // Both range editors get the same code, so the customer range covers exactly one
             // customer. These values are set after the data sources are bound, so each value can
             // be matched against its list. A null or unknown code leaves the filter without a
