@@ -277,8 +277,9 @@ namespace Pelroto.Forms.Sections.Sales
                 if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                 {
                     // These values are read once, when the menu opens, and the lambdas capture
-                    // them. The stock, customer and tree values come from the focused row, while
-                    // the invoice number and year come from the row under the cursor.
+                    // them. The row under the cursor is focused first, so the focused-row values
+                    // and the invoice number and year all come from the clicked row.
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     if (view.FocusedRowHandle > -1)
                     {
                         string ProductTreeNo = view.GetRowCellValue(view.FocusedRowHandle, "Ürün Ağacı No").ToString();
@@ -438,12 +439,18 @@ namespace Pelroto.Forms.Sections.Sales
 
                 // Column name is "Year" plus (Period minus the row's year): with Period 2024, a
                 // 2023 row lands in Year1TL. A row more than two years before Period, or after it,
-                // builds a name with no column and throws.
+                // has no column and is left out of the summary.
+                int YearOffset = Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year;
+                if (YearOffset < 0 || YearOffset > 2)
+                    continue;
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "TL"] = dr["TL"];
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "EURO"] = dr["EURO"];
 
                 dtSummary.Rows.Add(row);
             }
+
+            if (dtSummary.Rows.Count == 0)
+                return;
 
             // Each source row filled only one year column, so grouping by day folds the three
             // years into one row per month-day. Rows for 03-15 of 2022 and 2024 merge into one row
@@ -571,13 +578,19 @@ namespace Pelroto.Forms.Sections.Sales
                 else if (Convert.ToDateTime(dr["Tarih"]).Month == 12)
                     row["Ay"] = "Aralık";
 
-                // Same rule as the daily summary: Period minus the row year must be 0, 1 or 2, or
-                // the column lookup throws.
+                // Same rule as the daily summary: Period minus the row year must be 0, 1 or 2, and
+                // other rows are left out.
+                int YearOffset = Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year;
+                if (YearOffset < 0 || YearOffset > 2)
+                    continue;
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "TL"] = dr["TL"];
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "EURO"] = dr["EURO"];
 
                 dtSummary.Rows.Add(row);
             }
+
+            if (dtSummary.Rows.Count == 0)
+                return;
 
             // The year is not part of this key, so January of all three years folds into one row,
             // each year in its own column.
@@ -733,12 +746,18 @@ namespace Pelroto.Forms.Sections.Sales
                 row["Birim"] = dr["Birim"];
                 // Takes the year from "Tarih" of the grouped row, with the same 0..2 offset rule
                 // as the other summaries.
+                int YearOffset = Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year;
+                if (YearOffset < 0 || YearOffset > 2)
+                    continue;
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "TL"] = dr["TL"];
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "EURO"] = dr["EURO"];
                 row["Year" + (Convert.ToInt32(Pelroto.Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "Miktar"] = dr["Miktar"];
 
                 dtSummary.Rows.Add(row);
             }
+
+            if (dtSummary.Rows.Count == 0)
+                return;
 
             dtSummary = dtSummary.AsEnumerable()
             .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"], Col3 = r["Birim"] })
