@@ -10,14 +10,16 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
         {
             string s = "";
             DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle overlayHandle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, overlayOptions: new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            try
+            {
             // The focused customer code is saved before the grid is rebound, so focus can be
             // restored to the same customer at the end.
             if (gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle > -1) { s = gvDIZAYN_SalesAnalysisCustomerSummary.GetRowCellValue(gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString(); }
             // Builds one total row per customer code and name pair; these totals are the
             // denominators for every share below. Sum over double? skips nulls, so a customer
-            // whose values are all null gets 0, not null. CopyToDataTable throws if
-            // dtSummaryCurrentStock has no rows.
-            System.Data.DataTable dtBPWCurrentStock2 = dtSummaryCurrentStock.AsEnumerable().GroupBy(r => new { Col1 = r["Müşteri Cari Hesap Kodu"], Col2 = r["Müşteri Cari Hesap Adı"] }).Select(g =>
+            // whose values are all null gets 0, not null. An empty dtSummaryCurrentStock
+            // gives an empty table with the same columns.
+            System.Data.DataTable dtBPWCurrentStock2 = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable().GroupBy(r => new { Col1 = r["Müşteri Cari Hesap Kodu"], Col2 = r["Müşteri Cari Hesap Adı"] }).Select(g =>
             { var row = dtSummaryCurrentStock.NewRow(); row["Müşteri Cari Hesap Kodu"] = g.Key.Col1; row["Müşteri Cari Hesap Adı"] = g.Key.Col2; row["Year2Quantity"] = g.Sum(r => r.Field<double?>("Year2Quantity")); row["Year2TLAmount"] = g.Sum(r => r.Field<double?>("Year2TLAmount")); row["Year2EUROAmount"] = g.Sum(r => r.Field<double?>("Year2EUROAmount")); row["Year1Quantity"] = g.Sum(r => r.Field<double?>("Year1Quantity")); row["Year1TLAmount"] = g.Sum(r => r.Field<double?>("Year1TLAmount")); row["Year1EUROAmount"] = g.Sum(r => r.Field<double?>("Year1EUROAmount")); row["Year0Quantity"] = g.Sum(r => r.Field<double?>("Year0Quantity")); row["Year0TLAmount"] = g.Sum(r => r.Field<double?>("Year0TLAmount")); row["Year0EUROAmount"] = g.Sum(r => r.Field<double?>("Year0EUROAmount")); row["Toplam Miktar"] = g.Sum(r => r.Field<double?>("Toplam Miktar")); row["Toplam TL Tutar"] = g.Sum(r => r.Field<double?>("Toplam TL Tutar")); row["Toplam EURO Tutar"] = g.Sum(r => r.Field<double?>("Toplam EURO Tutar")); return row; }).CopyToDataTable();
             // Each detail row's share is its amount divided by its customer's total, times 100.
             // For example, 250 out of a customer total of 1000 gives 25.
@@ -133,9 +135,13 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                 gridGroupSummaryCountName.SummaryType = DevExpress.Data.SummaryItemType.Custom;
                 gvDIZAYN_SalesAnalysisCustomerSummary.GroupSummary.Add(gridGroupSummaryCountName);
             }
-            // The overlay is closed before focus is restored, so the focused row can be brought
-            // into view on the live grid.
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
+            finally
+            {
+                // The overlay is closed before focus is restored, so the focused row can be brought
+                // into view on the live grid.
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
             // Focus is restored only when a row was focused before this fill.
             if (!string.IsNullOrWhiteSpace(s))
             {
