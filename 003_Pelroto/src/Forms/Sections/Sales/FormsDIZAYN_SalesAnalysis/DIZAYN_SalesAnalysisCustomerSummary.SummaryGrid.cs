@@ -29,7 +29,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                 customerAccountCode = gvDIZAYN_SalesAnalysisCustomerSummary.GetRowCellValue(gvDIZAYN_SalesAnalysisCustomerSummary.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
 
             IOverlaySplashScreenHandle h = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
-            DataTable dt_summary = dtSummaryCurrentStock.AsEnumerable()
+            var summaryRows = dtSummaryCurrentStock.AsEnumerable()
                           .GroupBy(r => new
                           {
                               Col1 = r["Müşteri Cari Hesap Kodu"],
@@ -63,7 +63,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 
                               return row;
                           })
-                          .CopyToDataTable();
+                          .ToList();
+            DataTable dt_summary = summaryRows.Count > 0 ? summaryRows.CopyToDataTable() : dtSummaryCurrentStock.Clone();
 
             // Grand totals are taken before zero amounts are blanked. Zeros add nothing, so the
             // order does not change the totals.
