@@ -37,11 +37,14 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
   {
       BackColor = System.Drawing.Color.Black
   });
+            try
+            {
 
             // Rows with the same stock code, name and product tree number are merged into one, and
             // their numeric columns are summed. NewRow takes the source schema, so the merged
             // table keeps every column, including the rate and customer columns.
-            var mergedRows = dtSummaryCurrentStock.AsEnumerable()
+            var mergedRows = dtSummaryCurrentStock.Clone();
+            dtSummaryCurrentStock.AsEnumerable()
     .GroupBy(r => new {
         Col1 = r["Stok Kodu"],
         Col2 = r["Stok Adı"],
@@ -77,7 +80,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 
         return row;
     })
-    .CopyToDataTable();
+    .CopyToDataTable(mergedRows, LoadOption.OverwriteChanges);
 
 
             // Grand totals are taken before zeros are turned into DBNull below; the order does not
@@ -195,9 +198,12 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                     }
                 }
             }
-            // The overlay is closed only here, so an exception earlier in the method leaves it
-            // open.
-            SplashScreenManager.CloseOverlayForm(form);
+            }
+            finally
+            {
+                // The overlay is closed here, also when an exception occurs earlier in the method.
+                SplashScreenManager.CloseOverlayForm(form);
+            }
 
             if (!string.IsNullOrWhiteSpace(Stokcode))
             {
