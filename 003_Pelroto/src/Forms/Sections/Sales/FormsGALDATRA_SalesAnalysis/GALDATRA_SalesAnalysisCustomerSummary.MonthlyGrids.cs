@@ -240,8 +240,9 @@ private void gvGALDATRA_SalesAnalysisCustomerSummary_FocusedRowChanged(object se
 				{
 					// In non-detailed mode a focused data row is one customer. It is still grouped
 					// by month, in case the source holds several rows per customer and month.
-					CurrentCode = gridView.GetRowCellValue(e.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
-					CurrentName = gridView.GetRowCellValue(e.FocusedRowHandle, "Müşteri Cari Hesap Adı").ToString();
+					int FocusedRowHandle = e.FocusedRowHandle < 0 ? gridView.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+					CurrentCode = gridView.GetRowCellValue(FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
+					CurrentName = gridView.GetRowCellValue(FocusedRowHandle, "Müşteri Cari Hesap Adı").ToString();
 					lblTitleTLItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (TL)";
 					lblTitleEUROItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (EURO)";
 					lblTitleQuantityItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (MİKTAR)";
