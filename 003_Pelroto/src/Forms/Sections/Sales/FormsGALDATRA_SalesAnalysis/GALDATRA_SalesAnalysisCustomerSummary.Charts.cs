@@ -191,10 +191,10 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             // The customer code and name footers show the row's own value, not a summary text.
             if (e.Column.FieldName == "Müşteri Cari Hesap Kodu" || e.Column.FieldName == "Müşteri Cari Hesap Adı")
             {
-                DataRowView dw = gvGALDATRA_SalesAnalysisCustomerSummary.GetRow(e.RowHandle) as DataRowView;
+                DataRowView dw = gvGALDATRA_SalesAnalysisCustomerSummary.GetRow(gvGALDATRA_SalesAnalysisCustomerSummary.IsGroupRow(e.RowHandle) ? gvGALDATRA_SalesAnalysisCustomerSummary.GetDataRowHandleByGroupRowHandle(e.RowHandle) : e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
-                // Uses the DataRowView behind the footer's row handle; a handle with none behind it,
-                // such as a group row, keeps the summary text.
+                // A group footer uses the DataRowView of the group's first data row; a handle with
+                // none behind it keeps the summary text.
                 if (dw != null)
                     txt = dw.Row[e.Column.FieldName].ToString();
             }
@@ -227,7 +227,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             // are drawn in black, and every group row is bold.
             if (e.GroupRow.Column.FieldName == "Müşteri Cari Hesap Kodu" || e.GroupRow.Column.FieldName == "Müşteri Cari Hesap Adı")
             {
-                e.DisplayText = "DENEME 1 2 3";
+                e.DisplayText = Convert.ToString(gvGALDATRA_SalesAnalysisCustomerSummary.GetGroupRowValue(e.GroupRow.RowHandle));
                 e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
                 e.Appearance.ForeColor = Color.Red;
             }
