@@ -18,6 +18,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             {
                 BackColor = System.Drawing.Color.Black
             });
+            try
+            {
             // Handles above -1 are data rows; group rows have negative handles. With a group row
             // focused, no customer code is saved and focus is not restored afterwards.
             if (gvGALDATRA_SalesAnalysisCustomerSummary.FocusedRowHandle > -1)
@@ -25,9 +27,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                 bomCariCode = gvGALDATRA_SalesAnalysisCustomerSummary.GetRowCellValue(gvGALDATRA_SalesAnalysisCustomerSummary.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
             }
             // Groups the source rows by customer code and name. A Sum over double? skips nulls and
-            // gives 0 when every value is null, so no summed cell is ever null. CopyToDataTable
-            // throws when dtSummaryCurrentStock has no rows.
-            System.Data.DataTable dt = dtSummaryCurrentStock.AsEnumerable()
+            // gives 0 when every value is null, so no summed cell is ever null. An empty
+            // dtSummaryCurrentStock gives an empty table with the same columns.
+            System.Data.DataTable dt = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable()
       .GroupBy(r => new { Col1 = r["Müşteri Cari Hesap Kodu"], Col2 = r["Müşteri Cari Hesap Adı"] })
       .Select(g =>
       {
@@ -106,6 +108,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             // from the table. That way the captions just set are picked up.
             gcGALDATRA_SalesAnalysisCustomerSummary.DataSource = null;
             gvGALDATRA_SalesAnalysisCustomerSummary.Columns.Clear();
+            gvGALDATRA_SalesAnalysisCustomerSummary.GroupSummary.Clear();
             gcGALDATRA_SalesAnalysisCustomerSummary.DataSource = dtSummaryCurrentStock;
             uf.PrepareGrid(Pelroto.Forms.Login.CurrentUser, this.gcGALDATRA_SalesAnalysisCustomerSummary);
             gvGALDATRA_SalesAnalysisCustomerSummary.OptionsView.ShowFooter = true;
@@ -169,9 +172,13 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
 
 
             }
-            // The overlay is closed before focus moves, so the selected row scrolls into view on a
-            // visible grid.
-            SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
+            finally
+            {
+                // The overlay is closed before focus moves, so the selected row scrolls into view on a
+                // visible grid.
+                SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
             if (!string.IsNullOrWhiteSpace(bomCariCode))
             {
                 // LocateByValue finds the first row with the saved code. If the customer is no
