@@ -71,8 +71,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
               }).ToArray();
 
             // CopyToDataTable throws InvalidOperationException when the sequence is empty, so an
-            // empty dtSummaryCurrentStock makes this method fail before the overlay is closed.
-            DataTable dtGrouped = dtCustomerStockGroup.CopyToDataTable();
+            // empty dtSummaryCurrentStock uses an empty copy of its schema instead.
+            DataTable dtGrouped = dtCustomerStockGroup.Length > 0 ? dtCustomerStockGroup.CopyToDataTable() : dtSummaryCurrentStock.Clone();
 
 
             // Yearly and grand totals are taken before zeros are turned into DBNull below. Sum of
