@@ -51,7 +51,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             // Year0Quantity 5 and 7 give 12. Sum over double? ignores nulls, so an all-null group
             // yields 0, not null. The new rows take dtSummaryCurrentStock's schema, which is why
             // the rate columns and the customer and product columns exist here.
-            var Agg = dtSummaryCurrentStock.AsEnumerable()
+            var AggRows = dtSummaryCurrentStock.AsEnumerable()
                 .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"], Col3 = r["Ürün Ağacı No"] })
                 .Select(g =>
                 {
@@ -74,7 +74,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
                     row["Toplam EURO Tutar"] = g.Sum(r => r.Field<double?>("Toplam EURO Tutar"));
 
                     return row;
-                }).CopyToDataTable();
+                }).ToList();
+            var Agg = AggRows.Count > 0 ? AggRows.CopyToDataTable() : dtSummaryCurrentStock.Clone();
 
             // Column totals are taken from the aggregated table before any zeros are blanked. Sum
             // over double? skips nulls and returns 0 for an empty table, so an empty Agg gives
