@@ -169,8 +169,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                     // stock code in the ungrouped table and listed by revised delivery date,
                     // earliest first.
                     DataTable t1_dt = dt.AsEnumerable()
-                        .Where(x => x.Field<string>("Müşteri Cari Hesap Kodu") == rowMain["Müşteri Cari Hesap Kodu"].ToString() &&
-                        x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString())
+                        .Where(x => object.Equals(x["Müşteri Cari Hesap Kodu"], rowMain["Müşteri Cari Hesap Kodu"]) &&
+                        object.Equals(x["Stok Kodu"], rowMain["Stok Kodu"]))
                         .CopyToDataTable();
 
                     t1_dt.DefaultView.Sort = "[Revize Teslim Tarihi]";
@@ -180,7 +180,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
                     {
                         // A line whose revised delivery date is before today is shown as overdue:
                         // red fill with white text across the three detail columns.
-                        if (Convert.ToDateTime(rowDetail["Revize Teslim Tarihi"]) < DateTime.Now.Date)
+                        if (rowDetail["Revize Teslim Tarihi"] != DBNull.Value && Convert.ToDateTime(rowDetail["Revize Teslim Tarihi"]) < DateTime.Now.Date)
                         {
                             uf.ExcelCellBackColor(targetWorksheetPhoto.Cells[(mainIndex * 13) + 7 + detailIndex, (subIndex * 7) + 6, (mainIndex * 13) + 7 + detailIndex, (subIndex * 7) + 8], Color.Red);
                             targetWorksheetPhoto.Cells[(mainIndex * 13) + 7 + detailIndex, (subIndex * 7) + 6, (mainIndex * 13) + 7 + detailIndex, (subIndex * 7) + 8].Style.Font.Color.SetColor(Color.White);
@@ -193,10 +193,10 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesOrders
 
                         if (rowDetail["Bakiye Miktar"] != DBNull.Value)
                             targetWorksheetPhoto.Cells[(mainIndex * 13) + 7 + detailIndex, (subIndex * 7) + 8].Value = Convert.ToDouble(rowDetail["Bakiye Miktar"]);
-                        // At most 11 detail lines (indices 0 to 10) are written, starting at card
+                        // At most 10 detail lines (indices 0 to 9) are written, starting at card
                         // row 7. The rest are cut off so they do not run into the next band.
                         detailIndex++;
-                        if (detailIndex > 10) break;
+                        if (detailIndex > 9) break;
                     }
                     // This advances to the next card slot in the same way the first pass does.
                     // After the second card, the band index moves on by 13 rows.
