@@ -18,6 +18,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             {
                 if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     // Negative handles are group or special rows, which have no customer cells to
                     // read.
                     if (view.FocusedRowHandle > -1)
