@@ -17,6 +17,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
         {
             string StokKodu = "";
             IOverlaySplashScreenHandle s_od = SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+            try
+            {
             // Negative handles are group rows or no focus, so the stock code is only read from a
             // real data row. It is captured here because the grid is rebound below, which loses
             // the focus.
@@ -24,7 +26,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                 StokKodu = gvDIZAYN_SalesAnalysisStockSummary.GetRowCellValue(gvDIZAYN_SalesAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
 
             // Combined dtSummaryCurrentStock1 and grouped
-            DataTable dtSummaryCurrentStock1 = dtSummaryCurrentStock.AsEnumerable()
+            DataTable dtSummaryCurrentStock1 = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable()
                 .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"] })
                 .Select(g =>
                 {
@@ -190,9 +192,13 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                 gvDIZAYN_SalesAnalysisStockSummary.GroupSummary.Add(item2);
             }
 
-            // The overlay is closed before the focus is restored, so the row is made visible on an
-            // unblocked form.
-            SplashScreenManager.CloseOverlayForm(s_od);
+            }
+            finally
+            {
+                // The overlay is closed before the focus is restored, so the row is made visible on an
+                // unblocked form.
+                SplashScreenManager.CloseOverlayForm(s_od);
+            }
 
             if (!string.IsNullOrWhiteSpace(StokKodu))
             {
