@@ -214,7 +214,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
                     // customer and product appears on its own line. They are sorted by revised
                     // delivery date, earliest first.
                     DataTable newdthist = (from x in dt.AsEnumerable()
-                                           where x.Field<string>("Müşteri Cari Hesap Kodu") == rowMain["Müşteri Cari Hesap Kodu"].ToString() && x.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString()
+                                           where (x.Field<string>("Müşteri Cari Hesap Kodu") ?? "") == rowMain["Müşteri Cari Hesap Kodu"].ToString() && (x.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString()
                                            select x).CopyToDataTable();
                     newdthist.DefaultView.Sort = "[Revize Teslim Tarihi]";
                     newdthist = newdthist.DefaultView.ToTable();
@@ -222,7 +222,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
                     {
                         // An order whose revised delivery date is before today is shaded red with
                         // white text across its three history cells.
-                        if (Convert.ToDateTime(rowHist["Revize Teslim Tarihi"]) < DateTime.Now.Date)
+                        if (rowHist["Revize Teslim Tarihi"] != DBNull.Value && Convert.ToDateTime(rowHist["Revize Teslim Tarihi"]) < DateTime.Now.Date)
                         {
                             uf.ExcelCellBackColor(ws.Cells[counter2 * 13 + 7 + kalinan, counter * 7 + 6, counter2 * 13 + 7 + kalinan, counter * 7 + 8], Color.Red);
                             ws.Cells[counter2 * 13 + 7 + kalinan, counter * 7 + 6, counter2 * 13 + 7 + kalinan, counter * 7 + 8].Style.Font.Color.SetColor(Color.White);
@@ -237,9 +237,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesOrders
                             ws.Cells[counter2 * 13 + 7 + kalinan, counter * 7 + 8].Value = Convert.ToDouble(rowHist["Bakiye Miktar"]);
 
                         kalinan++;
-                        // At most 11 history lines are written per block, starting at the block's
+                        // At most 10 history lines are written per block, starting at the block's
                         // seventh row.
-                        if (kalinan > 10)
+                        if (kalinan > 9)
                         {
                             break;
                         }
