@@ -26,6 +26,8 @@ namespace Pelroto.Forms.Sections.Sales
 			// The overlay is closed only at the end of this handler, so it covers the whole query
 			// and the setup of all three grids.
 			IOverlaySplashScreenHandle splashScreen = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+			try
+			{
 
 			// Empty start values and "ZZZ" end values are the no-limit bounds passed when a filter
 			// is left blank. "ZZZ" is meant to sort above any digit-led date or code string.
@@ -295,8 +297,11 @@ namespace Pelroto.Forms.Sections.Sales
 			}
 
 			CalculateSummaries();
-
-			SplashScreenManager.CloseOverlayForm(splashScreen);
+			}
+			finally
+			{
+				SplashScreenManager.CloseOverlayForm(splashScreen);
+			}
 		}
 
 		private void gvSalesOrders_RowStyle(object sender, RowStyleEventArgs e)
