@@ -132,11 +132,10 @@ namespace Pelroto.Forms.Sections.Sales
             dtSummary.Columns.Add("EURO Bakiye Tutar", typeof(double));
             dtSummary.Columns.Add("EURO Bakiye Tutar Oran (%)", typeof(double));
 
-            // CopyToDataTable throws InvalidOperationException when the sequence has no rows, so
-            // clicking with an empty grid fails here. Rows come from dtSummary.NewRow() before the
-            // reassignment, so the new table takes the schema and double column types declared
-            // above.
-            dtSummary = uf.GetDataTable(gvGALDATRA_SalesOrders).AsEnumerable().GroupBy(r => new { Col1 = r["Müşteri Cari Hesap Kodu"], Col2 = r["Müşteri Cari Hesap Adı"] }).Select(g =>
+            // Rows come from dtSummary.NewRow() and are added back to dtSummary, so they keep the
+            // schema and double column types declared above. An empty grid leaves the table with
+            // its columns and no rows.
+            uf.GetDataTable(gvGALDATRA_SalesOrders).AsEnumerable().GroupBy(r => new { Col1 = r["Müşteri Cari Hesap Kodu"], Col2 = r["Müşteri Cari Hesap Adı"] }).Select(g =>
             {
                 var row = dtSummary.NewRow();
 
@@ -167,7 +166,7 @@ namespace Pelroto.Forms.Sections.Sales
                 row["EURO Sevk Edilen Tutar Oran (%)"] = 0;
 
                 return row;
-            }).CopyToDataTable();
+            }).ToList().ForEach(r => dtSummary.Rows.Add(r));
 
             // Field<double> is safe on non-null cells only. Every summed cell was set from a
             // nullable Sum, which returns 0 rather than null.
