@@ -50,7 +50,7 @@ namespace Pelroto.Forms.Sections.Sales
             dtSummary.Columns.Add("EURO Bakiye Tutar Oran (%)", typeof(double));
 
             // ✅ Group by Stok Kodu and Stok Adı
-            dtSummary = uf.GetDataTable(gvGALDATRA_SalesOrders).AsEnumerable()
+            var summaryRows = uf.GetDataTable(gvGALDATRA_SalesOrders).AsEnumerable()
                 .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"] })
                 .Select(g =>
                 {
@@ -88,7 +88,8 @@ namespace Pelroto.Forms.Sections.Sales
                     newRow["EURO Sevk Edilen Tutar Oran (%)"] = 0;
 
                     return newRow;
-                }).CopyToDataTable();
+                }).ToList();
+            if (summaryRows.Count > 0) dtSummary = summaryRows.CopyToDataTable();
 
 
 
