@@ -80,25 +80,25 @@ namespace Pelroto.Forms.Sections.Sales
                 if (bitisTarihi < h0)
                     row["Dönem"] = "Geçmiş Bakiye";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h0) &&
-                         bitisTarihi.Year == h0.Year)
+                         Math.Abs((bitisTarihi - h0).TotalDays) < 7)
                     row["Dönem"] = "H0";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h1) &&
-                         bitisTarihi.Year == h1.Year)
+                         Math.Abs((bitisTarihi - h1).TotalDays) < 7)
                     row["Dönem"] = "H1";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h2) &&
-                         bitisTarihi.Year == h2.Year)
+                         Math.Abs((bitisTarihi - h2).TotalDays) < 7)
                     row["Dönem"] = "H2";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h3) &&
-                         bitisTarihi.Year == h3.Year)
+                         Math.Abs((bitisTarihi - h3).TotalDays) < 7)
                     row["Dönem"] = "H3";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h4) &&
-                         bitisTarihi.Year == h4.Year)
+                         Math.Abs((bitisTarihi - h4).TotalDays) < 7)
                     row["Dönem"] = "H4";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h5) &&
-                         bitisTarihi.Year == h5.Year)
+                         Math.Abs((bitisTarihi - h5).TotalDays) < 7)
                     row["Dönem"] = "H5";
                 else if (uf.GetIso8601WeekOfYear(bitisTarihi) == uf.GetIso8601WeekOfYear(h6) &&
-                         bitisTarihi.Year == h6.Year)
+                         Math.Abs((bitisTarihi - h6).TotalDays) < 7)
                     row["Dönem"] = "H6";
                 else
                     row["Dönem"] = "Sonrası";
