@@ -88,13 +88,16 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
-                    if (view.FocusedRowHandle > -1)
+                    if (e.HitInfo.RowHandle > -1)
                     {
+                        // The clicked row is focused, so the ERP items, which read the focused
+                        // row, open the same row's documents.
+                        view.FocusedRowHandle = e.HitInfo.RowHandle;
                         // Stock and customer codes are read once when the menu opens. The lambdas
                         // below capture these strings, so they keep the values of the row the menu
                         // was opened on.
-                        string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
-                        string Current = view.GetRowCellValue(view.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
+                        string Stock = view.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString();
+                        string Current = view.GetRowCellValue(e.HitInfo.RowHandle, "Müşteri Cari Hesap Kodu").ToString();
                         int ShipmentYear = 0;
                         int InvoiceYear = 0;
                         if (view.GetRowCellValue(e.HitInfo.RowHandle, "İrsaliye Tarihi") != DBNull.Value)
