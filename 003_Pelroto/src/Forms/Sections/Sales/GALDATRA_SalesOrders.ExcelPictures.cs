@@ -186,8 +186,8 @@ namespace Pelroto.Forms.Sections.Sales
                 // stock code only. They are sorted by revised delivery date so the earliest shows
                 // first.
                 DataTable dtSub = dttemp.AsEnumerable()
-            .Where(r => r.Field<string>("Müşteri Cari Hesap Kodu") == rowMain["Müşteri Cari Hesap Kodu"].ToString() &&
-                        r.Field<string>("Stok Kodu") == rowMain["Stok Kodu"].ToString())
+            .Where(r => (r.Field<string>("Müşteri Cari Hesap Kodu") ?? "") == rowMain["Müşteri Cari Hesap Kodu"].ToString() &&
+                        (r.Field<string>("Stok Kodu") ?? "") == rowMain["Stok Kodu"].ToString())
             .CopyToDataTable();
                 dtSub.DefaultView.Sort = "[Revize Teslim Tarihi]";
                 dtSub = dtSub.DefaultView.ToTable();
@@ -199,7 +199,7 @@ namespace Pelroto.Forms.Sections.Sales
                 {
 
                     // Teslim tarihi geçmişse kırmızı olsun
-                    if (Convert.ToDateTime(rowSub["Revize Teslim Tarihi"]) < DateTime.Now.Date)
+                    if (rowSub["Revize Teslim Tarihi"] != DBNull.Value && Convert.ToDateTime(rowSub["Revize Teslim Tarihi"]) < DateTime.Now.Date)
                     {
 
                         uf.ExcelCellBackColor(workSheetbase.Cells[(j2 * 13) + 7 + l, (j * 7) + 6, (j2 * 13) + 7 + l, (j * 7) + 8], System.Drawing.Color.Red);
@@ -210,9 +210,9 @@ namespace Pelroto.Forms.Sections.Sales
                     if (rowSub["Revize Teslim Tarihi"] != DBNull.Value) workSheetbase.Cells[(j2 * 13) + 7 + l, (j * 7) + 7].Value = Convert.ToDateTime(rowSub["Revize Teslim Tarihi"]);
                     if (rowSub["Bakiye Miktar"] != DBNull.Value) workSheetbase.Cells[(j2 * 13) + 7 + l, (j * 7) + 8].Value = Convert.ToDouble(rowSub["Bakiye Miktar"]);
                     l++;
-                    // At most 11 lines are written per card; later lines are left out of the
+                    // At most 10 lines are written per card; later lines are left out of the
                     // sheet.
-                    if (l > 10)
+                    if (l > 9)
                     {
                         break;
                     }
@@ -364,9 +364,10 @@ namespace Pelroto.Forms.Sections.Sales
                     uf.ExcelCellBackColor(workSheetbase.Cells[row, 1, row, 16], System.Drawing.Color.FromArgb(255, 220, 220, 220));
                     row++;
                 }
-                // Lines due on this date, ordered by stock code within the date.
+                // Lines due on this date, ordered by stock code within the date; lines without a
+                // date form their own group.
                 DataTable dtSub = dttemp.AsEnumerable()
-                       .Where(x => x.Field<DateTime>("Revize Teslim Tarihi") == Convert.ToDateTime(rowDate["Revize Teslim Tarihi"]))
+                       .Where(x => x.Field<DateTime?>("Revize Teslim Tarihi") == rowDate.Field<DateTime?>("Revize Teslim Tarihi"))
                        .CopyToDataTable();
                 dtSub.DefaultView.Sort = "[Stok Kodu]";
                 dtSub = dtSub.DefaultView.ToTable();
