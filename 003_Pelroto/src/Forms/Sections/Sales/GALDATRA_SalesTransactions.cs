@@ -317,8 +317,8 @@ namespace Pelroto.Forms.Sections.Sales
         }
 
         /// <summary>
-        /// Builds the row menu. The captured values come from the focused row, while the invoice
-        /// number and year come from the row under the cursor.
+        /// Builds the row menu. The row under the cursor is focused first, so the captured values,
+        /// the invoice number and year all come from the clicked row.
         /// </summary>
         private void gvGALDATRA_SalesTransactions_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
@@ -331,6 +331,7 @@ namespace Pelroto.Forms.Sections.Sales
                     switch (e.MenuType)
                     {
                         case GridMenuType.Row:
+                            view.FocusedRowHandle = e.HitInfo.RowHandle;
                             if (view.FocusedRowHandle > -1)
                             {
                                 string StockNo = view.GetRowCellValue(view.FocusedRowHandle, "Ürün Ağacı No").ToString();
@@ -489,6 +490,9 @@ namespace Pelroto.Forms.Sections.Sales
 
             foreach (DataRow dr in dtTempSummary.Rows)
             {
+                int YearOffset = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year;
+                if (YearOffset < 0 || YearOffset > 2)
+                    continue;
                 DataRow drNew = dtSummary.NewRow();
                 // The key is built as "MM-dd" with zero padding, e.g. 3 February becomes "02-03",
                 // so a plain string sort later gives calendar order across all three years.
@@ -520,13 +524,15 @@ namespace Pelroto.Forms.Sections.Sales
                     drNew["Ay"] = "Aralık";
 
                 // The year offset picks the target column: with Period 2024, a 2022 sale goes to
-                // Year2TL. A date outside Period-2..Period yields a name such as "Year3TL" or
-                // "Year-1TL", which is not a column and throws.
+                // Year2TL. Rows dated outside Period-2..Period have no column and are skipped
+                // above.
                 drNew["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "TL"] = dr["TL"];
                 drNew["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "EURO"] = dr["EURO"];
 
                 dtSummary.Rows.Add(drNew);
             }
+            if (dtSummary.Rows.Count == 0)
+                return;
             // The second pass merges the per-year rows into one row per calendar day, so each day
             // carries up to three year columns side by side; the key is the "MM-dd" text, so 29
             // February exists only in leap years and sits alone.
@@ -626,6 +632,9 @@ namespace Pelroto.Forms.Sections.Sales
 
             foreach (DataRow dr in dtTempSummary.Rows)
             {
+                int YearOffset = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year;
+                if (YearOffset < 0 || YearOffset > 2)
+                    continue;
                 DataRow drNew = dtSummary.NewRow();
                 drNew["Ay No"] = Convert.ToDateTime(dr["Tarih"]).Month;
                 if (Convert.ToDateTime(dr["Tarih"]).Month == 1)
@@ -658,6 +667,8 @@ namespace Pelroto.Forms.Sections.Sales
 
                 dtSummary.Rows.Add(drNew);
             }
+            if (dtSummary.Rows.Count == 0)
+                return;
             // One row per month, merging the per-day rows of all three years; the Rate columns are
             // not summed here and are filled in the loop below.
             dtSummary = dtSummary.AsEnumerable()
@@ -813,18 +824,23 @@ namespace Pelroto.Forms.Sections.Sales
             dtSummary.Columns.Add("Year2Miktar", typeof(double));
             foreach (DataRow dr in dtTempSummary.Rows)
             {
+                int YearOffset = Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year;
+                if (YearOffset < 0 || YearOffset > 2)
+                    continue;
                 DataRow drNew = dtSummary.NewRow();
                 drNew["Stok Kodu"] = dr["Stok Kodu"];
                 drNew["Stok Adı"] = dr["Stok Adı"];
                 drNew["Birim"] = dr["Birim"];
 
                 // Same year-offset rule as the daily summary: a date outside Period-2..Period
-                // makes a column name that does not exist and throws.
+                // has no column and is skipped above.
                 drNew["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "TL"] = dr["TL"];
                 drNew["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "EURO"] = dr["EURO"];
                 drNew["Year" + (Convert.ToInt32(DBTasks.ERPConnectionInformations.Period) - Convert.ToDateTime(dr["Tarih"]).Year).ToString() + "Miktar"] = dr["Miktar"];
                 dtSummary.Rows.Add(drNew);
             }
+            if (dtSummary.Rows.Count == 0)
+                return;
             // Grouping without the date folds all days into one row per item, name and unit, with
             // each year kept in its own column.
             dtSummary = dtSummary.AsEnumerable()
