@@ -196,7 +196,7 @@ namespace Pelroto.Forms.Sections.Terminal
 
         /// <summary>
         /// Reads the saved label lines of this list. It then recomputes each requirement line's
-        /// scanned quantity as the sum of label lines with the same article number.
+        /// scanned quantity as the sum of label lines with the same order and article number.
         /// </summary>
         private void GetAdded()
         {
@@ -227,7 +227,7 @@ namespace Pelroto.Forms.Sections.Terminal
                 // Deleted rows are skipped because Field<> cannot read a row in the Deleted state.
                 rowRequirement["Okutulan Miktar"] = dtAdded.AsEnumerable()
                     .Where(x => x.RowState != DataRowState.Deleted)
-                    .Where(x => x.Field<string>("Artikel No") == rowRequirement["Artikel No"].ToString())
+                    .Where(x => x.Field<string>("Artikel No") == rowRequirement["Artikel No"].ToString() && x.Field<string>("Sipariş No") == rowRequirement["Sipariş No"].ToString())
                     .Sum(x => x.Field<double>("Miktar"));
 
                 double Miktar = rowRequirement["İhtiyaç Miktarı"] != DBNull.Value ? Convert.ToDouble(rowRequirement["İhtiyaç Miktarı"]) : 0;
@@ -340,7 +340,7 @@ namespace Pelroto.Forms.Sections.Terminal
             // still free in that stock/lot/serial/variant cell after earlier scans in this list.
             // Example: stock 80, already scanned 40, label 50 gives min(50, 40) = 40.
             double StokMiktar = Convert.ToDouble(dtS01.Rows[0]["SF_MIKTAR"]);
-            StokMiktar -= dtAdded.AsEnumerable().Where(x => x.Field<string>("Stok Kodu") == dtLabelInfo.Rows[0]["SKOD"].ToString() && x.Field<string>("Lot No") == dtLabelInfo.Rows[0]["LOTNUMBER"].ToString() && x.Field<string>("Seri No") == dtLabelInfo.Rows[0]["SERINO"].ToString() && x.Field<string>("Varyant") == dtLabelInfo.Rows[0]["VRI_VR_R1"].ToString())
+            StokMiktar -= dtAdded.AsEnumerable().Where(x => x.Field<string>("Stok Kodu") == dtLabelInfo.Rows[0]["SKOD"].ToString().Trim() && x.Field<string>("Lot No") == dtLabelInfo.Rows[0]["LOTNUMBER"].ToString().Trim() && x.Field<string>("Seri No") == dtLabelInfo.Rows[0]["SERINO"].ToString().Trim() && x.Field<string>("Varyant") == dtLabelInfo.Rows[0]["VRI_VR_R1"].ToString().Trim())
                                     .Sum(x => x.Field<double>("Miktar"));
 
             double MiktarLimitVarMi = Convert.ToDouble(dtLabelInfo.Rows[0]["SF_MIKTAR"]);
@@ -820,6 +820,15 @@ ORDER BY S40T.MUSTERIKODU; ", true);
                         dtAdded.Rows.Remove(dtAdded.Rows[j]);
                         break;
                     }
+                }
+            }
+
+            foreach (DataRow rowRequirement in dtRequirement.Rows)
+            {
+                if (rowRequirement["Stok Kodu"].ToString() == stokkodu)
+                {
+                    rowRequirement["Okutulan Miktar"] = DBNull.Value;
+                    rowRequirement["Kalan Miktar"] = rowRequirement["İhtiyaç Miktarı"];
                 }
             }
 
