@@ -338,6 +338,8 @@ namespace Pelroto.Management.UserManagement
         private void GetSubCompanies()
         {
             CompanyModel selectedCompany = dbt.GetCompany(Convert.ToInt32(glueCompanyId.EditValue));
+            // The grid is emptied first so rows and selection from the previous company are not kept.
+            gcSubCompanies.DataSource = null;
             // The sub-company grid appears only for this ERPId; for any other value it is hidden
             // and nothing is loaded.
             if (selectedCompany.ERP.ERPId == (int)ENT.SIMINT)
@@ -346,8 +348,7 @@ namespace Pelroto.Management.UserManagement
                 // Connection details are looked up for the current calendar year, passed as a
                 // string such as "2024" stands for DateTime.Now.Year.
                 CompanyConnectionModel companyConnection = dbt.GetCompanyConnectionInformation(selectedCompany.CompanyId, DateTime.Now.Year.ToString());
-                // When no server name comes back, the grid is still shown but keeps whatever data
-                // it was last bound to.
+                // When no server name comes back, the grid is still shown but stays empty.
                 if (companyConnection.ServerName != null)
                 {
                     selectedCompany.SubCompanies = dbt.GetSubCompanies(dbt.GetConnectionStringCustomDB(companyConnection.ServerName, companyConnection.DatabaseName, companyConnection.Username, companyConnection.Password));
