@@ -424,7 +424,7 @@ namespace Pelroto.Management.UserManagement
                 }
                 else
                 {
-                    Company.SubCompanies = new List<SubCompanyModel>();
+                    SubCompanyList = new List<SubCompanyModel>();
                 }
                 gcSubCompanies.DataSource = null;
                 gvSubCompanies.Columns.Clear();
@@ -458,6 +458,8 @@ namespace Pelroto.Management.UserManagement
             else
             {
                 gcSubCompanies.Visible = false;
+                // Unbound, so no row or selection of the previous company is saved for the user.
+                gcSubCompanies.DataSource = null;
                 gcSectionFormList.Height = 416;
             }
 
