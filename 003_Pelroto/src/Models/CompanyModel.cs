@@ -75,7 +75,7 @@ namespace Pelroto.Models
         { 
             get
             {
-                return ERP.ERPName;
+                return ERP?.ERPName;
             }
         }
 
