@@ -63,10 +63,10 @@ namespace Pelroto.Models
         /// Flattened captions for grid columns, read through the Section and Company references.
         /// </summary>
         [Display(Name = "MDL_FORM_SECTIONNAME", ResourceType = typeof(Properties.strings))]
-        public string? SectionName { get { return Section.SectionName; } }
+        public string? SectionName { get { return Section?.SectionName; } }
 
         [Display(Name = "MDL_FORM_COMPANYNAME", ResourceType = typeof(Properties.strings))]
-        public string? CompanyName { get { return Company.CompanyName; } }
+        public string? CompanyName { get { return Company?.CompanyName; } }
     }
 
     public class SectionGridLookUpModel
