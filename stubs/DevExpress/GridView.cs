@@ -622,6 +622,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         // ---------- groups ----------
         /// <summary>The first data row of a group row (or the handle itself for a data row).</summary>
         public int GetDataRowHandleByGroupRowHandle(int rowHandle) { EnsureData(); var g = GetGroup(rowHandle); return g == null ? rowHandle : g.First; }
+        public object GetGroupRowValue(int rowHandle) { EnsureData(); return GetGroup(rowHandle)?.Value; }
         /// <summary>Children of a group row: its sub-group rows, or the data rows of the last level.</summary>
         List<int> ChildHandles(int groupHandle)
         {

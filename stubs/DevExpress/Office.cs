@@ -18,7 +18,7 @@ using DevExpress.XtraBars;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, OpenXml }
+    public enum DocumentFormat { Undefined, PlainText, Rtf, Doc, OpenXml }
     public enum RichEditViewType { Simple, Draft, PrintLayout }
 
     public class DocumentRange { }
