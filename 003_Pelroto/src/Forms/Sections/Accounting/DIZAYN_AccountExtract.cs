@@ -78,9 +78,11 @@ namespace Pelroto.Forms.Sections.Accounting
                 return;
             }
 
-            // The overlay is closed only at the end of this method, so an exception before that
-            // point leaves it covering the form.
+            // The overlay is closed at the end of this method, also when an exception is thrown
+            // before that point.
             IOverlaySplashScreenHandle overlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             string Date = "";
             if (glueAccount.EditValue != null)
@@ -159,7 +161,7 @@ namespace Pelroto.Forms.Sections.Accounting
             gvDIZAYN_AccountExtract.BeginSort();
             gvDIZAYN_AccountExtract.ClearGrouping();
             // Grouping by "Ekstre Grubu" assumes the returned table always has that column. If it
-            // is missing, the indexer gives null and this line throws, leaving the overlay open.
+            // is missing, the indexer gives null and this line throws.
             gvDIZAYN_AccountExtract.Columns["Ekstre Grubu"].GroupIndex = 0;
             gvDIZAYN_AccountExtract.EndSort();
 
@@ -170,7 +172,11 @@ namespace Pelroto.Forms.Sections.Accounting
             gvDIZAYN_AccountExtract.Appearance.GroupFooter.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
             gvDIZAYN_AccountExtract.Appearance.GroupRow.ForeColor = System.Drawing.Color.Red;
 
-            SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
         }
 
         private void DIZAYN_AccountExtract_Load(object sender, EventArgs e)

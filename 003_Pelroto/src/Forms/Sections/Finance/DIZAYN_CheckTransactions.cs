@@ -11,6 +11,7 @@ using Pelroto.Classes;
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -78,9 +79,11 @@ namespace Pelroto.Forms.Sections.Finance
 
         private void btnFilter_Click(object sender, EventArgs e)
         {
-            // The overlay blocks the form while both queries run. It is closed only at the end of
-            // this method, so an exception before that point leaves it open.
+            // The overlay blocks the form while both queries run. It is closed at the end of this
+            // method, also when an exception is thrown before that point.
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             string Current1 = "";
             string Current2 = "";
@@ -128,6 +131,7 @@ namespace Pelroto.Forms.Sections.Finance
             // again from the new table. Otherwise columns from the previous result would remain.
             gcDIZAYN_CheckTransactions.DataSource = null;
             gvDIZAYN_CheckTransactions.Columns.Clear();
+            gvDIZAYN_CheckTransactions.GroupSummary.Clear();
             gcDIZAYN_CheckTransactions.DataSource = dt;
             if (gvDIZAYN_CheckTransactions.Columns.Count > 0)
             {
@@ -228,7 +232,11 @@ namespace Pelroto.Forms.Sections.Finance
             // The filter starts as a single space, so no card's movements are shown until a row
             // with a card number is focused.
             gvDIZAYN_CheckTransactionsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         #endregion
@@ -534,6 +542,21 @@ namespace Pelroto.Forms.Sections.Finance
 
         #region CustomSummaryCalculate
 
+        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
+            }
+        }
+
         /// <summary>
         /// Both branches compute the "Fark (gün)" footer as an amount-weighted average of day
         /// differences: sum(days × TL amount) / sum(TL amount). For example, 10 days on 1,000 and
@@ -553,14 +576,10 @@ namespace Pelroto.Forms.Sections.Finance
                     int ResultASD = 0;
                     if (summaryView.DataRowCount > 0)
                     {
-                        // The group's period is read from its last child row. Every child in a
-                        // group shares the same "Dönem", so any child would give the same key.
-                        string groupvalue = summaryView.GetRowCellValue(summaryView.GetChildRowHandle(e.GroupRowHandle, summaryView.GetChildRowCount(e.GroupRowHandle) - 1), "Dönem").ToString();
-
-                        // Rows are picked from the whole table by matching the period string, not
-                        // by the child handles. A group therefore always covers every row of that
-                        // period.
-                        DataRow[] dr = uf.GetDataTable(summaryView).AsEnumerable().Where(x => x.Field<string>("Dönem") == groupvalue).ToArray();
+                        // The data rows of this group, including those inside nested groups, are
+                        // weighted together.
+                        List<DataRow> dr = new List<DataRow>();
+                        CollectGroupDataRows(summaryView, e.GroupRowHandle, dr);
                         DataTable TransactionDT = dr.CopyToDataTable();
 
                         double sd = 0;

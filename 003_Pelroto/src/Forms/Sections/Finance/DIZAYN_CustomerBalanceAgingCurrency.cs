@@ -105,9 +105,11 @@ namespace Pelroto.Forms.Sections.Finance
                 return;
             }
 
-            // The overlay is closed only at the end of the method; an exception in between leaves
-            // it shown.
+            // The overlay is closed at the end of the method, also when an exception is thrown in
+            // between.
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             string FirstDate = "";
             string CurrentCode01 = "";
@@ -280,7 +282,11 @@ namespace Pelroto.Forms.Sections.Finance
                     gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
             }
 
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         private void gvDIZAYN_CustomerBalanceAgingCurrency_PopupMenuShowing ( object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e )
@@ -516,12 +522,11 @@ namespace Pelroto.Forms.Sections.Finance
 
         private void pvDocument_MouseDoubleClick ( object sender, MouseEventArgs e )
         {
-            // This acts on whatever detail row is focused, not on the file shown. If the focused
-            // row is a group row or the focus is empty, the cell value can be null and ToString
-            // throws.
+            // This acts on whatever detail row is focused, not on the file shown. A group row or an
+            // empty focus gives a null cell value, which matches no module code.
             GridView view = gvDIZAYN_CustomerBalanceAgingCurrency_Detail;
 
-            if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
+            if (Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu")) == "STOK70")
             {
                 if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                 {
@@ -551,7 +556,7 @@ namespace Pelroto.Forms.Sections.Finance
             item.ItemClick += (o, args) => {
                 GridView view = gvDIZAYN_CustomerBalanceAgingCurrency_Detail;
 
-                if (view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu").ToString() == "STOK70")
+                if (Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Modül Kodu")) == "STOK70")
                 {
                     if (view.GetRowCellValue(view.FocusedRowHandle, "E-Fatura No") != DBNull.Value)
                     {

@@ -83,6 +83,8 @@ namespace Pelroto.Forms.Sections.Finance
             }
 
             DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle sp = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions() { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
             DateTime today = DateTime.Now;
 
@@ -338,7 +340,11 @@ namespace Pelroto.Forms.Sections.Finance
                     gvDIZAYN_GivenCheckBalanceAging.FocusedRowHandle = 0;
 
             }
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(sp);
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(sp);
+            }
         }
 
         /// <summary>

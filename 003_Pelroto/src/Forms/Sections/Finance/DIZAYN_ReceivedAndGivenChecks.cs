@@ -91,6 +91,8 @@ namespace Pelroto.Forms.Sections.Finance
             {
                 BackColor = Color.Black
             });
+            try
+            {
 
             // One timestamp is used for every caption, so all periods start from the same day.
             DateTime dtMain1 = DateTime.Now;
@@ -332,6 +334,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             gcDIZAYN_ReceivedAndGivenChecksDetails.DataSource = null;
             gvDIZAYN_ReceivedAndGivenChecksDetails.Columns.Clear();
+            gvDIZAYN_ReceivedAndGivenChecksDetails.GroupSummary.Clear();
             gcDIZAYN_ReceivedAndGivenChecksDetails.DataSource = dtDetails;
 
             if (dtDetails != null)
@@ -392,7 +395,11 @@ namespace Pelroto.Forms.Sections.Finance
                 if (gvDIZAYN_ReceivedAndGivenChecks.DataRowCount > 0) { gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle = 0; }
             }
 
-            SplashScreenManager.CloseOverlayForm(ovl);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(ovl);
+            }
         }
 
         private void gvDIZAYN_ReceivedAndGivenChecks_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -591,12 +598,12 @@ namespace Pelroto.Forms.Sections.Finance
             PictureEdit pe = sender as PictureEdit;
 
             // Double-click only opens the file when an image is already shown. The path is built
-            // from the card number on the focused row of the accounts grid, not the details grid.
+            // from the card number on the focused row of the details grid.
             if (pe.Image == null) return;
 
-            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecksDetails.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
 
-            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
+            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecksDetails.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-1.jpg";
 
             // Process.Start opens the image with the program Windows associates with .jpg files.
             if (File.Exists(PicturePath)) System.Diagnostics.Process.Start(PicturePath);
@@ -608,9 +615,9 @@ namespace Pelroto.Forms.Sections.Finance
 
             if (pe.Image == null) return;
 
-            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            string PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecksDetails.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
 
-            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecks.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecks.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
+            if (!File.Exists(PicturePath)) PicturePath = @"\\192.168.1.254\paylasim\ortak\FİNANS\ÇEK GÖRSELLERİ\" + gvDIZAYN_ReceivedAndGivenChecksDetails.GetRowCellValue(gvDIZAYN_ReceivedAndGivenChecksDetails.FocusedRowHandle, "Çek Kart No").ToString() + "-2.jpg";
 
             if (File.Exists(PicturePath)) System.Diagnostics.Process.Start(PicturePath);
         }

@@ -75,6 +75,8 @@ namespace Pelroto.Forms.Sections.Finance
                              {
                                  BackColor = Color.Black,
                              });
+                try
+                {
                 DateTime Now = DateTime.Now;
 
                 if (this.glueCurrent1.EditValue != null) Current1 = Convert.ToString(this.glueCurrent1.EditValue).ToString();
@@ -347,7 +349,11 @@ namespace Pelroto.Forms.Sections.Finance
                 }
                 #endregion
 
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(waitForm);
+                }
+                finally
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(waitForm);
+                }
             }
 
 

@@ -85,6 +85,8 @@ namespace Pelroto.Forms.Sections.Finance
             }
 
             IOverlaySplashScreenHandle ssh = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
             string Date = "";
             string CurrentFirst = "";
@@ -249,7 +251,11 @@ namespace Pelroto.Forms.Sections.Finance
                     gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
             }
 
-            SplashScreenManager.CloseOverlayForm(ssh);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(ssh);
+            }
         }
 
         private void gvDIZAYN_SupplierBalanceAgingCurrency_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)

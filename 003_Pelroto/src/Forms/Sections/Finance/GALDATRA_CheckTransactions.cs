@@ -8,6 +8,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -80,6 +81,8 @@ namespace Pelroto.Forms.Sections.Finance
         {
             IOverlaySplashScreenHandle ovr = SplashScreenManager.ShowOverlayForm(this,
                 new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
             string Current1 = "";
             string Current2 = "";
             if(glueCurrent1.EditValue != null)
@@ -126,6 +129,7 @@ namespace Pelroto.Forms.Sections.Finance
             // Clearing the columns before rebinding makes the view rebuild them from the new
             // table's schema, so formats and summaries are applied again on every filter.
             gvGALDATRA_CheckTransactions.Columns.Clear();
+            gvGALDATRA_CheckTransactions.GroupSummary.Clear();
             gcGALDATRA_CheckTransactions.DataSource = dt;
             // "Modül Kodu" and "Dönem" are looked up by name below. If the query does not return
             // those columns, the indexer returns null and these lines throw.
@@ -221,7 +225,11 @@ namespace Pelroto.Forms.Sections.Finance
             // A single space is used as the filter value so that no row matches until a cheque is
             // focused. The auto-filter row is hidden, so the user cannot change this filter.
             gvGALDATRA_CheckTransactionsCheckCardDetails.SetRowCellValue(GridControl.AutoFilterRowHandle, "Çek Kart No", " ");
-            SplashScreenManager.CloseOverlayForm(ovr);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(ovr);
+            }
         }
 
         private void GALDATRA_CheckTransactions_Load(object sender, EventArgs e)
@@ -492,6 +500,21 @@ namespace Pelroto.Forms.Sections.Finance
                 }
             }
         }
+        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
+            }
+        }
+
         /// <summary>
         /// Computes the custom "Fark (gün)" summaries as an average of day differences weighted by
         /// "TL Tutar": sum(Fark × Tutar) / sum(Tutar). Example: rows (10 days, 1000) and (40 days,
@@ -509,15 +532,11 @@ namespace Pelroto.Forms.Sections.Finance
                     Int32 val = 0;
                     if (view.DataRowCount > 0)
                     {
-                        // The group's "Dönem" value is read from the last child row of the group.
-                        // Every row in a group shares that value because the view is grouped only
-                        // on "Dönem".
-                        string groupvalue = view.GetRowCellValue(view.GetChildRowHandle(e.GroupRowHandle, view.GetChildRowCount(e.GroupRowHandle) - 1), "Dönem").ToString();
-                        // Rows are selected again from the view's data by "Dönem", not by walking
-                        // the group's child handles. CopyToDataTable throws on an empty sequence,
-                        // so this relies on the group holding at least one row whose "Dönem"
-                        // matches as a string.
-                        DataTable dtGroup = uf.GetDataTable(view).AsEnumerable().Where(x => x.Field<string>("Dönem") == groupvalue).CopyToDataTable();
+                        // The data rows of this group, including those inside nested groups, are
+                        // weighted together.
+                        List<DataRow> groupRows = new List<DataRow>();
+                        CollectGroupDataRows(view, e.GroupRowHandle, groupRows);
+                        DataTable dtGroup = groupRows.CopyToDataTable();
                         Double val1 = 0;
                         Double val2 = 0;
                         foreach (DataRow row in dtGroup.Rows)

@@ -114,6 +114,8 @@ namespace Pelroto.Forms.Sections.Finance
                 BackColor = Color.Black
             };
             var handle = SplashScreenManager.ShowOverlayForm(this, so);
+            try
+            {
 
             string sp_From = "";
             string sp_To = "";
@@ -272,7 +274,11 @@ namespace Pelroto.Forms.Sections.Finance
             // just cleared.
             CalculateSummary();
 
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         /// <summary>

@@ -127,9 +127,10 @@ namespace Pelroto.Forms.Sections.Finance
                 return;
             }
 
-            // The overlay is closed only at the end of this method, so any return added after this
-            // point must also close it.
+            // The overlay is closed in the finally block at the end of this method, on every path.
             IOverlaySplashScreenHandle overlayHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             DateTime date = DateTime.Now;
 
@@ -338,6 +339,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             gcGALDATRA_GivenCheckBalanceAgingDetails.DataSource = null;
             gvGALDATRA_GivenCheckBalanceAgingDetails.Columns.Clear();
+            gvGALDATRA_GivenCheckBalanceAgingDetails.GroupSummary.Clear();
             gcGALDATRA_GivenCheckBalanceAgingDetails.DataSource = dtDetails;
 
             if (dtDetails != null)
@@ -398,7 +400,11 @@ namespace Pelroto.Forms.Sections.Finance
                     gvGALDATRA_GivenCheckBalanceAging.FocusedRowHandle = 0;
             }
 
-            SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(overlayHandle);
+            }
         }
         #endregion
 

@@ -109,6 +109,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedAndGivenChecks
             // The overlay covers the form while both grids are prepared. It is closed further
             // down, after the detail grid has been filled.
             IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
             #endregion
 
             #region gcDIZAYN_ReceivedAndGivenChecks_AllDetails Column AutoGenerate False
@@ -259,7 +261,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedAndGivenChecks
             #endregion
 
             #region SplashScreen Bitir
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
             #endregion
 
             #region Look And Feel

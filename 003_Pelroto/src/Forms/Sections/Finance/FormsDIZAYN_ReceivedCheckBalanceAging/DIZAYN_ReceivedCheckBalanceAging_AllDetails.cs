@@ -10,6 +10,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -83,6 +84,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
             {
                 BackColor = Color.Black,
             });
+            try
+            {
 
             gcDIZAYN_ReceivedCheckBalanceAging_AllDetails.DataSource = null;
             gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.Columns.Clear();
@@ -208,9 +211,13 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
                     if (this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.DataRowCount > 0) this.gvDIZAYN_ReceivedCheckBalanceAging_AllDetails.FocusedRowHandle = 0;
                 }
             }
-            // The overlay closes on every path, including a null or empty table. An exception
-            // before this line would leave the overlay open.
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(screen);
+            // The overlay closes on every path, including a null or empty table or an exception
+            // above.
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(screen);
+            }
             this.LookAndFeel.UseDefaultLookAndFeel = false;
             // The user's sub-skin is applied after the grids are built. With no skin set, it falls
             // back to the named default style.
@@ -393,6 +400,21 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
         {
         }
 
+        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
+            }
+        }
+
         /// <summary>
         /// Custom "Fark (gün)" summaries are the amount-weighted average of the day difference:
         /// sum(days × TL Tutar) / sum(TL Tutar), rounded to an int. Rows with a null TL Tutar are
@@ -414,14 +436,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
                     int value = 0;
                     if (grid.DataRowCount > 0)
                     {
-                        // The group's key is read from its last child row under the GroupVal
-                        // column. Every grid row is then filtered by string equality on that key.
-                        // So GroupVal must be a string column, or Field<string> throws, and a
-                        // group whose key is null matches no rows.
-                        string groupvalue = grid.GetRowCellValue(grid.GetChildRowHandle(e.GroupRowHandle, grid.GetChildRowCount(e.GroupRowHandle) - 1), GroupVal).ToString();
-                        // CopyToDataTable throws when the filter yields no rows. So this depends
-                        // on each group's key being found in the table that GetDataTable returns.
-                        DataTable grouptable = uf.GetDataTable(grid).AsEnumerable().Where(x => x.Field<string>(GroupVal) == groupvalue).CopyToDataTable();
+                        // The data rows of this group, including those inside nested groups, are
+                        // weighted together.
+                        List<DataRow> groupRows = new List<DataRow>();
+                        CollectGroupDataRows(grid, e.GroupRowHandle, groupRows);
+                        DataTable grouptable = groupRows.CopyToDataTable();
                         double totalGun = 0;
                         double totalTutar = 0;
                         foreach (DataRow r in grouptable.Rows)

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -76,6 +77,8 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_GivenCheckBalanceAging
         private void GALDATRA_GivenCheckBalanceAging_AllDetails_Load(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle ssMain = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
             gcGALDATRA_GivenCheckBalanceAging_AllDetails.DataSource = null;
             gvGALDATRA_GivenCheckBalanceAging_AllDetails.Columns.Clear();
             gcGALDATRA_GivenCheckBalanceAging_AllDetails.DataSource = dt;
@@ -195,7 +198,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_GivenCheckBalanceAging
             }
             // The overlay is closed even when the table is null or empty. Both branches above skip
             // all grid setup in that case.
-            SplashScreenManager.CloseOverlayForm(ssMain);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(ssMain);
+            }
             LookAndFeel.UseDefaultLookAndFeel = false;
             // The user's sub-skin applies when one is set; otherwise the form falls back to
             // "DevExpress Style".
@@ -354,6 +361,21 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_GivenCheckBalanceAging
         private void gvGALDATRA_GivenCheckBalanceAging_AllDetailsCheckCardDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
         }
+        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
+            }
+        }
+
         /// <summary>
         /// Group and grand "Fark (gün)" summaries show an amount-weighted mean of the day
         /// differences, computed as sum(days × TL Tutar) / sum(TL Tutar) and rounded to a whole
@@ -371,14 +393,11 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_GivenCheckBalanceAging
                     int totalvalue = 0;
                     if (series.DataRowCount > 0)
                     {
-                        // The group's "Dönem" value is read from its last child row, then the
-                        // view's rows are filtered by it. This works for the single-level grouping
-                        // set in Load. If the user adds further group levels, the filter still
-                        // matches the whole period, not the subgroup.
-                        string groupvalue = series.GetRowCellValue(series.GetChildRowHandle(e.GroupRowHandle, series.GetChildRowCount(e.GroupRowHandle) - 1), "Dönem").ToString();
-                        // CopyToDataTable throws when nothing matches. It relies on the group
-                        // having at least one data row with the same "Dönem" text.
-                        DataTable dt = uf.GetDataTable(series).AsEnumerable().Where(x => x.Field<string>("Dönem") == groupvalue).CopyToDataTable();
+                        // The data rows of this group, including those inside nested groups, are
+                        // weighted together.
+                        List<DataRow> groupRows = new List<DataRow>();
+                        CollectGroupDataRows(series, e.GroupRowHandle, groupRows);
+                        DataTable dt = groupRows.CopyToDataTable();
                         double weightedsum = 0;
                         double divisor = 0;
                         foreach (DataRow dr in dt.Rows)
