@@ -75,12 +75,12 @@ namespace Pelroto.Forms.Sections.HumanResources
                 // comparison.
                 if (e.Column.FieldName == "Alınan Puan")
                 {
-                    int alinanPuan = 0;
-                    int hedefPuan = 0;
+                    double alinanPuan = 0;
+                    double hedefPuan = 0;
                     if (view.GetRowCellValue(e.RowHandle, "Hedef Puan") != DBNull.Value)
-                        hedefPuan = Convert.ToInt32(view.GetRowCellValue(e.RowHandle, "Hedef Puan"));
+                        hedefPuan = Convert.ToDouble(view.GetRowCellValue(e.RowHandle, "Hedef Puan"));
                     if (view.GetRowCellValue(e.RowHandle, "Alınan Puan") != DBNull.Value)
-                        alinanPuan = Convert.ToInt32(view.GetRowCellValue(e.RowHandle, "Alınan Puan"));
+                        alinanPuan = Convert.ToDouble(view.GetRowCellValue(e.RowHandle, "Alınan Puan"));
                     // A missing score counts as 0, so a row with no target is always green, and a
                     // row with a target but no score is red unless the target is 0 or less.
                     // Meeting the target exactly counts as green.

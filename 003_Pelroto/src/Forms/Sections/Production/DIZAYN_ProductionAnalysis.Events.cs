@@ -132,11 +132,12 @@ namespace Pelroto.Forms.Sections.Production
                 // Rows are coloured by target achievement: 90 or more is light green, 80 up to 90
                 // is light yellow, and anything lower is pink. For example, 85 gives yellow and
                 // 79.9 gives pink.
-                if (Convert.ToDouble(gvDIZAYN_ProductionAnalysis.GetRowCellValue(e.RowHandle, "Hedef (%)")) >= 90)
+                double Target = gvDIZAYN_ProductionAnalysis.GetRowCellValue(e.RowHandle, "Hedef (%)") is DBNull ? 0 : Convert.ToDouble(gvDIZAYN_ProductionAnalysis.GetRowCellValue(e.RowHandle, "Hedef (%)"));
+                if (Target >= 90)
                 {
                     e.Appearance.BackColor = Color.FromArgb(255, Convert.ToInt32(204), Convert.ToInt32(255), Convert.ToInt32(204));
                 }
-                else if (Convert.ToDouble(gvDIZAYN_ProductionAnalysis.GetRowCellValue(e.RowHandle, "Hedef (%)")) >= 80)
+                else if (Target >= 80)
                 {
                     e.Appearance.BackColor = Color.FromArgb(255, Convert.ToInt32(255), Convert.ToInt32(255), Convert.ToInt32(204));
                 }
