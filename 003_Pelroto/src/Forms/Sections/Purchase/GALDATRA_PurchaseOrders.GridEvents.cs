@@ -57,12 +57,12 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
-                    if (view.FocusedRowHandle > -1)
+                    if (e.HitInfo.RowHandle > -1)
                     {
                         // Read once here so the sales-orders item uses the stock code of the row
-                        // focused when the menu opened.
-                        string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
-                        string TedarikçiHesapKodu = view.GetRowCellValue(view.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
+                        // that was clicked.
+                        string Stock = view.GetRowCellValue(e.HitInfo.RowHandle, "Stok Kodu").ToString();
+                        string TedarikçiHesapKodu = view.GetRowCellValue(e.HitInfo.RowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
 
                         int ShipmentYear = 0;
                         int InvoiceYear = 0;

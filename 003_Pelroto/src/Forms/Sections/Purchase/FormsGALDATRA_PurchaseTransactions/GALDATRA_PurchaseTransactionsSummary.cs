@@ -83,9 +83,10 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseTransactions
                     {
                         // Field names such as "Year1TL" or "Year2EURO" are reduced to their year
                         // offset, so Period 2024 with "Year1EURO" gives 2023. Only TL and EURO are
-                        // stripped, so a double column with any other name makes Convert.ToInt32
-                        // throw.
-                        Int32 GelenPeriod = Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - Convert.ToInt32(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""));
+                        // stripped, so a double column with any other name is left uncoloured.
+                        if (!int.TryParse(e.Column.FieldName.Replace("TL", "").Replace("EURO", "").Replace("Year", ""), out int yearOffset))
+                            return;
+                        Int32 GelenPeriod = Convert.ToInt32(Classes.DBTasks.ERPConnectionInformations.Period) - yearOffset;
                         DateTime d;
                         // "Tarih" holds only the day and month part, so the year derived from the
                         // column is prefixed to form a full date. TryParse keeps unparsable or
