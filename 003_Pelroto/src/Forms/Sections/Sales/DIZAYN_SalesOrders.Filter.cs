@@ -21,6 +21,8 @@ namespace Pelroto.Forms.Sections.Sales
         private void btnFilter_Click(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle overlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions() { BackColor = Color.Black });
+            try
+            {
 
             // An empty lower bound and "ZZZ" as the upper bound leave a range open at both ends.
             // Any code or yyyy/MM/dd date compares at or above "" and below "ZZZ".
@@ -309,8 +311,13 @@ namespace Pelroto.Forms.Sections.Sales
 
             // Summaries are recalculated after all three grids have been rebound and formatted.
             CalculateSummaries();
-            // The overlay shown at the start is closed here, once all the grids are filled.
-            SplashScreenManager.CloseOverlayForm(overlaySplashScreenHandle);
+            }
+            finally
+            {
+                // The overlay shown at the start is closed here, once all the grids are filled or
+                // the filter fails.
+                SplashScreenManager.CloseOverlayForm(overlaySplashScreenHandle);
+            }
         }
 
         private void gvSalesOrders_RowStyle(object sender, RowStyleEventArgs e)

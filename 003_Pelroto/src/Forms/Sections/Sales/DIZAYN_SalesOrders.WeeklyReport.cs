@@ -86,23 +86,23 @@ namespace Pelroto.Forms.Sections.Sales
                 // Every row needs a revised delivery date, because Convert.ToDateTime cannot turn
                 // DBNull into a date.
                 DateTime tarih = Convert.ToDateTime(dr["Revize Teslim Tarihi"]);
-                // The first matching branch wins. A bucket needs both the ISO week and the
-                // calendar year to match, and anything past the sixth week falls into "Sonrası".
+                // The first matching branch wins. A bucket needs the same ISO week within seven
+                // days, and anything past the sixth week falls into "Sonrası".
                 if (tarih < thisWeek)
                     dr["Dönem"] = "Geçmiş Bakiye";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thisWeek) && tarih.Year == thisWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thisWeek) && Math.Abs((tarih - thisWeek).TotalDays) < 7)
                     dr["Dönem"] = "H0";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(nextWeek) && tarih.Year == nextWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(nextWeek) && Math.Abs((tarih - nextWeek).TotalDays) < 7)
                     dr["Dönem"] = "H1";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(secondWeek) && tarih.Year == secondWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(secondWeek) && Math.Abs((tarih - secondWeek).TotalDays) < 7)
                     dr["Dönem"] = "H2";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thirdWeek) && tarih.Year == thirdWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(thirdWeek) && Math.Abs((tarih - thirdWeek).TotalDays) < 7)
                     dr["Dönem"] = "H3";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fourthWeek) && tarih.Year == fourthWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fourthWeek) && Math.Abs((tarih - fourthWeek).TotalDays) < 7)
                     dr["Dönem"] = "H4";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fifthWeek) && tarih.Year == fifthWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(fifthWeek) && Math.Abs((tarih - fifthWeek).TotalDays) < 7)
                     dr["Dönem"] = "H5";
-                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(sixthWeek) && tarih.Year == sixthWeek.Year)
+                else if (uf.GetIso8601WeekOfYear(tarih) == uf.GetIso8601WeekOfYear(sixthWeek) && Math.Abs((tarih - sixthWeek).TotalDays) < 7)
                     dr["Dönem"] = "H6";
                 else
                     dr["Dönem"] = "Sonrası";

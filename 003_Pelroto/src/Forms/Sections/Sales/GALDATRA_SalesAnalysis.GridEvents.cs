@@ -68,6 +68,7 @@ namespace Pelroto.Forms.Sections.Sales {
 
             if (e.HitInfo.InRow) {
                 if (e.MenuType == GridMenuType.Row) {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     // Menu items are added only for a real data row; group rows have negative
                     // handles.
                     if (view.FocusedRowHandle > -1) {

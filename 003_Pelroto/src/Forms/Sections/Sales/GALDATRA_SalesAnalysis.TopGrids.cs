@@ -213,9 +213,9 @@ namespace Pelroto.Forms.Sections.Sales
             }
         }
         /// <summary>
-        /// The menu is built from the focused row, not from the row under the cursor. A right-click
-        /// normally focuses that row first. The customer filter stays empty, so the order and
-        /// transaction screens filter by stock only.
+        /// The row under the cursor is focused first, and the menu is built from that focused row.
+        /// The customer filter stays empty, so the order and transaction screens filter by stock
+        /// only.
         /// </summary>
         private void gvGALDATRA_SalesAnalysisTopStocks_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
@@ -225,6 +225,7 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     if (view.FocusedRowHandle > -1)
                     {
                         string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
@@ -256,6 +257,7 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     if (view.FocusedRowHandle > -1)
                     {
                         string Stock = "";

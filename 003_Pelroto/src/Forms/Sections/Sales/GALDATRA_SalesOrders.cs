@@ -220,6 +220,12 @@ namespace Pelroto.Forms.Sections.Sales
             this.glueOpenClose.Properties.DataSource = null; this.glueOpenClose.Properties.DataSource = dtOpenClose; uf.PrepareGridLookUpEdit(this.glueOpenClose, "Durum", "Durum");
             this.glueOpenClose.EditValue = "Açık";
 
+            DataTable dtOrderForesight = new DataTable();
+            dtOrderForesight.Columns.Add("Kod");
+            dtOrderForesight.Rows.Add(new object[] { "Kesin Sipariş" });
+            dtOrderForesight.Rows.Add(new object[] { "Öngörü Sipariş" });
+            this.glueOrderForesight.Properties.DataSource = null; this.glueOrderForesight.Properties.DataSource = dtOrderForesight; uf.PrepareGridLookUpEdit(this.glueOrderForesight, "Kod", "Kod");
+
             // Both ends of the customer range and the product range get the same code, so the
             // range covers just that one customer and product. These assignments come after the
             // lookups are bound so that the codes are matched against the loaded lists.

@@ -87,6 +87,7 @@ namespace Pelroto.Forms.Sections.Sales
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
 
                     // Menu items are only added for a real data row; negative handles are group or
                     // special rows.

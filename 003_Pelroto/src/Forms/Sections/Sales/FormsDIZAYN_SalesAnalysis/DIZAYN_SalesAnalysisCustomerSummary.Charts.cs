@@ -287,11 +287,11 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             string stValue = e.Info.DisplayText;
 
             // For the customer code and name columns, the footer shows the underlying row's own
-            // value, left aligned, instead of the summary display text; a handle with no DataRowView
-            // behind it, such as a group row, keeps the summary text.
+            // value, left aligned, instead of the summary display text; a group footer uses the
+            // group's first data row, and a handle with no DataRowView behind it keeps the summary text.
             if (e.Column.FieldName == "Müşteri Cari Hesap Kodu" || e.Column.FieldName == "Müşteri Cari Hesap Adı")
             {
-                DataRowView rv = gvDIZAYN_SalesAnalysisCustomerSummary.GetRow(e.RowHandle) as DataRowView;
+                DataRowView rv = gvDIZAYN_SalesAnalysisCustomerSummary.GetRow(gvDIZAYN_SalesAnalysisCustomerSummary.IsGroupRow(e.RowHandle) ? gvDIZAYN_SalesAnalysisCustomerSummary.GetDataRowHandleByGroupRowHandle(e.RowHandle) : e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 if (rv != null)
                     stValue = rv.Row[e.Column.FieldName].ToString();
@@ -323,7 +323,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
 
             if (e.GroupRow.Column.FieldName == "Müşteri Cari Hesap Kodu" || e.GroupRow.Column.FieldName == "Müşteri Cari Hesap Adı")
             {
-                e.DisplayText = "DENEME 1 2 3";
+                e.DisplayText = Convert.ToString(gvDIZAYN_SalesAnalysisCustomerSummary.GetGroupRowValue(e.GroupRow.RowHandle));
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 e.Appearance.ForeColor = Color.Red;
             }

@@ -226,8 +226,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
                 {
                     // In the non-Detailed layout every row stands for one customer. This branch
                     // aggregates by month in the same way as the Detailed group-row case.
-                    CurrentCode = gridView.GetRowCellValue(e.FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
-                    CurrentName = gridView.GetRowCellValue(e.FocusedRowHandle, "Müşteri Cari Hesap Adı").ToString();
+                    int FocusedRowHandle = e.FocusedRowHandle < 0 ? gridView.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+                    CurrentCode = gridView.GetRowCellValue(FocusedRowHandle, "Müşteri Cari Hesap Kodu").ToString();
+                    CurrentName = gridView.GetRowCellValue(FocusedRowHandle, "Müşteri Cari Hesap Adı").ToString();
 
                     lblTitleTLItem.Text = "[" + CurrentCode + "]" + "/" + "[" + CurrentName + "] (TL)";
                     lblTitleEUROItem.Text = "[" + CurrentCode + "]" + "/" + "[" + CurrentName + "] (EURO)";

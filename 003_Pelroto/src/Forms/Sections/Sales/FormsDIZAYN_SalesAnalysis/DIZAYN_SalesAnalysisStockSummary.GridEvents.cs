@@ -152,8 +152,9 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             if (e.Column.FieldName == "Stok Kodu" || e.Column.FieldName == "Stok Adı")
             {
                 // Stock code and name footers show the value from the row itself, not the summary
-                // text; a handle with no DataRowView behind it, such as a group row, keeps the summary.
-                System.Data.DataRowView rowview = gvDIZAYN_SalesAnalysisStockSummary.GetRow(e.RowHandle) as System.Data.DataRowView;
+                // text; a group footer uses the group's first data row, and a handle with no
+                // DataRowView behind it keeps the summary.
+                System.Data.DataRowView rowview = gvDIZAYN_SalesAnalysisStockSummary.GetRow(gvDIZAYN_SalesAnalysisStockSummary.IsGroupRow(e.RowHandle) ? gvDIZAYN_SalesAnalysisStockSummary.GetDataRowHandleByGroupRowHandle(e.RowHandle) : e.RowHandle) as System.Data.DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 if (rowview != null)
                     text = rowview.Row[e.Column.FieldName].ToString();
@@ -293,6 +294,8 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
         private void gvDIZAYN_SalesAnalysisStockSummary_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
+            if (e.HitInfo.InRow && e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
+                view.FocusedRowHandle = e.HitInfo.RowHandle;
             if (e.HitInfo.InRow)
                 if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                     if (view.FocusedRowHandle > -1)

@@ -324,10 +324,11 @@ namespace Pelroto.Forms.Sections.Sales.FormsDIZAYN_SalesAnalysis
             {
                 // Outside detailed mode the grid holds no customer columns. Only stock data is
                 // read, and the customer labels stay empty.
-                StockCode = view.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString();
-                StockName = view.GetRowCellValue(e.FocusedRowHandle, "Stok Adı").ToString();
-                if (view.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No") != DBNull.Value)
-                    ProductTreeNoItem = view.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No").ToString();
+                int FocusedRowHandle = e.FocusedRowHandle < 0 ? view.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+                StockCode = view.GetRowCellValue(FocusedRowHandle, "Stok Kodu").ToString();
+                StockName = view.GetRowCellValue(FocusedRowHandle, "Stok Adı").ToString();
+                if (view.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No") != DBNull.Value)
+                    ProductTreeNoItem = view.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No").ToString();
 
                 peStock.Image = null;
                 if (!string.IsNullOrWhiteSpace(StockCode))

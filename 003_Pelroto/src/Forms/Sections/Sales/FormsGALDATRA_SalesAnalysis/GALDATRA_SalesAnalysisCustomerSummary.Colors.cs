@@ -31,6 +31,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     // A negative handle means a group row or no focused row. Neither has the
                     // customer code cell read below.
                     if (view.FocusedRowHandle > -1)

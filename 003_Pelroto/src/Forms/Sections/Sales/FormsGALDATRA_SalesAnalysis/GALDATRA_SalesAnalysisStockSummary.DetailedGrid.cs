@@ -18,7 +18,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             var sh = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, new DevExpress.XtraSplashScreen.OverlayWindowOptions { BackColor = Color.Black });
             if (this.gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle > -1)
                 itemCode = this.gvGALDATRA_SalesAnalysisStockSummary.GetRowCellValue(this.gvGALDATRA_SalesAnalysisStockSummary.FocusedRowHandle, "Stok Kodu").ToString();
-            System.Data.DataTable newTable = dtSummaryCurrentStock.AsEnumerable()
+            System.Data.DataTable newTable = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock.AsEnumerable()
                 .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"] }).Select(g =>
                 {
                     var row = dtSummaryCurrentStock.NewRow();

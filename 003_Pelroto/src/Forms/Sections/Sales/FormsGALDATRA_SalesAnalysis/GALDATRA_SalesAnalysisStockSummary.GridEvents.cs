@@ -321,6 +321,7 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     // The menu is built only when a data row has focus; group rows have negative
                     // handles.
                     if (view.FocusedRowHandle > -1)

@@ -235,11 +235,12 @@ namespace Pelroto.Forms.Sections.Sales.FormsGALDATRA_SalesAnalysis
             {
                 // In the non-detailed view there is no customer, so the customer labels are not
                 // filled. CurrentName stays empty and clears its label below.
-                StockCode = focused.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString();
-                Name = focused.GetRowCellValue(e.FocusedRowHandle, "Stok Adı").ToString();
+                int FocusedRowHandle = e.FocusedRowHandle < 0 ? focused.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+                StockCode = focused.GetRowCellValue(FocusedRowHandle, "Stok Kodu").ToString();
+                Name = focused.GetRowCellValue(FocusedRowHandle, "Stok Adı").ToString();
 
-                if (focused.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No") != DBNull.Value)
-                    ProductTreeNo = focused.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No").ToString();
+                if (focused.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No") != DBNull.Value)
+                    ProductTreeNo = focused.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No").ToString();
 
                 peStock.Image = null;
                 if (!string.IsNullOrWhiteSpace(StockCode))
