@@ -84,6 +84,7 @@ namespace Pelroto.Forms.Sections.Purchase
             GridView view = sender as GridView;
             if (e.HitInfo.InRow)
             {
+                view.FocusedRowHandle = e.HitInfo.RowHandle;
                 if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                 {
                     if (view.FocusedRowHandle > -1)

@@ -225,6 +225,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             if (e.HitInfo.InRow)
             {
+                view.FocusedRowHandle = e.HitInfo.RowHandle;
                 if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                 {
                     if (view.FocusedRowHandle > -1)
@@ -258,6 +259,7 @@ namespace Pelroto.Forms.Sections.Purchase
 
             if (e.HitInfo.InRow)
             {
+                view.FocusedRowHandle = e.HitInfo.RowHandle;
                 if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                 {
                     if (view.FocusedRowHandle > -1)

@@ -76,8 +76,9 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
-                    // Opening the menu on a row requires a focused data row. Negative handles mean
-                    // no row or a group row.
+                    View.FocusedRowHandle = e.HitInfo.RowHandle;
+                    // The clicked row is focused first; the menu needs a data row. Negative handles
+                    // mean no row or a group row.
                     if (View.FocusedRowHandle > -1)
                     {
                         // Codes are read once, when the menu opens, and captured by the menu

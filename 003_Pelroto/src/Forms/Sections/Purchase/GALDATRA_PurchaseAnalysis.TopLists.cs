@@ -206,10 +206,11 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     if (view.FocusedRowHandle > -1)
                     {
                         // The stock code is read once when the menu opens, so each item acts on
-                        // the row focused at that moment. The ERP card items instead pass the view
+                        // the clicked row, focused above. The ERP card items instead pass the view
                         // and a column name to RunERPModule.
                         string Stock = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
                         string Current = "";
@@ -228,8 +229,8 @@ namespace Pelroto.Forms.Sections.Purchase
             }
         }
         /// <summary>
-        /// Builds the supplier grid's row context menu. It uses the supplier code from the focused
-        /// row and an empty stock code.
+        /// Builds the supplier grid's row context menu. It focuses the clicked row and uses its
+        /// supplier code and an empty stock code.
         /// </summary>
         private void gvGALDATRA_PurchaseAnalysisTopCurrents_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
@@ -239,6 +240,7 @@ namespace Pelroto.Forms.Sections.Purchase
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     if (view.FocusedRowHandle > -1)
                     {
                         string Stock = "";

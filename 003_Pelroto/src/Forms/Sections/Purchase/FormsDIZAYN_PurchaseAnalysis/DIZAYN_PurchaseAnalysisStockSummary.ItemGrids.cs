@@ -353,10 +353,11 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             {
                 // In the other mode every row is a plain stock row with no supplier columns read.
                 // CurrentName and CurrentStockCode stay empty.
-                StockCode = grid.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString();
-                StockName = grid.GetRowCellValue(e.FocusedRowHandle, "Stok Adı").ToString();
-                if (grid.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No") != DBNull.Value)
-                    ProductTreeNo = grid.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No").ToString();
+                int FocusedRowHandle = e.FocusedRowHandle < 0 ? grid.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+                StockCode = grid.GetRowCellValue(FocusedRowHandle, "Stok Kodu").ToString();
+                StockName = grid.GetRowCellValue(FocusedRowHandle, "Stok Adı").ToString();
+                if (grid.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No") != DBNull.Value)
+                    ProductTreeNo = grid.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No").ToString();
 
                 peStock.Image = null;
                 if (!string.IsNullOrWhiteSpace(StockCode))

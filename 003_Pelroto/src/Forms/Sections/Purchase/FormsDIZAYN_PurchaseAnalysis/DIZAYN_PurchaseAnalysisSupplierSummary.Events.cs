@@ -44,8 +44,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
-                    // A negative focused handle means a group row or no row at all, so the row
-                    // menu is only built for real data rows.
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
+                    // The clicked row is focused first. A negative handle means a group row or no
+                    // row at all, so the row menu is only built for real data rows.
                     if (view.FocusedRowHandle > -1)
                     {
                         // In the Summary view these stay empty strings, and the order, transaction
@@ -53,8 +54,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
                         string NestingNumber = "";
                         string Stock = "";
                         // The lambdas below capture Current, Stock and NestingNumber as they are
-                        // when the menu opens, so every item acts on the row that was focused at
-                        // that moment. This assumes the focused row has a supplier code, because
+                        // when the menu opens, so every item acts on the clicked row. This
+                        // assumes the clicked row has a supplier code, because
                         // the value is converted to a string without a check.
                         string Current = view.GetRowCellValue(view.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
 

@@ -321,10 +321,11 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             string text = e.Info.DisplayText;
 
             // For the two supplier columns, the footer shows that row's own supplier value instead
-            // of a summary. A handle that does not resolve to a DataRowView keeps the summary text.
+            // of a summary; a group footer uses the group's first data row. A handle that does not
+            // resolve to a DataRowView keeps the summary text.
             if (e.Column.FieldName == "Tedarikçi Cari Hesap Kodu" || e.Column.FieldName == "Tedarikçi Cari Hesap Adı")
             {
-                DataRowView row = gvDIZAYN_PurchaseAnalysisSupplierSummary.GetRow(e.RowHandle) as DataRowView;
+                DataRowView row = gvDIZAYN_PurchaseAnalysisSupplierSummary.GetRow(gvDIZAYN_PurchaseAnalysisSupplierSummary.IsGroupRow(e.RowHandle) ? gvDIZAYN_PurchaseAnalysisSupplierSummary.GetDataRowHandleByGroupRowHandle(e.RowHandle) : e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 if (row != null)
                     text = row.Row[e.Column.FieldName].ToString();
@@ -355,10 +356,10 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
         {
             // Every group row is bold. Only the colour and text depend on the grouped column.
             e.Appearance.Font = new Font("Tahoma", 9, FontStyle.Bold);
-            // Grouping by supplier code or name replaces the group text and centres it in red.
+            // Grouping by supplier code or name shows the group's value, centred in red.
             if (e.GroupRow.Column.FieldName == "Tedarikçi Cari Hesap Kodu" || e.GroupRow.Column.FieldName == "Tedarikçi Cari Hesap Adı")
             {
-                e.DisplayText = "DENEME 1 2 3";
+                e.DisplayText = Convert.ToString(gvDIZAYN_PurchaseAnalysisSupplierSummary.GetGroupRowValue(e.GroupRow.RowHandle));
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 e.Appearance.ForeColor = Color.Red;
             }

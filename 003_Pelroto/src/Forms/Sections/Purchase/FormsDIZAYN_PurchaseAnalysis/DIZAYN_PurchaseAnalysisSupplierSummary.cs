@@ -220,8 +220,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsDIZAYN_PurchaseAnalysis
             }
             else
             {
-                CurrentCode = view.GetRowCellValue(e.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
-                CurrentName = view.GetRowCellValue(e.FocusedRowHandle, "Tedarikçi Cari Hesap Adı").ToString();
+                int FocusedRowHandle = e.FocusedRowHandle < 0 ? view.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+                CurrentCode = view.GetRowCellValue(FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
+                CurrentName = view.GetRowCellValue(FocusedRowHandle, "Tedarikçi Cari Hesap Adı").ToString();
 
                 lblTitleTLItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (TL)";
                 lblTitleEUROItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (EURO)";

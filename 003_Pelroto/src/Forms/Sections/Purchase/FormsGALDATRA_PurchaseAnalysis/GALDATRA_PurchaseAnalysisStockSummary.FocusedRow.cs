@@ -272,9 +272,10 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                 #region GetValues
                 // Non-detailed mode has no supplier columns, so the supplier labels are not set
                 // here. CurrentName is still written later, as an empty string.
-                StockCode = View.GetRowCellValue(e.FocusedRowHandle, "Stok Kodu").ToString();
-                StockName = View.GetRowCellValue(e.FocusedRowHandle, "Stok Adı").ToString();
-                if (!(View.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No") == DBNull.Value)) ProductTree = View.GetRowCellValue(e.FocusedRowHandle, "Ürün Ağacı No").ToString();
+                int FocusedRowHandle = e.FocusedRowHandle < 0 ? View.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+                StockCode = View.GetRowCellValue(FocusedRowHandle, "Stok Kodu").ToString();
+                StockName = View.GetRowCellValue(FocusedRowHandle, "Stok Adı").ToString();
+                if (!(View.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No") == DBNull.Value)) ProductTree = View.GetRowCellValue(FocusedRowHandle, "Ürün Ağacı No").ToString();
                 #endregion
 
                 #region Images

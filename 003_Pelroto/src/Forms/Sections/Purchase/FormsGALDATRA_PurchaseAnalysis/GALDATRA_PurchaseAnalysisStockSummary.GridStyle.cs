@@ -157,9 +157,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
             string _Caption = e.Info.DisplayText;
             if (e.Column.FieldName == "Stok Kodu" || e.Column.FieldName == "Stok Adı")
             {
-                // A row handle that does not map to a DataRowView, such as a group row, keeps the
-                // summary text.
-                DataRowView rowView = gvGALDATRA_PurchaseAnalysisStockSummary.GetRow(e.RowHandle) as DataRowView;
+                // A group footer uses the group's first data row; a row handle that does not map
+                // to a DataRowView keeps the summary text.
+                DataRowView rowView = gvGALDATRA_PurchaseAnalysisStockSummary.GetRow(gvGALDATRA_PurchaseAnalysisStockSummary.IsGroupRow(e.RowHandle) ? gvGALDATRA_PurchaseAnalysisStockSummary.GetDataRowHandleByGroupRowHandle(e.RowHandle) : e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
                 if (rowView != null)
                     _Caption = rowView.Row[e.Column.FieldName].ToString();
@@ -321,8 +321,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
         }
 
         /// <summary>
-        /// Builds the right-click menu for the focused data row. Stok Kodu and Ürün Ağacı No must
-        /// exist in both layouts, since ToString is called on their values without a null check.
+        /// Focuses the clicked row and builds the right-click menu for it. Stok Kodu and Ürün Ağacı
+        /// No must exist in both layouts, since ToString is called on their values without a null
+        /// check.
         /// </summary>
         private void gvGALDATRA_PurchaseAnalysisStockSummary_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
@@ -332,6 +333,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
             {
                 if (e.MenuType == GridMenuType.Row)
                 {
+                    view.FocusedRowHandle = e.HitInfo.RowHandle;
                     if (view.FocusedRowHandle > -1)
                     {
                         string orderno = ""; string Stock = ""; string Current = "";

@@ -39,12 +39,15 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
             }
 
             var progressPanel = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = System.Drawing.Color.Black });
+            try
+            {
 
 
             // Rows with the same code, name and tree number collapse into one; rows that differ
             // only in the supplier columns are merged here, which is why those columns are dropped
-            // further down.
-            DataTable dtgroupedCurrentStockByItemTree = dtSummaryCurrentStock
+            // further down. CopyToDataTable throws on an empty sequence, so an empty source gives
+            // an empty copy of its schema.
+            DataTable dtgroupedCurrentStockByItemTree = dtSummaryCurrentStock.Rows.Count == 0 ? dtSummaryCurrentStock.Clone() : dtSummaryCurrentStock
            .AsEnumerable()
            .GroupBy(r => new { Col1 = r["Stok Kodu"], Col2 = r["Stok Adı"], Col3 = r["Ürün Ağacı No"] })
            .Select(g =>
@@ -220,9 +223,13 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
                 }
             }
 
-            // The overlay is closed before restoring focus so the row can be scrolled into view
-            // once the grid is usable.
-            SplashScreenManager.CloseOverlayForm(progressPanel);
+            }
+            finally
+            {
+                // The overlay is closed before restoring focus so the row can be scrolled into view
+                // once the grid is usable.
+                SplashScreenManager.CloseOverlayForm(progressPanel);
+            }
 
             // Seçili kaydı bulup orda kalmak için:
             if (!string.IsNullOrWhiteSpace(focusedItemCode))

@@ -324,7 +324,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
         #region gvGALDATRA_PurchaseAnalysisSupplierSummary_CustomDrawRowFooterCell
         /// <summary>
         /// Draws every row footer cell in bold black on a light yellow fill. For the two supplier
-        /// columns it shows the row's own value, centred, instead of the summary text.
+        /// columns it shows the row's own value (for a group footer, the group's first data row's),
+        /// centred, instead of the summary text.
         /// </summary>
         private void gvGALDATRA_PurchaseAnalysisSupplierSummary_CustomDrawRowFooterCell(object sender, FooterCellCustomDrawEventArgs e)
         {
@@ -332,9 +333,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
             if (e.Column.FieldName == "Tedarikçi Cari Hesap Kodu" || e.Column.FieldName == "Tedarikçi Cari Hesap Adı")
             {
-                // A footer row handle that does not resolve to a DataRowView, such as a group row,
-                // keeps the summary text.
-                DataRowView row = gvGALDATRA_PurchaseAnalysisSupplierSummary.GetRow(e.RowHandle) as DataRowView;
+                // A group footer uses the group's first data row; a handle that does not resolve
+                // to a DataRowView keeps the summary text.
+                DataRowView row = gvGALDATRA_PurchaseAnalysisSupplierSummary.GetRow(gvGALDATRA_PurchaseAnalysisSupplierSummary.IsGroupRow(e.RowHandle) ? gvGALDATRA_PurchaseAnalysisSupplierSummary.GetDataRowHandleByGroupRowHandle(e.RowHandle) : e.RowHandle) as DataRowView;
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 if (row != null)
                     s = row.Row[e.Column.FieldName].ToString();
@@ -361,8 +362,8 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
         #region gvGALDATRA_PurchaseAnalysisSupplierSummary_CustomDrawGroupRowCell
         /// <summary>
-        /// Every group row is bold. Group rows on the two supplier columns get fixed centred red
-        /// text, and all other group rows stay black.
+        /// Every group row is bold. Group rows on the two supplier columns show the group's value
+        /// centred in red, and all other group rows stay black.
         /// </summary>
         private void gvGALDATRA_PurchaseAnalysisSupplierSummary_CustomDrawGroupRowCell(object sender, RowGroupRowCellEventArgs e)
         {
@@ -370,7 +371,7 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 
             if (e.GroupRow.Column.FieldName == "Tedarikçi Cari Hesap Kodu" || e.GroupRow.Column.FieldName == "Tedarikçi Cari Hesap Adı")
             {
-                e.DisplayText = "DENEME 1 2 3";
+                e.DisplayText = Convert.ToString(gvGALDATRA_PurchaseAnalysisSupplierSummary.GetGroupRowValue(e.GroupRow.RowHandle));
                 e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 e.Appearance.ForeColor = Color.Red;
             }

@@ -291,8 +291,9 @@ namespace Pelroto.Forms.Sections.Purchase.FormsGALDATRA_PurchaseAnalysis
 			{
 				// Non-detailed mode uses the same monthly roll-up as a detailed group row, keyed
 				// only by supplier code.
-				CurrentCode = currentview.GetRowCellValue(e.FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
-				CurrentName = currentview.GetRowCellValue(e.FocusedRowHandle, "Tedarikçi Cari Hesap Adı").ToString();
+				int FocusedRowHandle = e.FocusedRowHandle < 0 ? currentview.GetDataRowHandleByGroupRowHandle(e.FocusedRowHandle) : e.FocusedRowHandle;
+				CurrentCode = currentview.GetRowCellValue(FocusedRowHandle, "Tedarikçi Cari Hesap Kodu").ToString();
+				CurrentName = currentview.GetRowCellValue(FocusedRowHandle, "Tedarikçi Cari Hesap Adı").ToString();
 
 				lblTitleTLItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (TL)";
 				lblTitleEUROItem.Text = "[" + CurrentCode + "]/[" + CurrentName + "] (EURO)";
