@@ -151,12 +151,16 @@ namespace Pelroto.Tests
                     env.Execute(PrevYearDb, batch);
             env.Execute(PrevYearDb, $"INSERT INTO CARI01T (EVRAKNO, TARIH, KOD, ACIKLAMA, MODUL, BORC, ALACAK) VALUES ('T7-OLD', '{Convert.ToInt32(Y) - 1}/12/20', 'T7-C1', 'Devir', 'STOK70', 300, 0)");
             object[] documents = null, previous = null;
+            int[] groupSums = null;
             FromNavBar("DIZAYN", "DIZAYN_CurrentExtract", form =>
             {
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent").EditValue = "T7-C1";
                 Ui.Field<DateEdit>(form, "deDate").EditValue = new DateTime(Convert.ToInt32(Y), 12, 31);
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
                 var gv = Ui.Field<GridView>(form, "gvDIZAYN_CurrentExtract");
+                int once = gv.GroupSummary.Count;
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                groupSums = new[] { once, gv.GroupSummary.Count };
                 documents = Column(gv, "Belge No");
                 gv.FocusedRowHandle = 0;
                 Click(RowMenu(form, gv, "Belge No"), "Önceki Yıl Cari Hesap Ekstresi");
@@ -167,6 +171,8 @@ namespace Pelroto.Tests
                 return DialogResult.OK;
             });
             Assert.Equal(new object[] { "T7-F1", "T7-T1", "T7-F2", "T7-F3" }, documents);
+            // A second filter keeps one group sum per column.
+            Assert.Equal(groupSums[0], groupSums[1]);
             Assert.Equal(new object[] { "T7-OLD" }, previous);
         }
 
@@ -201,16 +207,22 @@ namespace Pelroto.Tests
         public void TheGaldatraCurrentExtractRefusesAnEmptyAccountAndShowsTheRunningBalance()
         {
             object[] balances = null;
+            int[] groupSums = null;
             FromNavBar("GALDATRA", "GALDATRA_CurrentExtract", form =>
             {
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent").EditValue = "T7-C2";
                 Ui.Field<DateEdit>(form, "deDate").EditValue = new DateTime(Convert.ToInt32(Y), 12, 31);
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
-                balances = Column(Ui.Field<GridView>(form, "gvGALDATRA_CurrentExtract"), "TL Bakiye");
+                var gv = Ui.Field<GridView>(form, "gvGALDATRA_CurrentExtract");
+                int once = gv.GroupSummary.Count;
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                groupSums = new[] { once, gv.GroupSummary.Count };
+                balances = Column(gv, "TL Bakiye");
             });
             Assert.Contains(Ui.Messages, m => m.Contains("Cari Hesap Seçin"));
             Assert.Equal(new object[] { -700.0 }, balances);
+            Assert.Equal(groupSums[0], groupSums[1]);
         }
 
         [Fact]

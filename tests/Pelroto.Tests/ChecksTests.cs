@@ -65,7 +65,7 @@ namespace Pelroto.Tests
         {
             object[] accounts = null, shares = null, risks = null, month0 = null, cards = null, portfolios = null;
             string riskLabel = null;
-            object[] detailGroups = null;
+            object[] detailGroups = null, portfolioAverage = null;
             FromNavBar("GALDATRA", "GALDATRA_ReceivedCheckBalanceAging", form =>
             {
                 var type = Ui.Field<GridLookUpEdit>(form, "glueReportType");
@@ -93,6 +93,13 @@ namespace Pelroto.Tests
                 if (dialog.GetType().Name != "GALDATRA_ReceivedCheckBalanceAging_AllDetails") return DialogResult.OK;
                 var all = Ui.Field<GridView>(dialog, "gvGALDATRA_ReceivedCheckBalanceAging_AllDetails");
                 detailGroups = Enumerable.Range(0, all.DataRowCount).Select(h => all.GetRowCellValue(h, "Cari Hesap Adı")).Distinct().ToArray();
+                // Grouped under the account by portfolio too: T9-C1's 101.T9 group averages its one cheque's days.
+                all.Columns["Portföy"].GroupIndex = 1;
+                int group = Enumerable.Range(1, 10).Select(i => -i).First(h => all.IsGroupRow(h) && (string)all.GetGroupRowValue(h) == "101.T9"
+                    && (string)all.GetRowCellValue(all.GetDataRowHandleByGroupRowHandle(h), "Cari Hesap Adı") == "Müşteri T9-1");
+                var average = new DevExpress.Data.CustomSummaryEventArgs { Item = all.GroupSummary.Single(i => i.FieldName == "Fark (gün)"), IsGroupSummary = true, GroupRowHandle = group };
+                Ui.Call(dialog, "gvGALDATRA_ReceivedCheckBalanceAging_AllDetails_CustomSummaryCalculate", all, average);
+                portfolioAverage = new[] { average.TotalValue, Convert.ToInt32(all.GetRowCellValue(all.GetDataRowHandleByGroupRowHandle(group), "Fark (gün)")) };
                 return DialogResult.OK;
             });
             Assert.Contains(Ui.Messages, m => m.Contains("Rapor Türü Seçin."));
@@ -107,6 +114,7 @@ namespace Pelroto.Tests
             Assert.Equal(new object[] { "T9-CK1", "T9-CK2" }, cards);
             Assert.Equal(new object[] { "101.T9", "102.T9" }, portfolios);
             Assert.Equal(new object[] { "Müşteri T9-1", "Müşteri T9-2" }, detailGroups);
+            Assert.Equal(portfolioAverage[1], portfolioAverage[0]);
         }
 
         [Fact]
@@ -188,6 +196,11 @@ namespace Pelroto.Tests
                 given = Column(gv, "Toplam Çek TL Tutar (Verilen)");
                 receivedShares = Column(gv, "Alınan (%)").Select(v => v is DBNull ? v : Math.Round(Convert.ToDouble(v), 2)).ToArray();
                 givenShares = Column(gv, "Verilen (%)");
+                // With a cheque's picture shown, a double-click looks for the focused cheque's image file.
+                Ui.Pump(50);
+                var picture = Ui.Field<PictureEdit>(form, "peCheck1");
+                picture.Image = new System.Drawing.Bitmap(1, 1);
+                Ui.Call(form, "peCheck1_MouseDoubleClick", picture, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                 Ui.Call(form, "btnAllDetails_Click", null, EventArgs.Empty);
             }, dialog =>
             {

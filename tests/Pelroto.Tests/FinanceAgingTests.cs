@@ -281,6 +281,23 @@ namespace Pelroto.Tests
             Assert.Equal(new double[] { 0, 700, 0, 0, 0, 0, 0, 0, 0, 0 }, line[1].Item2);
         }
 
+        /// <summary>The pie chart before any filter does nothing; the weekly report captions its past debit and credit balances.</summary>
+        [Fact]
+        public void TheGaldatraCombinedAgingCaptionsTheWeeklyPastBalancesByTheirSide()
+        {
+            string debt = null, credit = null;
+            FromNavBar("GALDATRA", "GALDATRA_CustomerAndSupplierBalanceAging", form =>
+            {
+                Ui.Call(form, "btnPieChart_Click", null, EventArgs.Empty);
+                Aging(form, "120.T8A", "320.T8S", "Haftalık");
+                var gv = Ui.Field<GridView>(form, "gvGALDATRA_CustomerAndSupplierBalanceAging");
+                debt = gv.Columns["BORCBAKIYE"].Caption;
+                credit = gv.Columns["ALACAKBAKIYE"].Caption;
+            });
+            Assert.StartsWith("(Borç) -1. Hafta", debt);
+            Assert.StartsWith("(Alacak) -1. Hafta", credit);
+        }
+
         [Fact]
         public void TheGaldatraCombinedAgingInEuroHasOnlyTheEuroReceivable()
         {
