@@ -430,6 +430,26 @@ namespace Pelroto.Tests
             Assert.Equal(new[] { "SATIŞ SİPARİŞ BAKİYE LİSTESİ", "OR-SIP1", "60", "OR-ONG1", "50", "1" }, detail);
         }
 
+        /// <summary>A column filter that hides every line gives an empty stock summary.</summary>
+        [Fact]
+        public void SalesOrdersStockSummaryOfAllLinesFilteredOut()
+        {
+            SeedOrders();
+            int? rows = null;
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user17", (main, form) =>
+            {
+                Filter(form, "");
+                Ui.Field<GridView>(form, "gvDIZAYN_SalesOrders").SetRowCellValue(GridControl.AutoFilterRowHandle, "Stok Kodu", "YOK");
+                Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
+            }, dialog =>
+            {
+                if (dialog is Forms.GridForm grid)
+                    rows = Ui.Field<GridView>(grid, "gv").DataRowCount;
+                return DialogResult.OK;
+            });
+            Assert.Equal(0, rows);
+        }
+
         /// <summary>
         /// The picture workbook puts one block per stock with its picture from the share and its
         /// lines; the picture mail opens the draft with that list, its PDF and the weekly PDF.
@@ -462,6 +482,29 @@ namespace Pelroto.Tests
             Assert.Contains("satinalma@musteri.example", draft);
             using (var package = new ExcelPackage(new FileInfo(attached[0])))
                 Assert.Equal(1, package.Workbook.Worksheets["FOTOLU"].Drawings.Count);
+        }
+
+        /// <summary>
+        /// A card of the picture workbook lists its 10 oldest lines; the 11th stays off the row
+        /// below the card, where the next band's header starts.
+        /// </summary>
+        [Fact]
+        public void SalesOrdersPictureWorkbookCardListsTenLines()
+        {
+            SeedOrders();
+            Erp(@"INSERT INTO STOK40T (EVRAKNO, ARTNO, KOD, MUSTERIKODU, TARIH, REV_RTESTARIH, SF_MIKTAR, SF_NETKAPANANMIK, SF_SF_UNIT, ACIKKAPALI) VALUES
+                  ('OR-SIP0', 'OR-A0', 'OR-S1', 'OR-M1', '2001/01/04', '2001/01/31', 1, 0, 'AD', ''), ('OR-SIP3', 'OR-A3', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/03', 1, 0, 'AD', ''),
+                  ('OR-SIP4', 'OR-A4', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/04', 1, 0, 'AD', ''), ('OR-SIP5', 'OR-A5', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/05', 1, 0, 'AD', ''),
+                  ('OR-SIP6', 'OR-A6', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/06', 1, 0, 'AD', ''), ('OR-SIP7', 'OR-A7', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/07', 1, 0, 'AD', ''),
+                  ('OR-SIP8', 'OR-A8', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/08', 1, 0, 'AD', ''), ('OR-SIP9', 'OR-A9', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/09', 1, 0, 'AD', ''),
+                  ('OR-SIPA', 'OR-AA', 'OR-S1', 'OR-M1', '2001/01/08', '2098/01/10', 1, 0, 'AD', '')");
+            string[] card = null;
+            NavBar.InForm<DIZAYN_SalesOrders>(env, "Sales", "DIZAYN_SalesOrders", "or_user16", (main, form) =>
+            {
+                Filter(form, "OR-M1");
+                card = Export(form, "btnExcelDetailWithPicture_Click", "FOTOLU", ws => new[] { ws.Cells[7, 6].Text, ws.Cells[16, 6].Text, ws.Cells[17, 6].Text });
+            });
+            Assert.Equal(new[] { "OR-SIP0", "OR-SIPA", "" }, card);
         }
 
         /// <summary>
@@ -520,6 +563,29 @@ namespace Pelroto.Tests
                 weekly = Export(form, "btnExcelWeekly_Click", "Sayfa1", ws => new[] { ws.Cells[2, 4].Text }.Concat(Enumerable.Range(5, 2).Select(r => ws.Cells[r, 2].Text + "|" + ws.Cells[r, 5].Text + "|" + ws.Cells[r, 7].Text)).ToArray());
             }, dialog => Ui.AllText(dialog).Contains("Öncelikli") ? DialogResult.Yes : DialogResult.OK);
             Assert.Equal(new[] { "SATINALMA SİPARİŞ BAKİYE LİSTESİ", "Tedarikçi İki|20|20", "Tedarikçi Bir|400|" }, weekly);
+        }
+
+        /// <summary>
+        /// A card of DIZAYN_PurchaseOrders' picture workbook lists its 10 earliest lines; the 11th
+        /// stays off the row below the card, where the next band's header starts.
+        /// </summary>
+        [Fact]
+        public void PurchaseOrdersPictureWorkbookCardListsTenLines()
+        {
+            SeedOrders();
+            Erp(@"INSERT INTO STOK46T (EVRAKNO, ARTNO, KOD, CH_KODU, TARIH, REV_RTESTARIH, SF_MIKTAR, SF_NETKAPANANMIK, ACIKKAPALI) VALUES
+                  ('OR-POA', 'OR-PA', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/01', 1, 0, ''), ('OR-POB', 'OR-PB', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/02', 1, 0, ''),
+                  ('OR-POC', 'OR-PC', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/03', 1, 0, ''), ('OR-POD', 'OR-PD', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/04', 1, 0, ''),
+                  ('OR-POE', 'OR-PE', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/05', 1, 0, ''), ('OR-POF', 'OR-PF', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/06', 1, 0, ''),
+                  ('OR-POG', 'OR-PG', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/07', 1, 0, ''), ('OR-POH', 'OR-PH', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/08', 1, 0, ''),
+                  ('OR-POI', 'OR-PI', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/09', 1, 0, ''), ('OR-POJ', 'OR-PJ', 'OR-S1', 'OR-T1', '2001/01/04', '2098/01/10', 1, 0, '')");
+            string[] card = null;
+            NavBar.InForm<Forms.Sections.Purchase.DIZAYN_PurchaseOrders>(env, "Purchase", "DIZAYN_PurchaseOrders", "or_user18", (main, form) =>
+            {
+                Filter(form, "OR-T1");
+                card = Export(form, "btnExcelDetailWithPicture_Click", "FOTOLU", ws => new[] { ws.Cells[7, 6].Text, ws.Cells[16, 6].Text, ws.Cells[17, 6].Text });
+            });
+            Assert.Equal(new[] { "OR-POA", "OR-POJ", "" }, card);
         }
 
         /// <summary>
