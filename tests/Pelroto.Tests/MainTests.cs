@@ -94,6 +94,25 @@ namespace Pelroto.Tests
             Assert.Equal(1, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM LOGS WHERE Process = N'Form Açılışı' AND UserId = @u", "@u", user)));
         }
 
+        [Fact]
+        public void ANavItemWhoseFormThisBuildLacksLeavesNoOverlayOverMain()
+        {
+            int company = Seed.Company(env, "DIZAYN");
+            int[] forms = LoginTests.Section(env, company, "Sales", "DIZAYN_Kaizen");
+            int user = Seed.User(env, company, "overlay", "o1");
+            LoginTests.Allow(env, user, forms);
+            Exception error = null;
+            int overlays = -1;
+            InMain("overlay", "o1", main =>
+            {
+                error = Record.Exception(() => Click(main, "DIZAYN_Kaizen"));
+                Ui.Pump(200);
+                overlays = main.OwnedForms.Count(f => f.Visible);
+            });
+            Assert.NotNull(error);
+            Assert.Equal(0, overlays);
+        }
+
         /// <summary>Chooses the value in the lookup cell of the row, as a click in its list does, and leaves the cell.</summary>
         private static void Choose(GridView view, int row, string column, object value)
         {
@@ -339,12 +358,18 @@ namespace Pelroto.Tests
             table.Rows.Add("B", 2.0);
             string text = Path.Combine(env.DataFolder, "not.txt");
             File.WriteAllText(text, "belge metni");
-            string picture = Path.Combine(env.DataFolder, "resim.png");
-            using (var b = new Bitmap(20, 10)) b.Save(picture);
+            string picture = Path.Combine(env.DataFolder, "resim.gif");
+            using (var b = new Bitmap(20, 10)) b.Save(picture, System.Drawing.Imaging.ImageFormat.Gif);
+            // A Photoshop file is listed as a picture but GDI+ cannot decode it.
+            string photoshop = Path.Combine(env.DataFolder, "kapak.psd");
+            File.WriteAllBytes(photoshop, new byte[] { 0x38, 0x42, 0x50, 0x53, 0, 1, 0, 0, 0, 0, 0, 0, 0, 3, 0, 0, 0, 10, 0, 0, 0, 20, 0, 8, 0, 3 });
+            string inUse = Path.Combine(env.DataFolder, "acik.txt");
+            File.WriteAllText(inUse, "kilitli");
             object total = null;
             int rows = 0;
             string typed = null, alert = null, viewed = null;
             bool pictureShown = false;
+            Exception photoshopError = null, inUseError = null;
             InMain("shared", "s1", main =>
             {
                 new GridForm(table, "SATIŞ SİPARİŞLERİ - (STOK KODU ÖZET)").ShowDialog();
@@ -354,7 +379,14 @@ namespace Pelroto.Tests
                 chart.Series.Add(series);
                 new ChartForm(chart).ShowDialog();
                 new DocumentViewer(text).ShowDialog();
-                new DocumentViewer(picture).ShowDialog();
+                photoshopError = Record.Exception(() => new DocumentViewer(photoshop).ShowDialog());
+                using (new FileStream(inUse, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    inUseError = Record.Exception(() => new DocumentViewer(inUse).ShowDialog());
+                // On the users' Turkish Windows, where "i" upper-cases to "İ".
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("tr-TR");
+                try { new DocumentViewer(picture).ShowDialog(); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
                 new Alert("Makine durdu").ShowDialog();
                 new KeyBoard("ara", "Stok Kodu").ShowDialog();
                 typed = KeyBoard.TypedText;
@@ -392,6 +424,9 @@ namespace Pelroto.Tests
             Assert.Equal(12.5, Convert.ToDouble(total));
             Assert.Contains("belge metni", viewed);
             Assert.True(pictureShown);
+            Assert.Null(photoshopError);
+            Assert.Null(inUseError);
+            Assert.Contains(Ui.Messages, m => m.Contains("Başka Bir Kullanıcı Tarafından Kullanılıyor"));
             Assert.Equal("Makine durdu", alert);
             Assert.Equal("ara 42", typed);
         }
