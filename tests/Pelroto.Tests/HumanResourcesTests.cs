@@ -139,14 +139,16 @@ namespace Pelroto.Tests
 
         /// <summary>
         /// DIZAYN_Educations lists the training lines from the start date on (an empty end is open) with target and achieved scores; the
-        /// achieved cell is green when it reaches the target and red below it; DETAY opens the
-        /// details screen, which filters at once and narrows by employee.
+        /// achieved cell is green when it reaches the target and red below it, a fraction below too;
+        /// DETAY opens the details screen, which filters at once, narrows by employee and colours alike.
         /// </summary>
         [Fact]
         public void EducationsListTheTrainingsOfTheRangeAndTheirDetails()
         {
             SeedEmployees("HE");
+            Erp("UPDATE PERSM10T SET ALINANPUAN = 79.9 WHERE EVRAKNO = 'HEE1' AND SRNUM = 2");
             System.Drawing.Color[] colours = null;
+            System.Drawing.Color detailColour = default;
             object[] employees = null, detailEmployees = null, narrowed = null;
             NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Educations>(env, "HumanResources", "DIZAYN_Educations", "hr_edu", (main, form) =>
             {
@@ -171,12 +173,16 @@ namespace Pelroto.Tests
                 Ui.Field<GridLookUpEdit>(dialog, "glueEmployee2").EditValue = "HE2";
                 Ui.Call(dialog, "btnFilter_Click", null, EventArgs.Empty);
                 narrowed = NavBar.Column(details, "Eğitim Kodu");
+                var args = new RowCellStyleEventArgs(0, details.Columns["Alınan Puan"], details.GetRowCellValue(0, "Alınan Puan"), new DevExpress.Utils.AppearanceObject());
+                Ui.Call(dialog, "gvIXRARIA_Educations_Details_RowCellStyle", details, args);
+                detailColour = args.Appearance.BackColor;
                 return DialogResult.OK;
             });
             Assert.Equal(new object[] { "HE1", "HE2", "HE1" }, employees);
             Assert.Equal(new[] { System.Drawing.Color.FromArgb(255, 100, 255, 100), System.Drawing.Color.FromArgb(255, 255, 100, 100) }, colours);
             Assert.Equal(new object[] { "HE1", "HE1", "HE2", "HE1" }, detailEmployees);
             Assert.Equal(new object[] { "HEE1" }, narrowed);
+            Assert.Equal(System.Drawing.Color.FromArgb(255, 255, 100, 100), detailColour);
         }
 
         /// <summary>

@@ -310,7 +310,7 @@ namespace Pelroto.Tests
             int dizayn = Seed.Company(env, "DIZAYN");
             Seed.User(env, dizayn, "listeyonetici", "l1", "Admin");
             int galdatra = Seed.Company(env, "GALDATRA");
-            env.Execute("Pelroto", "INSERT INTO COMPANIES (CompanyName, CompanyCaption, Status, ApplicationPath, ERPId) SELECT 'SILINECEK', 'Silinecek', 1, '', Id FROM ERPS");
+            env.Execute("Pelroto", "INSERT INTO COMPANIES (CompanyName, CompanyCaption, Status, ApplicationPath, ERPId) SELECT 'SILINECEK', 'Silinecek', 1, '', Id FROM ERPS WHERE ERPName = 'NETSIS'");
             ManagerLogin("listeyonetici", "l1",
                 On<Dashboard>(d => Click(d, "btnCompanyManagement_Click")),
                 On<DashboardCompanyManagement>(m => Click(m, "btnCompanyUpdate_Click")),
@@ -386,6 +386,49 @@ namespace Pelroto.Tests
             Assert.DoesNotContain("baskafirma", listed);
             Assert.Equal("Değişti", env.Execute("Pelroto", "SELECT Surname FROM USERS WHERE Id = @u", "@u", changed));
             Assert.Equal(0, Id("USERS", "Username", "silinecek"));
+        }
+
+        /// <summary>
+        /// Sub-companies ticked for a company of the ERP that has them (ERPId 2) are not stored when
+        /// the user is then moved to a company without them, on the Add and the Update page alike.
+        /// </summary>
+        [Fact]
+        public void SubCompaniesOfTheCompanyLeftAreNotStoredForTheUser()
+        {
+            int dizayn = Seed.Company(env, "DIZAYN");
+            Seed.User(env, dizayn, "altyonetici", "a1", "Admin");
+            env.Execute("Pelroto", "IF NOT EXISTS (SELECT Id FROM ERPS WHERE Id = 2) INSERT INTO ERPS (ERPName, ERPCaption, ApplicationPath) VALUES ('SIMINT', 'Simint', '')");
+            int simint = Seed.Company(env, "ALTFIRMALI");
+            env.Execute("Pelroto", "UPDATE COMPANIES SET ERPId = 2 WHERE Id = @c", "@c", simint);
+            env.Execute(TestEnvironment.ErpDatabase, "IF OBJECT_ID('MC_GetSubCompanies') IS NOT NULL DROP PROCEDURE MC_GetSubCompanies");
+            env.Execute(TestEnvironment.ErpDatabase, "CREATE PROCEDURE MC_GetSubCompanies AS SELECT '01' AS Id, 'Merkez' AS SubCompanyName, 'Merkez A.Ş.' AS SubCompanyCaption, 'tr' AS SubCompanyLanguage UNION ALL SELECT '02', 'Şube', 'Şube A.Ş.', 'tr'");
+            int moved = Seed.User(env, simint, "tasinacak", "t1");
+            env.Execute("Pelroto", "INSERT INTO USER_SUBCOMPANY_AUTHORITIES (UserId, SubCompanyId, SubCompanyName, SubCompanyCaption, SubCompanyLanguage) VALUES (@u, '01', 'Merkez', 'Merkez A.Ş.', 'tr')", "@u", moved);
+            LoginTests.Section(env, dizayn, "AltFirmaBolum");
+            ManagerLogin("altyonetici", "a1",
+                On<Dashboard>(d => Click(d, "btnUserManagement_Click")),
+                On<DashBoardUserManagement>(m => { Click(m, "btnUserAdd_Click"); Click(m, "btnUserUpdate_Click"); }),
+                On<UserAdd>(f =>
+                {
+                    Text(f, "glueCompanyId", simint);
+                    Tick(f, "gvSubCompanies", "SubCompanyId", "01");
+                    Text(f, "glueCompanyId", dizayn);
+                    Text(f, "glueSectionId", Id("SECTIONS", "SectionName", "AltFirmaBolum"));
+                    Text(f, "txtUsername", "eklenecek");
+                    Text(f, "txtPassword", "e1");
+                    Text(f, "txtName", "eklenecek");
+                    Text(f, "txtSurname", "Yılmaz");
+                    Click(f, "btnSave_Click");
+                }),
+                On<UserList>(l => DoubleClick(l, "gvUserList", "Username", "tasinacak")),
+                On<UserUpdate>(u =>
+                {
+                    Text(u, "glueCompanyId", dizayn);
+                    Click(u, "btnUpdate_Click");
+                }));
+            Assert.Equal(dizayn, Convert.ToInt32(env.Execute("Pelroto", "SELECT CompanyId FROM USERS WHERE Id = @u", "@u", moved)));
+            Assert.NotEqual(0, Id("USERS", "Username", "eklenecek"));
+            Assert.Equal(0, Convert.ToInt32(env.Execute("Pelroto", "SELECT COUNT(*) FROM USER_SUBCOMPANY_AUTHORITIES WHERE UserId IN (@a, @u)", "@a", Id("USERS", "Username", "eklenecek"), "@u", moved)));
         }
 
         [Fact]

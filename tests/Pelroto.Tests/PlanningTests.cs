@@ -229,19 +229,23 @@ namespace Pelroto.Tests
         /// The work-order editor, opened from the board for the focused product, shows its open
         /// sales orders with the order customer's stock code, refuses a save with no operation row,
         /// then saves the work order with the operator, dates and lot number given in its second
-        /// column (each field in reach) through the ERP service and closes it.
+        /// column (each field in reach) through the ERP service and closes it. The chosen
+        /// operation's past productions show their target as produced (scrap included) over planned.
         /// </summary>
         [Fact]
         public void WorkOrderEditorSavesAndClosesWorkOrder()
         {
             string p = "PW";
             SeedProducts(p);
+            Erp("INSERT INTO SFDC32E (EVRAKNO, TARIH, STOK_CODE, OPERASYON, RECTARIH1, RECTIME1, RECTARIH2, RECTIME2, SF_MIKTAR, NREF05) VALUES (@c, @d, @a, 'OP10', @d, '08:00', @d, '16:00', 100, 100)",
+                "@c", p + "-CB1", "@d", ErpDate(DateTime.Today.AddDays(-1)), "@a", p + "-1");
+            Erp("INSERT INTO SFDC20S (EVRAKNO, SUBSRNUM, SF_MIKTAR) VALUES (@c, 1, 10)", "@c", p + "-CB1");
             Erp("INSERT INTO STOK0GT (KOD, SRNUM, STOKCODE, MSTOKCODE) VALUES (@m, 1, @a, 'MS-4711'), (@x, 1, @a, 'MS-9999')", "@m", p + "-M", "@x", p + "-X", "@a", p + "-1");
             Erp("INSERT INTO PERS00 (KOD, AD) VALUES (@o, 'Operatör PW')", "@o", p + "-OP");
             DateTime start = DateTime.Today.AddDays(1).AddHours(8), end = start.AddDays(2).AddHours(8);
             bool replied = false, reachable = false;
             string saved = null;
-            object[] customerStock = null;
+            object[] customerStock = null, target = null;
             WithErpServices(8181, () =>
                 NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pw_user", (main, form) =>
                 {
@@ -255,6 +259,7 @@ namespace Pelroto.Tests
                             customerStock = NavBar.Column(Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_SalesOrders"), "Müşteri Stok Kodu");
                             Ui.Call(editor, "btnSave_Click", null, EventArgs.Empty);
                             Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Operations").SelectRow(0);
+                            target = NavBar.Column(Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_Productions"), "Hedef (%)");
                             // On this 1600×1000 screen, as it opens (no window manager maximizes it here) and maximized, the
                             // window fits and each field scrolls into view in its group.
                             var fields = Ui.Field<ScrollableControl>(editor, "groupControl3");
@@ -279,6 +284,7 @@ namespace Pelroto.Tests
                     Ui.Call(form, "btnCreateWorkorder_Click", null, EventArgs.Empty);
                 }));
             Assert.Equal(new object[] { "MS-4711", "MS-4711" }, customerStock);
+            Assert.Equal(new object[] { 100.0 }, target);
             Assert.Contains(Ui.Messages, m => m.Contains("Operasyon Satırı Seçin."));
             Assert.True(replied, string.Join("|", Ui.Messages));
             Assert.False(string.IsNullOrEmpty(saved));

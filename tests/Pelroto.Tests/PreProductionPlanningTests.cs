@@ -263,7 +263,8 @@ namespace Pelroto.Tests
 
         /// <summary>
         /// A date range ending before it starts is refused and cleared; a row whose days clash with
-        /// another row of the same product is cleared when the planner answers No.
+        /// another row of the same product is cleared when the planner answers No. A start moved past
+        /// the old end is kept and the end recomputed from it.
         /// </summary>
         [Fact]
         public void ClashingOrReversedDatesAreRefused()
@@ -271,11 +272,15 @@ namespace Pelroto.Tests
             SeedProducts("PE");
             SavedRow(1, "PE-1", "PE-P1", "PE-OP", 1400.0, Monday, Monday.AddDays(1), 2.0, 700.0);
             SavedRow(2, "PE-1", "PE-P2", "PE-OP", DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
+            SavedRow(3, "PE-2", "PE-P2", "PE-OP", 700.0, Monday, Monday.AddDays(1), 2.0, 350.0);
             object reversedEnd = null, clashedStock = null, clashedStart = null;
+            object[] moved = null;
             Ui.Messages.Clear();
             NavBar.InForm<DIZAYN_PreProductionPlanning>(env, "Planning", "DIZAYN_PreProductionPlanning", "ppe_user", (main, form) =>
             {
                 GridView plan = Ui.Field<GridView>(form, "gvDIZAYN_PreProductionPlanning_Plan");
+                plan.SetRowCellValue(Row(plan, 3), "Başlangıç Tarihi", Monday.AddDays(3));
+                moved = new[] { "Başlangıç Tarihi", "Bitiş Tarihi" }.Select(f => plan.GetRowCellValue(Row(plan, 3), f)).ToArray();
                 plan.SetRowCellValue(Row(plan, 2), "Başlangıç Tarihi", Monday.AddDays(1));
                 clashedStock = plan.GetRowCellValue(Row(plan, 2), "Stok Kodu");
                 clashedStart = plan.GetRowCellValue(Row(plan, 2), "Başlangıç Tarihi");
@@ -287,6 +292,7 @@ namespace Pelroto.Tests
             Assert.Contains(Ui.Messages, m => m.Contains("PE-1 Kodlu Ürün İçin " + Monday.AddDays(1).ToString("dd.MM.yyyy") + " Tarihine Zaten Bir İş Planlanmış"));
             Assert.Equal(DBNull.Value, clashedStock);
             Assert.Equal(DBNull.Value, clashedStart);
+            Assert.Equal(new object[] { Monday.AddDays(3), Monday.AddDays(4) }, moved);
         }
     }
 }
