@@ -175,13 +175,15 @@ namespace Pelroto.Tests
         /// <summary>
         /// "Müşteri Analiz" on a top customer opens the customer summary on that customer; its menu opens
         /// the customer's statement; it shows the months of each year with their share, switches to one
-        /// row per customer and to quantities, and charts the EURO months of the focused customer.
+        /// row per customer and to quantities, and charts the EURO months of the focused customer; grouped
+        /// by customer code, a focused group row titles its customer and each group row shows its code.
         /// </summary>
         [Fact]
         public void CustomerSummaryOpensOnTheChosenCustomer()
         {
             SeedSales();
-            string focused = null, title = null;
+            string focused = null, title = null, groupTitle = null;
+            var groupTexts = new System.Collections.Generic.List<string>();
             object[] summaryCustomers = null;
             object julyShare = null;
             bool quantityShown = false;
@@ -209,8 +211,16 @@ namespace Pelroto.Tests
                     && !Ui.Field<GridControl>(dialog, "gcGALDATRA_SalesAnalysisCustomerSummaryTLItem").Visible;
                 view.FocusedRowHandle = 1;
                 Ui.Call(dialog, "btnEUROItem_Click", null, EventArgs.Empty);
+                view.CustomDrawGroupRow += (s, a) => groupTexts.Add(((GridGroupRowInfo)a.Info).GroupText);
+                view.Columns["Müşteri Cari Hesap Kodu"].GroupIndex = 0;
+                view.ExpandAllGroups();
+                view.FocusedRowHandle = -1;
+                groupTitle = Ui.Field<LabelControl>(dialog, "lblTitleTLItem").Text;
+                view.GridControl.Controls.OfType<DataGridView>().Single().Refresh();
                 return DialogResult.OK;
             });
+            Assert.StartsWith("[SG-M1]/[Alıcı Bir]", groupTitle);
+            Assert.Contains("Müşteri Cari Hesap Kodu: SG-M1", groupTexts);
             Assert.Equal("SG-M2", focused);
             Assert.Equal("GALDATRA_CurrentExtract", extract);
             Assert.StartsWith("[SG-M2]/[Alıcı İki]", title);

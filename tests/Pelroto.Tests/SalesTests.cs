@@ -37,32 +37,41 @@ namespace Pelroto.Tests
 
         /// <summary>
         /// DIZAYN_SalesTransactions lists the customer's invoice lines in TL and EURO, newest first; the
-        /// monthly summary puts each year's amounts side by side.
+        /// monthly summary puts each year's amounts side by side. A range reaching back past Period-2
+        /// still opens the daily, part and monthly summaries, without that older invoice.
         /// </summary>
         [Fact]
         public void SalesTransactionsListInvoicesAndMonthlySummary()
         {
             SeedInvoices();
+            int y3 = int.Parse(Seed.Period) - 3;
+            env.Execute(TestEnvironment.ErpDatabase, "INSERT INTO STOK63T (EVRAKNO, TARIH, CARIHESAPKODU, EIRSALIYENO, SRNUM, KOD, SF_MIKTAR) VALUES ('SAF000', @d, 'SA-M1', '', 1, 'SA-S1', 2)", "@d", y3 + "/05/02");
             object[] docs = null, tl = null, euro = null, months = null, thisYear = null, lastYear = null;
+            var titles = new List<string>();
             NavBar.InForm<Forms.Sections.Sales.DIZAYN_SalesTransactions>(env, "Sales", "DIZAYN_SalesTransactions", "sa_user", (main, form) =>
             {
                 GridView view = Ui.Field<GridView>(form, "gvDIZAYN_SalesTransactions");
+                Ui.Field<DateEdit>(form, "deDate1").EditValue = new DateTime(y3, 1, 1);
                 FilterCustomer(form, "SA-M1");
                 docs = NavBar.Column(view, "Fatura No");
                 tl = NavBar.Column(view, "TL Toplam Tutar");
                 euro = NavBar.Column(view, "EURO Toplam Tutar");
+                Ui.Call(form, "btnDailiySummary_Click", null, EventArgs.Empty);
+                Ui.Call(form, "btnStockSummary_Click", null, EventArgs.Empty);
                 Ui.Call(form, "btnMonthlySummary_Click", null, EventArgs.Empty);
             }, dialog =>
             {
                 GridView summary = Ui.Field<GridView>(dialog, "gvDIZAYN_SalesTransactionsSummary");
+                titles.Add(summary.ViewCaption);
                 months = NavBar.Column(summary, "Ay");
                 thisYear = NavBar.Column(summary, "Year0TL");
                 lastYear = NavBar.Column(summary, "Year1EURO");
                 return DialogResult.OK;
             });
-            Assert.Equal(new object[] { "SAF001", "SAF002" }, docs);
-            Assert.Equal(new object[] { 1200.0, 600.0 }, tl);
-            Assert.Equal(new object[] { 30.0, 15.0 }, euro);
+            Assert.Equal(new object[] { "SAF001", "SAF002", "SAF000" }, docs);
+            Assert.Equal(new object[] { 1200.0, 600.0, 0.0 }, tl);
+            Assert.Equal(new object[] { 30.0, 15.0, 0.0 }, euro);
+            Assert.Equal(new[] { "GÜNLÜK SATIŞ ÖZETİ", "PARÇA SATIŞ ÖZETİ", "AYLIK SATIŞ ÖZETİ" }, titles);
             Assert.Equal(new object[] { "Nisan" }, months);
             Assert.Equal(new object[] { 1200.0 }, thisYear);
             Assert.Equal(new object[] { 15.0 }, lastYear);
