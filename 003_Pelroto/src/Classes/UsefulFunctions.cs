@@ -12,6 +12,7 @@ using Pelroto.Forms;
 using Pelroto.Models;
 using Pelroto.Properties;
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
@@ -267,6 +268,32 @@ namespace Pelroto.Classes
                 return;
             column.Summary.Clear();
             column.Summary.Add(new GridColumnSummaryItem(SummaryType, FieldName, Format));
+        }
+
+        /// <summary>
+        /// The data rows of a group row, including those inside its nested groups, as a new table
+        /// with the columns of the bound table.
+        /// </summary>
+        public DataTable GetGroupDataTable(GridView view, int groupRowHandle)
+        {
+            var rows = new List<DataRow>();
+            AddGroupDataRows(view, groupRowHandle, rows);
+            return rows.CopyToDataTable();
+        }
+
+        private static void AddGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
+        {
+            if (view.IsGroupRow(rowHandle))
+            {
+                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
+                    AddGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
+            }
+            else
+            {
+                DataRow row = view.GetDataRow(rowHandle);
+                if (row != null)
+                    rows.Add(row);
+            }
         }
 
         /// <summary>

@@ -11,7 +11,6 @@ using Pelroto.Classes;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -542,21 +541,6 @@ namespace Pelroto.Forms.Sections.Finance
 
         #region CustomSummaryCalculate
 
-        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
-        {
-            if (view.IsGroupRow(rowHandle))
-            {
-                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
-                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
-            }
-            else
-            {
-                DataRow row = view.GetDataRow(rowHandle);
-                if (row != null)
-                    rows.Add(row);
-            }
-        }
-
         /// <summary>
         /// Both branches compute the "Fark (gün)" footer as an amount-weighted average of day
         /// differences: sum(days × TL amount) / sum(TL amount). For example, 10 days on 1,000 and
@@ -578,9 +562,7 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         // The data rows of this group, including those inside nested groups, are
                         // weighted together.
-                        List<DataRow> dr = new List<DataRow>();
-                        CollectGroupDataRows(summaryView, e.GroupRowHandle, dr);
-                        DataTable TransactionDT = dr.CopyToDataTable();
+                        DataTable TransactionDT = uf.GetGroupDataTable(summaryView, e.GroupRowHandle);
 
                         double sd = 0;
                         double toplam = 0;

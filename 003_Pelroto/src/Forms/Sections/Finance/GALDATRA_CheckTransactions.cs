@@ -8,7 +8,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -500,21 +499,6 @@ namespace Pelroto.Forms.Sections.Finance
                 }
             }
         }
-        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
-        {
-            if (view.IsGroupRow(rowHandle))
-            {
-                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
-                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
-            }
-            else
-            {
-                DataRow row = view.GetDataRow(rowHandle);
-                if (row != null)
-                    rows.Add(row);
-            }
-        }
-
         /// <summary>
         /// Computes the custom "Fark (gün)" summaries as an average of day differences weighted by
         /// "TL Tutar": sum(Fark × Tutar) / sum(Tutar). Example: rows (10 days, 1000) and (40 days,
@@ -534,9 +518,7 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         // The data rows of this group, including those inside nested groups, are
                         // weighted together.
-                        List<DataRow> groupRows = new List<DataRow>();
-                        CollectGroupDataRows(view, e.GroupRowHandle, groupRows);
-                        DataTable dtGroup = groupRows.CopyToDataTable();
+                        DataTable dtGroup = uf.GetGroupDataTable(view, e.GroupRowHandle);
                         Double val1 = 0;
                         Double val2 = 0;
                         foreach (DataRow row in dtGroup.Rows)

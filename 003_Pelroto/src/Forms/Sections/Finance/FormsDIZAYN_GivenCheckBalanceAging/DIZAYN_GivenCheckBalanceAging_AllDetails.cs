@@ -470,9 +470,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
                     {
                         // The data rows of this group, including those inside nested groups, are
                         // weighted together.
-                        List<DataRow> groupRows = new List<DataRow>();
-                        CollectGroupDataRows(view, e.GroupRowHandle, groupRows);
-                        DataTable dt2 = groupRows.CopyToDataTable();
+                        DataTable dt2 = uf.GetGroupDataTable(view, e.GroupRowHandle);
                         double TLValue = 0;
                         double TotalTLValue = 0;
                         foreach (DataRow row in dt2.Rows)
@@ -538,21 +536,6 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_GivenCheckBalanceAging
                     e.TotalValue = Day;
                     e.TotalValueReady = true;
                 }
-            }
-        }
-
-        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
-        {
-            if (view.IsGroupRow(rowHandle))
-            {
-                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
-                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
-            }
-            else
-            {
-                DataRow row = view.GetDataRow(rowHandle);
-                if (row != null)
-                    rows.Add(row);
             }
         }
 

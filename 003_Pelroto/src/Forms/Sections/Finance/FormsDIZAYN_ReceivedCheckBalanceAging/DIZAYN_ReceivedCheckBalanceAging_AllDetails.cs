@@ -10,7 +10,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -400,21 +399,6 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
         {
         }
 
-        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
-        {
-            if (view.IsGroupRow(rowHandle))
-            {
-                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
-                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
-            }
-            else
-            {
-                DataRow row = view.GetDataRow(rowHandle);
-                if (row != null)
-                    rows.Add(row);
-            }
-        }
-
         /// <summary>
         /// Custom "Fark (gün)" summaries are the amount-weighted average of the day difference:
         /// sum(days × TL Tutar) / sum(TL Tutar), rounded to an int. Rows with a null TL Tutar are
@@ -438,9 +422,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsDIZAYN_ReceivedCheckBalanceAging
                     {
                         // The data rows of this group, including those inside nested groups, are
                         // weighted together.
-                        List<DataRow> groupRows = new List<DataRow>();
-                        CollectGroupDataRows(grid, e.GroupRowHandle, groupRows);
-                        DataTable grouptable = groupRows.CopyToDataTable();
+                        DataTable grouptable = uf.GetGroupDataTable(grid, e.GroupRowHandle);
                         double totalGun = 0;
                         double totalTutar = 0;
                         foreach (DataRow r in grouptable.Rows)

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -361,21 +360,6 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_GivenCheckBalanceAging
         private void gvGALDATRA_GivenCheckBalanceAging_AllDetailsCheckCardDetails_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
         }
-        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
-        {
-            if (view.IsGroupRow(rowHandle))
-            {
-                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
-                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
-            }
-            else
-            {
-                DataRow row = view.GetDataRow(rowHandle);
-                if (row != null)
-                    rows.Add(row);
-            }
-        }
-
         /// <summary>
         /// Group and grand "Fark (gün)" summaries show an amount-weighted mean of the day
         /// differences, computed as sum(days × TL Tutar) / sum(TL Tutar) and rounded to a whole
@@ -395,9 +379,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_GivenCheckBalanceAging
                     {
                         // The data rows of this group, including those inside nested groups, are
                         // weighted together.
-                        List<DataRow> groupRows = new List<DataRow>();
-                        CollectGroupDataRows(series, e.GroupRowHandle, groupRows);
-                        DataTable dt = groupRows.CopyToDataTable();
+                        DataTable dt = uf.GetGroupDataTable(series, e.GroupRowHandle);
                         double weightedsum = 0;
                         double divisor = 0;
                         foreach (DataRow dr in dt.Rows)

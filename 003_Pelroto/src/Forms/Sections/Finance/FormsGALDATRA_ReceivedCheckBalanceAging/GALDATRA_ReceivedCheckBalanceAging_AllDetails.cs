@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -391,21 +390,6 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
         {
         }
 
-        private void CollectGroupDataRows(GridView view, int rowHandle, List<DataRow> rows)
-        {
-            if (view.IsGroupRow(rowHandle))
-            {
-                for (int i = 0; i < view.GetChildRowCount(rowHandle); i++)
-                    CollectGroupDataRows(view, view.GetChildRowHandle(rowHandle, i), rows);
-            }
-            else
-            {
-                DataRow row = view.GetDataRow(rowHandle);
-                if (row != null)
-                    rows.Add(row);
-            }
-        }
-
         /// <summary>
         /// Custom summary for "Fark (gün)" that returns an amount-weighted average of the day
         /// difference, not a plain mean. Each row adds Fark × TL Tutar to Total and TL Tutar to
@@ -425,9 +409,7 @@ namespace Pelroto.Forms.Sections.Finance.FormsGALDATRA_ReceivedCheckBalanceAging
                     {
                         // The data rows of this group, including those inside nested groups, are
                         // weighted together.
-                        List<DataRow> groupRows = new List<DataRow>();
-                        CollectGroupDataRows(view, e.GroupRowHandle, groupRows);
-                        DataTable dt = groupRows.CopyToDataTable();
+                        DataTable dt = uf.GetGroupDataTable(view, e.GroupRowHandle);
                         double Total = 0;
                         double Amount = 0;
                         foreach (DataRow r in dt.Rows)
