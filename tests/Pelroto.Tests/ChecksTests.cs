@@ -123,12 +123,15 @@ namespace Pelroto.Tests
             object[] accounts = null, later = null, cheques = null;
             string balance = null;
             object[] portfolios = null;
+            int[] sums = null;
             FromNavBar("DIZAYN", "DIZAYN_ReceivedCheckBalanceAging", form =>
             {
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent1").EditValue = "T9-C1";
                 Ui.Field<GridLookUpEdit>(form, "glueCurrent2").EditValue = "T9-C2";
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
                 var gv = Ui.Field<GridView>(form, "gvDIZAYN_ReceivedCheckBalanceAging");
+                sums = GroupSums(gv, Ui.Field<GridView>(form, "gvDIZAYN_ReceivedCheckBalanceAgingDetails"));
                 accounts = Column(gv, "Cari Hesap Kodu");
                 later = Column(gv, "DONEM" + Math.Min(8, (DateTime.Today.AddDays(100).Year - DateTime.Today.Year) * 12 + DateTime.Today.AddDays(100).Month - DateTime.Today.Month));
                 gv.FocusedRowHandle = 1;
@@ -150,7 +153,15 @@ namespace Pelroto.Tests
             Assert.Equal(string.Format("{0:n2} TL", 200.0), balance);
             Assert.Equal(new object[] { "900003" }, cheques);
             Assert.Equal(new object[] { "101.T9", "102.T9" }, portfolios);
+            Assert.Equal(new[] { 0, sums[2] }, sums.Take(2));
         }
+
+        /// <summary>
+        /// After a second filter: the main grid's group sums, the details grid's, and the details
+        /// grid's numeric columns, which each have one.
+        /// </summary>
+        private static int[] GroupSums(GridView main, GridView details) => new[] { main.GroupSummary.Count, details.GroupSummary.Count,
+            details.Columns.Count(c => c.ColumnType == typeof(double) || c.ColumnType == typeof(decimal) || c.ColumnType == typeof(int)) };
 
         [Fact]
         public void TheGaldatraGivenCheckAgingAddsTheCreditBalanceToTheRiskAndOpensAllDetails()
@@ -262,10 +273,17 @@ namespace Pelroto.Tests
             string risk = null;
             object[] history = null;
             int detailRows = -1;
+            int[] sums = null;
+            // Our cheque CK50, whose number holds CK5's, went to another supplier.
+            Erp("INSERT INTO CARI00 (KOD, AD, AP10, CODETYPE) VALUES ('T9-S2', 'Tedarikçi T9-2', 1, 'D')");
+            Erp($"INSERT INTO CKSN02E (KOD, CEKNO, BANKA, VADETARIHI, TUTAR, PARABIRIMI, KUR) VALUES ('T9-CK50', '900050', 'Halkbank', '{Due(50)}', 100, 'TL', 1)");
+            Erp($"INSERT INTO CKSN02T (EVRAKNO, TARIH, KOD, ISLEM, VERENKOD, ALANKOD, MODUL) VALUES ('T9-B7', '{Due(-1)}', 'T9-CK50', 'Tedarikçiye Verilen', '101.T9', 'T9-S2', 'CKSN04')");
             FromNavBar("DIZAYN", "DIZAYN_GivenCheckBalanceAging", form =>
             {
                 Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
                 var gv = Ui.Field<GridView>(form, "gvDIZAYN_GivenCheckBalanceAging");
+                sums = GroupSums(gv, Ui.Field<GridView>(form, "gvDIZAYN_GivenCheckBalanceAgingDetails"));
                 int row = Enumerable.Range(0, gv.DataRowCount).First(h => (string)gv.GetRowCellValue(h, "Cari Hesap Kodu") == "T9-S1");
                 gv.FocusedRowHandle = row == 0 ? 1 : 0;
                 gv.FocusedRowHandle = row;
@@ -283,6 +301,7 @@ namespace Pelroto.Tests
             Assert.Equal(string.Format("{0:n2} TL", 3300.0), risk);
             Assert.Equal(new object[] { "T9-B6" }, history);
             Assert.Equal(1, detailRows);
+            Assert.Equal(new[] { 0, sums[2] }, sums.Take(2));
         }
     }
 }

@@ -209,10 +209,23 @@ namespace Pelroto.Tests
         public void TheIxrariaCustomerAgingInTlSplitsByMonth()
         {
             (string, double[])[] rows = null;
-            FromNavBar("IXRARIA", "DIZAYN_CustomerBalanceAgingCurrency", form => rows = Aging(form, "120.T8A", "120.T8B", "Aylık", "TL"));
+            string[] documents = null;
+            // 120.T8A2, whose code holds 120.T8A's, has its own invoice.
+            Erp("INSERT INTO CARI00 (KOD, AD, AP10, CODETYPE) VALUES ('120.T8A2', 'Müşteri T8A2', 1, 'D')");
+            Erp($"INSERT INTO CARI01T (EVRAKNO, TARIH, VADETARIHI, KOD, ACIKLAMA, MODUL, BORC, ALACAK, PARABIRIMI, KUR) VALUES ('T8-F5', '{Y}/02/01', '{Y}/02/15', '120.T8A2', 'Satış faturası', 'STOK70', 70, 0, 'TL', 1)");
+            FromNavBar("IXRARIA", "DIZAYN_CustomerBalanceAgingCurrency", form =>
+            {
+                rows = Aging(form, "120.T8A", "120.T8B", "Aylık", "TL");
+                var main = Ui.Field<GridView>(form, "gvDIZAYN_CustomerBalanceAgingCurrency");
+                main.FocusedRowHandle = 1;
+                main.FocusedRowHandle = 0;
+                var detail = Ui.Field<GridView>(form, "gvDIZAYN_CustomerBalanceAgingCurrency_Detail");
+                documents = Enumerable.Range(0, detail.DataRowCount).Select(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No"))).ToArray();
+            });
             Refused();
-            Assert.Equal(new[] { "120.T8A", "120.T8B" }, rows.Select(r => r.Item1));
+            Assert.Equal(new[] { "120.T8A", "120.T8A2", "120.T8B" }, rows.Select(r => r.Item1));
             Assert.Equal(new double[] { 800, 500, 0, 1050, 0, 0, 0, 0, 0, 0 }, rows[0].Item2);
+            Assert.Equal(new[] { "T8-F1", "T8-F2", "T8-F3", "T8-T1" }, documents.OrderBy(d => d));
         }
 
         [Fact]

@@ -263,9 +263,9 @@ namespace Pelroto.Forms.Sections.Finance
 
                 uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_CustomerBalanceAgingCurrency_Detail);
 
-                // The customer filter uses Contains, so a code that is a prefix or part of another
-                // code also shows that other customer's transactions.
-                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                // Equals makes the hidden filter match the whole account code, not codes that
+                // merely contain it.
+                gvDIZAYN_CustomerBalanceAgingCurrency_Detail.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
                 gvDIZAYN_CustomerBalanceAgingCurrency_Detail.OptionsView.ShowAutoFilterRow = false;
 
                 gvDIZAYN_CustomerBalanceAgingCurrency_Detail.ViewCaption = "";

@@ -234,9 +234,9 @@ namespace Pelroto.Forms.Sections.Finance
 
                     uf.PrepareGrid(Login.CurrentUser, gcDIZAYN_GivenCheckBalanceAgingCheckCardDetails);
 
-                    // "Contains" matching lets the cheque number typed into the filter row match
-                    // within longer values.
-                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                    // "Equals" matching keeps the focused cheque's movements apart from those of
+                    // cheques whose numbers contain it.
+                    gvDIZAYN_GivenCheckBalanceAgingCheckCardDetails.Columns["Çek Kart No"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
 
                     // The filter row and filter panel are hidden, yet the filter value set in code
                     // still applies. A single space stands for the cleared filter throughout this
@@ -290,6 +290,7 @@ namespace Pelroto.Forms.Sections.Finance
 
             gcDIZAYN_GivenCheckBalanceAgingDetails.DataSource = null;
             gvDIZAYN_GivenCheckBalanceAgingDetails.Columns.Clear();
+            gvDIZAYN_GivenCheckBalanceAgingDetails.GroupSummary.Clear();
             gcDIZAYN_GivenCheckBalanceAgingDetails.DataSource = dtDetails;
             if (dtDetails != null)
             {
@@ -307,13 +308,13 @@ namespace Pelroto.Forms.Sections.Finance
                             groupSummaryItemSum.ShowInGroupColumnFooter = gc;
                             groupSummaryItemSum.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                             groupSummaryItemSum.DisplayFormat = "{0:n2}";
-                            gvDIZAYN_GivenCheckBalanceAging.GroupSummary.Add(groupSummaryItemSum);
+                            gvDIZAYN_GivenCheckBalanceAgingDetails.GroupSummary.Add(groupSummaryItemSum);
                         }
                     }
                     #endregion
                     // These columns are hidden but still filterable. The main grid's focused row
                     // filters the details by "Cari Hesap Kodu".
-                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                    gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals;
                     gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Kodu"].Visible = false;
                     gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Cari Hesap Adı"].Visible = false;
                     gvDIZAYN_GivenCheckBalanceAgingDetails.Columns["Dönem"].Visible = false;

@@ -290,6 +290,7 @@ namespace Pelroto.Forms.Sections.Finance
                 #region DETAY TABLOSU KONTROL
                 this.gcDIZAYN_ReceivedCheckBalanceAgingDetails.DataSource = null;
                 this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.Columns.Clear();
+                this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.GroupSummary.Clear();
                 this.gcDIZAYN_ReceivedCheckBalanceAgingDetails.DataSource = this.dtDetails;
                 if (this.dtDetails != null)
                 {
@@ -306,10 +307,7 @@ namespace Pelroto.Forms.Sections.Finance
                                 gsi.ShowInGroupColumnFooter = gc;
                                 gsi.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                                 gsi.DisplayFormat = "{0:n2}";
-                                // These group summaries are added to the main view, not the detail
-                                // view, and are added again on every filter run, so they
-                                // accumulate across runs.
-                                this.gvDIZAYN_ReceivedCheckBalanceAging.GroupSummary.Add(gsi);
+                                this.gvDIZAYN_ReceivedCheckBalanceAgingDetails.GroupSummary.Add(gsi);
                             }
                         }
 
