@@ -100,8 +100,9 @@ namespace Pelroto.Tests
             string p = "PA";
             string today = DateTime.Today.ToString("yyyy-MM-dd").Replace("-", "/");
             Erp("INSERT INTO IMLT00 (KOD, AD, AP10, GK_6) VALUES (@c1, 'Pres 1', 1, ''), (@c2, 'Pres 2', 1, '')", "@c1", p + "-C1", "@c2", p + "-C2");
-            Erp(@"INSERT INTO SFDC32E (EVRAKNO, TARIH, MPSNO, STOK_CODE, X_T_ISMERKEZI, OPERASYON, KALIPKODU, RECTARIH1, RECTARIH2, SF_MIKTAR, SURE, NREF04) VALUES
-                  (@e1, @t, 'PA-W', 'PA-S', @c1, 'OP10', 'PA-K1', @t, @t, 40, 2, 60), (@e2, @t, 'PA-W', 'PA-S', @c2, 'OP10', 'PA-K2', @t, @t, 90, 1, 30)",
+            // PA-E2 follows PA-E1 in its chain of notifications.
+            Erp(@"INSERT INTO SFDC32E (EVRAKNO, TARIH, MPSNO, STOK_CODE, X_T_ISMERKEZI, OPERASYON, KALIPKODU, RECTARIH1, RECTARIH2, SF_MIKTAR, SURE, NREF04, JOBNO) VALUES
+                  (@e1, @t, 'PA-W', 'PA-S', @c1, 'OP10', 'PA-K1', @t, @t, 40, 2, 60, @e2), (@e2, @t, 'PA-W', 'PA-S', @c2, 'OP10', 'PA-K2', @t, @t, 90, 1, 30, '')",
                 "@e1", p + "-E1", "@e2", p + "-E2", "@t", today, "@c1", p + "-C1", "@c2", p + "-C2");
             Erp("INSERT INTO SFDC32D (EVRAKNO, SRNUM, DURMA_SEBEBI, BITIS_TARIH, SURE, REFNUM01) VALUES (@e1, 1, 'ARIZA', @t, 0.25, 0), (@e1, 2, 'MOLA', @t, 0.5, 1)", "@e1", p + "-E1", "@t", today);
             Erp("INSERT INTO SFDC32O (EVRAKNO, SRNUM, OPERATOR) VALUES (@e1, 1, 'PA-OP'), (@e2, 1, 'PA-OP')", "@e1", p + "-E1", "@e2", p + "-E2");
@@ -110,6 +111,7 @@ namespace Pelroto.Tests
             string[] rows = null, perOperator = null, perProduct = null, stoppageRows = null, scrapReport = null, stoppageReport = null;
             int emptyCount = -1;
             Exception failure = null;
+            string[] chain = null;
             NavBar.InForm<DIZAYN_ProductionAnalysis>(env, "Production", "DIZAYN_ProductionAnalysis", "pa_user", (main, form) =>
             {
                 try
@@ -153,9 +155,23 @@ namespace Pelroto.Tests
                     GridView gvStoppages = Ui.Field<GridView>(stoppageForm, "gvDIZAYN_ProductionAnalysisStoppages");
                     stoppageReport = Enumerable.Range(0, gvStoppages.DataRowCount).Select(i => gvStoppages.GetRowCellValue(i, "Duruş Kodu") + "|" + gvStoppages.GetRowCellValue(i, "Duruş Süresi (Dakika)") + "|" + Convert.ToDouble(gvStoppages.GetRowCellValue(i, "Duruş Yüzdesi (%)")).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)).ToArray();
                     stoppageForm.Close();
+                    view.FocusedRowHandle = 0;
+                    Ui.Call(form, "btnRefractive_Click", null, EventArgs.Empty);
                 }
                 catch (Exception ex) { failure = ex; }
                 finally { form.Close(); }
+            }, dialog =>
+            {
+                // PA-E1's own analysis lists its chain, also when filtered again.
+                if (dialog is DIZAYN_ProductionAnalysis copy) LoginTests.Nested(() =>
+                {
+                    GridView view = Ui.Field<GridView>(copy, "gvDIZAYN_ProductionAnalysis");
+                    Func<string> rows = () => string.Join(",", Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Çalışma Bildirimi No")));
+                    string first = rows();
+                    Ui.Call(copy, "btnFilter_Click", null, EventArgs.Empty);
+                    chain = new[] { first, rows() };
+                });
+                return DialogResult.OK;
             });
             Assert.Null(failure);
             Assert.Equal(new[]
@@ -170,6 +186,7 @@ namespace Pelroto.Tests
             Assert.Equal(new[] { "CAPAK|10|100|25" }, scrapReport);
             Assert.Equal(new[] { "MOLA|30|66.67", "ARIZA|15|33.33" }, stoppageReport);
             Assert.Equal(0, emptyCount);
+            Assert.Equal(new[] { p + "-E1," + p + "-E2", p + "-E1," + p + "-E2" }, chain);
         }
     }
 }

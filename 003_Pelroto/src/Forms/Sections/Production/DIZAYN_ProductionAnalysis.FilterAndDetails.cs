@@ -112,24 +112,24 @@ namespace Pelroto.Forms.Sections.Production
                     // chain; the first row of each result decides which voucher is fetched next.
                     if (dt.Rows[0]["Alt Çalışma Bildirimi No"] != DBNull.Value)
                     {
-                        MainVoucherNo = dt.Rows[0]["Alt Çalışma Bildirimi No"].ToString();
+                        string nextVoucherNo = dt.Rows[0]["Alt Çalışma Bildirimi No"].ToString();
                         // At most 100 follow-up queries, so a chain that loops back on itself
-                        // cannot run forever. MainVoucherNo holds the last voucher reached
-                        // afterwards, so the next click starts from there.
+                        // cannot run forever. MainVoucherNo keeps the opened voucher, so the next
+                        // click starts from it again.
                         for (int i = 0; i < 100; i++)
                         {
-                            if (string.IsNullOrWhiteSpace(MainVoucherNo)) break;
+                            if (string.IsNullOrWhiteSpace(nextVoucherNo)) break;
                             // Follow-up queries ignore the date filters and span DateTime.MinValue
                             // to MaxValue ("0001/01/01" to "9999/12/31"), so chained notifications
                             // outside the chosen dates are still found. The other filters still
                             // apply.
-                            var dt1 = dbt.Production_DIZAYN_ProductionAnalysis(DateTime.MinValue.ToString("yyyy-MM-dd").Replace("-", "/"), DateTime.MaxValue.ToString("yyyy-MM-dd").Replace("-", "/"), sMPSNo1, sMPSNo2, sStockCode1, sStockCode2, sClientCode1, sClientCode2, sOperationCode1, sOperationCode2, sEmployeeCode, sEmployeeName, sDepartmentCode1, sDepartmentCode2, sShiftCode1, sShiftCode2, sProcessControl, MainVoucherNo);
+                            var dt1 = dbt.Production_DIZAYN_ProductionAnalysis(DateTime.MinValue.ToString("yyyy-MM-dd").Replace("-", "/"), DateTime.MaxValue.ToString("yyyy-MM-dd").Replace("-", "/"), sMPSNo1, sMPSNo2, sStockCode1, sStockCode2, sClientCode1, sClientCode2, sOperationCode1, sOperationCode2, sEmployeeCode, sEmployeeName, sDepartmentCode1, sDepartmentCode2, sShiftCode1, sShiftCode2, sProcessControl, nextVoucherNo);
                             // Merging before the empty check is harmless: an empty result adds no
                             // rows.
                             dt.Merge(dt1);
                             if (dt1.Rows.Count == 0) break;
                             if (dt1.Rows[0]["Alt Çalışma Bildirimi No"] == DBNull.Value) break;
-                            MainVoucherNo = dt1.Rows[0]["Alt Çalışma Bildirimi No"].ToString();
+                            nextVoucherNo = dt1.Rows[0]["Alt Çalışma Bildirimi No"].ToString();
                         }
                     }
                 }
