@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -148,7 +149,7 @@ namespace Pelroto.Forms
             if(dbt.Run_RunSQLQueryERP("select * from GECOUST WHERE EVRAKNO = '!DSURETIM' AND AD = '"+ (Environment.MachineName + "_" + Environment.UserName).Replace("'", "''") + "' AND AP10 = 1", true).Rows.Count > 0)
             {
                 txtUsername.EditValue = "URETIM";
-                txtPassword.EditValue = "123";
+                txtPassword.EditValue = ConfigurationManager.AppSettings["Password.URETIM"];
                 btnLogin.PerformClick();
             }
 
@@ -157,7 +158,7 @@ namespace Pelroto.Forms
             if (dbt.Run_RunSQLQueryERP("select * from GECOUST WHERE EVRAKNO = '!DSTERM' AND AD = '" + (Environment.MachineName + "_" + Environment.UserName).Replace("'", "''") + "' AND AP10 = 1", true).Rows.Count > 0)
             {
                 txtUsername.EditValue = "TERM";
-                txtPassword.EditValue = "123";
+                txtPassword.EditValue = ConfigurationManager.AppSettings["Password.TERM"];
                 btnLogin.PerformClick();
             }
         }       

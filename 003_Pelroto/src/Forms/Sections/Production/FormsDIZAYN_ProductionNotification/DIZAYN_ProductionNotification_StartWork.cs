@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Pelroto.Classes;
 using System;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -699,7 +700,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
 
             // PasswordEnter reports its result through the static IsTrue flag, read after the
             // dialog closes.
-            new PasswordEnter("İşi Kapatmak İçin Parola Girin.", "4321").ShowDialog();
+            new PasswordEnter("İşi Kapatmak İçin Parola Girin.", ConfigurationManager.AppSettings["Password.CloseWork"]).ShowDialog();
             if (!PasswordEnter.IsTrue)
                 return;
 
