@@ -166,10 +166,10 @@ namespace Pelroto.Tests
                 if (dialog is DIZAYN_ProductionAnalysis copy) LoginTests.Nested(() =>
                 {
                     GridView view = Ui.Field<GridView>(copy, "gvDIZAYN_ProductionAnalysis");
-                    Func<string> rows = () => string.Join(",", Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Çalışma Bildirimi No")));
-                    string first = rows();
+                    Func<string> listed = () => string.Join(",", Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Çalışma Bildirimi No")));
+                    string first = listed();
                     Ui.Call(copy, "btnFilter_Click", null, EventArgs.Empty);
-                    chain = new[] { first, rows() };
+                    chain = new[] { first, listed() };
                 });
                 return DialogResult.OK;
             });
