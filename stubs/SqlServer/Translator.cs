@@ -611,9 +611,10 @@ sealed class Translator
             case BinaryExpressionType.Multiply: return ($"({l.sql} * {r.sql})", SqlType.Higher(l.t, r.t));
             case BinaryExpressionType.Divide:
                 {
+                    // As SQL Server does, a division by zero is an error (ss_div), not NULL.
                     var t = SqlType.Higher(l.t, r.t);
-                    if (t.Kind is TypeKind.Float or TypeKind.Decimal) return ($"(CAST({l.sql} AS REAL) / {r.sql})", t.Kind == TypeKind.Decimal ? new SqlType(TypeKind.Decimal, 0, 38, Math.Max(6, t.Scale)) : t);
-                    return ($"({l.sql} / {r.sql})", t);
+                    if (t.Kind is TypeKind.Float or TypeKind.Decimal) return ($"ss_div(CAST({l.sql} AS REAL), {r.sql})", t.Kind == TypeKind.Decimal ? new SqlType(TypeKind.Decimal, 0, 38, Math.Max(6, t.Scale)) : t);
+                    return ($"ss_div({l.sql}, {r.sql})", t);
                 }
             case BinaryExpressionType.Modulo: return ($"({l.sql} % {r.sql})", SqlType.Higher(l.t, r.t));
             case BinaryExpressionType.BitwiseAnd: return ($"({l.sql} & {r.sql})", SqlType.Higher(l.t, r.t));
