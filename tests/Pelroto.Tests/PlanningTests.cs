@@ -296,6 +296,42 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
+        /// Editing an open work order from the board lists its raw materials; with a work-order
+        /// total of 0 their per-unit usage stays empty.
+        /// </summary>
+        [Fact]
+        public void WorkOrderEditorListsTheRawMaterialsOfAWorkOrderWithNoTotal()
+        {
+            string p = "PZ";
+            SeedProducts(p);
+            Erp("UPDATE MMPS10E SET ACIK_KAPALI = '', SF_TOPLAMMIKTAR = 0 WHERE EVRAKNO = @w", "@w", p + "-W1");
+            Erp("INSERT INTO MMPS10T (EVRAKNO, SRNUM, R_KAYNAKTYPE, R_KAYNAKKODU, R_MIKTAR0) VALUES (@w, 2, 'H', @h, 12)", "@w", p + "-W1", "@h", p + "-H");
+            object[] materials = null, perUnit = null;
+            NavBar.InForm<DIZAYN_Planning>(env, "Planning", "DIZAYN_Planning", "pz_user", (main, form) =>
+            {
+                Ui.Field<GridLookUpEdit>(form, "glueStock1").EditValue = p + "-1";
+                Ui.Field<GridLookUpEdit>(form, "glueStock2").EditValue = p + "-1";
+                Ui.Call(form, "btnFilter_Click", null, EventArgs.Empty);
+                Ui.Pump();
+                GridView orders = Ui.Field<GridView>(form, "gvDIZAYN_Planning_Workorders");
+                orders.FocusedRowHandle = Array.IndexOf(NavBar.Column(orders, "MPS No"), p + "-W1");
+                Ui.Reset(f =>
+                {
+                    if (f is DIZAYN_PlanningSaveWorkorder editor)
+                    {
+                        GridView raw = Ui.Field<GridView>(editor, "gvDIZAYN_PlanningSaveWorkorder_RawMaterials");
+                        materials = NavBar.Column(raw, "Stok Kodu");
+                        perUnit = NavBar.Column(raw, "Birim Kullanım Miktarı");
+                    }
+                    return DialogResult.OK;
+                });
+                Ui.Call(form, "btnUpdateWorkorder_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(new object[] { p + "-H" }, materials);
+            Assert.Equal(new object[] { DBNull.Value }, perUnit);
+        }
+
+        /// <summary>
         /// The product cockpit shows a product's card with its customer's stock code and customer,
         /// its tree, where its raw material is used, and saves the machines it must not run on.
         /// </summary>

@@ -139,11 +139,11 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_Planning
             gvDIZAYN_PlanningSaveWorkorder_RawMaterials.Columns.Clear();
             // With a work order chosen, materials come from that order's lines of type 'H', and
             // the per-unit usage is the line quantity divided by the order total, so 50 over a
-            // total of 200 gives 0.25. Without one, they come from the bill of materials for the
-            // stock item, with no order number and no total usage.
+            // total of 200 gives 0.25; an order total of 0 leaves it empty. Without one, they come
+            // from the bill of materials for the stock item, with no order number and no total usage.
             if (!string.IsNullOrWhiteSpace(glueWorkorderNo.Text.Trim()))
                 gcDIZAYN_PlanningSaveWorkorder_RawMaterials.DataSource =
-                    dbt.Run_RunSQLQueryERP("SELECT LTRIM(RTRIM(M10T.EVRAKNO)) AS 'MPS No', LTRIM(RTRIM(M10T.R_KAYNAKKODU)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı', LTRIM(RTRIM(S0.IUNIT)) AS 'Birim', M10T.R_MIKTAR0 / M10E.SF_TOPLAMMIKTAR AS 'Birim Kullanım Miktarı', M10T.R_MIKTAR0 AS 'Toplam Kullanım Miktarı' FROM MMPS10T M10T LEFT JOIN MMPS10E M10E ON M10E.EVRAKNO = M10T.EVRAKNO LEFT JOIN STOK00 S0 ON S0.KOD = M10T.R_KAYNAKKODU WHERE M10T.R_KAYNAKTYPE = 'H' AND LTRIM(RTRIM(M10T.EVRAKNO)) = '" + glueWorkorderNo.Text.Trim().Replace("'", "''") + "' ORDER BY M10T.EVRAKNO, M10T.SRNUM; ", true);
+                    dbt.Run_RunSQLQueryERP("SELECT LTRIM(RTRIM(M10T.EVRAKNO)) AS 'MPS No', LTRIM(RTRIM(M10T.R_KAYNAKKODU)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı', LTRIM(RTRIM(S0.IUNIT)) AS 'Birim', M10T.R_MIKTAR0 / NULLIF(M10E.SF_TOPLAMMIKTAR, 0) AS 'Birim Kullanım Miktarı', M10T.R_MIKTAR0 AS 'Toplam Kullanım Miktarı' FROM MMPS10T M10T LEFT JOIN MMPS10E M10E ON M10E.EVRAKNO = M10T.EVRAKNO LEFT JOIN STOK00 S0 ON S0.KOD = M10T.R_KAYNAKKODU WHERE M10T.R_KAYNAKTYPE = 'H' AND LTRIM(RTRIM(M10T.EVRAKNO)) = '" + glueWorkorderNo.Text.Trim().Replace("'", "''") + "' ORDER BY M10T.EVRAKNO, M10T.SRNUM; ", true);
             else
                 gcDIZAYN_PlanningSaveWorkorder_RawMaterials.DataSource =
                     dbt.Run_RunSQLQueryERP("SELECT convert(nvarchar(max),null) AS 'MPS No', LTRIM(RTRIM(B01T.BOMREC_KAYNAKCODE)) AS 'Stok Kodu', LTRIM(RTRIM(S0.AD)) AS 'Stok Adı', LTRIM(RTRIM(S0.IUNIT)) AS 'Birim', convert(float,B01T.BOMREC_KAYNAK0) AS 'Birim Kullanım Miktarı', " + "convert(float,NULL) AS 'Toplam Kullanım Miktarı' FROM BOMU01T B01T LEFT JOIN BOMU01E B01E ON B01E.EVRAKNO = B01T.EVRAKNO LEFT JOIN STOK00 S0 ON S0.KOD = B01T.BOMREC_KAYNAKCODE WHERE B01T.BOMREC_INPUTTYPE = 'H' AND B01T.BOMREC_CODE = '" + (Stock ?? "").Replace("'", "''") + "' ORDER BY B01T.EVRAKNO, B01T.SRNUM; ", true);
