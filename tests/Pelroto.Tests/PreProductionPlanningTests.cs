@@ -215,6 +215,24 @@ namespace Pelroto.Tests
             }
         }
 
+        /// <summary>A plan whose only dated row falls on a Sunday spreads to no day: the summary opens with no press.</summary>
+        [Fact]
+        public void WeeklySummaryOfASundayOnlyPlanOpensEmpty()
+        {
+            SeedProducts("PS");
+            SavedRow(1, "PS-1", "PS-P1", "PS-OP", 700.0, Monday.AddDays(6), Monday.AddDays(6), 1.0, 700.0);
+            int presses = -1;
+            NavBar.InForm<DIZAYN_PreProductionPlanning>(env, "Planning", "DIZAYN_PreProductionPlanning", "pps_user", (main, form) =>
+                Ui.Call(form, "btnSummary_Click", null, EventArgs.Empty),
+            dialog =>
+            {
+                if (dialog is DIZAYN_PreProductionPlanningSummary summary)
+                    presses = Ui.Field<FlowLayoutPanel>(summary, "flpMain").Controls.OfType<GridControl>().Count();
+                return DialogResult.OK;
+            });
+            Assert.Equal(0, presses);
+        }
+
         /// <summary>
         /// Notlar opens the shared notes workbook editable and locked for the others; closing it saves
         /// what was written and frees the lock; while another user holds the lock it opens read only.

@@ -108,15 +108,17 @@ namespace Pelroto.Forms.Sections.Planning.FormsDIZAYN_PreProductionPlanning
             dtClients.Columns.Add("Tezgah Adı");
             dtClients.Columns.Add("No", typeof(int));
             // The result replaces dtClients. Rows come from its own NewRow, so the "No" column
-            // survives the copy. There is one row per distinct machine code and name pair.
-            dtClients = dtdetailedplan.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).GroupBy(r => new { Col1 = r["Tezgah Kodu"], Col2 = r["Tezgah Adı"] }).Select(g =>
+            // survives the copy. There is one row per distinct machine code and name pair; an
+            // empty detailed plan keeps the empty table.
+            var clientRows = dtdetailedplan.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).GroupBy(r => new { Col1 = r["Tezgah Kodu"], Col2 = r["Tezgah Adı"] }).Select(g =>
             {
                 var row = dtClients.NewRow();
                 row["Tezgah Kodu"] = g.Key.Col1;
                 row["Tezgah Adı"] = g.Key.Col2;
 
                 return row;
-            }).CopyToDataTable();
+            }).ToList();
+            dtClients = clientRows.Count > 0 ? clientRows.CopyToDataTable() : dtClients.Clone();
             // Machines are sorted by code before numbering. The grids and the Excel blocks then
             // follow this order, and "No" gives each grid a unique control name.
             dtClients.DefaultView.Sort = "Tezgah Kodu";
