@@ -186,6 +186,37 @@ namespace Pelroto.Tests
         }
 
         /// <summary>
+        /// İŞ BAŞLAT: focusing one of the operator's works fills the start fields with that work's
+        /// own job, also when its press has a lower job on the same work order (p-E runs job p-J3
+        /// on the second press p-C2, whose first job is p-J2).
+        /// </summary>
+        [Fact]
+        public void TheStartDialogTakesTheFocusedWorksOwnJob()
+        {
+            string p = "PNJ";
+            SeedWork(p, p + "-J3");
+            Erp("INSERT INTO IMLT00 (KOD, AD, AP10) VALUES (@c, 'Pres 2', 1)", "@c", p + "-C2");
+            Erp("INSERT INTO MMPS10T (EVRAKNO, SRNUM, JOBNO, R_KAYNAKTYPE, R_KAYNAKKODU, R_OPERASYON) VALUES (@w, 30, @j2, 'I', @c, @o), (@w, 40, @j3, 'I', @c, @o)",
+                "@w", p + "-W", "@j2", p + "-J2", "@j3", p + "-J3", "@c", p + "-C2", "@o", p + "-O");
+            Erp("UPDATE SFDC32E SET X_T_ISMERKEZI = @c WHERE EVRAKNO = @e", "@c", p + "-C2", "@e", p + "-E");
+            string job = null;
+            OnTerminal("pn_job", form => Ui.Call(form, "btnStartWork_Click", null, EventArgs.Empty), dialog =>
+            {
+                if (dialog is DIZAYN_ProductionNotification_StartWork start) LoginTests.Nested(() =>
+                {
+                    Ui.Field<GridLookUpEdit>(start, "glueEmployeeCode").EditValue = p + "-OP";
+                    Ui.Call(start, "btnOperatorsWorks_Click", null, EventArgs.Empty);
+                    GridView works = Ui.Field<GridView>(start, "gvDIZAYN_ProductionNotification_StartWork");
+                    works.FocusedRowHandle = Array.IndexOf(NavBar.Column(works, "Çalışma Bildirimi No"), p + "-E2");
+                    works.FocusedRowHandle = Array.IndexOf(NavBar.Column(works, "Çalışma Bildirimi No"), p + "-E");
+                    job = Ui.Field<TextEdit>(start, "teJobNo").Text;
+                });
+                return DialogResult.OK;
+            });
+            Assert.Equal(p + "-J3", job);
+        }
+
+        /// <summary>
         /// DURUŞ BAŞLAT / BİTİR: ending a stoppage that was never started is refused; a factory
         /// maintenance stoppage (D04) asks for the problem and the request text (typed on the
         /// on-screen keyboard) and starts through the ERP service, the terminal shows the work

@@ -424,7 +424,7 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
         /// EditValueChanged handler, so the order matters. The work order goes first because its
         /// handler clears stock, client, operation and job number. The client assignment clears
         /// operation and job number again and may refill them by lookup, so the row's operation
-        /// code is set after it.
+        /// code and job number are set after it.
         /// </summary>
         private void gvDIZAYN_ProductionNotification_StartWork_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
@@ -434,14 +434,14 @@ namespace Pelroto.Forms.Sections.Production.FormsDIZAYN_ProductionNotification
             {
                 if (view.GetRowCellValue(view.FocusedRowHandle, "İş Emri No") != DBNull.Value)
                     glueWorkorderNo.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "İş Emri No").ToString();
-                if (view.GetRowCellValue(view.FocusedRowHandle, "İş No") != DBNull.Value)
-                    teJobNo.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "İş No").ToString();
                 if (view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu") != DBNull.Value)
                     glueStockCode.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "Stok Kodu").ToString();
                 if (view.GetRowCellValue(view.FocusedRowHandle, "Tezgah Kodu") != DBNull.Value)
                     glueClientCode.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "Tezgah Kodu").ToString();
                 if (view.GetRowCellValue(view.FocusedRowHandle, "Operasyon Kodu") != DBNull.Value)
                     glueOperationCode.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "Operasyon Kodu").ToString();
+                if (view.GetRowCellValue(view.FocusedRowHandle, "İş No") != DBNull.Value)
+                    teJobNo.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "İş No").ToString();
                 if (view.GetRowCellValue(view.FocusedRowHandle, "Kontrol Edilen Etiket No") != DBNull.Value)
                     teControlLabelNo.EditValue = view.GetRowCellValue(view.FocusedRowHandle, "Kontrol Edilen Etiket No").ToString();
                 if (view.GetRowCellValue(view.FocusedRowHandle, "Çalışma Bildirimi No") != DBNull.Value)
