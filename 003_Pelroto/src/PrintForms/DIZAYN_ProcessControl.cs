@@ -163,11 +163,11 @@ namespace Pelroto.PrintForms
                         // The time row is searched again for every column. If there is no G01 row,
                         // no times are printed.
                         var ZamanRow = dtDetail.Rows.Cast<DataRow>().Where(x => x.Field<string>("QS_VARCODE").ToString().Trim() == "G01").FirstOrDefault();
-                        if(ZamanRow != null)
+                        if(ZamanRow != null && ZamanRow["QS_DVALUE_" + ((i2 * 2) + 1).ToString().PadLeft(3).Replace(" ", "0")] != DBNull.Value)
                         {
                             // Only the odd slot of each pair carries the time, given in seconds.
-                            // For example, 3725 is shown as 01:02:05. A zero means no time is
-                            // printed.
+                            // For example, 3725 is shown as 01:02:05. A zero or an empty slot means
+                            // no time is printed.
                             if (Convert.ToDouble(ZamanRow["QS_DVALUE_" + ((i2 * 2) + 1).ToString().PadLeft(3).Replace(" ", "0")]) != 0)
                             {
                                 Zaman = TimeSpan.FromSeconds(Convert.ToDouble(ZamanRow["QS_DVALUE_" + ((i2 * 2) + 1).ToString().PadLeft(3).Replace(" ", "0")])).ToString();
@@ -186,8 +186,10 @@ namespace Pelroto.PrintForms
                             {
                                 string columnn = "QS_DVALUE_" + ((i2 * 2) + two).ToString().PadLeft(3).Replace(" ", "0");
                                 string Sonuc = "";
-                                // Every slot up to BolumSayisi must hold a value in every
-                                // characteristic row. A DBNull cannot be converted and throws.
+                                // A row may fill fewer slots than BolumSayisi; its empty slots
+                                // print nothing and leave the column's result as it is.
+                                if (dtDetail.Rows[i][columnn] == DBNull.Value)
+                                    continue;
                                 var Deger = Convert.ToDouble(dtDetail.Rows[i][columnn]);
                                 if(ValueType == "N")
                                 {
