@@ -196,6 +196,7 @@ namespace Pelroto.Tests
             SeedEmployees("HP");
             object[] employees = null, received = null, status = null, planned = null, tasks = null, enough = null, appointed = null;
             string card = null, seniority = null, competenceStatus = null, withoutLogo = null;
+            int overlays = -1;
             NavBar.InForm<Forms.Sections.HumanResources.DIZAYN_Polyvalence>(env, "HumanResources", "DIZAYN_Polyvalence", "hr_poly", (main, form) =>
             {
                 Ui.Field<GridLookUpEdit>(form, "glueTask").EditValue = "HPT";
@@ -215,6 +216,7 @@ namespace Pelroto.Tests
                 Login.CurrentUser.Company.Logo = null;
                 try { Ui.Call(form, "btnExcel_Click", null, EventArgs.Empty); }
                 catch (System.ComponentModel.Win32Exception) { }
+                overlays = main.OwnedForms.Count(f => f.Visible);
                 withoutLogo = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("*.xlsx").OrderByDescending(f => f.LastWriteTime).First().FullName;
                 using (var png = new System.IO.MemoryStream())
                 {
@@ -234,6 +236,8 @@ namespace Pelroto.Tests
                 Assert.Single(sheet.Drawings);
                 Assert.Contains(sheet.Cells.Select(c => c.Text), t => t == "Ali Veli");
             }
+            // The workbook's opening failed here, and the overlay went with the export.
+            Assert.Equal(0, overlays);
             Assert.Equal(new object[] { "HP1", "HP2" }, employees);
             Assert.Equal(new object[] { "HPE0", "HPE1" }, received);
             Assert.Equal(new object[] { "Başarılı", "Başarılı" }, status);

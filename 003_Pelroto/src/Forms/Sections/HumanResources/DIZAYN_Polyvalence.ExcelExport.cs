@@ -29,6 +29,8 @@ namespace Pelroto.Forms.Sections.HumanResources
             if (gvEmployees.RowCount == 0) return;
             // The returned handle is needed to close this overlay at the end.
             var handle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions { BackColor = Color.Black });
+            try
+            {
 
 
             // Grid data is copied to a table so it can be grouped with LINQ.
@@ -1087,9 +1089,13 @@ namespace Pelroto.Forms.Sections.HumanResources
                 Process.Start(Path);
 
             }
-            // The overlay is closed only after every department workbook has been saved and
-            // opened.
+            }
+            finally
+            {
+            // The overlay is closed after every department workbook has been saved and opened,
+            // or when one of them fails.
             SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
     }
 }
