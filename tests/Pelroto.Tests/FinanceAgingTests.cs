@@ -228,6 +228,22 @@ namespace Pelroto.Tests
             Assert.Equal(new[] { "T8-F1", "T8-F2", "T8-F3", "T8-T1" }, documents.OrderBy(d => d));
         }
 
+        /// <summary>Right after the filter the IXRARIA supplier aging focuses its first supplier, whose documents alone the details show.</summary>
+        [Fact]
+        public void TheIxrariaSupplierAgingShowsTheFirstSuppliersDocumentsAfterTheFilter()
+        {
+            string[] documents = null;
+            Erp("INSERT INTO CARI00 (KOD, AD, AP10, CODETYPE) VALUES ('320.T8S2', 'Tedarikçi T8S2', 1, 'D')");
+            Erp($"INSERT INTO CARI01T (EVRAKNO, TARIH, VADETARIHI, KOD, ACIKLAMA, MODUL, BORC, ALACAK, PARABIRIMI, KUR) VALUES ('T8-A2', '{Y}/02/01', '{Y}/03/03', '320.T8S2', 'Alış faturası', 'STOK74', 0, 90, 'TL', 1)");
+            FromNavBar("IXRARIA", "DIZAYN_SupplierBalanceAgingCurrency", form =>
+            {
+                Aging(form, "320.T8S", "320.T8S2", "Aylık", "TL");
+                var detail = Ui.Field<GridView>(form, "gvDIZAYN_SupplierBalanceAgingCurrency_Detail");
+                documents = Enumerable.Range(0, detail.DataRowCount).Select(h => Convert.ToString(detail.GetRowCellValue(h, "Belge No"))).ToArray();
+            });
+            Assert.Equal(new[] { "T8-A1" }, documents);
+        }
+
         [Fact]
         public void TheIxrariaSupplierAgingInEuroHasNoRowsForATlOnlySupplier()
         {

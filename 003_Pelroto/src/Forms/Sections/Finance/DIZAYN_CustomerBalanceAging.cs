@@ -249,13 +249,18 @@ namespace Pelroto.Forms.Sections.Finance
                 gvDIZAYN_CustomerBalanceAging_Detail.OptionsView.ShowViewCaption = false;
                 gvDIZAYN_CustomerBalanceAging_Detail.OptionsView.ShowFilterPanelMode = ShowFilterPanelMode.Never;
                 // A single space in the auto-filter cell matches no customer code until a customer
-                // row is focused, so the detail grid starts empty.
+                // row is focused; the first one is focused below.
                 gvDIZAYN_CustomerBalanceAging_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, gvDIZAYN_CustomerBalanceAging_Detail.Columns["Cari Hesap Kodu"], " ");
                 // Focus first moves to the filter row and then back to row 0, which raises
                 // FocusedRowChanged and loads that row's invoice preview.
                 gvDIZAYN_CustomerBalanceAging_Detail.FocusedRowHandle = GridControl.AutoFilterRowHandle;
                 if (gvDIZAYN_CustomerBalanceAging_Detail.DataRowCount > 0)
                     gvDIZAYN_CustomerBalanceAging_Detail.FocusedRowHandle = 0;
+                // The first main row is focused again now that the detail grid is bound, so the main
+                // grid's handler filters the details to it.
+                gvDIZAYN_CustomerBalanceAging.FocusedRowHandle = GridControl.InvalidRowHandle;
+                if (gvDIZAYN_CustomerBalanceAging.DataRowCount > 0)
+                    gvDIZAYN_CustomerBalanceAging.FocusedRowHandle = 0;
             }
 
             }
@@ -463,7 +468,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // message if it is in use.
                             if (!uf.IsFileLocked(new FileInfo(FilePath)))
                             {
-                                using (FileStream fs = new FileStream(FilePath, FileMode.Open))
+                                using (FileStream fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read))
                                 {
                                     // The viewer detaches from the stream after loading, so the
                                     // viewer keeps the document after the using block closes the

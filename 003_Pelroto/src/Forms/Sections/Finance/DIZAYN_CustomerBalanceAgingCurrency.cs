@@ -280,6 +280,11 @@ namespace Pelroto.Forms.Sections.Finance
                 gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = int.MinValue + 2;
                 if (gvDIZAYN_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
                     gvDIZAYN_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                // The first main row is focused again now that the detail grid is bound, so the main
+                // grid's handler filters the details to it.
+                gvDIZAYN_CustomerBalanceAgingCurrency.FocusedRowHandle = GridControl.InvalidRowHandle;
+                if (gvDIZAYN_CustomerBalanceAgingCurrency.DataRowCount > 0)
+                    gvDIZAYN_CustomerBalanceAgingCurrency.FocusedRowHandle = 0;
             }
 
             }
@@ -500,7 +505,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // A locked file only gives a message; the preview stays closed.
                             if (!uf.IsFileLocked(new FileInfo(FilePath)))
                             {
-                                using (FileStream fileStream = new FileStream(FilePath, FileMode.Open))
+                                using (FileStream fileStream = new FileStream(FilePath, FileMode.Open, FileAccess.Read))
                                 {
                                     // DetachStreamAfterLoadComplete lets the viewer release the
                                     // stream once loading finishes, so disposing it at the end of

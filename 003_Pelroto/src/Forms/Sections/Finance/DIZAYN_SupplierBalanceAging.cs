@@ -269,6 +269,11 @@ namespace Pelroto.Forms.Sections.Finance
                 gvDIZAYN_SupplierBalanceAging_Detail.FocusedRowHandle = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
                 if (gvDIZAYN_SupplierBalanceAging_Detail.DataRowCount > 0)
                     gvDIZAYN_SupplierBalanceAging_Detail.FocusedRowHandle = 0;
+                // The first main row is focused again now that the detail grid is bound, so the main
+                // grid's handler filters the details to it.
+                gvDIZAYN_SupplierBalanceAging.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+                if (gvDIZAYN_SupplierBalanceAging.DataRowCount > 0)
+                    gvDIZAYN_SupplierBalanceAging.FocusedRowHandle = 0;
 
 
                 #endregion Grid Özelliklerini Doldur
@@ -463,7 +468,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // opened, so the viewer does not fail while reading it.
                             if (!uf.IsFileLocked(new FileInfo(PdfPath)))
                             {
-                                using (FileStream pdfStream = new FileStream(PdfPath, FileMode.Open))
+                                using (FileStream pdfStream = new FileStream(PdfPath, FileMode.Open, FileAccess.Read))
                                 {
                                     // DetachStreamAfterLoadComplete lets the viewer keep the
                                     // loaded document after the stream is disposed, so the file is

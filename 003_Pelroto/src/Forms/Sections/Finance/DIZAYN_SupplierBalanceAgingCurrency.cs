@@ -243,12 +243,17 @@ namespace Pelroto.Forms.Sections.Finance
 
                 gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
                 // The auto-filter row holds the supplier filter for the detail grid, with Equals
-                // matching set above. The blank value is meant to match no supplier code, so no
-                // transactions show until a supplier is focused.
-                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", " ");
+                // matching set above. The blank value matches no supplier code; the first supplier
+                // row, focused again below, sets its own code.
+                gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", " ");
                 gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.InvalidRowHandle;
                 if (gvDIZAYN_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
                     gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                // The first main row is focused again now that the detail grid is bound, so the main
+                // grid's handler filters the details to it.
+                gvDIZAYN_SupplierBalanceAgingCurrency.FocusedRowHandle = GridControl.InvalidRowHandle;
+                if (gvDIZAYN_SupplierBalanceAgingCurrency.DataRowCount > 0)
+                    gvDIZAYN_SupplierBalanceAgingCurrency.FocusedRowHandle = 0;
             }
 
             }
@@ -336,7 +341,7 @@ namespace Pelroto.Forms.Sections.Finance
         {
             // Clears the previous supplier's filter, caption and preview first, so a row with no
             // code leaves the detail panel empty instead of stale.
-            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", " ");
+            gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", " ");
             gvDIZAYN_SupplierBalanceAgingCurrency_Detail.ViewCaption = "";
             gvDIZAYN_SupplierBalanceAgingCurrency_Detail.OptionsView.ShowViewCaption = false;
             gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.InvalidRowHandle;
@@ -362,7 +367,7 @@ namespace Pelroto.Forms.Sections.Finance
                     {
                         // Filters the detail grid to the focused supplier's code. The first
                         // remaining row is then focused, so the PDF preview loads for it.
-                        gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.InvalidRowHandle, "Cari Hesap Kodu", CurrentCode);
+                        gvDIZAYN_SupplierBalanceAgingCurrency_Detail.SetRowCellValue(GridControl.AutoFilterRowHandle, "Cari Hesap Kodu", CurrentCode);
                         if (gvDIZAYN_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0)
                             gvDIZAYN_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
                     }
@@ -451,7 +456,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // tries to read a file another process is writing.
                             if (!uf.IsFileLocked(new FileInfo(path)))
                             {
-                                using (FileStream fs = new FileStream(path, FileMode.Open))
+                                using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
                                 {
                                     // With the stream detached after load, the viewer keeps its
                                     // own copy of the document. This lets the using block close

@@ -228,6 +228,11 @@ namespace Pelroto.Forms.Sections.Finance
                 gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = GridControl.AutoFilterRowHandle;
                 if (gvGALDATRA_CustomerBalanceAging_Detail.DataRowCount > 0)
                     gvGALDATRA_CustomerBalanceAging_Detail.FocusedRowHandle = 0;
+                // The first main row is focused again now that the detail grid is bound, so the main
+                // grid's handler filters the details to it.
+                gvGALDATRA_CustomerBalanceAging.FocusedRowHandle = GridControl.InvalidRowHandle;
+                if (gvGALDATRA_CustomerBalanceAging.DataRowCount > 0)
+                    gvGALDATRA_CustomerBalanceAging.FocusedRowHandle = 0;
             }
             #endregion
             }
@@ -428,7 +433,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // between the check and the open.
                             if (!uf.IsFileLocked(new FileInfo(path)))
                             {
-                                using (FileStream stream = new FileStream(path, FileMode.Open))
+                                using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read))
                                 {
                                     // DetachStreamAfterLoadComplete lets the viewer drop the
                                     // stream once loaded, so disposing it at the end of the using

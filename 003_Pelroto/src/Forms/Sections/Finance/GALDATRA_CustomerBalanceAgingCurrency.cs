@@ -244,6 +244,11 @@ namespace Pelroto.Forms.Sections.Finance
 
                     if (gvGALDATRA_CustomerBalanceAgingCurrency_Detail.DataRowCount > 0)
                         gvGALDATRA_CustomerBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                    // The first main row is focused again now that the detail grid is bound, so the main
+                    // grid's handler filters the details to it.
+                    gvGALDATRA_CustomerBalanceAgingCurrency.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+                    if (gvGALDATRA_CustomerBalanceAgingCurrency.DataRowCount > 0)
+                        gvGALDATRA_CustomerBalanceAgingCurrency.FocusedRowHandle = 0;
                 }
 
                 }
@@ -507,7 +512,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // being opened.
                             if (!uf.IsFileLocked(new FileInfo(Path)))
                             {
-                                using (FileStream stream = new FileStream(Path, FileMode.Open))
+                                using (FileStream stream = new FileStream(Path, FileMode.Open, FileAccess.Read))
                                 {
                                     // Detaching after load lets the viewer keep the document after
                                     // the using block disposes the stream, so the file is not held

@@ -234,6 +234,10 @@ namespace Pelroto.Forms.Sections.Finance
                 // PDF preview is loaded again for the new result.
                 gvGALDATRA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = GridControl.AutoFilterRowHandle;
                 if (gvGALDATRA_SupplierBalanceAgingCurrency_Detail.DataRowCount > 0) gvGALDATRA_SupplierBalanceAgingCurrency_Detail.FocusedRowHandle = 0;
+                // The first main row is focused again now that the detail grid is bound, so the main
+                // grid's handler filters the details to it.
+                gvGALDATRA_SupplierBalanceAgingCurrency.FocusedRowHandle = GridControl.InvalidRowHandle;
+                if (gvGALDATRA_SupplierBalanceAgingCurrency.DataRowCount > 0) gvGALDATRA_SupplierBalanceAgingCurrency.FocusedRowHandle = 0;
             }
 
             }
@@ -419,7 +423,7 @@ namespace Pelroto.Forms.Sections.Finance
                             // loading does not fail while the file is being written.
                             if (!uf.IsFileLocked(new FileInfo(FilePath)))
                             {
-                                using (FileStream fs = new FileStream(FilePath, FileMode.Open))
+                                using (FileStream fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read))
                                 {
                                     // DetachStreamAfterLoadComplete lets the viewer release the
                                     // stream after loading, so disposing it at the end of the
